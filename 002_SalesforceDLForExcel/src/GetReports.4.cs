@@ -1,0 +1,153 @@
+using System;
+using System.Windows.Forms;
+using System.Linq;
+
+
+namespace SalesforceDLForExcel
+{
+    /// <summary>
+    /// Window that displays all reports for an object
+    /// </summary>
+    public partial class GetReports : Form
+    {
+        /// <summary>
+        /// Invoked when the loading state changed
+        /// </summary>
+        void loadingChanged(bool going)
+        {
+            // Background callbacks reach here, so the work is marshalled onto the UI thread before
+            // controls are touched.
+            if (this.InvokeRequired)
+            {
+                this.Invoke(new Action(() => loadingChanged(going)));
+            }
+            else
+            {
+                pPHT96yYSM = going;
+                rYBTO24MFI.Visible = !going;//cancel
+                Au1TgWs5ub.Visible = !going;
+                hjGTVZikPp.Visible = going;
+                qUlTKAZ6Os.Visible = !going;
+                uXXTzPl1yn.Visible = going;
+                GtnaJKCaie.Visible = going;
+                cwET1unn0R.Enabled = !going;//list of reports
+                mFNTuXbjQ0.Enabled = !going;
+                QyBTFcJI76.Enabled = !going;
+            }
+        }
+        /// <summary>
+        /// Method to indicate progress when going through the progress bar
+        /// </summary>
+        /// <param name="text">Text to display by the side of the bar</param>
+        /// <param name="value">Value to give to progress bar</param>
+        /// <param name="max">Maximum value to reach</param>
+        /// <param name="indefinite">bool to indicate if is indefinite</param>
+        /// <param name="forceIndefinite">bool to indicate that the progress bar should force indefinite style by default</param>
+        private void progress(string text, string value, double min, double max, bool indefinite, bool forceIndefinite)
+        {
+            // A determinate call locks the controls; an indefinite one unlocks them.
+            loadingChanged(!indefinite);
+            // Percent is min over max times 100; with 100 and 100 the bar gets 100, while max of 0
+            // gives a non-finite ratio that Convert.ToInt32 rejects with an exception.
+            setProgress(text, Convert.ToInt32((min / max) * 100), forceIndefinite);
+        }
+        /// <summary>
+        /// Inside method that handles threading and checks
+        /// </summary>
+        private void setProgress(string value, int value0, bool indefinite)
+        {
+            if (this.InvokeRequired)
+            {
+                this.Invoke(new Action(() => setProgress(value, value0, indefinite)));
+            }
+            else
+            {
+                if (indefinite)
+                {
+                    uXXTzPl1yn.Style = ProgressBarStyle.Marquee;
+                }
+                else
+                {
+                    uXXTzPl1yn.Style = ProgressBarStyle.Continuous;
+                }
+                // Once loading is allowed, style still changes but value and label are left alone.
+                if (hUkTURRMrD)
+                    return;
+                // Values above the bar's maximum are dropped instead of assigned.
+                if (value0 > 100)
+                    return;
+                uXXTzPl1yn.Value = value0;
+                GtnaJKCaie.Text = value;
+            }
+        }
+        /// <summary>
+        /// The search button event
+        /// </summary>
+        void button2_Click(object sender, EventArgs e)
+        {
+            Action Step = DataRetrieval;
+            loadingChanged(true);
+            // Retrieval runs on a thread-pool thread, with DataStep as the completion callback;
+            // the controls are locked first so the user cannot start a second run meanwhile.
+            Step.BeginInvoke(DataStep, null);
+        }
+        /// <summary>
+        /// User finished editing the query and wants to load all of those reports
+        /// </summary>
+        void button4_Click(object sender, EventArgs e)
+        {
+            hUkTURRMrD = true;//allow it to load
+            ReportState.Flags.LoadRequested = true;
+            QueryState.Flags.QueryConfirmed = true;
+            hjGTVZikPp.Enabled = false;//can't change the query while its loading the reports
+            progress(TextResources.Get(9516), "", 100, 100, false, true);
+        }
+        /// <summary>
+        /// User changed the search term, the listed reports are filtered by it
+        /// </summary>
+        void textBox1_TextChanged(object sender, EventArgs e)
+        {
+            // Filtering only applies while the report list is showing.
+            if (cwET1unn0R.Visible == false)
+                return;
+            cwET1unn0R.Items.Clear();
+            foreach (dynamic item in rb6TwpKeid)
+            {
+                // Case-insensitive substring match on the folder name; empty search text keeps
+                // every item.
+                if (item.reportFolderName.ToString().ToLower().Contains(mFNTuXbjQ0.Text.ToLower()))
+                    cwET1unn0R.Items.Add(item);
+            }
+        }
+        /// <summary>
+        /// User wants to query the reports matching the search term
+        /// </summary>
+        void button3_Click(object sender, EventArgs e)
+        {
+            loadingChanged(true);
+            progress(TextResources.Get(15634), "", 100, 100, false, true);
+            this.LnfTd76v9e.Visible = true;
+            this.cwET1unn0R.Visible = false;
+            this.aiPaMJQDaX.Visible = true;
+            this.vSnTSauasu.Visible = false;
+            Salesforce.Query = new Soql.QueryBuilder();
+            Salesforce.Query.SetWholeQueryString(TextResources.Get(15678) + EscapeQueryValue(mFNTuXbjQ0.Text) + TextResources.Get(15890));
+            string throwaway;
+            // The out value is not used; completion is handled in RetrieveDataCompleted.
+            new Salesforce.RetrieveDataDelegate(Salesforce.RetrieveData).BeginInvoke(false, false, out throwaway, false, new AsyncCallback(RetrieveDataCompleted), null);
+        }
+        /// <summary>
+        /// Escapes a value so it can be placed inside a quoted query literal
+        /// </summary>
+        private static string EscapeQueryValue(string value)
+        {
+            // Null and empty text are returned unchanged, so the query is built with an empty
+            // search value.
+            if (string.IsNullOrEmpty(value))
+                return value;
+            // Backslashes are doubled before quotes are escaped; reversing the order would double
+            // the backslash just added in front of each quote. Example: a'b\ becomes a\'b\\.
+            return value.Replace("\\", "\\\\").Replace("'", "\\'");
+        }
+    }
+}

@@ -1,0 +1,235 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Runtime.Remoting.Messaging;
+using System.Windows.Forms;
+using Newtonsoft.Json;
+
+namespace SalesforceDLForExcel
+{
+    public partial class GetReports : Form
+    {
+        void OnReportFieldsLoaded(IAsyncResult result)
+        {
+            string id = null;
+            try
+            {
+                AsyncResult asyncResult = (AsyncResult)result;
+
+                // The callback only receives the IAsyncResult, so the retriever delegate is
+                // recovered from it to finish the call.
+                Salesforce.ReportFieldsRetriever retriever = (Salesforce.ReportFieldsRetriever)asyncResult.AsyncDelegate;
+
+                string error;
+                // EndInvoke must be called on the same delegate that started the call; it also
+                // hands back the error text through the out parameter. An empty string means
+                // success, so any other value stops the load.
+                DataTable fields = retriever.EndInvoke(out error, result);
+                if (error != "")
+                {
+                    CustomException.Issue(error, "");
+                    SetControlsState(false);
+                    return;
+                }
+                List<string> fieldNames = new List<string>();
+                foreach (DataRow row in fields.Rows)
+                {
+                    id = row["QualifiedApiName"].ToString();
+                    // QualifiedApiName can repeat across rows; duplicates are skipped so each
+                    // column is selected once.
+                    if (fieldNames.Contains(id))
+                        continue;
+                    fieldNames.Add(id);
+                }
+
+                Salesforce.Query = new CustomQuery();
+                string query = "SELECT ";
+                foreach (string fieldName in fieldNames)
+                {
+                    query += "," + fieldName + " ";
+                }
+                // Every field is prefixed with a comma, so the only comma that could be stray sits
+                // right after SELECT. With fields A and B the string is "SELECT ,A ,B ".
+                // TrimEnd(',') only strips trailing commas, and this string ends in a space.
+                query = query.TrimEnd(',') + " FROM Report LIMIT 3000";
+                Salesforce.Query.SetWholeQueryString(query);
+                var reports = Salesforce.RetrieveData(false, false, out error, false);
+                if (reports == null)
+                {
+                    SetControlsState(false);
+                    return;
+                }
+                // An empty result may come back without its columns, so these three are added
+                // first to give the two rows below somewhere to go.
+                if (reports.Rows.Count == 0)
+                {
+                    reports.Columns.AddRange(new DataColumn[] { new DataColumn("PremiumFolder"), new DataColumn("DeveloperName"), new DataColumn("ApexData") });
+                }
+                // Two extra rows are always appended, one for the organisation id and one for the
+                // user id. Each value is paired with a fixed id in the ApexData column.
+                reports.Rows.Add(new string[] { "SDfE**CurUser**", ThisAddIn.SfService.getUserInfo().organizationId, "00D000000000000AAA" });
+                reports.Rows.Add(new string[] { "SDfE**CurUser**", ThisAddIn.SfService.getUserInfo().userId, "005000000000000AAA" });
+                rb6TwpKeid.Clear();
+
+                // This callback runs off the UI thread, so list binding is marshalled to the form
+                // with Invoke.
+                this.Invoke(new Action(BindReportList));
+
+                // This is a nested scan that pairs every field row with every report row whose
+                // DeveloperName equals the field's QualifiedApiName. Each match adds one entry, so
+                // a name matched by several rows adds several entries.
+                foreach (DataRow field in fields.Rows)
+                {
+                    foreach (DataRow report in reports.Rows)
+                    {
+                        if (field["QualifiedApiName"].ToString() == report["DeveloperName"].ToString())
+                        {
+                            string jsonSampleV1 =
+                                "[{"
+                                + "\"Id\":" + "\"" + field["DeveloperName"].ToString().Escape("\"", "\"").Escape("\"", "\\\"") + "\""
+                                + ",\"Folder\":" + "\"" + field["PremiumFolder"].ToString().Escape("\"", "\"").Escape("\"", "\\\"") + "\""
+                                + ",\"Name\":" + "\"" + field["ApexData"].ToString().Escape("\"", "\"").Escape("\"", "\\\"") + "\""
+                                + ",\"PremiumFolder\":" + "\"" + report["PremiumFolder"].ToString().Escape("\"", "\"").Escape("\"", "\\\"") + "\""
+                                + ",\"ApiName\":" + "\"" + report["DeveloperName"].ToString().Escape("\"", "\\\"").Escape("\"", "\"") + "\""
+                                + ",\"LastProcessedDate\":" + "\"" + field["LastProcessedDate"].ToString().Escape("\"", "\"").Escape("\"", "\\\"") + "\""
+                                + ",\"LastReferencedDate\":" + "\"" + field["LastRunDate"].ToString().Escape("\"", "\"").Escape("\"", "\\\"") + "\""
+                                + ",\"ApexData\":" + "\"" + report["ApexData"].ToString().Escape("\"", "\"").Escape("\"", "\\\"") + "\""
+                                + "}]";
+                            // A value that still breaks the JSON only loses its own entry. The
+                            // exception and the raw text are logged, and the loop carries on.
+                            try
+                            {
+                                dynamic reportItem = JsonConvert.DeserializeObject(jsonSampleV1);
+                                rb6TwpKeid.Add(reportItem);
+                            }
+                            catch (Exception e)
+                            {
+                                CustomException.LogException(e);
+                                CustomException.LogText(jsonSampleV1);
+                            }
+                        }
+                    }
+                }
+
+                this.Invoke(new Action(FinishProgress));
+                ShowStatus("", "", 100d, 100d, true, false);
+                // Controls are re-enabled on every exit path, including errors, so the form never
+                // stays locked.
+                SetControlsState(false);
+            }
+            catch (Exception ex)
+            {
+                CustomException.LogException(ex);
+                CustomException.Issue(ex.Message, "");
+                SetControlsState(false);
+            }
+        }
+        void ReportList_DoubleClick(object sender, EventArgs e)
+        {
+            if (cwET1unn0R.SelectedItem != null)
+                PerformDefaultAction();
+
+        }
+        void ReportList_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            // If multiple objects are selected, disable and check the confirmation checkbox.
+            if (cwET1unn0R.SelectedItems.Count > 1)
+                SetConfirmationState(true);
+            else
+                SetConfirmationState(false);
+        }
+        /// <summary>
+        /// Choosing several items forces the confirmation box to be checked and locks it. Choosing
+        /// one or none unlocks it but leaves its checked state as it was.
+        /// </summary>
+        void SetConfirmationState(bool state)
+        {
+            if (state)
+            {
+                JUkTx0Qpkb.Enabled = !state;
+                JUkTx0Qpkb.Checked = true;
+            }
+            else
+                JUkTx0Qpkb.Enabled = !state;
+
+        }
+        void CopyButton_Click(object sender, EventArgs e)
+        {
+            DialogResult dr;
+            string soql;
+            Dictionary<int, dynamic> keyValuePairs;
+            List<dynamic> reportsToCopy;
+
+            dr = MessageBox.Show("Do you want to copy the selected reports?", "Copy Reports", MessageBoxButtons.YesNo);
+            if (dr != DialogResult.Yes)
+                return;
+
+            SetControlsState(true);
+            ShowStatus("Showing only a few records to show the result. Full records will be copied to clipboard.", "", 1d, 100d, false, true);
+
+            // Either the list or the grid is visible. The list path builds one query, and the grid
+            // path passes the bound row objects.
+            if (cwET1unn0R.Visible)
+            {
+                if (cwET1unn0R.SelectedItems.Count == 0)
+                {
+                    SetControlsState(false);
+                    return;
+                }
+
+                // More than ten selected reports are refused before any query is built.
+                if (cwET1unn0R.SelectedItems.Count > 10)
+                {
+                    CustomException.Issue("As Salesforce limits the size of a query, we implemented to handle error per some amount of the query.\n You asked to copy more than 10 queries. this operation would make many errors instead of copying the query.\n So, We block this way. If you think this as a wrong block, please let us know. we will revise.", "");
+                    SetControlsState(false);
+                    return;
+                }
+
+                soql = "SELECT ";
+                foreach (dynamic item in cwET1unn0R.SelectedItems)
+                {
+                    soql = soql + "," + (string)item.ApiName + " ";
+                }
+                soql = soql.TrimEnd(',') + " FROM Report LIMIT 3000";
+
+                // The copy runs on a thread-pool thread, and OnCopyCompleted handles the result.
+                // Returning here keeps the grid path from running as well.
+                new Func<string, List<string>>(CopyReportsByQuery).BeginInvoke(soql, new AsyncCallback(OnCopyCompleted), null);
+                return;
+            }
+
+            // If no cell has been selected, exit the method.
+            if (LnfTd76v9e.SelectedCells.Count == 0)
+            {
+                SetControlsState(false);
+                return;
+            }
+
+            // The limit counts only whole selected rows. A selection made of loose cells is not
+            // caught by this check.
+            if (LnfTd76v9e.SelectedRows.Count > 10)
+            {
+                CustomException.Issue("As Salesforce limits the size of a query, we implemented to handle error per some amount of the query.\n You asked to copy more than 10 queries. this operation would make many errors instead of copying the query.\n So, We block this way. If you think this as a wrong block, please let us know. we will revise.", "");
+                SetControlsState(false);
+                return;
+            }
+
+            // Keying by row index collapses several selected cells in the same row into a single
+            // report.
+            keyValuePairs = new Dictionary<int, dynamic>();
+            foreach (DataGridViewCell cell in LnfTd76v9e.SelectedCells)
+            {
+                keyValuePairs[cell.RowIndex] = cell.OwningRow.DataBoundItem;
+            }
+
+            reportsToCopy = new List<dynamic>();
+            foreach (var item in keyValuePairs.Values)
+            {
+                reportsToCopy.Add(item);
+            }
+
+            new Func<List<dynamic>, Dictionary<string, bool>>(CopyReports).BeginInvoke(reportsToCopy, new AsyncCallback(OnCopyCompleted), null);
+        }
+    }
+}

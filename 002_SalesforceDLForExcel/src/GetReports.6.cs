@@ -1,0 +1,63 @@
+using System;
+using System.Drawing;
+using System.Runtime.CompilerServices;
+using System.Windows.Forms;
+
+namespace SalesforceDLForExcel
+{
+    public partial class GetReports : Form
+    {
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void AddItemsColumn(global::Microsoft.Office.Interop.Excel.Range cell)
+        {
+            // Comparing the sheet's row and column counts with the selection's skips a whole
+            // selected row or column, so only an ordinary selection fills the text box.
+            if (Globals.ThisAddIn.Application.ActiveSheet.Cells.Row != cell.Rows.Count
+                && Globals.ThisAddIn.Application.ActiveSheet.Columns.Row != cell.Columns.Count)
+            {
+                // The top-left cell of the selection supplies the text, with every apostrophe
+                // stripped out.
+                this.ywvTtGbE9T.Text = cell[1, 1].Value.Replace("'", "");
+            }
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void Panel1_Paint(object sender, PaintEventArgs e)
+        {
+            if (this.eUbTQOMD5R)
+            {
+                // The waiting image is drawn only while the flag is set, at a fixed offset of 115
+                // by 7 inside the panel.
+                e.Graphics.DrawImage((Image)Properties.Resources.fUCBVUjvlC(), 115, 7);
+            }
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void GetReports_Load(object sender, EventArgs e)
+        {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void optLvl_CheckedChanged(object sender, EventArgs e)
+        {
+            this.LnfTd76v9e.Visible = false;
+            this.cwET1unn0R.Visible = true;
+            this.aiPaMJQDaX.Visible = false;
+            this.vSnTSauasu.Visible = true;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                // This field may never have been created, so it is released only when present.
+                if (this.fdNTeYSBa8 != null)
+                {
+                    this.fdNTeYSBa8.Dispose();
+                }
+            }
+            base.Dispose(disposing);
+        }
+    }
+}

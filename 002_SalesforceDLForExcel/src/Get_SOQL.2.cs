@@ -1,0 +1,311 @@
+using Newtonsoft.Json;
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Linq;
+using System.Runtime.Remoting.Messaging;
+using System.Threading;
+using System.Windows.Forms;
+using System.Runtime.CompilerServices;
+using ui = SalesforceDLForExcel.Dialogs.MessageDialog;
+using mC = SalesforceDLForExcel.Output;
+
+namespace SalesforceDLForExcel
+{
+    public partial class Get_SOQL : Form
+    {
+        private System.Windows.Forms.CheckBox Use_Api_Names;
+
+		[MethodImplAttribute(MethodImplOptions.NoInlining)]
+		private void GetObjectsComplete(DescribeGlobalResult Object)
+		{
+			// GetObjectsComplete runs off the UI thread, so the saved-query check is marshalled
+			// through Invoke before the list is filled.
+			bool keepQuery = (bool)Invoke(new Func<bool>(HasSavedQuery));
+			DescribeGlobalSObjectResult itemToSelect = null;
+			DocumentProperties docProps = new DocumentProperties();
+			string objName = docProps.GetObjectName();
+			foreach (DescribeGlobalSObjectResult sObject in Object.sobjects)
+			{
+				AMjGmhfTFQ.Items.Add(sObject);
+				if (sObject.name == objName)
+					itemToSelect = sObject;
+			}
+
+			if (lKMGhYwHee.Checked)
+			{
+				AMjGmhfTFQ.DisplayMember = I7wGQB1shY.DisplayMember = wbsGnSj56F.DisplayMember = "label";
+			}
+			else
+			{
+				AMjGmhfTFQ.DisplayMember = I7wGQB1shY.DisplayMember = wbsGnSj56F.DisplayMember = "name";
+			}
+
+			// No record type matches the name stored in the document properties, so nothing is
+			// preselected.
+			if (itemToSelect == null)
+				return;
+
+			if (keepQuery)
+			{
+				// Set before selecting so the field callback does not overwrite the kept query
+				// text with a generated one.
+				DoNotRefreshQuery = true;
+				AMjGmhfTFQ.SelectedItem = itemToSelect;
+
+				// The one-second one-shot timer defers SelectObjectTimer_Elapsed until after the
+				// selection change starts its field retrieval; AutoReset false makes it fire once
+				// only.
+				System.Timers.Timer tmr = new System.Timers.Timer(1000);
+				tmr.AutoReset = false;
+				tmr.Elapsed += SelectObjectTimer_Elapsed;
+				tmr.Start();
+			}
+			else
+			{
+				Action method = delegate
+				{
+					AMjGmhfTFQ.SelectedItem = itemToSelect;
+				};
+				// Selecting through Invoke raises the selection-changed handler on the UI thread,
+				// which starts field retrieval.
+				Invoke(method);
+			}
+		}
+
+		[MethodImplAttribute(MethodImplOptions.NoInlining)]
+		private void cmbObject_SelectedIndexChanged(object sender, EventArgs e)
+        {
+			I7wGQB1shY.ListBoxSelections.Clear();
+			I7wGQB1shY.lastSelectedItemIndex = 0;
+			oMqG9Uwq4C.Text = "";
+
+			try
+            {
+                // A new field retrieval starts unless aXGE8HxPv7 is set without Q6LEWMTvlm; in
+                // that case the earlier selection H0YEtQ5yCv is restored by name instead.
+                if (!aXGE8HxPv7 || Q6LEWMTvlm)
+                {
+                    // Q6LEWMTvlm clears both flags, so it forces a single retrieval.
+                    if (Q6LEWMTvlm)
+                    {
+                        Q6LEWMTvlm = false;
+                        aXGE8HxPv7 = false;
+                    }
+                    DescribeGlobalSObjectResult dgsor = (DescribeGlobalSObjectResult)AMjGmhfTFQ.SelectedItem;
+                    AppendMessage("-------------------Retrieving fields from object " + dgsor.name + "-------------------", "", 0, 100, false, true);
+
+                    Func<string, DescribeSObjectResult> GetObjectFields = Salesforce.GetObjectFields;
+                    AppendMessage("Retrieving fields...", "", 0, 100, false, true);
+                    // Retrieval runs on a thread-pool thread; FieldReceivingComplete receives the
+                    // result and gets itself back onto the UI thread.
+                    GetObjectFields.BeginInvoke(dgsor.name, FieldReceivingComplete, null);
+                }
+                else
+                {
+                    aXGE8HxPv7 = false;
+                    if (H0YEtQ5yCv == null)
+                        H0YEtQ5yCv = (DescribeGlobalSObjectResult)AMjGmhfTFQ.SelectedItem;
+
+                    foreach (DescribeGlobalSObjectResult dgsor in AMjGmhfTFQ.Items)
+                    {
+                        if (dgsor.name == H0YEtQ5yCv.name)
+                        {
+                            AMjGmhfTFQ.SelectedItem = dgsor;
+                            break;
+                        }
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                ui.ShowMessage(ex);
+            }
+		}
+
+		[MethodImplAttribute(MethodImplOptions.NoInlining)]
+		private void FieldReceivingComplete(IAsyncResult ar)
+        {
+            // The async callback arrives on a worker thread, so it re-enters itself through Invoke
+            // before touching any control.
+            if (InvokeRequired)
+            {
+                Invoke(new Action<IAsyncResult>(FieldReceivingComplete), new object[] { ar });
+                return;
+            }
+
+            AsyncResult result = (AsyncResult)ar;
+            var ar2 = (Func<string, DescribeSObjectResult>)result.AsyncDelegate;
+
+            // EndInvoke rethrows any exception from GetObjectFields here; a null result is treated
+            // as a failure.
+            DescribeSObjectResult DSOR = ar2.EndInvoke(ar);
+
+            if (DSOR == null)
+            {
+                AppendMessage("Failed to retrieve fields for Object", "", 100, 100, true, false);
+                FieldsRetrievalFailed();
+                return;
+            }
+
+            YWoEDrwfDj.Clear();
+
+            yhCEzwTLak.Clear();
+
+            fmDGiSX1Aj.Items.Clear();
+
+            Field[] fields = DSOR.fields;
+
+            foreach (Field field in fields)
+            {
+                YWoEDrwfDj.Add(field);
+                yhCEzwTLak.Add(field);
+            }
+
+            // wbsGnSj56F is bound to the list before it is sorted; the sort below assigns a new
+            // list to YWoEDrwfDj, so that control keeps the original order.
+            wbsGnSj56F.DataSource = YWoEDrwfDj;
+
+            if (lKMGhYwHee.Checked)
+            {
+                // Both branches sort by label and fall back to the name when the label is null;
+                // only the display member differs.
+                YWoEDrwfDj = YWoEDrwfDj.OrderBy(x => (x.label == null) ? x.name : x.label).ToList();
+                yhCEzwTLak = new BindingList<Field>(yhCEzwTLak.OrderBy(x => x.label == null ? x.name : x.label).ToList());
+                wbsGnSj56F.DisplayMember = I7wGQB1shY.DisplayMember = "label";
+            }
+            else
+            {
+                YWoEDrwfDj = YWoEDrwfDj.OrderBy(x => (x.label == null) ? x.name : x.label).ToList();
+                yhCEzwTLak = new BindingList<Field>(yhCEzwTLak.OrderBy(x => x.label == null ? x.name : x.label).ToList());
+                wbsGnSj56F.DisplayMember = I7wGQB1shY.DisplayMember = "name";
+            }
+
+            I7wGQB1shY.DataSource = yhCEzwTLak;
+
+            // The query is regenerated only when auto-generation is checked and a kept query is
+            // not being preserved.
+            if (ugpGYbJ9QN.Checked && !DoNotRefreshQuery)
+                lvgGIlvitU.Text = GenerateQuery().Build();
+
+            // The selection is cleared after binding because a newly bound list box selects its
+            // first item.
+            I7wGQB1shY.SelectedItem = null;
+
+            wbsGnSj56F.SelectedItem = null;
+
+            AppendMessage("-------------------Retrieving fields from object " + DSOR.name + "-------------------", "", 100, 100, true, false);
+		}
+
+		[MethodImplAttribute(MethodImplOptions.NoInlining)]
+		private void ToggleActive(bool going)
+        {
+            if (this.InvokeRequired)
+            {
+                this.Invoke(new Action(delegate
+                {
+                    ToggleActive(going);
+                }));
+                return;
+            }
+            fmDGiSX1Aj.Enabled = !going;
+            lKMGhYwHee.Enabled = !going;
+            Use_Api_Names.Enabled = !going;
+            ugpGYbJ9QN.Enabled = !going;
+            AMjGmhfTFQ.Enabled = !going;
+            wbsGnSj56F.Enabled = !going;
+            rcCGaV1ac8.Enabled = !going;
+            I7wGQB1shY.Enabled = !going;
+            M2ZGvvQb8i.Enabled = !going;
+            yfSGTv63eX.Enabled = !going;
+            JQbG0fJCOp.Enabled = !going;
+            O3fG5yEZqm.Enabled = !going;
+            ct3GZmG93W.Enabled = !going;
+            GHaGySx4sa.Enabled = !going;
+            wBAGs4D7t9.Enabled = !going;
+            CR9GfevIQC.Enabled = !going;
+            njsGCChpIP.Enabled = !going;
+            lvgGIlvitU.Enabled = !going;
+            // While running, the normal buttons are hidden and the progress controls are shown;
+            // J1oESyrFjr records the running state.
+            HdNG4L4yUu.Visible = !going;
+            jrLGEQqHw7.Visible = !going;
+            g7bGjscpur.Visible = going;
+            JA5GlDS0VG.Visible = going;
+            zfCGGo7ys1.Visible = going;
+            J1oESyrFjr = going;
+		}
+
+		[MethodImplAttribute(MethodImplOptions.NoInlining)]
+        private void lstFields_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (!wq9Eg1HcJa)
+            {
+                // Toggles the most recently clicked field in ListBoxSelections: it is removed if
+                // the list box no longer has it selected or if it was already recorded, and added
+                // otherwise.
+                if (!I7wGQB1shY.SelectedItems.Contains((Field)I7wGQB1shY.Items[I7wGQB1shY.lastSelectedItemIndex])
+                    || I7wGQB1shY.ListBoxSelections.Contains((Field)I7wGQB1shY.Items[I7wGQB1shY.lastSelectedItemIndex]))
+                {
+                    I7wGQB1shY.ListBoxSelections.Remove((Field)I7wGQB1shY.Items[I7wGQB1shY.lastSelectedItemIndex]);
+                }
+                else
+                {
+                    I7wGQB1shY.ListBoxSelections.Add((Field)I7wGQB1shY.Items[I7wGQB1shY.lastSelectedItemIndex]);
+                }
+
+                if (ugpGYbJ9QN.Checked && !DoNotRefreshQuery)
+                    lvgGIlvitU.Text = GenerateQuery().Build();
+            }
+        }
+
+		[MethodImplAttribute(MethodImplOptions.NoInlining)]
+		private void button3_Click(object sender, EventArgs e)
+        {
+			// When the button reads "Cancel", the query, start cell and picklist setting are kept
+			// and the dialog closes without running a retrieval.
+			if (M2ZGvvQb8i.Text == "Cancel")
+            {
+                QueryText = lvgGIlvitU.Text;
+                StartCellAddress = mLmGXwkmhF.Text;
+                EnforcePicklists = kkhGwReiOs.Checked;
+                Close();
+                return;
+            }
+			
+            try
+            {               
+                // Cancellation flags in the sheet writer, this form and the Salesforce layer are
+                // all reset before a new run.
+                mC.SheetWriter.Cancelled = pUmEKYeUhZ = Salesforce.DataReceivingCancelled = false;
+                // Controls are locked before validation, so every early return below has to unlock
+                // them again.
+                ToggleActive(true);
+                if (lvgGIlvitU.Text == null)
+                {
+                    ToggleActive(false);
+                    return;
+                }
+                try
+                {
+                    Salesforce.Query.SetWholeQueryString(lvgGIlvitU.Text);
+                }
+                catch
+                {
+                    ui.ShowMessage("An error occurred while retrieving the whole query string.","");
+                    ToggleActive(false);
+                    return;
+                }
+                Salesforce.RetrieveDataDelegate func = new Salesforce.RetrieveDataDelegate(Salesforce.RetrieveData);
+                // The retrieval runs asynchronously, and cb_AfterLoad handles its completion; err
+                // is only filled in by EndInvoke, not by this call.
+                func.BeginInvoke(lKMGhYwHee.Checked, Use_Api_Names.Checked, out string err, false, new AsyncCallback(cb_AfterLoad), null);
+            }
+            catch (Exception ex)
+            {
+                ui.ShowMessage(ex);
+                ui.ShowMessage(ex.Message, "");
+            }
+		}
+	}
+}

@@ -1,0 +1,343 @@
+using SalesforceDLForExcel.Properties;
+using System;
+using System.Data;
+using System.Reflection;
+using System.Runtime.Remoting.Messaging;
+using System.Windows.Forms;
+using Range = Microsoft.Office.Interop.Excel.Range;
+using Worksheet = Microsoft.Office.Interop.Excel.Worksheet;
+using XlReferenceStyle = Microsoft.Office.Interop.Excel.XlReferenceStyle;
+
+namespace SalesforceDLForExcel
+{
+    public partial class Get_SOQL : Form
+    {
+        /// <summary>
+        /// Completion callback for the asynchronous Salesforce.ExecuteOneSOQLDelegate call. It runs
+        /// off the UI thread, so every read of form state goes through Invoke.
+        /// </summary>
+        private void AsyncCallback(IAsyncResult ar)
+        {
+            try
+            {
+                // When this flag is set the run is abandoned: the result is never ended or
+                // written, the flag is cleared so the next run starts fresh, and cleanup runs on
+                // the UI thread.
+                if (this.pUmEKYeUhZ)
+                {
+                    this.EnableDisableControls(false);
+                    this.pUmEKYeUhZ = false;
+                    this.Invoke(new Action(this.Get_SOQL_CleanUp));
+                }
+                else
+                {
+                    this.DisplayProgress("Updating spreadsheet", "", 100.0, 100.0, false, true);
+                    AsyncResult asyncResult = (AsyncResult)ar;
+                    Salesforce.ExecuteOneSOQLDelegate executeOneSoqlDelegate = (Salesforce.ExecuteOneSOQLDelegate)asyncResult.AsyncDelegate;
+                    string soqlEndExecutionResult;
+                    // EndInvoke must be called on the same delegate that started the call to
+                    // collect both the table and the error text. An error text and a null table
+                    // can arrive together.
+                    DataTable dataTable = executeOneSoqlDelegate.EndInvoke(out soqlEndExecutionResult, ar);
+                    // A non-empty message is logged even when rows came back, so partial failures
+                    // still reach the log.
+                    if (soqlEndExecutionResult != "")
+                        General.LogError(soqlEndExecutionResult, "");
+                    // A null table means the query failed outright. The controls are re-enabled
+                    // and neither the settings save nor the finished-operation log runs.
+                    if (dataTable == null)
+                    {
+                        this.EnableDisableControls(false);
+                    }
+                    else
+                    {
+                        if (dataTable.Rows.Count > 0)
+                        {
+                            Worksheet worksheet1 = (Worksheet)Globals.ThisAddIn.Application.ActiveSheet;
+                            // The two form choices are read through Invoke because this callback
+                            // is not on the UI thread. A true first value sends the rows to a
+                            // newly added sheet.
+                            int num = (bool)this.Invoke(new Func<bool>(this.ucNEbgOm8c)) ? 1 : 0;
+                            bool flag = (bool)this.Invoke(new Func<bool>(this.EWdEjdvIYD));
+                            if (num != 0)
+                            {
+                                Worksheet worksheet2;
+                                try
+                                {
+                                    // The Excel application is grabbed again before adding the
+                                    // sheet. Any failure here stops the run after logging, with
+                                    // nothing written.
+                                    ThisAddIn.grabExcelApplication();
+                                    worksheet2 = (Worksheet)Globals.ThisAddIn.Application.ActiveWorkbook.Worksheets.Add(Type.Missing, Type.Missing, Type.Missing, Type.Missing);
+                                }
+                                catch (Exception ex)
+                                {
+                                    General.LogError(Resources.Get_SOQL_AsyncCallback_Impossible_to_obtain_the_Excel_instance_, "");
+                                    General.LogError(ex);
+                                    this.EnableDisableControls(false);
+                                    return;
+                                }
+                                // The table name is made unique before the write to a new sheet.
+                                // The current-sheet branch keeps the name as returned.
+                                dataTable.TableName = Salesforce.SetUniqueTableName(dataTable.TableName);
+                                Range startCell = this.ComputesStartCell(worksheet2);
+                                Salesforce.UpdateExcel(worksheet2, startCell, dataTable, true, true, false, flag);
+                            }
+                            else
+                            {
+                                Range startCell = this.ComputesStartCell(worksheet1);
+                                Salesforce.UpdateExcel(worksheet1, startCell, dataTable, true, false, false, flag);
+                            }
+                            // Failures while storing the query with the workbook are swallowed on
+                            // purpose, so a properties error never undoes rows already written.
+                            try
+                            {
+                                DocumentProperties documentProperties = new DocumentProperties();
+                                documentProperties.SetReportIdOrQuery((string)this.Invoke(new Func<string>(this.rJAElhm953)));
+                                // The cast is to string, so a missing "ObjectName" entry stores
+                                // null. A value of another type throws and is caught below.
+                                documentProperties.SetObjectName((string)dataTable.ExtendedProperties[(object)"ObjectName"]);
+                                documentProperties.SetIsEnforcePicklists(flag);
+                            }
+                            catch
+                            {
+                            }
+                            if (Settings.Default.KeepOperationsLog)
+                            {
+                                LogToSpreadsheet logToSpreadsheet = new LogToSpreadsheet();
+                                logToSpreadsheet.LogOne(DateTime.Now, "", "", "Query", false, true, (string)this.Invoke(new Func<string>(this.H9pE7qp7Z0)), new string[0]);
+                            }
+                            // The flag may have been set while the sheet was being filled. In that
+                            // case the form stays open with its controls re-enabled.
+                            if (!this.pUmEKYeUhZ)
+                                this.CloseAfterQuery();
+                            else
+                                this.EnableDisableControls(false);
+                        }
+                        else
+                        {
+                            General.LogError(Resources.Get_SOQL_AsyncCallback_Query_didn_t_return_any_matching_record, "");
+                            this.EnableDisableControls(false);
+                        }
+                        // The settings are saved for every non-null result, including an empty
+                        // one.
+                        Settings.Default.Save();
+                        General.LogOperation(Resources.Get_SOQL_AsyncCallback_Finished_Querying_);
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                this.EnableDisableControls(false);
+                General.LogError(ex);
+                // The user-facing message embeds the log file path so the full exception can be
+                // found.
+                General.LogError(Resources.Get_SOQL_AsyncCallback_There_is_an_error_in_your_SOQL_ + Settings.Default.LogFilePath + Resources.Get_SOQL_AsyncCallback__for_more_detailed_error_message_, "");
+            }
+        }
+
+        /// <summary>
+        /// Resolves the anchor text from the form to a range on the given sheet. Unparsable text
+        /// falls back to A1, so a valid range is returned. The chosen address is stored per sheet.
+        /// </summary>
+        private Range ComputesStartCell(Worksheet objWorksheet)
+        {
+            string strAnchor = (string)this.Invoke(new Func<string>(this.C4wE6q4Dur));
+            Range objRange = (Range)objWorksheet.Cells[1, 1];
+            try
+            {
+                // Range throws on an invalid address. The empty catch keeps the A1 default set
+                // just above.
+                objRange = objWorksheet.Range[strAnchor, Missing.Value];
+            }
+            catch
+            {
+            }
+            DocumentProperties documentProperties1 = new DocumentProperties();
+            if (objRange != null)
+                documentProperties1.SetStartCellForSheet(objWorksheet, objRange.get_Address(Missing.Value, Missing.Value, XlReferenceStyle.xlA1, Missing.Value, Missing.Value));
+            return objRange;
+        }
+
+        private void CloseAfterQuery()
+        {
+            // This may be reached from the async callback, so it marshals to the UI thread before
+            // closing the form.
+            if (this.InvokeRequired)
+            {
+                this.Invoke(new Action(this.ggDEP8PWLU));
+                return;
+            }
+            this.EnableDisableControls(false);
+            this.Close();
+        }
+
+        private void DisplayProgress(string text, string conflict_resolution_text, double crt_progress, double nb_log_record, bool the_process_is_indefinite, bool move_one_line_down)
+        {
+            // An indefinite process keeps the controls disabled, and a determinate one enables
+            // them.
+            this.EnableDisableControls(!the_process_is_indefinite);
+            // The ratio becomes a percent, for example 100 of 100 gives 100. A zero denominator or
+            // a ratio beyond Int16 range makes Convert throw.
+            this.WriteProgress(text, System.Convert.ToInt16(crt_progress / nb_log_record * 100.0), move_one_line_down);
+        }
+
+        private void WriteProgress(string text, int nb_progress, bool indefinite)
+        {
+            if (this.InvokeRequired)
+            {
+                // Re-enters on the UI thread with the same arguments. Control properties may only
+                // be set there.
+                this.Invoke(new Action(() => this.WriteProgress(text, nb_progress, indefinite)));
+                return;
+            }
+            if (indefinite)
+                this.g7bGjscpur.Style = ProgressBarStyle.Marquee;
+            else
+                this.g7bGjscpur.Style = ProgressBarStyle.Continuous;
+            // Values above 100 are skipped because ProgressBar.Value throws outside its range.
+            if (!this.pUmEKYeUhZ && nb_progress <= 100)
+                this.g7bGjscpur.Value = nb_progress;
+            this.JA5GlDS0VG.Text = text;
+        }
+
+        /// <summary>
+        /// Rebuilds the operator list and the value inputs for the chosen field type. Previous
+        /// operators, values and text are cleared first, so a stale operator never carries over to
+        /// a field of a different type.
+        /// </summary>
+        private void comboBoxWhereField_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            Field field = (Field)this.wbsGnSj56F.SelectedItem;
+            this.fmDGiSX1Aj.Items.Clear();
+            this.rcCGaV1ac8.Items.Clear();
+            this.fZeGqL18qO.Clear();
+            this.fmDGiSX1Aj.Text = (string)null;
+            this.rcCGaV1ac8.Text = (string)null;
+            if (field != null)
+            {
+                switch (field.type)
+                {
+                    // Numeric types get comparisons plus text and set operators, and a single
+                    // numeric-style input is shown.
+                    case fieldType.currency:
+                    case fieldType.@int:
+                    case fieldType.@double:
+                    case fieldType.percent:
+                        this.rcCGaV1ac8.Visible = false;
+                        this.njsGCChpIP.Visible = false;
+                        ((Control)this.fZeGqL18qO).Visible = false;
+                        this.HdNG4L4yUu.Visible = false;
+                        this.jrLGEQqHw7.Visible = true;
+                        this.fmDGiSX1Aj.Items.Add((object)"=");
+                        this.fmDGiSX1Aj.Items.Add((object)"!=");
+                        this.fmDGiSX1Aj.Items.Add((object)"<");
+                        this.fmDGiSX1Aj.Items.Add((object)"<=");
+                        this.fmDGiSX1Aj.Items.Add((object)">");
+                        this.fmDGiSX1Aj.Items.Add((object)">=");
+                        this.fmDGiSX1Aj.Items.Add((object)"like");
+                        this.fmDGiSX1Aj.Items.Add((object)"operator_8");
+                        this.fmDGiSX1Aj.Items.Add((object)"operator_9");
+                        this.fmDGiSX1Aj.Items.Add((object)"in");
+                        this.fmDGiSX1Aj.Items.Add((object)"not in");
+                        break;
+                    // Booleans allow only equality, and their value is picked from a fixed
+                    // TRUE/FALSE list.
+                    case fieldType.boolean:
+                        this.rcCGaV1ac8.Visible = true;
+                        this.njsGCChpIP.Visible = false;
+                        ((Control)this.fZeGqL18qO).Visible = false;
+                        this.HdNG4L4yUu.Visible = false;
+                        this.jrLGEQqHw7.Visible = false;
+                        this.rcCGaV1ac8.Items.Add((object)"TRUE");
+                        this.rcCGaV1ac8.Items.Add((object)"FALSE");
+                        this.fmDGiSX1Aj.Items.Add((object)"=");
+                        this.fmDGiSX1Aj.Items.Add((object)"!=");
+                        break;
+                    // The picklist and multipicklist cases change only the operator list, so the
+                    // input visibility left by the previous field stays as it was.
+                    case fieldType.picklist:
+                        this.fmDGiSX1Aj.Items.Add((object)"=");
+                        this.fmDGiSX1Aj.Items.Add((object)"!=");
+                        this.fmDGiSX1Aj.Items.Add((object)"in");
+                        this.fmDGiSX1Aj.Items.Add((object)"not in");
+                        break;
+                    case fieldType.multipicklist:
+                        this.fmDGiSX1Aj.Items.Add((object)"=");
+                        this.fmDGiSX1Aj.Items.Add((object)"!=");
+                        // Multi-select picklists use includes/excludes rather than in/not in.
+                        this.fmDGiSX1Aj.Items.Add((object)"includes");
+                        this.fmDGiSX1Aj.Items.Add((object)"excludes");
+                        break;
+                    case fieldType.datetime:
+                    case fieldType.date:
+                        this.rcCGaV1ac8.Visible = false;
+                        this.ResetWhereValueCheckBoxCombo(false);
+                        this.jrLGEQqHw7.Visible = false;
+                        this.njsGCChpIP.Visible = true;
+                        this.HdNG4L4yUu.Visible = false;
+                        this.fmDGiSX1Aj.Items.Add((object)"=");
+                        this.fmDGiSX1Aj.Items.Add((object)"!=");
+                        this.fmDGiSX1Aj.Items.Add((object)"<");
+                        this.fmDGiSX1Aj.Items.Add((object)"<=");
+                        this.fmDGiSX1Aj.Items.Add((object)">");
+                        this.fmDGiSX1Aj.Items.Add((object)">=");
+                        this.fmDGiSX1Aj.Items.Add((object)"in");
+                        this.fmDGiSX1Aj.Items.Add((object)"not in");
+                        // Date fields default to today at midnight. Datetime fields keep the
+                        // picker's current value.
+                        if (field.type == fieldType.date)
+                            this.njsGCChpIP.Value = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, 0, 0, 0);
+                        break;
+                    default:
+                        this.rcCGaV1ac8.Visible = false;
+                        this.jrLGEQqHw7.Visible = false;
+                        this.njsGCChpIP.Visible = false;
+                        this.HdNG4L4yUu.Visible = true;
+                        this.ResetWhereValueCheckBoxCombo(false);
+                        this.fmDGiSX1Aj.Items.Add((object)"=");
+                        this.fmDGiSX1Aj.Items.Add((object)"!=");
+                        this.fmDGiSX1Aj.Items.Add((object)"like");
+                        this.fmDGiSX1Aj.Items.Add((object)"operator_8");
+                        this.fmDGiSX1Aj.Items.Add((object)"operator_9");
+                        this.fmDGiSX1Aj.Items.Add((object)"in");
+                        this.fmDGiSX1Aj.Items.Add((object)"not in");
+                        break;
+                }
+            }
+            // The query text is rebuilt only when live refresh is checked and refreshing is not
+            // suppressed, so programmatic field changes do not overwrite it.
+            if (!this.ugpGYbJ9QN.Checked)
+                return;
+            if (!this.DoNotRefreshQuery)
+                this.lvgGIlvitU.Text = this.oiQE2d4yJW().BuildSOQLQuery();
+        }
+
+        /// <summary>
+        /// The item list is cleared along with hiding it, so values from a previous field never
+        /// reach the query.
+        /// </summary>
+        private void ResetWhereValueCheckBoxCombo(bool visible)
+        {
+            this.fZeGqL18qO.Items.Clear();
+            ((Control)this.fZeGqL18qO).Visible = visible;
+        }
+
+        private void comboBoxCancel_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+
+        private void textBox2_KeyPress(object sender, EventArgs e)
+        {
+            Lwq2KQUeWICd4WNC7R.F10AEdCRtMfZYCnOEv textBox = (Lwq2KQUeWICd4WNC7R.F10AEdCRtMfZYCnOEv)sender;
+            // Text at 2000 characters or longer is left alone and skips the reformat below.
+            if (textBox.TextLength >= 2000)
+                return;
+            textBox.sLsnZvNZnY(textBox.SelectionStart);
+            // Assigning Text to itself forces the control to re-process its content after the
+            // caret position is recorded on the line above.
+            textBox.Text = textBox.Text;
+        }
+    }
+}

@@ -1,0 +1,311 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using SalesforceDLForExcel.Partner;
+using SalesforceDLForExcel.Properties;
+
+namespace SalesforceDLForExcel
+{
+    public partial class Get_SOQL : System.Windows.Forms.Form
+    {
+        void UpdateFieldsSelector(object sender, EventArgs ex)
+        {
+            // SelectedItem is null when no field is chosen. The handler then returns before
+            // touching any control or the query text.
+            Field current = (Field) wbsGnSj56F.SelectedItem;
+            if (current == null)
+            {
+                return;
+            }
+
+            if (current.type == fieldType.picklist)
+            {
+                // For a picklist, two particular operator texts show fZeGqL18qO and fill it with
+                // value strings. Any other operator fills rcCGaV1ac8 instead. In both branches
+                // njsGCChpIP, HdNG4L4yUu and jrLGEQqHw7 are hidden.
+                if (fmDGiSX1Aj.Text == VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(21078)
+                    || fmDGiSX1Aj.Text == VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(21094))
+                {
+                    njsGCChpIP.Visible = false;
+                    HdNG4L4yUu.Visible = false;
+                    jrLGEQqHw7.Visible = false;
+                    rcCGaV1ac8.Visible = false;
+                    fgxCgv7CLF(true);
+                    // The Contains check means selecting the same field again does not add its
+                    // entries a second time.
+                    foreach (PicklistEntry entry in current.picklistValues)
+                    {
+                        if (!fZeGqL18qO.Items.Contains(entry.value))
+                        {
+                            fZeGqL18qO.Items.Add(entry.value);
+                        }
+                    }
+                }
+                else
+                {
+                    rcCGaV1ac8.Visible = true;
+                    fZeGqL18qO.Visible = false;
+                    fgxCgv7CLF(false);
+                    foreach (PicklistEntry entry in current.picklistValues)
+                    {
+                        if (!rcCGaV1ac8.Items.Contains(entry.value))
+                        {
+                            rcCGaV1ac8.Items.Add(entry.value);
+                        }
+                    }
+
+                    njsGCChpIP.Visible = false;
+                    HdNG4L4yUu.Visible = false;
+                    jrLGEQqHw7.Visible = false;
+                }
+            }
+            else if (current.type == fieldType.multipicklist)
+            {
+                if (fmDGiSX1Aj.Text == VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(21126) || fmDGiSX1Aj.Text == VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(21166))
+                {
+                    njsGCChpIP.Visible = false;
+                    HdNG4L4yUu.Visible = false;
+                    jrLGEQqHw7.Visible = false;
+                    rcCGaV1ac8.Visible = false;
+                    fgxCgv7CLF(true);
+                    // This branch adds each entry's label, not its value, and does no Contains
+                    // check.
+                    foreach (PicklistEntry entry in current.picklistValues)
+                    {
+                        fZeGqL18qO.Items.Add(entry.label);
+                    }
+                }
+                else
+                {
+                    rcCGaV1ac8.Visible = true;
+                    fZeGqL18qO.Visible = false;
+                    fgxCgv7CLF(false);
+                    foreach (PicklistEntry entry in current.picklistValues)
+                    {
+                        rcCGaV1ac8.Items.Add(entry.label);
+                    }
+
+                    njsGCChpIP.Visible = false;
+                    HdNG4L4yUu.Visible = false;
+                    jrLGEQqHw7.Visible = false;
+                }
+            }
+
+            // The query text is rebuilt only when ugpGYbJ9QN is checked and DoNotRefreshQuery is
+            // false. Batch updates can set that flag to stop a rebuild on every control change.
+            if (ugpGYbJ9QN.Checked)
+            {
+                if (!DoNotRefreshQuery)
+                {
+                    lvgGIlvitU.Text = oiQE2d4yJW().KQTruvZAVL();
+                }
+            }
+        }
+
+        void RefreshQuery_ValueChanged(object sender, EventArgs e)
+        {
+            if (ugpGYbJ9QN.Checked)
+            {
+                if (!DoNotRefreshQuery)
+                {
+                    lvgGIlvitU.Text = oiQE2d4yJW().KQTruvZAVL();
+                }
+            }
+        }
+
+        void RefreshQuery_OperatorChanged(object sender, EventArgs e)
+        {
+            if (ugpGYbJ9QN.Checked)
+            {
+                if (!DoNotRefreshQuery)
+                {
+                    lvgGIlvitU.Text = oiQE2d4yJW().KQTruvZAVL();
+                }
+            }
+        }
+
+        void RefreshQuery_TextChanged(object sender, EventArgs e)
+        {
+            if (ugpGYbJ9QN.Checked)
+            {
+                if (!DoNotRefreshQuery)
+                {
+                    lvgGIlvitU.Text = oiQE2d4yJW().KQTruvZAVL();
+                }
+            }
+        }
+
+        void RefreshQuery_LimitChanged(object sender, EventArgs e)
+        {
+            if (ugpGYbJ9QN.Checked)
+            {
+                if (!DoNotRefreshQuery)
+                {
+                    lvgGIlvitU.Text = oiQE2d4yJW().KQTruvZAVL();
+                }
+            }
+        }
+
+        void RefreshQuery_OrderChanged(object sender, EventArgs e)
+        {
+            if (ugpGYbJ9QN.Checked)
+            {
+                if (!DoNotRefreshQuery)
+                {
+                    lvgGIlvitU.Text = oiQE2d4yJW().KQTruvZAVL();
+                }
+            }
+        }
+
+        void Get_SOQL_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            // While QF5ExpbE7B is true, closing is refused and En1CbE4NsJ runs. The user must
+            // close again once it clears.
+            if (QF5ExpbE7B)
+            {
+                e.Cancel = true;
+                En1CbE4NsJ();
+                return;
+            }
+
+            // While J1oESyrFjr is true, closing is refused silently.
+            if (J1oESyrFjr)
+            {
+                e.Cancel = true;
+                return;
+            }
+
+            // Settings are saved only once the form will really close.
+            lAOE3AJ4mj = null;
+            Settings.Default.GetData_AutoRefreshQuery = ugpGYbJ9QN.Checked;
+            Settings.Default.SOQL_CreateNewSheet = geaGU6EBxa.Checked;
+            // DataReceivingCancelled is a static flag on Salesforce. It is reset here so the next
+            // retrieval does not start already cancelled.
+            Salesforce.DataReceivingCancelled = false;
+            Settings.Default.Save();
+        }
+
+        void CancelRetrieveButton_Click(object sender, EventArgs e)
+        {
+            // Retrieval code reads this static flag. The button is disabled so the cancel cannot
+            // be sent twice.
+            Salesforce.DataReceivingCancelled = true;
+            pUmEKYeUhZ = true;
+            zfCGGo7ys1.Enabled = false;
+            aTXCFXDshe(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(36048), VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(9516), 100, 100, false, true);
+        }
+
+        void SortByLabelCheckBox_CheckedChanged(object sender, EventArgs e)
+        {
+            aXGE8HxPv7 = true;
+            // The selected object is captured before the lists are re-sorted and rebound.
+            H0YEtQ5yCv = (DescribeGlobalSObjectResult) AMjGmhfTFQ.SelectedItem;
+            Settings.Default.GetDlgLabelCheckbox = lKMGhYwHee.Checked;
+            List<Field> copy;
+            if (lKMGhYwHee.Checked)
+            {
+                // Sorting builds new lists, not in-place ones. DataSource must be set again, or
+                // I7wGQB1shY would keep showing the old, unsorted BindingList.
+                YWoEDrwfDj = YWoEDrwfDj.OrderBy(KGVEIDISlH).ToList();
+                copy = yhCEzwTLak.OrderBy(pVsE95Wuda).ToList();
+                yhCEzwTLak = new BindingList<Field>(copy);
+                I7wGQB1shY.DataSource = yhCEzwTLak;
+                // All three controls get the same DisplayMember, so the display property matches
+                // the chosen sort in every list.
+                I7wGQB1shY.DisplayMember = VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(3804);
+                AMjGmhfTFQ.DisplayMember = VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(3804);
+                wbsGnSj56F.DisplayMember = VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(3804);
+            }
+            else
+            {
+                YWoEDrwfDj = YWoEDrwfDj.OrderBy(aJcEcKO6VW).ToList();
+                copy = yhCEzwTLak.OrderBy(Y1GEeLOcYX).ToList();
+                yhCEzwTLak = new BindingList<Field>(copy);
+                I7wGQB1shY.DataSource = yhCEzwTLak;
+                I7wGQB1shY.DisplayMember = VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(3818);
+                wbsGnSj56F.DisplayMember = VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(3818);
+                AMjGmhfTFQ.DisplayMember = VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(3818);
+            }
+
+            Settings.Default.Save();
+        }
+
+        void DescribeButton_Click(object sender, EventArgs e)
+        {
+            i9HxXWQsjbp58NN5O1.jKvjoK938NASajC9Me.aAPaTWjlCU(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(36110));
+            ThreadStart describe = null;
+            describe = e8GCPwvoU5;
+            aTXCFXDshe(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(35484), "", 0, 100, false, true);
+            // BeginInvoke runs e8GCPwvoU5 on a thread-pool thread and calls h0bC6oEn46 when it
+            // ends. The UI thread is not blocked while the describe runs.
+            describe.BeginInvoke(h0bC6oEn46, null);
+            i9HxXWQsjbp58NN5O1.jKvjoK938NASajC9Me.aAPaTWjlCU(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(36156));
+        }
+
+        void IgnoredEvent(object sender, EventArgs e)
+        {
+        }
+
+        void LoadQueryButton_Click(object sender, EventArgs e)
+        {
+            LoadFromDictionary dialog = new LoadFromDictionary(Settings.Default.Queries);
+            dialog.Text = VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(36198);
+            dialog.Icon = Resources.AnA2g6NQZd();
+            dialog.ShowDialog();
+            if (dialog.SelectedValue != null)
+            {
+                // SelectedValue may be a key of Dic, and then its stored query is loaded.
+                // Otherwise the selected value itself is used as the query text.
+                if (dialog.Dic.ContainsKey(dialog.SelectedValue.ToString()))
+                {
+                    lvgGIlvitU.Text = dialog.Dic[dialog.SelectedValue.ToString()].ToString();
+                }
+                else
+                {
+                    lvgGIlvitU.Text = dialog.SelectedValue.ToString();
+                }
+            }
+
+            // Dic is written back even when nothing was selected, so changes made inside the
+            // dialog are kept.
+            Settings.Default.Queries = dialog.Dic;
+            Settings.Default.Save();
+        }
+
+        void SaveQueryButton_Click(object sender, EventArgs e)
+        {
+            SaveToDictionary dialog = new SaveToDictionary(lvgGIlvitU.Text, Settings.Default.Queries);
+            dialog.Text = VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(36222);
+            dialog.Icon = Resources.AnA2g6NQZd();
+            dialog.ShowDialog();
+            // Both the name and the query must be set; otherwise nothing is stored. The indexer
+            // replaces any query already saved under the same name.
+            if (dialog.AddedItem[0] != null && dialog.AddedItem[1] != null)
+            {
+                Settings.Default.Queries[dialog.AddedItem[0].ToString()] = dialog.AddedItem[1];
+            }
+
+            Settings.Default.Save();
+        }
+
+        void HelpLink_Click(object sender, EventArgs e)
+        {
+            i9HxXWQsjbp58NN5O1.jKvjoK938NASajC9Me.EcAavEuKYL(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(36246), "");
+        }
+
+        void AutoRefreshCheckBox_CheckedChanged(object sender, EventArgs e)
+        {
+            // The manual refresh button is enabled only while auto-refresh is off.
+            wBAGs4D7t9.Enabled = !ugpGYbJ9QN.Checked;
+        }
+
+        void RefreshQueryButton_Click(object sender, EventArgs e)
+        {
+            // This refresh ignores both the auto-refresh box and DoNotRefreshQuery.
+            lvgGIlvitU.Text = oiQE2d4yJW().KQTruvZAVL();
+        }
+    }
+}

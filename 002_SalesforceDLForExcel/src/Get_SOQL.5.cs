@@ -1,0 +1,180 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using Forms = System.Windows.Forms;
+using Newtonsoft.Json;
+
+namespace SalesforceDLForExcel
+{
+    public partial class Get_SOQL : Form
+    {
+        public bool DoNotRefreshQuery
+        {
+            get
+            {
+                return FKJGKdTu99;
+            }
+            set
+            {
+                FKJGKdTu99 = value;
+            }
+        }
+
+        private void button2_Click(object sender, EventArgs e)
+        {
+            int pos;
+            string s;
+
+            s = "";
+
+            foreach (Field f in I7wGQB1shY.SelectedItems)
+            {
+                s = s + f.name + ", ";
+            }
+            // TrimEnd(',') does not remove the trailing ", " because the string ends in a space.
+            // For fields A and B the result is "A, B, ".
+            s = s.TrimEnd(',');
+
+            // A non-empty selection in the editor is replaced by the field list. With no
+            // selection, the list is inserted at the caret.
+            if (lvgGIlvitU.SelectionEnd - lvgGIlvitU.SelectionStart != 0)
+            {
+                pos = lvgGIlvitU.SelectionStart;
+                lvgGIlvitU.Text = lvgGIlvitU.Text.Remove(lvgGIlvitU.SelectionStart, lvgGIlvitU.SelectionEnd - lvgGIlvitU.SelectionStart);
+                lvgGIlvitU.Text = lvgGIlvitU.Text.Insert(pos, s);
+            }
+            else
+            {
+                lvgGIlvitU.Text = lvgGIlvitU.Text.Insert(lvgGIlvitU.CurrentPosition, s);
+            }
+
+        }
+
+        private void Get_SOQL_onCalloutStart(object sender, EventArgs e)
+        {
+            // The form listens for LongOperation only between the callout start and end events, so
+            // progress reaches it only while its own call is running.
+            Salesforce.LongOperation += Callout_Event2;
+        }
+
+        private void Get_SOQL_onCalloutEnd(object sender, EventArgs e)
+        {
+            Salesforce.LongOperation -= Callout_Event2;
+        }
+
+        private void Get_SOQL_SizeChanged(object sender, EventArgs e)
+        {
+            Get_SOQL_Size_Changed();
+        }
+
+        private void RefreshQuery_Changed(object sender, EventArgs e)
+        {
+            // The query text is regenerated only while auto-refresh is checked and
+            // DoNotRefreshQuery is false. Either one keeps the user's manual edits.
+            if (ugpGYbJ9QN.Checked && !DoNotRefreshQuery)
+            {
+                lvgGIlvitU.Text = BuildQuery().ToString();
+            }
+        }
+
+        private void Get_SOQL_Paint(object sender, PaintEventArgs e)
+        {
+            if (aieEdu9wW0)
+            {
+                e.Graphics.DrawImage(Properties.Resources._7_2, 115, 7);
+            }
+        }
+
+        private void button3_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void label2_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void button1_Click(object sender, EventArgs e)
+        {
+            Get_Soql_Refresh_Button();
+        }
+
+        private void label1_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void comboBox1_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            DescribeGlobalSObjectResult sObject;
+            string name;
+            List<Field> fields;
+
+            if (AMjGmhfTFQ.SelectedItem == null)
+            {
+                return;
+            }
+
+            // The flag stays set while the field list is rebuilt and is cleared again at the end
+            // of this handler. An exception thrown by GetObjectFields leaves it set.
+            wq9Eg1HcJa = true;
+
+            sObject = (DescribeGlobalSObjectResult)AMjGmhfTFQ.SelectedItem;
+            yhCEzwTLak.Clear();
+
+            foreach (Field field in Salesforce.GetObjectFields(sObject.name).fields)
+            {
+                if (lKMGhYwHee.Checked)
+                {
+                    name = field.label.ToLower();
+                }
+                else
+                {
+                    name = field.name.ToLower();
+                }
+
+                // Only the field's label or name is lower-cased, never the filter text. A filter
+                // containing capitals matches nothing, and an empty filter matches every field.
+                if (name.Contains(oMqG9Uwq4C.Text))
+                {
+                    yhCEzwTLak.Add(field);
+                }
+            }
+
+            // The fields are sorted by API name, even when the filter compares labels.
+            fields = yhCEzwTLak.OrderBy(x => x.name).ToList();
+
+            yhCEzwTLak = new BindingList<Field>(fields);
+            I7wGQB1shY.DataSource = yhCEzwTLak;
+
+            I7wGQB1shY.SelectedIndices.Clear();
+            I7wGQB1shY.SelectedItems.Clear();
+
+            // Re-select the items that ListBoxSelections holds, so a selection made before the
+            // list was rebound and refiltered comes back wherever it is still visible.
+            for (int i = 0; i < I7wGQB1shY.Items.Count; i++)
+            {
+                if (I7wGQB1shY.ListBoxSelections.Contains<object>(I7wGQB1shY.Items[i]))
+                {
+                    I7wGQB1shY.SelectedIndices.Add(i);
+                }
+            }
+            wq9Eg1HcJa = false;
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing
+            && (sTLGJZVYu3 != null))
+            {
+                sTLGJZVYu3.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+    }
+}

@@ -1,0 +1,46 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Runtime.CompilerServices;
+using System.Windows.Forms;
+
+namespace SalesforceDLForExcel
+{
+  public partial class ResolveDependentPicklists : Form
+  {
+    private Dictionary<string, Field> controllingFields;
+    private Dictionary<string, Field> dependentFields;
+    private DocumentProperties documentProperties;
+    private IContainer components;
+    private Label controllingLabel;
+    private Label dependentLabel;
+    private ComboBox controllingComboBox;
+    private ComboBox dependentComboBox;
+    private Button okButton;
+    private Button cancelButton;
+    private StatusStrip statusStrip;
+    private ToolStripProgressBar progressBar;
+    private SpringLabel statusLabel;
+
+    /// <summary>
+    /// Inlining of this handler is disabled.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private void okButton_Click(object sender, EventArgs e)
+    {
+      this.SetBusy(true);
+      // A controlling field must be chosen before the run can start; without one the user is
+      // warned and nothing runs.
+      if (this.controllingComboBox.SelectedItem == null)
+      {
+        MessageService.Instance.ShowMessage(ProtectedStrings.Get(29760), "");
+        return;
+      }
+      this.UpdateStatus(ProtectedStrings.Get(29874), 100, true);
+      // Delegate BeginInvoke runs ResolvePicklists on a thread-pool thread, so the dialog stays
+      // responsive; ResolvePicklistsCompleted is then called on that pool thread, not the UI
+      // thread.
+      new Action(this.ResolvePicklists).BeginInvoke(new AsyncCallback(this.ResolvePicklistsCompleted), (object) null);
+    }
+  }
+}

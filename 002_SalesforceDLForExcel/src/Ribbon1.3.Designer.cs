@@ -1,0 +1,23 @@
+namespace SalesforceDLForExcel
+{
+    partial class Ribbon1 : Microsoft.Office.Tools.Ribbon.RibbonBase
+    {
+        /// <summary> 
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (wK6JkvTC3Bi != null))
+            {
+                wK6JkvTC3Bi.Dispose();
+                base.Dispose(disposing);
+            }
+            else
+            {
+                base.Dispose(disposing);
+            }
+        }
+    }
+
+}

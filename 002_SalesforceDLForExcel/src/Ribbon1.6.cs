@@ -1,0 +1,42 @@
+using System;
+using Microsoft.Office.Tools.Ribbon;
+
+namespace SalesforceDLForExcel
+{
+    public partial class Ribbon1 : Microsoft.Office.Tools.Ribbon.RibbonBase
+    {
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private void K7YJXD7DpPu(bool active)
+        {
+            try
+            {
+                if (active)
+                {
+                    ejvJk5dK6m3.Image = Properties.Resources.DW2mlxYwo0();
+                }
+                else
+                {
+                    ejvJk5dK6m3.Image = Properties.Resources.BW7mbugaip();
+                }
+            }
+            catch (Exception e)
+            {
+                // Icon failures are handed to the error handler and not rethrown.
+                i9HxXWQsjbp58NN5O1.jKvjoK938NASajC9Me.HOqa4G8haG(e);
+            }
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private void tPXJXznFWHP(IAsyncResult result)
+        {
+            // Unsubscribe first so a late progress callback cannot overwrite the caption reset
+            // below once the operation has ended.
+            Salesforce.LongOperation -= new Action<string, string, double, double, bool, bool>(wq1JXwhd2ig);
+            MibJkl1RM9K.Label = VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(153238);
+            MibJkl1RM9K.SuperTip = VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(158514);
+            // Re-enabled last, after the handler is removed and the text reset, so a new run never
+            // starts while old progress still updates the split button.
+            hQtJk76P9ic.Enabled = true;
+        }
+    }
+}

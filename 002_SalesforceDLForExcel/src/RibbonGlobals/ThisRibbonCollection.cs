@@ -1,0 +1,10 @@
+namespace RibbonGlobals
+{
+    [System.Diagnostics.DebuggerNonUserCode()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.Tools.Office.ProgrammingModel.dll", "12.0.0.0")]
+    internal sealed class ThisRibbonCollection : Microsoft.Office.Tools.Ribbon.RibbonCollectionBase
+    {
+        internal SalesforceDLForExcel.Ribbon1 Ribbon1
+            {[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]get {return this.GetRibbon<SalesforceDLForExcel.Ribbon1>();}}
+    }
+}

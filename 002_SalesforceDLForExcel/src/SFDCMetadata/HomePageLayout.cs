@@ -1,0 +1,35 @@
+namespace SalesforceDLForExcel.SFDCMetadata {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.34230")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class HomePageLayout : Metadata {
+        
+        private string[] narrowComponentsField;
+        
+        private string[] wideComponentsField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("narrowComponents", Order=0)]
+        public string[] narrowComponents {
+            get {
+                return this.narrowComponentsField;
+            }
+            set {
+                this.narrowComponentsField = value;
+                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(95554));
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("wideComponents", Order=1)]
+        public string[] wideComponents {
+            get {
+                return this.wideComponentsField;
+            }
+            set {
+                this.wideComponentsField = value;
+                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(95590));
+            }
+        }
+    }
+}

@@ -1,0 +1,93 @@
+namespace SalesforceDLForExcel.SFDCMetadata {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.34230")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class WorkflowTaskTranslation : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private string descriptionField;
+        
+        private string nameField;
+        
+        private string subjectField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string description {
+            get {
+                return this.descriptionField;
+            }
+            set {
+                this.descriptionField = value;
+                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(57330));
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(3818));
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public string subject {
+            get {
+                return this.subjectField;
+            }
+            set {
+                this.subjectField = value;
+                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(95536));
+            }
+        }
+        private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged
+        {
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [System.Diagnostics.DebuggerStepThroughAttribute()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            add
+            {
+                System.ComponentModel.PropertyChangedEventHandler handler = this.propertyChanged;
+                System.ComponentModel.PropertyChangedEventHandler handler2;
+                do
+                {
+                    handler2 = handler;
+                    System.ComponentModel.PropertyChangedEventHandler handler3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(handler2, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, handler3, handler2);
+                }
+                while ((object)(handler) != (object)(handler2));
+            }
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [System.Diagnostics.DebuggerStepThroughAttribute()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            remove
+            {
+                System.ComponentModel.PropertyChangedEventHandler handler = this.propertyChanged;
+                System.ComponentModel.PropertyChangedEventHandler handler2;
+                do
+                {
+                    handler2 = handler;
+                    System.ComponentModel.PropertyChangedEventHandler handler3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(handler2, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, handler3, handler2);
+                }
+                while ((object)(handler) != (object)(handler2));
+            }
+        }
+        
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        protected void RaisePropertyChanged(string propertyName)
+        {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChanged;
+            if ((propertyChanged != null))
+            {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

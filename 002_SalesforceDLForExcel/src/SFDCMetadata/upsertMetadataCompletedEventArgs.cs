@@ -1,0 +1,17 @@
+namespace SalesforceDLForExcel.SFDCMetadata {
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public class upsertMetadataCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        
+        public SalesforceDLForExcel.SFDCMetadata.UpsertResult[] Result {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((SalesforceDLForExcel.SFDCMetadata.UpsertResult[])(this.results[0]));
+            }
+        }
+    }
+}

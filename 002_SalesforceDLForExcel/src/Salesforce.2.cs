@@ -1,0 +1,208 @@
+namespace SalesforceDLForExcel
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Data;
+    using System.Reflection;
+    using System.Runtime.CompilerServices;
+
+    using Microsoft.Office.Interop.Excel;
+    using DataTable = System.Data.DataTable;
+
+    internal partial class Salesforce
+    {
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal static void UpdateExcel(Worksheet sheet, Range startCell, DataTable table, bool hasHeader, bool renameSheet, bool fromVBA, bool enforcePicklists = false)
+        {
+            Log.Debug(Log.CURRENT_METHOD);
+            // Set for the whole update and reset at the end; an exception thrown outside the try
+            // blocks leaves it set.
+            UpdatingSheet = true;
+
+            // A cancelled receive or aborted session leaves the sheet untouched.
+            if (!DataReceivingCancelled && !SessionState.IsAborted)
+            {
+                if (renameSheet)
+                {
+                    sheet.Name = SetUniqueTableName(table.TableName);
+                }
+
+                ThisAddIn.PrepareSheetForRefresh();
+                if (SalesforceDLForExcel.Properties.Settings.Default.ClearWorksheetsBeforeRefresh)
+                {
+                    Log.Debug(DataConverter.ClearingWorksheetMessage);
+                    if (hasHeader)
+                    {
+                        sheet.Cells.Clear();
+                    }
+                    else
+                    {
+                        object firstRowValues = sheet.Rows[1, Missing.Value].Value;
+                        sheet.Cells.ClearContents();
+                        sheet.Rows[1, Missing.Value].Value = firstRowValues;
+                    }
+                }
+
+                int headerRow = startCell.Row;
+                int column = startCell.Column;
+                if (hasHeader)
+                {
+                    foreach (DataColumn column2 in table.Columns)
+                    {
+                        sheet.Cells[headerRow, column] = column2.ColumnName;
+                        sheet.Cells[headerRow, column].Font.Bold = true;
+                        column++;
+                    }
+                }
+
+                Log.Debug(DataConverter.WritingRecordsMessage);
+                try
+                {
+                    // One batch more than whole batches; the last holds Rows.Count %
+                    // SET_VALUE_SIZE rows. E.g. 2500 rows with size 1000 gives 3 batches of 1000,
+                    // 1000, 500; 2000 rows gives a third batch of 0, which ends the loop.
+                    int num2 = (table.Rows.Count / SET_VALUE_SIZE) + 1;
+                    for (int i = 1; i <= num2; i++)
+                    {
+                        int num7;
+                        int num8;
+                        int batchSize = (i == num2) ? (table.Rows.Count % SET_VALUE_SIZE) : SET_VALUE_SIZE;
+                        if (batchSize == 0)
+                        {
+                            break;
+                        }
+                        // First sheet row of this batch, shifted down one when a header occupies
+                        // startCell's row. E.g. start row 1 with header, batch 2, size 1000 gives
+                        // row 1002.
+                        int num3 = hasHeader ? (startCell.Row + ((i - 1) * SET_VALUE_SIZE) + 1) : (startCell.Row + ((i - 1) * SET_VALUE_SIZE));
+                        if (i == num2)
+                        {
+                            if (hasHeader)
+                            {
+                                num7 = startCell.Row + table.Rows.Count;
+                            }
+                            else
+                            {
+                                num7 = (startCell.Row + table.Rows.Count) - 1;
+                            }
+                        }
+                        else if (hasHeader)
+                        {
+                            num7 = startCell.Row + (SET_VALUE_SIZE * i);
+                        }
+                        else
+                        {
+                            num7 = (startCell.Row + (SET_VALUE_SIZE * i)) - 1;
+                        }
+                        // The array matches the target range in size, so set_Value writes every
+                        // cell in one interop call instead of one call per cell.
+                        object[,] objArray = new object[(num7 - num3) + 1, table.Columns.Count];
+                        Range range = sheet.Range[sheet.Cells[num3, startCell.Column], sheet.Cells[num7, (startCell.Column + table.Columns.Count) - 1]];
+                        for (num8 = 0; num8 < batchSize; num8++)
+                        {
+                            for (int j = 0; j < table.Columns.Count; j++)
+                            {
+                                // Rows are indexed across the whole table, so batch i starts at
+                                // row (i-1)*SET_VALUE_SIZE.
+                                objArray[num8, j] = table.Rows[(SET_VALUE_SIZE * (i - 1)) + num8].ItemArray[j];
+                            }
+                        }
+                        range.set_Value(XlRangeValueDataType.xlRangeValueDefault, objArray);
+                        // Progress count is capped at the total, so the last batch reports e.g.
+                        // 2500 / 2500, not 3000.
+                        int num9 = (i * SET_VALUE_SIZE) < table.Rows.Count ? (i * SET_VALUE_SIZE) : table.Rows.Count;
+                        if (_status != null)
+                        {
+                            _status("Written " + num9 + " / " + table.Rows.Count, "", num9, table.Rows.Count, false, false);
+                        }
+                    }
+
+                    Log.Debug(DataConverter.RecordsWrittenMessage);
+                    sheet.Activate();
+                }
+                catch (System.OutOfMemoryException exception)
+                {
+                    Log.Error(exception);
+                    Log.ExcelErrorMessage(DataConverter.OutOfMemoryMessage, "");
+                }
+                catch (Exception exception2)
+                {
+                    Log.Error(exception2);
+                    Log.ExcelErrorMessage("Error writing records to worksheet " + sheet.Name + DataConverter.WriteErrorSuffix, "");
+                }
+
+                // Maps header text to column number; a repeated header name keeps the rightmost
+                // column.
+                Dictionary<string, int> dictionary = new Dictionary<string, int>();
+                DocumentProperties properties = new DocumentProperties();
+                // The start cell comes from the active sheet, not from sheet, so it relies on
+                // sheet being active, as Activate above makes it after a successful write.
+                Range cell = properties.GetStartCell(Globals.ThisAddIn.Application.ActiveSheet);
+                try
+                {
+                    Log.Debug(DataConverter.ReadingHeadersMessage);
+                    int relativeToRow = cell.Row;
+                    int associatedWith = cell.Column;
+                    // Headers are read until the first empty cell, so a blank header stops the
+                    // scan and later columns are neither formatted nor given picklists.
+                    while (sheet.Cells[relativeToRow, associatedWith].Value != null)
+                    {
+                        dictionary[sheet.Cells[relativeToRow, associatedWith].Value.ToString()] = associatedWith;
+                        associatedWith++;
+                    }
+
+                    // Field formatting needs both a header row and field metadata in
+                    // ExtendedProperties; headers with no matching metadata entry are skipped.
+                    if (hasHeader && (table.ExtendedProperties.Count > 0))
+                    {
+                        if (_status != null)
+                        {
+                            _status("Formatting fields", "", 1.0, 100.0, false, true);
+                        }
+                        foreach (KeyValuePair<string, int> current in dictionary)
+                        {
+                            CompleteFieldInfo fieldInfo = (CompleteFieldInfo)table.ExtendedProperties[DataConverter.FieldInfoKeyPrefix + current.Key];
+                            if (fieldInfo != null)
+                            {
+                                properties.SetFieldInformation(sheet, dictionary[current.Key], fieldInfo);
+                            }
+                        }
+                    }
+                }
+                catch (Exception exception3)
+                {
+                    Log.Error(exception3);
+                    Log.ExcelErrorMessage(DataConverter.FormattingErrorMessage + SalesforceDLForExcel.Properties.Settings.Default.LogFilePath + DataConverter.FormattingErrorSuffix, "");
+                }
+
+                Log.Debug(DataConverter.FormattingDoneMessage);
+                // First row after the data; leftover rows from an earlier, longer result are
+                // cleared from here within the written columns only.
+                ClearRowsBelow(sheet, (hasHeader ? headerRow + 1 : headerRow) + table.Rows.Count, startCell.Column, table.Columns.Count);
+
+                if (SalesforceDLForExcel.Properties.Settings.Default.FreezeTopRow)
+                {
+                    int row = cell.Row;
+                    // SplitRow counts rows above the split, so splitting at the start row freezes
+                    // everything down to and including the header.
+                    sheet.Application.ActiveWindow.SplitRow = row;
+                    if (!sheet.Application.ActiveWindow.FreezePanes)
+                    {
+                        sheet.Application.ActiveWindow.FreezePanes = true;
+                    }
+                }
+
+                if (enforcePicklists)
+                {
+                    Log.Debug(DataConverter.SettingPicklistsMessage);
+                    SetPicklists(sheet, table, dictionary, cell);
+                    // Rebuilds both directions of the controlling/dependent field maps after
+                    // validation is applied.
+                    ThisAddIn.ControllingToDependentFieldDic = UpdateCellValidationDic(Globals.ThisAddIn.Application.ActiveSheet, out ThisAddIn.DependentToControllingFieldDic);
+                }
+            }
+
+            UpdatingSheet = false;
+        }
+    }
+}

@@ -1,0 +1,112 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Web;
+using System.Xml.Serialization;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Security.Cryptography;
+using System.Security.Cryptography.X509Certificates;
+using System.Web.Services.Protocols;
+using System.Web.Script.Serialization;
+using System.Reflection;
+using System.Management;
+
+using Ionic.Zip;
+using Newtonsoft.Json;
+
+namespace SalesforceDLForExcel
+{
+    partial class Salesforce
+    {
+        /// <summary>
+        /// Writes the delete results into a status column next to the data.
+        /// </summary>
+        /// <param name="res">delete results</param>
+        internal static void PopulateErrors(DeleteResult[] res)
+        {
+            int errCount = 0;
+            ThisAddIn.errorRows = new List<int>();
+            DocumentProperties ext = new DocumentProperties();
+            //selected range is not necessarily starting col, row; it could be starting a few cols down, or coming from Salesforce result set         
+            Microsoft.Office.Interop.Excel.Range startCell = (Microsoft.Office.Interop.Excel.Range)ext.get_StartColumn(Globals.ThisAddIn.Application.ActiveSheet);
+            int error_col = startCell.Column;
+            int startRow = startCell.Row;
+
+            // find the first empty column right of the data and leave one column gap
+            while (Globals.ThisAddIn.Application.ActiveSheet.Cells[startRow, error_col].value != null) error_col++;
+            // Leaves one blank column between the data and the status column.
+            error_col++;
+            Globals.ThisAddIn.Application.ActiveSheet.Cells[startRow, error_col].value = "Delete Error";
+            Globals.ThisAddIn.Application.ActiveSheet.Cells[startRow, error_col].Font.Bold = true;
+
+            // go through each result and mark the ERROR MESSAGE/STATUS column
+            // with result text
+            if (IsDataFiltered())
+            {
+                int res_i = 0;
+                foreach (Microsoft.Office.Interop.Excel.Range row in ThisAddIn.StartRow().Rows)
+                {
+                    if (ShowProgress != null) ShowProgress("Delete Errors", "", (double)res_i, (double)res.Length, false, false);
+                    // Hidden rows are skipped without using up a result, so results are matched in
+                    // order to visible rows only.
+                    if (!ThisAddIn.IsRowVisible(Globals.ThisAddIn.Application.ActiveSheet, row.Row)) continue;
+                    // Once the results run out, the remaining visible rows are left blank, but the
+                    // counter still advances so the progress figure keeps moving.
+                    if (res_i >= res.Length)
+                    {
+                        res_i++;
+                        continue;
+                    }
+                    Microsoft.Office.Interop.Excel.Range objErrorRegion = (Microsoft.Office.Interop.Excel.Range)Globals.ThisAddIn.Application.ActiveSheet.Cells[row.Row, error_col];
+                    if (res[res_i].success)
+                    {
+                        objErrorRegion.Font.ColorIndex = 51;
+                        objErrorRegion.set_Value(Type.Missing, "");
+                        // The sheet row of each successful, and so deleted, record is recorded
+                        // here.
+                        ThisAddIn.errorRows.Add(objErrorRegion.Row);
+                    }
+                    else
+                    {
+                        objErrorRegion.Font.ColorIndex = 3;
+                        // Only the first error message of a failed result is written.
+                        objErrorRegion.set_Value(Type.Missing, res[res_i].errors[0].message);
+                    }
+                    res_i++;
+                }
+            }
+            else
+            {
+                // Range values must be a two-dimensional array, so this has one row per result and
+                // a single column.
+                string[,] statusArray = new string[res.Length, 1];
+                for (int res_pointer = 0; res_pointer < res.Length; res_pointer++)
+                {
+                    if (res[res_pointer].success)
+                    {
+                        statusArray[res_pointer, 0] = "";
+                        // Successful rows were deleted, so their sheet row is computed from the
+                        // start row plus the result's position.
+                        ThisAddIn.errorRows.Add(ThisAddIn.StartRow().Row + res_pointer);
+                    }
+                    else
+                    {
+                        // Only the first error message of a failed result is written.
+                        statusArray[res_pointer, 0] = res[res_pointer].errors[0].message;
+                        errCount++;
+                    }
+                }
+                Microsoft.Office.Interop.Excel.Worksheet sheet = (Microsoft.Office.Interop.Excel.Worksheet)Globals.ThisAddIn.Application.ActiveSheet;
+                Microsoft.Office.Interop.Excel.Range rg1 = (Microsoft.Office.Interop.Excel.Range)sheet.Range[sheet.Cells[ThisAddIn.StartRow().Row, error_col], sheet.Cells[ThisAddIn.StartRow().Row + ThisAddIn.StartRow().Rows.Count - 1, error_col]];
+                // Writes the whole column in one call instead of once per cell.
+                rg1.set_Value(Microsoft.Office.Interop.Excel.XlRangeValueDataType.xlRangeValueDefault, statusArray);
+            }
+            // The alert appears only when at least one failure was counted.
+            if (errCount > 0)
+                CustomAlert.Alert("<center><b>" + errCount + "</b> Error(s).\n Please see Status column.</center>", "");
+
+        }
+
+    }
+}

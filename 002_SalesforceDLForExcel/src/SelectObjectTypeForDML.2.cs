@@ -1,0 +1,124 @@
+using System;
+using System.Runtime.Remoting.Messaging;
+using System.Windows.Forms;
+namespace SalesforceDLForExcel
+{
+	public partial class SelectObjectTypeForDML : Form
+	{
+		/// <summary>
+		/// Completion callback for the asynchronous describe-global call. It fills the list with
+		/// the object types the current DML type allows, preselects one, and may continue the
+		/// operation automatically.
+		/// </summary>
+		private void OnDescribeGlobalCompleted(IAsyncResult a)
+		{
+			try
+			{
+				if (base.InvokeRequired)
+				{
+					// The callback can run on a worker thread, so it re-enters on the UI thread
+					// before touching controls.
+					base.Invoke(new Action<IAsyncResult>(this.OnDescribeGlobalCompleted), new object[]
+					{
+						a
+					});
+					return;
+				}
+				if (Salesforce.CurrentDMLDialogState == Salesforce.YvGtYf5buJALqD4ZpG.Cancelled)
+				{
+					this.SUypfMnIEt();
+					return;
+				}
+				// EndInvoke has to be called on the same delegate that BeginInvoke used, and that
+				// delegate is recovered from the AsyncResult.
+				Func<DescribeGlobalResult> func2 = (Func<DescribeGlobalResult>)((AsyncResult)a).AsyncDelegate;
+				DescribeGlobalResult describeGlobalResult = func2.EndInvoke(a);
+				if (describeGlobalResult == null)
+				{
+					this.SUypfMnIEt();
+					return;
+				}
+				DocumentProperties documentProperties2 = new DocumentProperties();
+				string text2 = documentProperties2.GetObjectName();
+				DescribeGlobalSObjectResult[] sobjects = describeGlobalResult.sobjects;
+				for (int i = 0; i < sobjects.Length; i++)
+				{
+					DescribeGlobalSObjectResult describeGlobalSObjectResult = sobjects[i];
+					switch (this.wwDpVma0Uq)
+					{
+					case ExcelClass.DMLType.Insert:
+						if (describeGlobalSObjectResult.createable)
+						{
+							this.Dv4pxXwBl2.Items.Add(describeGlobalSObjectResult);
+						}
+						break;
+					case ExcelClass.DMLType.Update:
+						if (describeGlobalSObjectResult.updateable)
+						{
+							this.Dv4pxXwBl2.Items.Add(describeGlobalSObjectResult);
+						}
+						break;
+					case ExcelClass.DMLType.Upsert:
+						// Upsert can create or update a row, so the type must allow both.
+						if (describeGlobalSObjectResult.updateable && describeGlobalSObjectResult.createable)
+						{
+							this.Dv4pxXwBl2.Items.Add(describeGlobalSObjectResult);
+						}
+						break;
+					}
+					// A name stored in the document properties takes precedence. Only an exact,
+					// case-insensitive name match selects an item then.
+					if (text2 != null)
+					{
+						if (text2.ToLower() == describeGlobalSObjectResult.name.ToLower())
+						{
+							this.Dv4pxXwBl2.SelectedItem = describeGlobalSObjectResult;
+						}
+					}
+					else if (AppGlobals.ThisAddIn.Application.ActiveSheet.Name.ToLower() == describeGlobalSObjectResult.name.ToLower())
+					{
+						this.Dv4pxXwBl2.SelectedItem = describeGlobalSObjectResult;
+						text2 = describeGlobalSObjectResult.name;
+					}
+					else if (AppGlobals.ThisAddIn.Application.ActiveSheet.Name.ToLower() == describeGlobalSObjectResult.label.ToLower())
+					{
+						this.Dv4pxXwBl2.SelectedItem = describeGlobalSObjectResult;
+						text2 = describeGlobalSObjectResult.name;
+					}
+					else if (AppGlobals.ThisAddIn.Application.ActiveSheet.Name.ToLower().Contains(describeGlobalSObjectResult.name.ToLower()))
+					{
+						this.Dv4pxXwBl2.SelectedItem = describeGlobalSObjectResult;
+					}
+					else if (AppGlobals.ThisAddIn.Application.ActiveSheet.Name.ToLower().Contains(describeGlobalSObjectResult.label.ToLower()))
+					{
+						this.Dv4pxXwBl2.SelectedItem = describeGlobalSObjectResult;
+					}
+				}
+				if (this.qsEpoYegWp.Checked)
+				{
+					this.Dv4pxXwBl2.DisplayMember = "Label";
+				}
+				else
+				{
+					this.Dv4pxXwBl2.DisplayMember = "Name";
+				}
+				this.VrppAMKpYc(AwwkvrvaIYknNlalTH.bW0ZQP8G8S5aANRdCPH("Salesforce.SelectObjectTypeForDML.ExceptionsInSync") + AwwkvrvaIYknNlalTH.bW0ZQP8G8S5aANRdCPH("Salesforce.SelectObjectTypeForDML.YouNoNetwork"), "", 100.0, 100.0, true, false);
+				this.Dv4pxXwBl2.Focus();
+				// If no type matched, the first item is selected so that the automatic
+				// continuation below has a selection.
+				if (this.Dv4pxXwBl2.SelectedItem == null && this.Dv4pxXwBl2.Items.Count > 0 && this.Dv4pxXwBl2.Items[0] != null)
+				{
+					this.Dv4pxXwBl2.SelectedItem = this.Dv4pxXwBl2.Items[0];
+				}
+				if (this.l85p1pQPf7)
+				{
+					this.OO5pGIfIa2(this.ja6pgfTCD7, new EventArgs());
+				}
+			}
+			catch (Exception ex)
+			{
+				ExcelClass.EcAavEuKYL(ex.Message, "");
+			}
+		}
+	}
+}

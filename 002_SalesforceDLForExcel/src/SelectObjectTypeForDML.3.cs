@@ -1,0 +1,234 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Windows.Forms;
+using Excel = Microsoft.Office.Interop.Excel;
+using Forms=System.Windows.Forms;
+using System.Runtime.Remoting.Messaging;
+
+namespace SalesforceDLForExcel
+{
+    public partial class SelectObjectTypeForDML : Form
+    {
+        /// <summary>
+        /// Runs when the record type selection changes. Upsert cannot load until an external id
+        /// field is picked, so it returns early in that case.
+        /// </summary>
+        void Object_CH(object sender, EventArgs e)
+        {
+            try
+            {              
+                DescribeGlobalSObjectResult o = (DescribeGlobalSObjectResult)Dv4pxXwBl2.SelectedItem;
+                if (Dv4pxXwBl2.SelectedItem == null) return;
+                oW7pKLOw02.SetObjectName(o.name);
+                if (wwDpVma0Uq == ExcelClass.DMLType.Upsert && r3pp8iVG9I.SelectedItem == null) return;
+                ChangeUIWhileWorking(true);
+                UpdatePanel("Loading Fields..", "From Loading Screen", 0, 100, false, true);
+                // The background callback checks this state to learn whether the dialog was closed
+                // while the description was loading.
+                Salesforce.CurrentDMLDialogState = Salesforce.DMLDialogState.SelectObject;
+                if (CdQyJSNBq4.SelectedItem != null)
+                {
+                    oW7pKLOw02.SetMapping((string)r3pp8iVG9I.SelectedItem, ((Field)CdQyJSNBq4.SelectedItem).name);
+                }
+                // The describe call runs on a thread pool thread through BeginInvoke, so the UI
+                // stays responsive. ObjectDescribed then runs on that worker thread, not the UI
+                // thread.
+                Func<string, DescribeSObjectResult> async_fetch_girl = FetchObjectDescription;
+                async_fetch_girl.BeginInvoke(o.name, new AsyncCallback(ObjectDescribed), null);
+            }
+            catch (Exception ex)
+            {
+                mUDialog.ShowError(ex.Message, "");
+                mUDialog.LogException(ex);
+            }
+        }
+
+        private DescribeSObjectResult FetchObjectDescription(string objName)
+        {
+            try
+            {
+                // Descriptions are cached per object name, so each record type is described at
+                // most once per session.
+                if (!Salesforce.GlobalFieldsMap.ContainsKey(objName)) Salesforce.GlobalFieldsMap[objName] = ThisAddIn.binding.describeSObject(objName);
+                return Salesforce.GlobalFieldsMap[objName];
+            }
+            catch (System.Web.Services.Protocols.SoapException ex)
+            {
+                // An expired session logs the user out. Returning null makes the callback clear
+                // the panel and stop.
+                if (ex.Message.Contains("Session has expired"))
+                {
+                    mUDialog.ShowError("Session expired. Logging you out", "");
+                    Salesforce.SetLoggedOut();
+                }
+                return null;
+            }
+            catch (Exception ex)
+            {
+                mUDialog.ShowError(ex.Message, "");
+                return null;
+            }
+        }
+
+        private void ObjectDescribed(IAsyncResult a)
+        {
+            try
+            {
+                // If the dialog closed while the describe was running, the result is dropped.
+                if (Salesforce.CurrentDMLDialogState == Salesforce.DMLDialogState.Closed)
+                {
+                    ClearLast();
+                    return;
+                }
+                oW7pKLOw02.SetIsUseActiveRule(Ip6pzVfOIj.Checked);
+                oW7pKLOw02.SetIsBulkAPI(krGyMnXtRT.Checked);
+                oW7pKLOw02.SetIsUseActiveRule(Ip6pzVfOIj.Checked);
+                oW7pKLOw02.SetAssRuleId(i2GpHXohol.Text);
+                if (wwDpVma0Uq == ExcelClass.DMLType.Upsert)
+                {
+                    // Control values are read through Invoke because this code runs off the UI
+                    // thread.
+                    string exidfield = this.Invoke(new Func<string>(GetSelectedExternalIdColumn)).ToString();
+                    oW7pKLOw02.SetExtIdColumn(exidfield);
+                }
+                // EndInvoke on the original delegate returns the description that
+                // FetchObjectDescription produced.
+                Func<string, DescribeSObjectResult> worker = (Func<string, DescribeSObjectResult>)((AsyncResult)a).AsyncDelegate;
+                DescribeSObjectResult key = worker.EndInvoke(a);
+                if (key == null)
+                {
+                    //No fields.
+                    ClearLast();
+                    return;
+                }
+                // When saved mappings are reused, the mapping dialog is skipped and the tip is
+                // turned off.
+                if (l85p1pQPf7)
+                {
+                    Properties.Settings.Default.ShowTipOnMapping = false;
+                }
+                List<string[]> objects = null;
+                DataTable dt = null;
+                // The mapping dialog is shown again until SaveMappings succeeds or the user
+                // cancels.
+                while (true)
+                {
+                    switch (wwDpVma0Uq)
+                    {
+                        // Each DML type tags rows differently. Upsert also passes the relational
+                        // fields found on the object.
+                        case ExcelClass.DMLType.Insert: gt3pFfFjki = new MapColumns(key, ExcelClass.DMLTagInRow, null); break;
+                        case ExcelClass.DMLType.Update: gt3pFfFjki = new MapColumns(key, ExcelClass.IdTagInRow, null); break;
+                        case ExcelClass.DMLType.Upsert:
+                            Salesforce.FigureOutRelationalFields(key, out objects);
+                            gt3pFfFjki = new MapColumns(key, ExcelClass.IdRefTagInRow, objects);
+                            break;
+                    }
+                    if (l85p1pQPf7)
+                    {
+                        dt = GetFieldsTable(key.name);
+                        break;
+                    }
+                    if ((DialogResult)this.Invoke(new Func<DialogResult>(ShowMappingDialog)) == DialogResult.Cancel)
+                    {
+                        ClearLast();
+                        return;
+                    }
+                    UpdatePanel("Verifying Sheet..", "", 1, 100, false, true);
+                    MapColumns.VerifyAction(new Action<string, string, double, double, bool, bool>(UpdatePanel));
+                    // The state reads FieldsMapping only while mappings are saved, then returns to
+                    // SelectObject.
+                    Salesforce.CurrentDMLDialogState = Salesforce.DMLDialogState.FieldsMapping;
+                    bool succ = gt3pFfFjki.SaveMappings();
+                    Salesforce.CurrentDMLDialogState = Salesforce.DMLDialogState.SelectObject;
+                    MapColumns.CompleteAction(new Action<string, string, double, double, bool, bool>(UpdatePanel));
+                    if (succ)
+                    {
+                        dt = (DataTable)gt3pFfFjki.DataMappedColumns.DataSource;
+                        DataTable dtRef = (DataTable)gt3pFfFjki.GetRefDataView().DataSource;
+                        break;
+                    }
+                }
+                if (dt == null)
+                {
+                    ClearLast();
+                    return;
+                }
+                UpdatePanel("Computing Columns", "From Loading Screen", 0, 100, false, true);
+                ChangeUIWhileWorking(true);
+                KeepInFile(key.name, dt);
+            }
+            catch (Exception ex)
+            {
+                mUDialog.ShowError(ex.Message, "");
+                ClearLast();
+                return;
+            }
+            // ClearLast runs on every exit path, so the loading panel is never left showing.
+            ClearLast();
+        }
+
+        private DataTable GetFieldsTable(string objectName)      
+        {
+            DataTable dt = new DataTable();
+            DocumentProperties p = new DocumentProperties();
+            Excel.Range headerRange = p.GetHeaderRange(Globals.ThisAddIn.Application.ActiveSheet);
+            Excel.Range firstCell;
+            // Columns are scanned from the first header cell through the last column that
+            // PincerSearch found.
+            int lastColumn = ExcelClass.PincerSearch(Globals.ThisAddIn.Application.ActiveSheet, out firstCell);
+            dt.Columns.Add(ExcelClass.HiddenActionColumnInTable);
+            dt.Columns[0].DataType = typeof(bool);
+            dt.Columns.Add("Excel Column");
+            dt.Columns.Add("Salesforce Field");
+            dt.Columns.Add("Type");
+            dt.Columns.Add("Object");
+            string sfName; string excelName; string action; string[] fd; bool? actionInSelector; bool selected;
+            for (int c = firstCell.Column; c <= lastColumn; c++) {
+                excelName = (string)Globals.ThisAddIn.Application.ActiveSheet.Cells[headerRange.Row, c].Value3;
+                string sfExpr = p.GetMapping(excelName);
+                sfName = null;
+                if (sfExpr != null)
+                {
+                    // A saved mapping is either "Object:field" or a bare field name. For example,
+                    // "Account:Name" gives object Account and field Name. A bare name keeps the
+                    // object from the previous column.
+                    fd = sfExpr.Split(':');
+                    if(fd.Length == 2)
+                    {
+                        sfName = fd[1];
+                        objectName = fd[0];
+                    }
+                    else
+                    {
+                        sfName = fd[0];
+                    }
+                }
+                actionInSelector = p.GetColumnSelection(excelName);
+                // A column with no stored selection (null) counts as unselected.
+                selected = actionInSelector == true;
+                action = "Map";
+                if (string.IsNullOrEmpty(sfName))
+                {
+                    // An unmapped column still gets a row, unselected and with blank field, type
+                    // and object.
+                    dt.Rows.Add(false, excelName, "", "", "");
+                    continue;
+                }
+                Field field = Salesforce.GetField(objectName, sfName);
+                if (field != null)
+                {
+                    // The key joins object and field with no separator. For example, Account and
+                    // Name give "Field.AccountName".
+                    dt.ExtendedProperties["Field." + objectName + sfName] = field;
+                    // Action shows the field type when the field is known. Otherwise it stays
+                    // "Map".
+                    action = field.type.ToString();
+                }
+                dt.Rows.Add(selected, excelName, sfName, action, objectName);
+            }
+            return dt;
+        }
+    }
+}
