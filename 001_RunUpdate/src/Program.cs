@@ -2,7 +2,6 @@ using Ionic.Zip;
 using System;
 using System.ComponentModel;
 using System.IO;
-using System.IO.Compression;
 using System.Net;
 using System.Reflection;
 using System.Windows.Forms;
@@ -40,8 +39,8 @@ namespace RunUpdate
 
                 // This is very specific to extracting the downloaded file.
                 ZipFile zipUpdate = ZipFile.Read(updatePath);
-                Uri p = new Uri(System.IO.Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetName().CodeBase));
-                string executingDirectory = p.LocalPath;
+                Uri p = new Uri(Assembly.GetExecutingAssembly().GetName().CodeBase);
+                string executingDirectory = System.IO.Path.GetDirectoryName(p.LocalPath);
                 zipUpdate.ExtractAll(executingDirectory, ExtractExistingFileAction.OverwriteSilently);
             
             }
