@@ -90,7 +90,8 @@ namespace SalesforceDLForExcel.SFDCMetadata {
         
         private System.Threading.SendOrPostCallback onupsertMetadataCompleted;
 
-        public MetadataPortTypeClient() {
+        public MetadataPortTypeClient() : 
+                base(new System.ServiceModel.Description.ServiceEndpoint(System.ServiceModel.Description.ContractDescription.GetContract(typeof(MetadataPortType)), new System.ServiceModel.BasicHttpBinding(System.ServiceModel.BasicHttpSecurityMode.Transport), null)) {
         }
         
         public MetadataPortTypeClient(string endpointConfigurationName) : 

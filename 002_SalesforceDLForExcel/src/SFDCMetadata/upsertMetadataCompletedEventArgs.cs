@@ -6,6 +6,11 @@ namespace SalesforceDLForExcel.SFDCMetadata {
     public class upsertMetadataCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         
+        public upsertMetadataCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         public SalesforceDLForExcel.SFDCMetadata.UpsertResult[] Result {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
