@@ -7,7 +7,7 @@ namespace SalesforceDLForExcel {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:partner.soap.sforce.com")]
-    public class Field {
+    public partial class Field {
         private bool aggregatableField;
 
         private bool autoNumberField;

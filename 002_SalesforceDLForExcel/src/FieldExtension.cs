@@ -2,6 +2,12 @@ using System;
 
 namespace SalesforceDLForExcel
 {
+  public partial class Field
+  {
+    // Separator of the lines that AnalyzeLayouts appends to inlineHelpText.
+    public const string TEXT = "\x000a";
+  }
+
   public static class FieldExtension
   {
     public static String getReadOnly(this Field fld)
