@@ -6,6 +6,7 @@ using System.Linq;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using System.Xml;
+using SalesforceDLForExcel.Logging;
 
 namespace SalesforceDLForExcel
 {
@@ -44,11 +45,11 @@ namespace SalesforceDLForExcel
         {
             // With no session, the localized not-logged-in text is returned in place of a URL.
             // Callers can only tell the two apart by the content.
-            if (ThisAddIn.service == null)
+            if (ThisAddIn.SforceAPIClient == null)
             {
                 return Localization.Language.ErrorNotLoggedIn;
             }
-            return ThisAddIn.service.Url;
+            return ThisAddIn.SforceAPIClient.Url;
         }
 
         /// <summary>
@@ -69,7 +70,7 @@ namespace SalesforceDLForExcel
             {
                 // Failures are logged and reported as false instead of reaching the VBA caller as
                 // a COM exception.
-                QueryErrorHandling.WriteException(ex);
+                Logger.LogException(ex);
                 return false;
             }
             return true;
@@ -241,7 +242,7 @@ namespace SalesforceDLForExcel
             int offset = 0;
             List<sObject> allObj = prepareData(data, objName);
 
-            List<sObject[]> splitted = ThisAddIn.SplitList(allObj);
+            List<sObject[]> splitted = ThisAddIn.SplitIntoInsertBatches(allObj);
 
             string tempError = "";
             for (int i = 0; i < splitted.Count; i++)
@@ -276,7 +277,7 @@ namespace SalesforceDLForExcel
                     }
                 }
 
-                // The offset assumes every chunk from SplitList holds exactly BatchSizeForInsert
+                // The offset assumes every chunk from SplitIntoInsertBatches holds exactly BatchSizeForInsert
                 // records, except the last one. With a batch size of 200 and 450 rows, the chunks
                 // are 200, 200 and 50, written at offsets 0, 200 and 400.
                 offset += SalesforceDLForExcel.Properties.Settings.Default.BatchSizeForInsert;
@@ -347,9 +348,9 @@ namespace SalesforceDLForExcel
         {
             try
             {
-                if (ThisAddIn.service != null)
+                if (ThisAddIn.SforceAPIClient != null)
                 {
-                    DescribeSObjectResult result = ThisAddIn.service.describeSObject(objAPIName);
+                    DescribeSObjectResult result = ThisAddIn.SforceAPIClient.describeSObject(objAPIName);
 
                     // Row 0 holds the API name, row 1 the label and row 2 the field type enum
                     // name, with one column per field in describe order.
@@ -384,9 +385,9 @@ namespace SalesforceDLForExcel
         {
             try
             {
-                if (ThisAddIn.service != null)
+                if (ThisAddIn.SforceAPIClient != null)
                 {
-                    DescribeGlobalResult result = ThisAddIn.service.describeGlobal();
+                    DescribeGlobalResult result = ThisAddIn.SforceAPIClient.describeGlobal();
 
                     // Row 0 holds the API name and row 1 the label, with one column per object.
                     string[,] res = new string[2, result.sobjects.Length];
@@ -420,9 +421,9 @@ namespace SalesforceDLForExcel
         {
             try
             {
-                if (ThisAddIn.service != null)
+                if (ThisAddIn.SforceAPIClient != null)
                 {
-                    DescribeSObjectResult result = ThisAddIn.service.describeSObject(objectName);
+                    DescribeSObjectResult result = ThisAddIn.SforceAPIClient.describeSObject(objectName);
                     Field[] fields = result.fields;
                     Field field = null;
                     foreach (Field f in fields)

@@ -1,4 +1,6 @@
 using System.Windows.Forms;
+using SalesforceDLForExcel.Logging;
+using SalesforceDLForExcel.Properties;
 
 namespace SalesforceDLForExcel
 {
@@ -42,8 +44,8 @@ namespace SalesforceDLForExcel
             }
             catch (System.Exception ex)
             {
-                LogUtil.LogError(Resources.StrIds.Error_Unable_Save_AddInfoDlgLocation);
-                LogUtil.LogErrorEx(ex);
+                Logger.WriteLog(Resources.StrIds.Error_Unable_Save_AddInfoDlgLocation);
+                Logger.LogException(ex);
             }
         }
 

@@ -10,6 +10,7 @@ using System.Windows.Forms;
 using System.Xml;
 using System.Web.Services.Protocols;
 using Excel = Microsoft.Office.Interop.Excel;
+using SalesforceDLForExcel.Logging;
 
 namespace SalesforceDLForExcel
 {
@@ -58,7 +59,7 @@ namespace SalesforceDLForExcel
             try
             {
                 DescribeGlobalSObjectResult objType = (DescribeGlobalSObjectResult)cboObjects.SelectedItem;
-                DescribeSObjectResult objRes = ThisAddIn.SforceService.describeSObject(objType.name);
+                DescribeSObjectResult objRes = ThisAddIn.SforceAPIClient.describeSObject(objType.name);
                 DataTable table = new DataTable("Describe" + objType.name);
                 DataTable layoutTable = new DataTable("Layout" + objType.name);
                 table.Columns.Add("Object Label");
@@ -199,14 +200,14 @@ namespace SalesforceDLForExcel
                 {
                     // An expired session clears the stored session ID and logs the user out. Other
                     // SOAP faults are ignored and the dialog stays open.
-                    Setting.SetSetting("SessionId", "");
+                    Properties.Settings.Default.SessionId = "";
                     Salesforce.SetLoggedOut();
                     this.Close();
                 }
             }
             catch (Exception ex)
             {
-                Setting.SetSetting(ex.Message, "");
+                Logger.ShowError(ex.Message, "");
             }
         }
 
@@ -222,23 +223,23 @@ namespace SalesforceDLForExcel
             Salesforce.UpdatingSheet = true;
             try
             {
-                outSheet = (Excel.Worksheet)ThisAddIn.ExcelApp.ActiveWorkbook.Worksheets.Add(Type.Missing, Type.Missing, Type.Missing, Type.Missing);
+                outSheet = (Excel.Worksheet)Globals.ThisAddIn.Application.ActiveWorkbook.Worksheets.Add(Type.Missing, Type.Missing, Type.Missing, Type.Missing);
             }
             catch
             {
-                Setting.SetSetting("Unable add sheet", "");
+                Logger.ShowError("Unable add sheet", "");
                 return;
             }
             // A sheet that already has this table's name is deleted so the rename below does not
             // collide. Alerts are turned off only around the delete so Excel does not ask for
             // confirmation.
-            foreach (Excel.Worksheet w in ThisAddIn.ExcelApp.ActiveWorkbook.Worksheets)
+            foreach (Excel.Worksheet w in Globals.ThisAddIn.Application.ActiveWorkbook.Worksheets)
             {
                 if (w.Name == layoutTable.TableName)
                 {
-                    ThisAddIn.ExcelApp.DisplayAlerts = false;
+                    Globals.ThisAddIn.Application.DisplayAlerts = false;
                     w.Delete();
-                    ThisAddIn.ExcelApp.DisplayAlerts = true;
+                    Globals.ThisAddIn.Application.DisplayAlerts = true;
                 }
             }
             // Excel sheet names are limited to 31 characters. A longer name is cut to 27
@@ -252,18 +253,18 @@ namespace SalesforceDLForExcel
             {
                 // Writes through ActiveSheet, so this depends on Worksheets.Add having made the
                 // new sheet active.
-                ThisAddIn.ExcelApp.ActiveSheet.Cells[rowCounter, columnCounter] = column.ColumnName;
-                ThisAddIn.ExcelApp.ActiveSheet.Cells[rowCounter, columnCounter].Font.Bold = true;
-                ThisAddIn.ExcelApp.ActiveSheet.Cells[rowCounter, columnCounter].Borders.Weight = 4;
-                ThisAddIn.ExcelApp.ActiveSheet.Cells[rowCounter, columnCounter].Borders.ColorIndex = 1;
-                ThisAddIn.ExcelApp.ActiveSheet.Cells[rowCounter, columnCounter].ColumnWidth = 25;
-                ThisAddIn.ExcelApp.ActiveSheet.Cells[rowCounter, columnCounter].HorizontalAlignment = Excel.XlHAlign.xlHAlignCenter;
-                ThisAddIn.ExcelApp.ActiveSheet.Cells[rowCounter, columnCounter].VerticalAlignment = Excel.XlVAlign.xlVAlignCenter;
-                ThisAddIn.ExcelApp.ActiveSheet.Cells[rowCounter, columnCounter].EntireColumn.WrapText = false;
-                ThisAddIn.ExcelApp.ActiveSheet.Cells[rowCounter, columnCounter].EntireColumn.Font.Size = 10;
-                ThisAddIn.ExcelApp.ActiveSheet.Cells[rowCounter, columnCounter].EntireColumn.Font.Name = "Calibri";
-                ThisAddIn.ExcelApp.ActiveSheet.Cells[rowCounter, columnCounter].EntireRow.AutoFit();
-                ThisAddIn.ExcelApp.ActiveSheet.Cells[rowCounter, columnCounter].Interior.ColorIndex = 48;
+                Globals.ThisAddIn.Application.ActiveSheet.Cells[rowCounter, columnCounter] = column.ColumnName;
+                Globals.ThisAddIn.Application.ActiveSheet.Cells[rowCounter, columnCounter].Font.Bold = true;
+                Globals.ThisAddIn.Application.ActiveSheet.Cells[rowCounter, columnCounter].Borders.Weight = 4;
+                Globals.ThisAddIn.Application.ActiveSheet.Cells[rowCounter, columnCounter].Borders.ColorIndex = 1;
+                Globals.ThisAddIn.Application.ActiveSheet.Cells[rowCounter, columnCounter].ColumnWidth = 25;
+                Globals.ThisAddIn.Application.ActiveSheet.Cells[rowCounter, columnCounter].HorizontalAlignment = Excel.XlHAlign.xlHAlignCenter;
+                Globals.ThisAddIn.Application.ActiveSheet.Cells[rowCounter, columnCounter].VerticalAlignment = Excel.XlVAlign.xlVAlignCenter;
+                Globals.ThisAddIn.Application.ActiveSheet.Cells[rowCounter, columnCounter].EntireColumn.WrapText = false;
+                Globals.ThisAddIn.Application.ActiveSheet.Cells[rowCounter, columnCounter].EntireColumn.Font.Size = 10;
+                Globals.ThisAddIn.Application.ActiveSheet.Cells[rowCounter, columnCounter].EntireColumn.Font.Name = "Calibri";
+                Globals.ThisAddIn.Application.ActiveSheet.Cells[rowCounter, columnCounter].EntireRow.AutoFit();
+                Globals.ThisAddIn.Application.ActiveSheet.Cells[rowCounter, columnCounter].Interior.ColorIndex = 48;
                 columnCounter++;
             }
             // Data starts on row 2 under the header, so worksheet row r holds DataTable row r-2
@@ -272,7 +273,7 @@ namespace SalesforceDLForExcel
             {
                 for (columnCounter = 1; columnCounter <= layoutTable.Columns.Count; columnCounter++)
                 {
-                    ThisAddIn.ExcelApp.ActiveSheet.Cells[rowCounter, columnCounter] = layoutTable.Rows[rowCounter - 2][columnCounter - 1];
+                    Globals.ThisAddIn.Application.ActiveSheet.Cells[rowCounter, columnCounter] = layoutTable.Rows[rowCounter - 2][columnCounter - 1];
                 }
             }
             // Sorts by column 3, Field Label, leaving the header row out.
@@ -288,18 +289,18 @@ namespace SalesforceDLForExcel
 
         private void SortSheet(int column)
         {
-            ThisAddIn.ExcelApp.ActiveSheet.Sort.SortFields.Clear();
-            ThisAddIn.ExcelApp.ActiveSheet.Sort.SortFields.Add(ThisAddIn.ExcelApp.ActiveSheet.Cells[1, column].EntireColumn, Excel.XlSortOn.xlSortOnValues, Excel.XlSortOrder.xlAscending, Excel.XlSortDataOption.xlSortNormal);
-            Excel.Range firstCell = ThisAddIn.ExcelApp.ActiveSheet.Cells[2, 1];
+            Globals.ThisAddIn.Application.ActiveSheet.Sort.SortFields.Clear();
+            Globals.ThisAddIn.Application.ActiveSheet.Sort.SortFields.Add(Globals.ThisAddIn.Application.ActiveSheet.Cells[1, column].EntireColumn, Excel.XlSortOn.xlSortOnValues, Excel.XlSortOrder.xlAscending, Excel.XlSortDataOption.xlSortNormal);
+            Excel.Range firstCell = Globals.ThisAddIn.Application.ActiveSheet.Cells[2, 1];
             // The last cell is taken from UsedRange's row and column counts, which assumes the
             // used range starts at A1.
-            Excel.Range lastCell = ThisAddIn.ExcelApp.ActiveSheet.Cells[ThisAddIn.ExcelApp.ActiveSheet.UsedRange.Rows.Count, ThisAddIn.ExcelApp.ActiveSheet.UsedRange.Columns.Count];
-            Excel.Worksheet sheet = (Excel.Worksheet)ThisAddIn.ExcelApp.ActiveSheet;
-            ThisAddIn.ExcelApp.ActiveSheet.Sort.SetRange(sheet.Range[firstCell, lastCell]);
-            ThisAddIn.ExcelApp.ActiveSheet.Sort.MatchCase = false;
-            ThisAddIn.ExcelApp.ActiveSheet.Sort.Orientation = Excel.XlSortOrientation.xlSortColumns;
-            ThisAddIn.ExcelApp.ActiveSheet.Sort.SortMethod = Excel.XlSortMethod.xlPinYin;
-            ThisAddIn.ExcelApp.ActiveSheet.Sort.Apply();
+            Excel.Range lastCell = Globals.ThisAddIn.Application.ActiveSheet.Cells[Globals.ThisAddIn.Application.ActiveSheet.UsedRange.Rows.Count, Globals.ThisAddIn.Application.ActiveSheet.UsedRange.Columns.Count];
+            Excel.Worksheet sheet = (Excel.Worksheet)Globals.ThisAddIn.Application.ActiveSheet;
+            Globals.ThisAddIn.Application.ActiveSheet.Sort.SetRange(sheet.Range[firstCell, lastCell]);
+            Globals.ThisAddIn.Application.ActiveSheet.Sort.MatchCase = false;
+            Globals.ThisAddIn.Application.ActiveSheet.Sort.Orientation = Excel.XlSortOrientation.xlSortColumns;
+            Globals.ThisAddIn.Application.ActiveSheet.Sort.SortMethod = Excel.XlSortMethod.xlPinYin;
+            Globals.ThisAddIn.Application.ActiveSheet.Sort.Apply();
         }
 
         /// <summary>

@@ -39,7 +39,7 @@ namespace SalesforceDLForExcel
                     if (!result[i].success)
                     {
                         // Only the first error message of a failed result is reported.
-                        i9HxXWQsjbp58NN5O1.jKvjoK938NASajC9Me.aAPaTWjlCU(result[i].errors[0].message.ToString());
+                        SalesforceDLForExcel.Logging.Logger.WriteLog(result[i].errors[0].message.ToString());
                         // Dictionary.Add throws on a duplicate name; that lands in the catch, and
                         // the whole call returns null.
                         MetadataDeleted.Add(names[i], false);
@@ -53,10 +53,10 @@ namespace SalesforceDLForExcel
             }
             catch (Exception ex)
             {
-                i9HxXWQsjbp58NN5O1.jKvjoK938NASajC9Me.HOqa4G8haG(ex);
-                i9HxXWQsjbp58NN5O1.jKvjoK938NASajC9Me.EcAavEuKYL(ex.Message, "");
+                SalesforceDLForExcel.Logging.Logger.LogException(ex);
+                SalesforceDLForExcel.Logging.Logger.ShowError(ex.Message, "");
                 if (ex.InnerException != null)
-                    i9HxXWQsjbp58NN5O1.jKvjoK938NASajC9Me.EcAavEuKYL(ex.InnerException.Message, "");
+                    SalesforceDLForExcel.Logging.Logger.ShowError(ex.InnerException.Message, "");
                 // Any failure returns null rather than a partial dictionary, so callers must check
                 // for null before reading results.
                 return null;
@@ -115,7 +115,7 @@ namespace SalesforceDLForExcel
         {
             List<string> gotFiles = new List<string>();
             MetadataPortTypeClient scanDefaultPersist = new MetadataPortTypeClient();
-            scanDefaultPersist.Endpoint.Address = new EndpointAddress(ThisAddIn.X3pJUih1U5j);
+            scanDefaultPersist.Endpoint.Address = new EndpointAddress(ThisAddIn.MetadataServerUrl);
             BindingElementCollection itemId = scanDefaultPersist.Endpoint.Binding.CreateBindingElements();
             // The casts assume the binding yields the text encoder first and the HTTPS transport
             // second; any other order throws InvalidCastException here.
@@ -131,7 +131,7 @@ namespace SalesforceDLForExcel
             SessionHeader metaheader = new SessionHeader();
             // Reuses the session id from the already logged-in client, so this call fails if that
             // session has expired.
-            metaheader.sessionId = ThisAddIn.fUIJUvL7wla.SessionHeaderValue.sessionId;
+            metaheader.sessionId = ThisAddIn.SforceAPIClient.SessionHeaderValue.sessionId;
             RetrieveRequest request = new RetrieveRequest();
             Package package = new Package();
             List<PackageTypeMembers> PTMs = new List<PackageTypeMembers>();

@@ -12,6 +12,7 @@ using System.Windows.Forms;
 #region using Aliases
 
 using Excel = Microsoft.Office.Interop.Excel;
+using SalesforceDLForExcel.Logging;
 
 #endregion
 
@@ -53,22 +54,22 @@ namespace SalesforceDLForExcel
                     // which rows PrepareForLeadConvert will send.
                     if (Salesforce.IsDataFiltered())
                     {
-                        foreach (Excel.Range row in ThisAddIn.GetExcelRange().Rows)
+                        foreach (Excel.Range row in ThisAddIn.GetActiveRange().Rows)
                         {
-                            if (ThisAddIn.IsRowVisible(Globals.ThisAddIn.Application.ActiveSheet, row.Row))
+                            if (ThisAddIn.IsRowDisplayed(Globals.ThisAddIn.Application.ActiveSheet, row.Row))
                                 rowsToConvert++;
                         }
                     }
                     else
                     {
-                        rowsToConvert = ThisAddIn.GetExcelRange().Rows.Count;
+                        rowsToConvert = ThisAddIn.GetActiveRange().Rows.Count;
                     }
                     // This method runs off the UI thread, so the label is set through Invoke.
                     Invoke(new Action(delegate { statusLabel.Text = "Selected rows to convert leads: " + rowsToConvert; }));
                 }
                 catch (NullReferenceException)
                 {
-                    ErrorForm.LogAndDisplayError("Selected rows to convert leads: " + "", "");
+                    Logger.ShowError("Selected rows to convert leads: " + "", "");
                     return false;
                 }
                 catch
@@ -79,9 +80,9 @@ namespace SalesforceDLForExcel
             }
             catch (Exception exception)
             {
-                ErrorForm.LogMessage("Error while counting rows to convert");
-                ErrorForm.LogError(exception);
-                ErrorForm.LogAndDisplayError(exception.Message, "");
+                Logger.WriteLog("Error while counting rows to convert");
+                Logger.LogException(exception);
+                Logger.ShowError(exception.Message, "");
                 return false;
             }
         }
@@ -127,7 +128,7 @@ namespace SalesforceDLForExcel
             int contactIdsColDetected = 0;
             int accountIdsColDetected = 0;
 
-            Excel.Range headerCell = documentProperties.GetHeaderRange(Globals.ThisAddIn.Application.ActiveSheet);
+            Excel.Range headerCell = documentProperties.GetStartCell(Globals.ThisAddIn.Application.ActiveSheet);
             string opportunityColumn = documentProperties.GetOpportunityColumnForConvertLeads();
             string convertStatusColumn = documentProperties.GetLeadStatusColumnForConvertLeads();
             string contactIdsColumn = documentProperties.GetContactIdsColumnForConvertLeads();
@@ -260,7 +261,7 @@ namespace SalesforceDLForExcel
             object accountIdColumnIndex = Invoke(new Func<object>(delegate { return accountIdsComboBox.SelectedValue; }));
             if (idColumnIndex == 0)
             {
-                ErrorForm.LogAndDisplayError("Please select the lead Id column", "");
+                Logger.ShowError("Please select the lead Id column", "");
                 return null;
             }
 
@@ -275,9 +276,9 @@ namespace SalesforceDLForExcel
 
                 List<LeadConvert> leadsToConvert = new List<LeadConvert>();
 
-                foreach (Excel.Range row in ThisAddIn.GetExcelRange().Rows)
+                foreach (Excel.Range row in ThisAddIn.GetActiveRange().Rows)
                 {
-                    if (!ThisAddIn.IsRowVisible(Globals.ThisAddIn.Application.ActiveSheet, row.Row))
+                    if (!ThisAddIn.IsRowDisplayed(Globals.ThisAddIn.Application.ActiveSheet, row.Row))
                         continue;
 
                     string opportunityName = null;
@@ -332,7 +333,7 @@ namespace SalesforceDLForExcel
             // Finds the last header column the same way GetIdColumn does: walk to the first empty
             // header cell, then step back one.
             Excel.Worksheet sheet = Globals.ThisAddIn.Application.ActiveSheet;
-            Excel.Range headerCell = documentProperties.GetHeaderRange(Globals.ThisAddIn.Application.ActiveSheet);
+            Excel.Range headerCell = documentProperties.GetStartCell(Globals.ThisAddIn.Application.ActiveSheet);
             int headerRow = headerCell.Row;
             int lastColumn = headerCell.Column;
             while (sheet.Cells[headerRow, lastColumn].Value != null)
@@ -342,8 +343,8 @@ namespace SalesforceDLForExcel
             // One rectangular read from the selection's first row to its last row, spanning header
             // column to last header column. Selecting rows 5 to 7 with headers in B..F gives a 3x5
             // array.
-            Excel.Range dataRange = sheet.Range[sheet.Cells[ThisAddIn.GetExcelRange().Row, headerCell.Column],
-                sheet.Cells[ThisAddIn.GetExcelRange().Row + ThisAddIn.GetExcelRange().Rows.Count - 1, lastColumn]];
+            Excel.Range dataRange = sheet.Range[sheet.Cells[ThisAddIn.GetActiveRange().Row, headerCell.Column],
+                sheet.Cells[ThisAddIn.GetActiveRange().Row + ThisAddIn.GetActiveRange().Rows.Count - 1, lastColumn]];
             // Range.Value returns a 1-based object array, so rows run 1..GetLength(0).
             object[,] values = dataRange.Value;
 
@@ -540,7 +541,7 @@ namespace SalesforceDLForExcel
             if (deleteArray == null)
                 return null;
             List<LeadConvertResult> result = new List<LeadConvertResult>();
-            var chunks = ThisAddIn.SplitIntoBatches(deleteArray);
+            var chunks = ThisAddIn.SplitIntoLeadConvertBatches(deleteArray);
             UpdateProgress("Converting...", 0, true);
             for (int j = 0; j < chunks.Count; j++)
             {
@@ -559,7 +560,7 @@ namespace SalesforceDLForExcel
                 // results gathered so far.
                 if (errorMessage != "")
                 {
-                    ErrorForm.LogAndDisplayError(errorMessage, "");
+                    Logger.ShowError(errorMessage, "");
                     return null;
                 }
 
@@ -630,8 +631,8 @@ namespace SalesforceDLForExcel
             }
             catch (Exception exception)
             {
-                ErrorForm.LogAndDisplayError("Error while converting leads ", "");
-                ErrorForm.LogError(exception);
+                Logger.ShowError("Error while converting leads ", "");
+                Logger.LogException(exception);
             }
             finally
             {

@@ -7,6 +7,7 @@ using System.Runtime.Remoting.Messaging;
 using System.Windows.Forms;
 using SalesforceDLForExcel.Properties;
 using Excel = Microsoft.Office.Interop.Excel;
+using SalesforceDLForExcel.Logging;
 
 namespace SalesforceDLForExcel
 {
@@ -55,18 +56,18 @@ namespace SalesforceDLForExcel
 
                 int rowstodelete = 0;
                 // With a filter on, hidden rows inside the selection are not counted. Only rows
-                // that RowIsDataRow accepts are counted.
+                // that IsRowDisplayed accepts are counted.
                 if (Salesforce.IsDataFiltered())
                 {
-                    foreach (Excel.Range r in ThisAddIn.GetSelectedRows().Rows)
+                    foreach (Excel.Range r in ThisAddIn.GetActiveRange().Rows)
                     {
-                        if (ThisAddIn.RowIsDataRow(Globals.ThisAddIn.Application.ActiveSheet, r.Row))
+                        if (ThisAddIn.IsRowDisplayed(Globals.ThisAddIn.Application.ActiveSheet, r.Row))
                             rowstodelete++;
                     }
                 }
                 else
                 {
-                    rowstodelete = ThisAddIn.GetSelectedRows().Rows.Count;
+                    rowstodelete = ThisAddIn.GetActiveRange().Rows.Count;
                 }
 
                 Invoke(new Action(() => { lblInfo.Text = "Rows to delete: " + rowstodelete; }));
@@ -75,9 +76,9 @@ namespace SalesforceDLForExcel
             }
             catch (Exception e)
             {
-                LogFunctions.AddToLog("There was an error with DoDeleteData()");
-                LogFunctions.AddToLog(e);
-                LogFunctions.EvntShowMessageBox(e.Message, "");
+                Logger.WriteLog("There was an error with DoDeleteData()");
+                Logger.LogException(e);
+                Logger.ShowError(e.Message, "");
 
                 return false;
             }
@@ -162,14 +163,14 @@ namespace SalesforceDLForExcel
             Salesforce.LongOperation += LongOperationStatus;
 
             rowstoremove = new List<int>();
-            res = new string[ThisAddIn.GetSelectedRows().Rows.Count];
+            res = new string[ThisAddIn.GetActiveRange().Rows.Count];
 
             //User selected ID column, so use it
             column = cmbIDColumn.SelectedValue != null ? (int)cmbIDColumn.SelectedValue : 0;
 
             if (column == 0)
             {
-                LogFunctions.EvntShowMessageBox(ExceptionMessages.WarningDetectIDColumn, "");
+                Logger.ShowError(ExceptionMessages.WarningDetectIDColumn, "");
                 return null;
             }
 
@@ -185,9 +186,9 @@ namespace SalesforceDLForExcel
                 List<string> rows = new List<string>();
                 object val;
 
-                foreach (Excel.Range r in ThisAddIn.GetSelectedRows().Rows)
+                foreach (Excel.Range r in ThisAddIn.GetActiveRange().Rows)
                 {
-                    if (ThisAddIn.RowIsDataRow(Globals.ThisAddIn.Application.ActiveSheet, r.Row))
+                    if (ThisAddIn.IsRowDisplayed(Globals.ThisAddIn.Application.ActiveSheet, r.Row))
                     {
                         rowstoremove.Add(r.Row);
 
@@ -201,10 +202,10 @@ namespace SalesforceDLForExcel
                     }
                 }
             }
-            else if (ThisAddIn.GetSelectedRows().Rows.Count == 1)
+            else if (ThisAddIn.GetActiveRange().Rows.Count == 1)
             {
                 ws = Globals.ThisAddIn.Application.ActiveSheet;
-                cells = ws.Range[ws.Cells[ThisAddIn.GetSelectedRows().Row, column], ws.Cells[ThisAddIn.GetSelectedRows().Row + ThisAddIn.GetSelectedRows().Rows.Count - 1, column]];
+                cells = ws.Range[ws.Cells[ThisAddIn.GetActiveRange().Row, column], ws.Cells[ThisAddIn.GetActiveRange().Row + ThisAddIn.GetActiveRange().Rows.Count - 1, column]];
                 res[0] = cells.Value;
             }
             else
@@ -213,7 +214,7 @@ namespace SalesforceDLForExcel
 
                 //Make a single query to speed things up
                 ws = Globals.ThisAddIn.Application.ActiveSheet;
-                cells = ws.Range[ws.Cells[ThisAddIn.GetSelectedRows().Row, column], ws.Cells[ThisAddIn.GetSelectedRows().Row + ThisAddIn.GetSelectedRows().Rows.Count - 1, column]];
+                cells = ws.Range[ws.Cells[ThisAddIn.GetActiveRange().Row, column], ws.Cells[ThisAddIn.GetActiveRange().Row + ThisAddIn.GetActiveRange().Rows.Count - 1, column]];
                 ids = cells.Value;
 
                 // A multi-cell Range.Value comes back as a 1-based object[,] array. With a single
@@ -312,7 +313,7 @@ namespace SalesforceDLForExcel
             string field;
             string[] parts;
 
-            Excel.Range headers = props.GetHeaderRange(Globals.ThisAddIn.Application.ActiveSheet);
+            Excel.Range headers = props.GetStartCell(Globals.ThisAddIn.Application.ActiveSheet);
             int column = headers.Column;
             int row = headers.Row;
 
@@ -414,7 +415,7 @@ namespace SalesforceDLForExcel
         {
             if (cmbObjects.SelectedItem == null && cbBulkAPIDelete.Checked)
             {
-                LogFunctions.EvntShowMessageBox(ExceptionMessages.SelectObject, "");
+                Logger.ShowError(ExceptionMessages.SelectObject, "");
                 return;
             }
 
@@ -558,7 +559,7 @@ namespace SalesforceDLForExcel
             DeleteResult[] drs = Salesforce.DeleteData(ids, out er);
             if (er != "")
             {
-                LogFunctions.EvntShowMessageBox(er, "");
+                Logger.ShowError(er, "");
                 return null;
             }
 
@@ -601,18 +602,18 @@ namespace SalesforceDLForExcel
 
                 // These are rows the server did not know, and they are removed from the sheet only
                 // if the user agrees.
-                if (ThisAddIn.notintserver.Count > 0)
+                if (ThisAddIn.ClearIndexList.Count > 0)
                 {
                     DialogResult answer = MessageBox.Show(ExceptionMessages.WarningExtraRows, ExceptionMessages.WarningExtraRows_Title, MessageBoxButtons.YesNo);
                     if (answer == DialogResult.Yes)
                     {
-                        for (int i = 0; i < ThisAddIn.notintserver.Count; i++)
+                        for (int i = 0; i < ThisAddIn.ClearIndexList.Count; i++)
                         {
                             // Each deleted row shifts the rows below it up by one, so the i-th
                             // stored row number is reduced by i. With stored rows 5 and 8, row 5
                             // is deleted first and the second row is then found at 8 - 1 = 7. This
                             // only works when the list is in ascending order.
-                            int row = ThisAddIn.notintserver[i] - i;
+                            int row = ThisAddIn.ClearIndexList[i] - i;
                             Globals.ThisAddIn.Application.ActiveSheet.Rows[row].Delete();
                         }
                     }
@@ -629,8 +630,8 @@ namespace SalesforceDLForExcel
             }
             catch (Exception e)
             {
-                LogFunctions.EvntShowMessageBox("There was a problem deleting the rows", "");
-                LogFunctions.AddToLog(e);
+                Logger.ShowError("There was a problem deleting the rows", "");
+                Logger.LogException(e);
             }
             finally
             {

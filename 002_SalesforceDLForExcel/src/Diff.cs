@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Microsoft.Office.Interop.Excel;
+using SalesforceDLForExcel.Logging;
 namespace SalesforceDLForExcel
 {
     public partial class Diff : Form
@@ -26,41 +27,41 @@ namespace SalesforceDLForExcel
 
             Worksheet wSheet;
 
-            if (ThisAddIn.thisworksheet() == null)
+            if (ThisAddIn.GetActiveRange() == null)
             {
-                Global.ExShow("The selection must have exactly two columns.", "");
+                Logger.ShowError("The selection must have exactly two columns.", "");
                 return;
             }
 
             // Exactly two columns are required, because their column numbers are read as the first
             // and second columns to compare.
-            if (ThisAddIn.thisworksheet().Columns.Count != 2)
+            if (ThisAddIn.GetActiveRange().Columns.Count != 2)
             {
-                Global.ExShow("The selection must have exactly two columns.", "");
+                Logger.ShowError("The selection must have exactly two columns.", "");
                 return;
             }
 
             rowLoopSwitcher = 2;
-            firstColIndex = (int)ThisAddIn.thisworksheet().Columns[1].Column;
-            secondColIndex = (int)ThisAddIn.thisworksheet().Columns[2].Column;
+            firstColIndex = (int)ThisAddIn.GetActiveRange().Columns[1].Column;
+            secondColIndex = (int)ThisAddIn.GetActiveRange().Columns[2].Column;
 
             // Next, I will bring the data from the selected spreadsheet into the collections for comparison.
 
-            stl = Globals.ThisAddIn.thisExcelApp.ActiveSheet.Cells[1, secondColIndex];
-            fstl = Globals.ThisAddIn.thisExcelApp.ActiveSheet.Cells[1, firstColIndex];
+            stl = Globals.ThisAddIn.Application.ActiveSheet.Cells[1, secondColIndex];
+            fstl = Globals.ThisAddIn.Application.ActiveSheet.Cells[1, firstColIndex];
 
             // Both headers are required because they form the result sheet name and the result
             // column titles.
             if (stl.Value == null)
             {
-                Global.ExShow("The second column needs a header.", "");
+                Logger.ShowError("The second column needs a header.", "");
                 return;
             }
             secondColumnValue = stl.Value.ToString();
 
             if (fstl.Value == null)
             {
-                Global.ExShow("The first column needs a header.", "");
+                Logger.ShowError("The first column needs a header.", "");
                 return;
             }
             firstColumnValue = fstl.Value.ToString();
@@ -70,10 +71,10 @@ namespace SalesforceDLForExcel
             // Reading stops at the first row where both columns are empty, so a blank in only one
             // column is skipped without ending the scan. Row 1 holds the headers, which is why the
             // scan starts at row 2.
-            while (Globals.ThisAddIn.thisExcelApp.ActiveSheet.Cells[rowLoopSwitcher, firstColIndex].Value != null
-                || Globals.ThisAddIn.thisExcelApp.ActiveSheet.Cells[rowLoopSwitcher, secondColIndex].Value != null)
+            while (Globals.ThisAddIn.Application.ActiveSheet.Cells[rowLoopSwitcher, firstColIndex].Value != null
+                || Globals.ThisAddIn.Application.ActiveSheet.Cells[rowLoopSwitcher, secondColIndex].Value != null)
             {
-                fstl = Globals.ThisAddIn.thisExcelApp.ActiveSheet.Cells[rowLoopSwitcher, firstColIndex];
+                fstl = Globals.ThisAddIn.Application.ActiveSheet.Cells[rowLoopSwitcher, firstColIndex];
                 if (fstl.Value != null)
                 {
                     // When IncludeFormat is checked, values are kept as they are. Otherwise,
@@ -88,7 +89,7 @@ namespace SalesforceDLForExcel
                     }
                 }
 
-                fstl = Globals.ThisAddIn.thisExcelApp.ActiveSheet.Cells[rowLoopSwitcher, secondColIndex];
+                fstl = Globals.ThisAddIn.Application.ActiveSheet.Cells[rowLoopSwitcher, secondColIndex];
                 if (fstl.Value != null)
                 {
                     if (IncludeFormat.Checked)
@@ -116,11 +117,11 @@ namespace SalesforceDLForExcel
             {
                 // The result sheet is added before the old one is deleted, and named only after
                 // that deletion, so its name never clashes with the sheet being replaced.
-                wSheet = ((Worksheet)Globals.ThisAddIn.thisExcelApp.ActiveWorkbook.Worksheets.Add());
+                wSheet = ((Worksheet)Globals.ThisAddIn.Application.ActiveWorkbook.Worksheets.Add());
             }
             catch
             {
-                Global.ExShow("Comparison failed.", "");
+                Logger.ShowError("Comparison failed.", "");
                 return;
             }
 
@@ -142,14 +143,14 @@ namespace SalesforceDLForExcel
             nameToCheck = nameToCheck.Replace("[", "-");
             nameToCheck = nameToCheck.Replace("]", "-");
 
-            foreach (Worksheet tformerWsheet in Globals.ThisAddIn.thisExcelApp.ActiveWorkbook.Worksheets)
+            foreach (Worksheet tformerWsheet in Globals.ThisAddIn.Application.ActiveWorkbook.Worksheets)
             {
                 if (tformerWsheet.Name == nameToCheck)
                 {
                     // I need to delete the new spreadsheet if it already exists.
-                    Globals.ThisAddIn.thisExcelApp.DisplayAlerts = false;
+                    Globals.ThisAddIn.Application.DisplayAlerts = false;
                     tformerWsheet.Delete();
-                    Globals.ThisAddIn.thisExcelApp.DisplayAlerts = true;
+                    Globals.ThisAddIn.Application.DisplayAlerts = true;
                 }
             }
 

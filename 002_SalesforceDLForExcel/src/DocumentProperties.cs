@@ -3,6 +3,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Web.Script.Serialization;
+using SalesforceDLForExcel.Logging;
 
 namespace SalesforceDLForExcel
 {
@@ -611,8 +612,8 @@ namespace SalesforceDLForExcel
             }
             catch (Exception e)
             {
-                SFDCEnablerException.addDebugLog("DocumentProperties.cs: Load() exception");
-                SFDCEnablerException.ExceptionHandler(e);
+                Logger.WriteLog("DocumentProperties.cs: Load() exception");
+                Logger.LogException(e);
                 return null;
             }
         }
@@ -670,8 +671,8 @@ namespace SalesforceDLForExcel
             }
             catch (Exception e)
             {
-                SFDCEnablerException.addDebugLog("DocumentProperties.cs: Save() exception");
-                SFDCEnablerException.ExceptionHandler(e);
+                Logger.WriteLog("DocumentProperties.cs: Save() exception");
+                Logger.LogException(e);
             }
         }
 

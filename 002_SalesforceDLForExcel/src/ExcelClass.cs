@@ -62,7 +62,7 @@ namespace SalesforceDLForExcel
         {
             DataTable mappedTable = new DataTable();
             DocumentProperties props = new DocumentProperties();
-            Excel.Range usedRange = (Excel.Range)props.GetUsedRange(Globals.ThisAddIn.Application.ActiveSheet);
+            Excel.Range usedRange = (Excel.Range)props.GetStartCell(Globals.ThisAddIn.Application.ActiveSheet);
             Excel.Range startCell;
             int lastColumn = GetLastAndStartColumns(Globals.ThisAddIn.Application.ActiveSheet, out startCell);
             mappedTable.Columns.Add(USEINMAPPINGS);
@@ -130,8 +130,8 @@ namespace SalesforceDLForExcel
             // The data block spans the rows of the current selection but always the columns of the
             // header row.
             Excel.Range selectedRows = Globals.ThisAddIn.Application.ActiveSheet.Range[
-                Globals.ThisAddIn.Application.ActiveSheet.Cells[ThisAddIn.GetSelection().Row, startCell.Column],
-                Globals.ThisAddIn.Application.ActiveSheet.Cells[ThisAddIn.GetSelection().Row + ThisAddIn.GetSelection().Rows.Count - 1, lastColumn]];
+                Globals.ThisAddIn.Application.ActiveSheet.Cells[ThisAddIn.GetActiveRange().Row, startCell.Column],
+                Globals.ThisAddIn.Application.ActiveSheet.Cells[ThisAddIn.GetActiveRange().Row + ThisAddIn.GetActiveRange().Rows.Count - 1, lastColumn]];
             headers = (object[,])headerRange.Value[Excel.XlRangeValueDataType.xlRangeValueDefault];
             return (object[,])selectedRows.Value[Excel.XlRangeValueDataType.xlRangeValueDefault];
         }
@@ -145,7 +145,7 @@ namespace SalesforceDLForExcel
             object[] arrColumn;
             object[,] retArr;
 
-            foreach (Excel.Range row in ThisAddIn.GetSelection().Rows)
+            foreach (Excel.Range row in ThisAddIn.GetActiveRange().Rows)
             {
                 if (LongOperationUpdate != null)
                 {
@@ -223,7 +223,7 @@ namespace SalesforceDLForExcel
                 }
                 // Stops as soon as every existing row number has been collected, so rows after
                 // them are not read.
-                if (allValues.Count == ThisAddIn.GetExistingRowNums().Count)
+                if (allValues.Count == ThisAddIn.GetRowIndexList().Count)
                 {
                     break;
                 }
@@ -254,7 +254,7 @@ namespace SalesforceDLForExcel
 
                 // Only visible rows whose number is in the existing-row list are collected; other
                 // rows are walked past but not returned.
-                if (!row.Hidden && ThisAddIn.GetExistingRowNums().Contains(row.Row))
+                if (!row.Hidden && ThisAddIn.GetRowIndexList().Contains(row.Row))
                 {
                     colValues = (object[,])rngRow.Value;
                     arrColumn = new object[colValues.GetLength(1)];
@@ -688,7 +688,7 @@ namespace SalesforceDLForExcel
             Excel.Range usedRange, firstCell, lastCell;
             int firstCol, lastCol, headerRow, lastRow;
 
-            usedRange = thisWorksheetProps.GetUsedRange(Globals.ThisAddIn.Application.ActiveSheet);
+            usedRange = thisWorksheetProps.GetStartCell(Globals.ThisAddIn.Application.ActiveSheet);
             firstCol = usedRange.Column;
             lastCol = usedRange.Column;
             headerRow = usedRange.Row;

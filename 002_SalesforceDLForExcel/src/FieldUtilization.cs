@@ -8,6 +8,7 @@ using System.Web.Services.Protocols;
 using System.Windows.Forms;
 using static SalesforceDLForExcel.ThisAddIn;
 using Excel = Microsoft.Office.Interop.Excel;
+using SalesforceDLForExcel.Logging;
 
 namespace SalesforceDLForExcel
 {
@@ -71,7 +72,7 @@ namespace SalesforceDLForExcel
             {
                 DescribeGlobalSObjectResult rules;
                 rules = (DescribeGlobalSObjectResult)PrimarySelector.SelectedItem;
-                DescribeSObjectResult desObj = IceAPI.describeSObject(rules.name);
+                DescribeSObjectResult desObj = SforceAPIClient.describeSObject(rules.name);
                 Salesforce.Query.resetQFields(rules.name);
 
                 availableFieldListBox.Items.Clear();
@@ -89,7 +90,7 @@ namespace SalesforceDLForExcel
                 // An expired session logs the user out and closes the dialog.
                 if (ex.Message.Contains("INVALID_SESSION_ID"))
                 {
-                    ThisAddIn.IceMessage.ErrorMessageBox("Your session is no longer valid. Please log in again.");
+                    Logger.ShowError("Your session is no longer valid. Please log in again.", "");
                     Salesforce.SetLoggedOut();
                     Close();
                 }
@@ -97,7 +98,7 @@ namespace SalesforceDLForExcel
             catch (Exception ex)
             {
                 // Any other failure while describing the object also logs out and closes.
-                ThisAddIn.IceMessage.ErrorMessageBox(ex.Message);
+                Logger.ShowError(ex.Message, "");
                 Salesforce.SetLoggedOut();
                 Close();
             }
@@ -134,7 +135,7 @@ namespace SalesforceDLForExcel
                         string msg;
                         DataTable countDT = Salesforce.RetrieveData(AllRecordsCbox.Checked, false, out msg, false);
                         if (msg != "")
-                            ThisAddIn.IceMessage.ErrorMessageBox(msg);
+                            Logger.ShowError(msg, "");
 
                         // A null table ends the run with no sheet; a non-empty message was already
                         // shown.
@@ -142,7 +143,7 @@ namespace SalesforceDLForExcel
 
                         if (countDT.Rows.Count == 0)
                         {
-                            ThisAddIn.IceMessage.ErrorMessageBox("The API query returned no records! No analysis can be performed.");
+                            Logger.ShowError("The API query returned no records! No analysis can be performed.", "");
                             return false;
                         }
 
@@ -165,7 +166,7 @@ namespace SalesforceDLForExcel
 
                             table = Salesforce.RetrieveData(AllRecordsCbox.Checked, false, out msg, false);
                             if (msg != "")
-                                ThisAddIn.IceMessage.ErrorMessageBox(msg);
+                                Logger.ShowError(msg, "");
 
                             if (table == null)
                                 return false;
@@ -211,10 +212,10 @@ namespace SalesforceDLForExcel
                         try {
                             // A failure to add a sheet is reported as the workbook's sheet limit,
                             // and nothing is written.
-                            ws = (Excel.Worksheet)ThisAddIn.ExcelApp.ActiveWorkbook.Worksheets.Add(Missing.Value, Missing.Value, Missing.Value, Missing.Value);
+                            ws = (Excel.Worksheet)Globals.ThisAddIn.Application.ActiveWorkbook.Worksheets.Add(Missing.Value, Missing.Value, Missing.Value, Missing.Value);
                         }
                         catch {
-                            ThisAddIn.IceMessage.ErrorMessageBox("The maximum number of worksheets exceeded. No new worksheets will be created.");
+                            Logger.ShowError("The maximum number of worksheets exceeded. No new worksheets will be created.", "");
                             return false;
                         }
 
@@ -224,15 +225,15 @@ namespace SalesforceDLForExcel
 
                         // A sheet that already has the target name is deleted first, because two
                         // sheets cannot share a name.
-                        foreach (Excel.Worksheet sheet in ThisAddIn.ExcelApp.ActiveWorkbook.Worksheets)
+                        foreach (Excel.Worksheet sheet in Globals.ThisAddIn.Application.ActiveWorkbook.Worksheets)
                         {
                             if (sheet.Name == dt.TableName)
                             {
                                 // Alerts are off only while deleting, so Excel asks for no
                                 // confirmation.
-                                ThisAddIn.ExcelApp.DisplayAlerts = false;
+                                Globals.ThisAddIn.Application.DisplayAlerts = false;
                                 sheet.Delete();
-                                ThisAddIn.ExcelApp.DisplayAlerts = true;
+                                Globals.ThisAddIn.Application.DisplayAlerts = true;
                             }
                         }
                         // The name must be assigned after any old sheet with the same name has
@@ -243,11 +244,11 @@ namespace SalesforceDLForExcel
                         ws.Cells[1, 1] = @"Field Utilization for " + Salesforce.Query.getQueryOn() + " as of " + total.ToString() + (String.IsNullOrEmpty(uniqueVal.Text) ? "" :  " " + uniqueVal.Text);
                         ws.Cells[1, 1].Font.Bold = true;
 
-                        Salesforce.placeInCell(ws, ws.Cells[2, 1], dt, true, true, false);
+                        Salesforce.UpdateExcel(ws, ws.Cells[2, 1], dt, true, true, false);
                     }
                     catch (Exception ex)
                     {
-                        ThisAddIn.IceMessage.ErrorMessageBox(ex);
+                        Logger.LogException(ex);
                         return false;
                     }
 
@@ -259,7 +260,7 @@ namespace SalesforceDLForExcel
                 worker.BeginInvoke(new AsyncCallback(dlCompleted), null);
             }
             catch (Exception ex) {
-                ThisAddIn.IceMessage.ErrorMessageBox(ex);
+                Logger.LogException(ex);
             }
         }
 

@@ -5,6 +5,7 @@ using System.IO;
 using System.Web;
 using System.Web.Services.Protocols;
 using System.Windows.Forms;
+using SalesforceDLForExcel.Logging;
 
 namespace SalesforceDLForExcel
 {
@@ -92,7 +93,7 @@ namespace SalesforceDLForExcel
                 SetStatus("Retrieving layouts for " + name + "...", "", 100, 100, false, true);
                 MetadataPortTypeClient metaClient = new MetadataPortTypeClient();
                 metaClient.Endpoint.Address =
-                    new System.ServiceModel.EndpointAddress(ThisAddIn._MetadataEndpoint);
+                    new System.ServiceModel.EndpointAddress(ThisAddIn.MetadataServerUrl);
                 System.ServiceModel.Channels.BindingElementCollection elements =
                     metaClient.Endpoint.Binding.CreateBindingElements();
                 // The casts assume the binding yields the text encoder at index 0 and the HTTPS
@@ -110,7 +111,7 @@ namespace SalesforceDLForExcel
                 metaClient.Endpoint.Binding = new System.ServiceModel.Channels.CustomBinding(elements);
 
                 SessionHeader header = new SessionHeader();
-                header.sessionId = ThisAddIn.Instance.SessionHeaderValue.sessionId;
+                header.sessionId = ThisAddIn.SforceAPIClient.SessionHeaderValue.sessionId;
 
                 RetrieveRequest request = new RetrieveRequest();
                 Package package = new Package();
@@ -136,7 +137,7 @@ namespace SalesforceDLForExcel
                         metaClient.checkRetrieveStatus(header, null, asyncResult.id);
                 }
 
-                List<FileInfo> fileInfos = UnzipLayoutFiles(retrieveResult.zipFile, ThisAddIn.GetAppFolder(), name);
+                List<FileInfo> fileInfos = UnzipLayoutFiles(retrieveResult.zipFile, ThisAddIn.GetLocalDir(), name);
                 // done is true only while the progress state is on. If Stop was pressed during the
                 // retrieve, the files stay on disk but the list is left untouched.
                 if (!done) return;
@@ -162,23 +163,23 @@ namespace SalesforceDLForExcel
             }
             catch (SoapException se)
             {
-                Tracer.Log(se);
+                Logger.LogException(se);
                 // An expired session is detected from the fault text, and the add-in is marked
                 // logged out.
                 if (se.Message.Contains("INVALID_SESSION_ID"))
                 {
-                    Tracer.Log("INVALID_SESSION_ID", "");
+                    Logger.ShowError("INVALID_SESSION_ID", "");
                     Salesforce.SetLoggedOut();
                 }
                 else
                 {
-                    Tracer.Log(se.Message, "");
+                    Logger.ShowError(se.Message, "");
                 }
             }
             catch (Exception e)
             {
-                Tracer.Log(e);
-                Tracer.Log(e.Message, "");
+                Logger.LogException(e);
+                Logger.ShowError(e.Message, "");
             }
         }
 
@@ -197,8 +198,8 @@ namespace SalesforceDLForExcel
             catch (Exception e)
             {
                 ProgressBarOnOff(false);
-                Tracer.Log(e);
-                Tracer.Log("Please see log file located at " + SalesforceDLForExcel.Properties.Settings.Default.LogFilePath + " for more details.", "");
+                Logger.LogException(e);
+                Logger.ShowError("Please see log file located at " + SalesforceDLForExcel.Properties.Settings.Default.LogFilePath + " for more details.", "");
             }
         }
 

@@ -34,7 +34,7 @@ namespace SalesforceDLForExcel
                     string fileName;
                     string aux = AuxLayout.JSON((string) e.Id, out fileName, null, TLLT832y5n.Checked);
 
-                    if (fileName != "") Logging.Log(fileName);
+                    if (fileName != "") Logging.Logger.WriteLog(fileName);
 
                     // The cancel flag is checked after each download and cleared here, so the next
                     // import is not cancelled at once.
@@ -93,8 +93,8 @@ namespace SalesforceDLForExcel
                             }
                             catch (Exception ex)
                             {
-                                Logging.Log("Failed to add a worksheet. Might be protected.");
-                                Logging.LogError(ex);
+                                Logging.Logger.WriteLog("Failed to add a worksheet. Might be protected.");
+                                Logging.Logger.LogException(ex);
                                 FinishImport();
                                 return false;
                             }
@@ -137,7 +137,7 @@ namespace SalesforceDLForExcel
                         }
                         catch (Exception ex)
                         {
-                            Logging.LogError(ex);
+                            Logging.Logger.LogException(ex);
                         }
                     }
                     else
@@ -154,7 +154,7 @@ namespace SalesforceDLForExcel
 
                         // The sheet name is built from the value in cell A1 of the moved sheet.
                         Globals.ThisAddIn.Application.ActiveSheet.Name =
-                            Salesforce.GetValidSheetName(Globals.ThisAddIn.Application.ActiveSheet.Cells[1, 1].Value);
+                            Salesforce.SetUniqueTableName(Globals.ThisAddIn.Application.ActiveSheet.Cells[1, 1].Value);
                     }
                 }
 
@@ -163,8 +163,8 @@ namespace SalesforceDLForExcel
             }
             catch (Exception ex)
             {
-                Logging.LogError(ex);
-                Logging.Log(ex.Message);
+                Logging.Logger.LogException(ex);
+                Logging.Logger.WriteLog(ex.Message);
                 return false;
             }
         }
@@ -181,7 +181,7 @@ namespace SalesforceDLForExcel
                 }
                 catch (IOException ex)
                 {
-                    Logging.LogError(ex);
+                    Logging.Logger.LogException(ex);
                 }
         }
 

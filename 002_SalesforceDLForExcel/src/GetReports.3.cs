@@ -6,6 +6,7 @@ using Newtonsoft.Json.Linq;
 using Ionic.Zip;
 using System.Linq;
 using Excel = Microsoft.Office.Interop.Excel;
+using SalesforceDLForExcel.Logging;
 
 namespace SalesforceDLForExcel {
     public partial class GetReports : Form {
@@ -82,12 +83,12 @@ namespace SalesforceDLForExcel {
                 // message; the user is then logged out instead of seeing the raw error.
                 if (ex.Message.Contains(SalesforceDLForExcel.Properties.Resources.tokenRefresh))
                 {
-                    Logger.LogAlert(SalesforceDLForExcel.Properties.Resources.tokenText, "");
+                    Logger.ShowError(SalesforceDLForExcel.Properties.Resources.tokenText, "");
                     Salesforce.SetLoggedOut();
                 }
                 else
                 {
-                    Logger.LogAlert(ex.Message, "");
+                    Logger.ShowError(ex.Message, "");
                 }
             }
         }

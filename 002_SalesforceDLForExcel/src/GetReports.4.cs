@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.Linq;
+using VDbRfB6YPIoiOQclwRX;
 
 
 namespace SalesforceDLForExcel
@@ -100,7 +101,7 @@ namespace SalesforceDLForExcel
             ReportState.Flags.LoadRequested = true;
             QueryState.Flags.QueryConfirmed = true;
             hjGTVZikPp.Enabled = false;//can't change the query while its loading the reports
-            progress(TextResources.Get(9516), "", 100, 100, false, true);
+            progress(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(9516), "", 100, 100, false, true);
         }
         /// <summary>
         /// User changed the search term, the listed reports are filtered by it
@@ -125,16 +126,16 @@ namespace SalesforceDLForExcel
         void button3_Click(object sender, EventArgs e)
         {
             loadingChanged(true);
-            progress(TextResources.Get(15634), "", 100, 100, false, true);
+            progress(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(15634), "", 100, 100, false, true);
             this.LnfTd76v9e.Visible = true;
             this.cwET1unn0R.Visible = false;
             this.aiPaMJQDaX.Visible = true;
             this.vSnTSauasu.Visible = false;
             Salesforce.Query = new Soql.QueryBuilder();
-            Salesforce.Query.SetWholeQueryString(TextResources.Get(15678) + EscapeQueryValue(mFNTuXbjQ0.Text) + TextResources.Get(15890));
+            Salesforce.Query.SetWholeQueryString(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(15678) + EscapeQueryValue(mFNTuXbjQ0.Text) + T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(15890));
             string throwaway;
             // The out value is not used; completion is handled in RetrieveDataCompleted.
-            new Salesforce.RetrieveDataDelegate(Salesforce.RetrieveData).BeginInvoke(false, false, out throwaway, false, new AsyncCallback(RetrieveDataCompleted), null);
+            new Salesforce.DownloadDelegate(Salesforce.RetrieveData).BeginInvoke(false, false, out throwaway, false, new AsyncCallback(RetrieveDataCompleted), null);
         }
         /// <summary>
         /// Escapes a value so it can be placed inside a quoted query literal

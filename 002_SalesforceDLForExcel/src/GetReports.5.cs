@@ -5,6 +5,7 @@ using System.Linq;
 using System.Runtime.Remoting.Messaging;
 using System.Windows.Forms;
 using Newtonsoft.Json;
+using SalesforceDLForExcel.Logging;
 
 namespace SalesforceDLForExcel
 {
@@ -19,7 +20,7 @@ namespace SalesforceDLForExcel
 
                 // The callback only receives the IAsyncResult, so the retriever delegate is
                 // recovered from it to finish the call.
-                Salesforce.ReportFieldsRetriever retriever = (Salesforce.ReportFieldsRetriever)asyncResult.AsyncDelegate;
+                Salesforce.DownloadDelegate retriever = (Salesforce.DownloadDelegate)asyncResult.AsyncDelegate;
 
                 string error;
                 // EndInvoke must be called on the same delegate that started the call; it also
@@ -28,7 +29,7 @@ namespace SalesforceDLForExcel
                 DataTable fields = retriever.EndInvoke(out error, result);
                 if (error != "")
                 {
-                    CustomException.Issue(error, "");
+                    Logger.ShowError(error, "");
                     SetControlsState(false);
                     return;
                 }
@@ -68,8 +69,8 @@ namespace SalesforceDLForExcel
                 }
                 // Two extra rows are always appended, one for the organisation id and one for the
                 // user id. Each value is paired with a fixed id in the ApexData column.
-                reports.Rows.Add(new string[] { "SDfE**CurUser**", ThisAddIn.SfService.getUserInfo().organizationId, "00D000000000000AAA" });
-                reports.Rows.Add(new string[] { "SDfE**CurUser**", ThisAddIn.SfService.getUserInfo().userId, "005000000000000AAA" });
+                reports.Rows.Add(new string[] { "SDfE**CurUser**", ThisAddIn.SforceAPIClient.getUserInfo().organizationId, "00D000000000000AAA" });
+                reports.Rows.Add(new string[] { "SDfE**CurUser**", ThisAddIn.SforceAPIClient.getUserInfo().userId, "005000000000000AAA" });
                 rb6TwpKeid.Clear();
 
                 // This callback runs off the UI thread, so list binding is marshalled to the form
@@ -105,8 +106,8 @@ namespace SalesforceDLForExcel
                             }
                             catch (Exception e)
                             {
-                                CustomException.LogException(e);
-                                CustomException.LogText(jsonSampleV1);
+                                Logger.LogException(e);
+                                Logger.WriteLog(jsonSampleV1);
                             }
                         }
                     }
@@ -120,8 +121,8 @@ namespace SalesforceDLForExcel
             }
             catch (Exception ex)
             {
-                CustomException.LogException(ex);
-                CustomException.Issue(ex.Message, "");
+                Logger.LogException(ex);
+                Logger.ShowError(ex.Message, "");
                 SetControlsState(false);
             }
         }
@@ -181,7 +182,7 @@ namespace SalesforceDLForExcel
                 // More than ten selected reports are refused before any query is built.
                 if (cwET1unn0R.SelectedItems.Count > 10)
                 {
-                    CustomException.Issue("As Salesforce limits the size of a query, we implemented to handle error per some amount of the query.\n You asked to copy more than 10 queries. this operation would make many errors instead of copying the query.\n So, We block this way. If you think this as a wrong block, please let us know. we will revise.", "");
+                    Logger.ShowError("As Salesforce limits the size of a query, we implemented to handle error per some amount of the query.\n You asked to copy more than 10 queries. this operation would make many errors instead of copying the query.\n So, We block this way. If you think this as a wrong block, please let us know. we will revise.", "");
                     SetControlsState(false);
                     return;
                 }
@@ -210,7 +211,7 @@ namespace SalesforceDLForExcel
             // caught by this check.
             if (LnfTd76v9e.SelectedRows.Count > 10)
             {
-                CustomException.Issue("As Salesforce limits the size of a query, we implemented to handle error per some amount of the query.\n You asked to copy more than 10 queries. this operation would make many errors instead of copying the query.\n So, We block this way. If you think this as a wrong block, please let us know. we will revise.", "");
+                Logger.ShowError("As Salesforce limits the size of a query, we implemented to handle error per some amount of the query.\n You asked to copy more than 10 queries. this operation would make many errors instead of copying the query.\n So, We block this way. If you think this as a wrong block, please let us know. we will revise.", "");
                 SetControlsState(false);
                 return;
             }

@@ -7,7 +7,7 @@ using System.Runtime.Remoting.Messaging;
 using System.Threading;
 using System.Windows.Forms;
 using System.Runtime.CompilerServices;
-using ui = SalesforceDLForExcel.Dialogs.MessageDialog;
+using SalesforceDLForExcel.Logging;
 using mC = SalesforceDLForExcel.Output;
 
 namespace SalesforceDLForExcel
@@ -119,7 +119,7 @@ namespace SalesforceDLForExcel
             }
             catch (Exception ex)
             {
-                ui.ShowMessage(ex);
+                Logger.LogException(ex);
             }
 		}
 
@@ -292,19 +292,19 @@ namespace SalesforceDLForExcel
                 }
                 catch
                 {
-                    ui.ShowMessage("An error occurred while retrieving the whole query string.","");
+                    Logger.ShowError("An error occurred while retrieving the whole query string.","");
                     ToggleActive(false);
                     return;
                 }
-                Salesforce.RetrieveDataDelegate func = new Salesforce.RetrieveDataDelegate(Salesforce.RetrieveData);
+                Salesforce.DownloadDelegate func = new Salesforce.DownloadDelegate(Salesforce.RetrieveData);
                 // The retrieval runs asynchronously, and cb_AfterLoad handles its completion; err
                 // is only filled in by EndInvoke, not by this call.
                 func.BeginInvoke(lKMGhYwHee.Checked, Use_Api_Names.Checked, out string err, false, new AsyncCallback(cb_AfterLoad), null);
             }
             catch (Exception ex)
             {
-                ui.ShowMessage(ex);
-                ui.ShowMessage(ex.Message, "");
+                Logger.LogException(ex);
+                Logger.ShowError(ex.Message, "");
             }
 		}
 	}

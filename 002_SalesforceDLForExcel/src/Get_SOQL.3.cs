@@ -7,13 +7,14 @@ using System.Windows.Forms;
 using Range = Microsoft.Office.Interop.Excel.Range;
 using Worksheet = Microsoft.Office.Interop.Excel.Worksheet;
 using XlReferenceStyle = Microsoft.Office.Interop.Excel.XlReferenceStyle;
+using SalesforceDLForExcel.Logging;
 
 namespace SalesforceDLForExcel
 {
     public partial class Get_SOQL : Form
     {
         /// <summary>
-        /// Completion callback for the asynchronous Salesforce.ExecuteOneSOQLDelegate call. It runs
+        /// Completion callback for the asynchronous Salesforce.DownloadDelegate call. It runs
         /// off the UI thread, so every read of form state goes through Invoke.
         /// </summary>
         private void AsyncCallback(IAsyncResult ar)
@@ -33,7 +34,7 @@ namespace SalesforceDLForExcel
                 {
                     this.DisplayProgress("Updating spreadsheet", "", 100.0, 100.0, false, true);
                     AsyncResult asyncResult = (AsyncResult)ar;
-                    Salesforce.ExecuteOneSOQLDelegate executeOneSoqlDelegate = (Salesforce.ExecuteOneSOQLDelegate)asyncResult.AsyncDelegate;
+                    Salesforce.DownloadDelegate executeOneSoqlDelegate = (Salesforce.DownloadDelegate)asyncResult.AsyncDelegate;
                     string soqlEndExecutionResult;
                     // EndInvoke must be called on the same delegate that started the call to
                     // collect both the table and the error text. An error text and a null table
@@ -42,7 +43,7 @@ namespace SalesforceDLForExcel
                     // A non-empty message is logged even when rows came back, so partial failures
                     // still reach the log.
                     if (soqlEndExecutionResult != "")
-                        General.LogError(soqlEndExecutionResult, "");
+                        Logger.ShowError(soqlEndExecutionResult, "");
                     // A null table means the query failed outright. The controls are re-enabled
                     // and neither the settings save nor the finished-operation log runs.
                     if (dataTable == null)
@@ -67,13 +68,13 @@ namespace SalesforceDLForExcel
                                     // The Excel application is grabbed again before adding the
                                     // sheet. Any failure here stops the run after logging, with
                                     // nothing written.
-                                    ThisAddIn.grabExcelApplication();
+                                    _ = Globals.ThisAddIn.Application;
                                     worksheet2 = (Worksheet)Globals.ThisAddIn.Application.ActiveWorkbook.Worksheets.Add(Type.Missing, Type.Missing, Type.Missing, Type.Missing);
                                 }
                                 catch (Exception ex)
                                 {
-                                    General.LogError(Resources.Get_SOQL_AsyncCallback_Impossible_to_obtain_the_Excel_instance_, "");
-                                    General.LogError(ex);
+                                    Logger.ShowError(Resources.Get_SOQL_AsyncCallback_Impossible_to_obtain_the_Excel_instance_, "");
+                                    Logger.LogException(ex);
                                     this.EnableDisableControls(false);
                                     return;
                                 }
@@ -116,23 +117,23 @@ namespace SalesforceDLForExcel
                         }
                         else
                         {
-                            General.LogError(Resources.Get_SOQL_AsyncCallback_Query_didn_t_return_any_matching_record, "");
+                            Logger.ShowError(Resources.Get_SOQL_AsyncCallback_Query_didn_t_return_any_matching_record, "");
                             this.EnableDisableControls(false);
                         }
                         // The settings are saved for every non-null result, including an empty
                         // one.
                         Settings.Default.Save();
-                        General.LogOperation(Resources.Get_SOQL_AsyncCallback_Finished_Querying_);
+                        Logger.WriteLog(Resources.Get_SOQL_AsyncCallback_Finished_Querying_);
                     }
                 }
             }
             catch (Exception ex)
             {
                 this.EnableDisableControls(false);
-                General.LogError(ex);
+                Logger.LogException(ex);
                 // The user-facing message embeds the log file path so the full exception can be
                 // found.
-                General.LogError(Resources.Get_SOQL_AsyncCallback_There_is_an_error_in_your_SOQL_ + Settings.Default.LogFilePath + Resources.Get_SOQL_AsyncCallback__for_more_detailed_error_message_, "");
+                Logger.ShowError(Resources.Get_SOQL_AsyncCallback_There_is_an_error_in_your_SOQL_ + Settings.Default.LogFilePath + Resources.Get_SOQL_AsyncCallback__for_more_detailed_error_message_, "");
             }
         }
 

@@ -235,14 +235,14 @@ namespace SalesforceDLForExcel
 
         void DescribeButton_Click(object sender, EventArgs e)
         {
-            i9HxXWQsjbp58NN5O1.jKvjoK938NASajC9Me.aAPaTWjlCU(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(36110));
+            SalesforceDLForExcel.Logging.Logger.WriteLog(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(36110));
             ThreadStart describe = null;
             describe = e8GCPwvoU5;
             aTXCFXDshe(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(35484), "", 0, 100, false, true);
             // BeginInvoke runs e8GCPwvoU5 on a thread-pool thread and calls h0bC6oEn46 when it
             // ends. The UI thread is not blocked while the describe runs.
             describe.BeginInvoke(h0bC6oEn46, null);
-            i9HxXWQsjbp58NN5O1.jKvjoK938NASajC9Me.aAPaTWjlCU(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(36156));
+            SalesforceDLForExcel.Logging.Logger.WriteLog(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(36156));
         }
 
         void IgnoredEvent(object sender, EventArgs e)
@@ -293,7 +293,7 @@ namespace SalesforceDLForExcel
 
         void HelpLink_Click(object sender, EventArgs e)
         {
-            i9HxXWQsjbp58NN5O1.jKvjoK938NASajC9Me.EcAavEuKYL(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(36246), "");
+            SalesforceDLForExcel.Logging.Logger.ShowError(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(36246), "");
         }
 
         void AutoRefreshCheckBox_CheckedChanged(object sender, EventArgs e)

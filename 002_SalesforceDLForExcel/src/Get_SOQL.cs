@@ -5,6 +5,7 @@ using System.Web.Services.Protocols;
 using Excel = Microsoft.Office.Interop.Excel;
 using Newtonsoft.Json;
 using System.Linq;
+using SalesforceDLForExcel.Logging;
 
 namespace SalesforceDLForExcel
 {
@@ -86,7 +87,7 @@ namespace SalesforceDLForExcel
             }
             catch (Exception ex)
             {
-                ErrorHandler.Handle(ex.Message, "");
+                Logger.ShowError(ex.Message, "");
             }
         }
 
@@ -110,8 +111,8 @@ namespace SalesforceDLForExcel
             }
             catch (Exception ex)
             {
-                ErrorHandler.Log("Objectがないようだ、、、");
-                ErrorHandler.HandleException(ex);
+                Logger.WriteLog("Objectがないようだ、、、");
+                Logger.LogException(ex);
             }
         }
     }

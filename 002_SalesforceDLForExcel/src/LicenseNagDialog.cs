@@ -20,7 +20,7 @@ namespace SalesforceDLForExcel {
                 Debug.WriteLine("No activation code stored, generating a new one.");
                 // The generated code is saved at once so that later sessions reuse it instead of
                 // generating another one.
-                SalesforceDLForExcel.Properties.Settings.Default.ActivationCode = SalesforceDLForExcel.ThisAddIn.l4LJNP1VZVH();
+                SalesforceDLForExcel.Properties.Settings.Default.ActivationCode = SalesforceDLForExcel.ThisAddIn.RequestSiteLicenseCode();
                 Debug.WriteLine("New activation code generated.");
 
                 SalesforceDLForExcel.Properties.Settings.Default.Save();

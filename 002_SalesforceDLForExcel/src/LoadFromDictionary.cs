@@ -4,6 +4,8 @@ using System.ComponentModel;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
+using SalesforceDLForExcel.Logging;
+using SalesforceDLForExcel.Properties;
 
 namespace SalesforceDLForExcel
 {
@@ -85,7 +87,7 @@ namespace SalesforceDLForExcel
                 }
                 catch (IOException expt)
                 {
-                    Log.Error(expt.Message, "");
+                    Logger.ShowError(expt.Message, "");
                 }
             }
             // Closes even on cancel or read failure, so callers must check SelectedValue rather

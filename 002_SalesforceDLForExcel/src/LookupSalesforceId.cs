@@ -5,6 +5,7 @@ using System.Linq;
 using System.Runtime.Remoting.Messaging;
 using System.Windows.Forms;
 using PresentationControls;
+using SalesforceDLForExcel.Logging;
 
 namespace SalesforceDLForExcel
 {
@@ -48,7 +49,7 @@ namespace SalesforceDLForExcel
                 DocumentProperties properties = new DocumentProperties();
                 // Reads the stored field info for the column of the first selected cell, so the
                 // referenced object can be preselected.
-                SelectedColumn = (CompleteFieldInfo)properties.GetProperty(
+                SelectedColumn = (CompleteFieldInfo)properties.GetFieldInformation(
                     Globals.ThisAddIn.Application.ActiveSheet, Globals.ThisAddIn.Application.Selection[1, 1].Column);
 
                 if (SelectedColumn != null && SelectedColumn.Field.referenceTo != null)
@@ -72,7 +73,7 @@ namespace SalesforceDLForExcel
             }
             catch (Exception ex)
             {
-                ErrorHandler.ExceptionHandler.LogHandledException(ex);
+                Logger.LogException(ex);
                 SF_UpdateProgress("Finished loading Data", "", 100, 100, true, true);
             }
         }
@@ -527,7 +528,7 @@ namespace SalesforceDLForExcel
             }
             catch (Exception err)
             {
-                ErrorHandler.ExceptionHandler.LogHandledException(err);
+                Logger.LogException(err);
             }
         }
 

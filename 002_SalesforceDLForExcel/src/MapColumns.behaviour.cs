@@ -9,6 +9,7 @@ using SalesforceClient.SalesforcePartner;
 using Excel = Microsoft.Office.Interop.Excel;
 using SalesforceDLForExcel;
 using System.IO;
+using SalesforceDLForExcel.Logging;
 
 
 namespace SalesforceDLForExcel
@@ -206,7 +207,7 @@ namespace SalesforceDLForExcel
 
                 if (string.IsNullOrEmpty(row["Salesforce column"].ToString()) && (bool)row["Action"])
                 {
-                    MessageHelper.Show("Please map every checked column to a Salesforce field or uncheck it.", "");
+                    Logger.ShowError("Please map every checked column to a Salesforce field or uncheck it.", "");
                     return false;
                 }
 
@@ -219,7 +220,7 @@ namespace SalesforceDLForExcel
                     {
                         if (checkDuplicateMappings)
                         {
-                            MessageHelper.Show("The Salesforce field '" + row["Salesforce column"].ToString() + "' of object '" + row["Parent Object"].ToString() + "' is mapped to more than one column.", "");
+                            Logger.ShowError("The Salesforce field '" + row["Salesforce column"].ToString() + "' of object '" + row["Parent Object"].ToString() + "' is mapped to more than one column.", "");
                             return false;
                         }
                     }
@@ -423,7 +424,7 @@ namespace SalesforceDLForExcel
                 }
                 catch (Exception excp)
                 {
-                    MessageHelper.Show(excp.Message, "");
+                    Logger.ShowError(excp.Message, "");
                 }
             }
         }
@@ -449,7 +450,7 @@ namespace SalesforceDLForExcel
             }
             catch (Exception excp)
             {
-                MessageHelper.Show(excp.Message, "");
+                Logger.ShowError(excp.Message, "");
             }
         }
 
@@ -548,7 +549,7 @@ namespace SalesforceDLForExcel
             mappedColumns.Columns.Add("Parent Object");
 
             DocumentProperties docProps = new DocumentProperties();
-            Excel.Range headerCell = docProps.GetHeaderCell(Globals.ThisAddIn.Application.ActiveSheet);
+            Excel.Range headerCell = docProps.GetStartCell(Globals.ThisAddIn.Application.ActiveSheet);
             int column = headerCell.Column;
             int row = headerCell.Row;
 
@@ -563,7 +564,7 @@ namespace SalesforceDLForExcel
                 mappedColumns.Rows.Add(true, header, null);
                 if (equalChecker.Contains(header.ToLower()))
                 {
-                    MessageHelper.Show("The column header '" + header + "' exists more than once in the sheet.", "");
+                    Logger.ShowError("The column header '" + header + "' exists more than once in the sheet.", "");
                 }
                 else
                 {
@@ -635,7 +636,7 @@ namespace SalesforceDLForExcel
                 {
                     // The column is passed as i + 1, a 1-based position counted from the first
                     // header.
-                    CompleteFieldInfo completeField = docProps.ResolveCellMapping(Globals.ThisAddIn.Application.ActiveSheet, i + 1);
+                    CompleteFieldInfo completeField = docProps.GetFieldInformation(Globals.ThisAddIn.Application.ActiveSheet, i + 1);
                     if (completeField != null && completeField.Field != null)
                     {
                         columnRow["Salesforce column"] = completeField.Field.name;

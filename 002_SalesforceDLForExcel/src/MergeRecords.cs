@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
+using SalesforceDLForExcel.Logging;
 
 namespace SalesforceDLForExcel
 {
@@ -106,7 +107,7 @@ namespace SalesforceDLForExcel
             }
             catch (Exception ex)
             {
-                ErrorHandler.ShowErrors(ex);
+                Logger.LogException(ex);
             }
         }
 
@@ -140,13 +141,13 @@ namespace SalesforceDLForExcel
 
                 if (dtExcelOrSalesforce.Rows.Count == 0)
                 {
-                    ErrorHandler.ShowMessage("No mappings were found.");
+                    Logger.ShowError("No mappings were found.", "");
                     ExecuteClose();
                     return;
                 }
 
                 object[,] statusRange;
-                object[,] values = ExcelClass.GetStatusRange(out statusRange);
+                object[,] values = ExcelClass.GetExternalDataFromWorksheet(out statusRange);
 
                 List<string> mergeIds = new List<string>();
                 int fieldID = 0;
@@ -214,7 +215,7 @@ namespace SalesforceDLForExcel
                 ShowProgress("Merging records...", "", 1, 100, false, true);
                 // Exactly one merge request is sent, so the results cover that single master
                 // record.
-                MergeResult[] residuals = ThisAddIn.client.merge(new[] { mr });
+                MergeResult[] residuals = ThisAddIn.SforceAPIClient.merge(new[] { mr });
                 ShowProgress("Processing merge results...", "", 1, 100, false, true);
                 // Each outcome is written into statusRange on the sheet. Rows may also be deleted
                 // if the delete box was checked.
@@ -223,7 +224,7 @@ namespace SalesforceDLForExcel
             }
             catch (Exception query)
             {
-                ErrorHandler.ShowErrors(query);
+                Logger.LogException(query);
             }
             // This runs after success and after a caught error alike, so the dialog always closes.
             ExecuteClose();

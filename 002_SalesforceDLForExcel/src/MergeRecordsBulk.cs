@@ -4,6 +4,7 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using SalesforceDLForExcel.Logging;
 
 namespace SalesforceDLForExcel
 {
@@ -147,7 +148,7 @@ namespace SalesforceDLForExcel
             }
             catch (Exception ex)
             {
-                Logger.LogError(ex);
+                Logger.LogException(ex);
             }
 
         }
@@ -162,15 +163,15 @@ namespace SalesforceDLForExcel
                 #region Get the row with ColumnNames, LoserIDs, MasterIDs populated
 
                 Microsoft.Office.Interop.Excel.Range columnRange;
-                int columNameRowIndex = ExcelClass.GetHeaderRowForModuleType(ThisAddIn.app.ActiveSheet, out columnRange);
+                int columNameRowIndex = ExcelClass.GetLastAndStartColumns(Globals.ThisAddIn.Application.ActiveSheet, out columnRange);
                 Dictionary<string, int> columnNamesInFile = ExcelClass.GetColumnNames(columnRange);
 
                 object[,] DataInWorkSheet;
-                if (ThisAddIn.app.ActiveSheet.ListObjects.Count > 0)
+                if (Globals.ThisAddIn.Application.ActiveSheet.ListObjects.Count > 0)
                 {
                     // When the sheet has a table, only its data rows are read. Range.Value returns
                     // a 1-based array, which is why SplitData1Based is used below.
-                    Microsoft.Office.Interop.Excel.Range test = ThisAddIn.app.ActiveSheet.Range[ThisAddIn.app.ActiveSheet.Cells[ThisAddIn.GetTableRange().Row, columnRange.Column], ThisAddIn.app.ActiveSheet.Cells[ThisAddIn.GetTableRange().Row + ThisAddIn.GetTableRange().Rows.Count - 1, columNameRowIndex]];
+                    Microsoft.Office.Interop.Excel.Range test = Globals.ThisAddIn.Application.ActiveSheet.Range[Globals.ThisAddIn.Application.ActiveSheet.Cells[ThisAddIn.GetActiveRange().Row, columnRange.Column], Globals.ThisAddIn.Application.ActiveSheet.Cells[ThisAddIn.GetActiveRange().Row + ThisAddIn.GetActiveRange().Rows.Count - 1, columNameRowIndex]];
 
                     DataInWorkSheet = test.Value;
                 }
@@ -178,7 +179,7 @@ namespace SalesforceDLForExcel
                 {
                     // Without a table, the array comes from getUsedCellsFromRow and is split as
                     // 0-based.
-                    DataInWorkSheet = ExcelClass.getUsedCellsFromRow(columnRange.Column, columNameRowIndex);
+                    DataInWorkSheet = ExcelClass.GetWorksheetData(columnRange.Column, columNameRowIndex);
                 }
                 #endregion
 
@@ -186,7 +187,7 @@ namespace SalesforceDLForExcel
                 #region Split the List of Selected Ids into batches, and then perform the operation for each result
                 List<object[,]> batchedObjectList = new List<object[,]>();
 
-                if (ThisAddIn.app.ActiveSheet.ListObjects.Count > 0)
+                if (Globals.ThisAddIn.Application.ActiveSheet.ListObjects.Count > 0)
                 {
                     batchedObjectList = ExcelClass.SplitData1Based(DataInWorkSheet, Properties.Settings.Default.BatchSizeForDelete);
                 }
@@ -238,7 +239,7 @@ namespace SalesforceDLForExcel
                         {
                             // Converts batch and row back to a sheet-relative row. With a batch
                             // size of 200, j = 1 and i = 4 give 205.
-                            Logger.LogError("Error(s) found in row " + ThisAddIn.GetIndex(j * Properties.Settings.Default.BatchSizeForDelete + i + 1) + ", Error(s): " + exc.Message, "");
+                            Logger.ShowError("Error(s) found in row " + ThisAddIn.GetSheetRow(j * Properties.Settings.Default.BatchSizeForDelete + i + 1) + ", Error(s): " + exc.Message, "");
                             this.ReleaseStash();
                             return;
                         }
@@ -267,7 +268,7 @@ namespace SalesforceDLForExcel
                     }
                     else
                     {
-                        Logger.LogError(data, "");
+                        Logger.ShowError(data, "");
                         return;
                     }
 
@@ -280,7 +281,7 @@ namespace SalesforceDLForExcel
                     // are not written back.
                     if (data != "")
                     {
-                        Logger.LogError("Error occured while deleting batch " + (j + 1) + ", Error : " + data, "");
+                        Logger.ShowError("Error occured while deleting batch " + (j + 1) + ", Error : " + data, "");
 
                         return;
                     }
@@ -304,7 +305,7 @@ namespace SalesforceDLForExcel
             }
             catch (Exception exc)
             {
-                Logger.LogError(exc);
+                Logger.LogException(exc);
             }
 
             // Reached after success and after a logged exception. Either way the dialog closes and
@@ -317,7 +318,7 @@ namespace SalesforceDLForExcel
             DataTable ColumnNameTable = new DataTable();
             DocumentProperties documentProperties = new DocumentProperties();
 
-            Microsoft.Office.Interop.Excel.Range columnRange = documentProperties.GetHeaderRange(ThisAddIn.app.ActiveSheet);
+            Microsoft.Office.Interop.Excel.Range columnRange = documentProperties.GetStartCell(Globals.ThisAddIn.Application.ActiveSheet);
             Dictionary<string, int> columnNamesInFile = ExcelClass.GetColumnNames(columnRange);
 
             ColumnNameTable.Columns.Add("Create");

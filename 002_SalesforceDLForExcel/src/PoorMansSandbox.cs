@@ -9,6 +9,8 @@ using System.Web.Services.Protocols;
 using SalesforceDLForExcel.UIControls;
 using System.Xml;
 using System.Data.OleDb;
+using SalesforceDLForExcel.Logging;
+using SalesforceDLForExcel.Properties;
 
 
 namespace SalesforceDLForExcel
@@ -141,7 +143,7 @@ namespace SalesforceDLForExcel
 			catch (Exception ex)
 			{
 				MessageBox.Show("Could not close the window.");
-				ThisAddIn.Log(ex);
+				Logger.LogException(ex);
 			}
 		}
 
@@ -425,7 +427,7 @@ namespace SalesforceDLForExcel
 
 		private void CopyData()
 		{
-			ThisAddIn.ShowLog("Starting to copy data.");
+			Logger.WriteLog("Starting to copy data.");
 			OldNewIdsMap.Clear();
 			AllIdsBeingInserted.Clear();
 
@@ -436,7 +438,7 @@ namespace SalesforceDLForExcel
 
 			// errorsCount counts each error returned by create, and is reset in btnFinish_Click.
 			if (errorsCount <= 0)
-				ThisAddIn.ShowLog("All data copied successfully.");
+				Logger.WriteLog("All data copied successfully.");
 
 			else
 				MessageBox.Show("Finished with errors, please see " + Properties.Settings.Default.LogFilePath + " for details.");
@@ -451,7 +453,7 @@ namespace SalesforceDLForExcel
 		/// </summary>
 		private void GetAndInsertRecords(string objName, List<string> ids)
 		{
-			ThisAddIn.ShowLog("Getting records of object " + objName + ".");
+			Logger.WriteLog("Getting records of object " + objName + ".");
 			string fieldNames = "";
 			// The field list comes from the target org's describe (GetSObject), filtered by the
 			// tree choices. A field must be createable there to be selected from the source.
@@ -463,7 +465,7 @@ namespace SalesforceDLForExcel
 			// be built, so the object is skipped.
 			if (fieldNames == "")
 			{
-				ThisAddIn.ShowLog(objName + " will be skipped. This object does not have any writeble field, perhaps you forgot to check all fields check box?");
+				Logger.WriteLog(objName + " will be skipped. This object does not have any writeble field, perhaps you forgot to check all fields check box?");
 				return;
 			}
 
@@ -490,7 +492,7 @@ namespace SalesforceDLForExcel
 			// this object.
 			if (lst == null)
 			{
-				ThisAddIn.ShowLog("No records found in " + objName + ".");
+				Logger.WriteLog("No records found in " + objName + ".");
 				SetOperationGoing(false);
 				return;
 			}
@@ -641,7 +643,7 @@ namespace SalesforceDLForExcel
         private void InsertRecords(List<sObject> data)
         {
             // The type of the first record labels the log. The caller guarantees a non-empty list.
-            ThisAddIn.ShowLog("Inserting records of object " + data[0].type + ".");
+            Logger.WriteLog("Inserting records of object " + data[0].type + ".");
             SetProgressBar("Inserting records of object " + data[0].type + ".", 100, 100, true);
             List<string[]> oldIds;
             List<sObject[]> splitedData = SplitForInsert(data, out oldIds);
@@ -655,8 +657,8 @@ namespace SalesforceDLForExcel
                     {
                         foreach (Error e in sr[x].errors)
                         {
-                            ThisAddIn.ShowLog("Problem inserting object of type " + splitedData[batch][0].type + ", with id " + oldIds[batch][x]);
-                            ThisAddIn.ShowLog("Error: " + e.message);
+                            Logger.WriteLog("Problem inserting object of type " + splitedData[batch][0].type + ", with id " + oldIds[batch][x]);
+                            Logger.WriteLog("Error: " + e.message);
                             errorsCount++;
                         }
                     }

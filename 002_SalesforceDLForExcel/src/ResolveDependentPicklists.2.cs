@@ -7,6 +7,8 @@ using System.Linq;
 using System.Windows.Forms;
 using ValroriaSalesforceConnector.dto;
 using Excel = Microsoft.Office.Interop.Excel;
+using SalesforceDLForExcel.Logging;
+using VDbRfB6YPIoiOQclwRX;
 
 #endregion
 
@@ -26,7 +28,7 @@ namespace SalesforceDLForExcel
             {
                 Excel.Worksheet workSheet = Globals.ThisAddIn.Application.ActiveSheet;
                 var startCell = utils.GetStartCell(workSheet);
-                UpdateProgress(ResourceStrings.Get(29902), "", 0d, 0d, false, true);
+                UpdateProgress(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(29902), "", 0d, 0d, false, true);
                 var colCol = GetControllingColumn();
 
                 string controllingHeader = workSheet.Cells[startCell.Row, colCol].Value;
@@ -65,7 +67,7 @@ namespace SalesforceDLForExcel
                 {
                     // progress / 2 is integer division, so the bar sits at half speed. It reaches
                     // about totalRows / 2 after this pass and totalRows after the second.
-                    UpdateProgress(ResourceStrings.Get(29994) + progress + ResourceStrings.Get(14982) + totalRows, "",
+                    UpdateProgress(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(29994) + progress + T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(14982) + totalRows, "",
                         progress / 2, totalRows, false, false);
 
                     if (workSheet.Cells[startRow, colCol].Value != null)
@@ -118,7 +120,7 @@ namespace SalesforceDLForExcel
                 {
                     // progress keeps counting from the first pass, so subtracting totalRows
                     // restarts the displayed count at 1 for this pass.
-                    UpdateProgress(ResourceStrings.Get(30132) + (progress - totalRows) + ResourceStrings.Get(14982) + totalRows, "",
+                    UpdateProgress(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(30132) + (progress - totalRows) + T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(14982) + totalRows, "",
                         progress / 2, totalRows, false, false);
 
                     // A row whose controlling value is already red has no controlling entry to
@@ -147,7 +149,7 @@ namespace SalesforceDLForExcel
                             else
                             {
                                 var curValue = dependentPicklistMaping[dependentValue];
-                                var base64Decoding = new Base64Decoding(curValue.validFor);
+                                var base64Decoding = new BitArray(curValue.validFor);
                                 Excel.Range controllingCell = workSheet.Cells[irow, colCol];
                                 // An empty controlling cell gives no entry to test against, so the
                                 // dependent cell keeps its current fill.
@@ -163,7 +165,7 @@ namespace SalesforceDLForExcel
                                     // loop index must follow the order of controllingValues
                                     // exactly. Reordering or filtering that array would test the
                                     // wrong bit.
-                                    if (base64Decoding.testBit(i))
+                                    if (base64Decoding.Get(i))
                                     {
                                         workSheet.Cells[irow, dependentCol].Interior.ColorIndex = 0;
                                     }
@@ -182,12 +184,12 @@ namespace SalesforceDLForExcel
 
                 // The user is told only when at least one cell was marked red.
                 if (count > 0)
-                    Logger.Instance.ShowMessage(ResourceStrings.Get(30226), "");
+                    Logger.ShowError(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(30226), "");
             }
             catch (Exception e)
             {
-                Logger.Instance.LogException(e);
-                Logger.Instance.ShowMessage(e.Message, "");
+                Logger.LogException(e);
+                Logger.ShowError(e.Message, "");
             }
         }
     }

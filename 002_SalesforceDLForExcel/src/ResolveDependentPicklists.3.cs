@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using Microsoft.Office.Interop.Excel;
 
 using Excel = Microsoft.Office.Interop.Excel;
+using SalesforceDLForExcel.Logging;
 
 
 namespace SalesforceDLForExcel
@@ -16,7 +17,7 @@ namespace SalesforceDLForExcel
             string objName = null;
             List<string> columns = null;
 
-            Range cell = docProperties.GetHeaderCell(Globals.ThisAddIn.Application.ActiveSheet);
+            Range cell = docProperties.GetStartCell(Globals.ThisAddIn.Application.ActiveSheet);
             int endCol = cell.Column;
             Range rCell = Globals.ThisAddIn.Application.ActiveSheet.Cells[cell.Row, endCol];
             // Scans right from the header cell until the first empty cell, so endCol ends one past
@@ -29,7 +30,7 @@ namespace SalesforceDLForExcel
             objName = docProperties.GetObjectName();
             if (objName == null)
             {
-                MessageHelper.ShowMessage("Unable to determine the object name.", "");
+                Logger.ShowError("Unable to determine the object name.", "");
                 CloseDialog();
                 return;
             }
@@ -56,7 +57,7 @@ namespace SalesforceDLForExcel
                 // false, so no partial column list is passed on.
                 if (childPicklist == null && isPicklist != false)
                 {
-                    MessageHelper.ShowMessage("Column " + Globals.ThisAddIn.Application.ActiveSheet.Cells[cell.Row, col].Value + " could not be resolved.", "");
+                    Logger.ShowError("Column " + Globals.ThisAddIn.Application.ActiveSheet.Cells[cell.Row, col].Value + " could not be resolved.", "");
                     CloseDialog();
                     return;
                 }

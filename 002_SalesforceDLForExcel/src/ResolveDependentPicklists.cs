@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
+using SalesforceDLForExcel.Logging;
+using VDbRfB6YPIoiOQclwRX;
 
 namespace SalesforceDLForExcel
 {
@@ -33,10 +35,10 @@ namespace SalesforceDLForExcel
       // warned and nothing runs.
       if (this.controllingComboBox.SelectedItem == null)
       {
-        MessageService.Instance.ShowMessage(ProtectedStrings.Get(29760), "");
+        Logger.ShowError(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(29760), "");
         return;
       }
-      this.UpdateStatus(ProtectedStrings.Get(29874), 100, true);
+      this.UpdateStatus(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(29874), 100, true);
       // Delegate BeginInvoke runs ResolvePicklists on a thread-pool thread, so the dialog stays
       // responsive; ResolvePicklistsCompleted is then called on that pool thread, not the UI
       // thread.

@@ -7,6 +7,7 @@ using Microsoft.Office.Interop.Excel;
 using Microsoft.Office.Tools.Ribbon;
 using SalesforceDLForExcel.Properties;
 using Settings = SalesforceDLForExcel.Properties.Settings;
+using SalesforceDLForExcel.Logging;
 
 
 namespace SalesforceDLForExcel
@@ -24,7 +25,7 @@ namespace SalesforceDLForExcel
             // Background thread
             var runner = new Func<bool, bool, string>(RunSoqlInternal).BeginInvoke(refreshall, false, null,
                 null);
-            new Action(Spin).BeginInvoke(SpinCompleted, null);
+            new Action(Spin).BeginInvoke(tPXJXznFWHP, null);
         }
 
         private void SetWorkButtonSuperTip(string superTip, string text, double left, double top, bool firstFlag,
@@ -101,15 +102,15 @@ namespace SalesforceDLForExcel
                     Settings.Default.LastQueries = new Dictionary<string, string>();
                 var sheets = new List<Worksheet>();
                 if (refreshall)
-                    foreach (Worksheet w in ThisAddIn.ThisApp.ActiveWorkbook.Worksheets)
+                    foreach (Worksheet w in Globals.ThisAddIn.Application.ActiveWorkbook.Worksheets)
                         sheets.Add(w);
                 else
-                    sheets.Add(ThisAddIn.ThisApp.ActiveSheet);
+                    sheets.Add(Globals.ThisAddIn.Application.ActiveSheet);
 
                 var changed = new List<PivotTable>();
 
                 // Captured before the loop because each refreshed sheet is activated in turn.
-                var currentsheet = (Worksheet) ThisAddIn.ThisApp.ActiveSheet;
+                var currentsheet = (Worksheet) Globals.ThisAddIn.Application.ActiveSheet;
                 foreach (Worksheet sheet in sheets)
                 {
                     var settings = new DocumentProperties();
@@ -153,7 +154,7 @@ namespace SalesforceDLForExcel
                         {
                             string sf;
                             soql = CommonUtil.SplitSoqlQuery(query, out sf);
-                            if (sf != "") Logger.Log(sf, "");
+                            if (sf != "") Logger.ShowError(sf, "");
                             dt = CommonUtil.ProcessFullQuery(soql, Strings.RefreshedFromWithin);
                             // Removes every file in the temp directory whose path contains "zip";
                             // a file that is locked is logged and skipped rather than stopping the
@@ -166,7 +167,7 @@ namespace SalesforceDLForExcel
                                 }
                                 catch (IOException ex)
                                 {
-                                    Logger.Log(ex);
+                                    Logger.LogException(ex);
                                 }
                         }
 
@@ -210,7 +211,7 @@ namespace SalesforceDLForExcel
                     }
                     else
                     {
-                        Logger.Log(sheet.Name + Strings.IsNotAValidSoqlSheet);
+                        Logger.WriteLog(sheet.Name + Strings.IsNotAValidSoqlSheet);
                     }
                 }
 
@@ -223,7 +224,7 @@ namespace SalesforceDLForExcel
                     int circachecount;
                     // Pivot tables are gathered from every worksheet regardless of refreshall; the
                     // collection is 1-based, so with 3 tables the loop adds items 1, 2 and 3.
-                    foreach (Worksheet sh in ThisAddIn.ThisApp.ActiveWorkbook.Worksheets)
+                    foreach (Worksheet sh in Globals.ThisAddIn.Application.ActiveWorkbook.Worksheets)
                     {
                         pt = sh.PivotTables();
                         circachecount = pt.Count;
@@ -247,8 +248,8 @@ namespace SalesforceDLForExcel
                     }
                     catch (Exception ex)
                     {
-                        Logger.Log(ex);
-                        Logger.Log(Strings.WarningSomePivotTablesHadToBeDeletedAndRecreated, Strings.Warning);
+                        Logger.LogException(ex);
+                        Logger.ShowError(Strings.WarningSomePivotTablesHadToBeDeletedAndRecreated, Strings.Warning);
                     }
                 }
 
@@ -267,14 +268,14 @@ namespace SalesforceDLForExcel
                 // other SOAP faults return null without logging.
                 if (ex.Message.Contains(Strings.InvalidSessionid))
                 {
-                    Logger.Log(Strings.YourLoginSessionHasExpired, "");
+                    Logger.ShowError(Strings.YourLoginSessionHasExpired, "");
                     Salesforce.SetLoggedOut();
                 }
                 return null;
             }
             catch (Exception ex) // Any Exception
             {
-                Logger.Log(ex.Message, "");
+                Logger.ShowError(ex.Message, "");
                 return null;
             }
         }
@@ -290,12 +291,12 @@ namespace SalesforceDLForExcel
             // reported and the form is not shown.
             if (ThisAddIn.ActiveWorkBook == null)
             {
-                Logger.Log(Strings.PleaseOpenAWorkbookFirst, Strings.NoActiveWorkbook);
+                Logger.ShowError(Strings.PleaseOpenAWorkbookFirst, Strings.NoActiveWorkbook);
                 return;
             }
-            if (!IsLoggedIn())
+            if (!ThisAddIn.IsLoggedIn)
             {
-                Logger.Log(Strings.PleaseLoginFirst, Strings.LoginRequired);
+                Logger.ShowError(Strings.PleaseLoginFirst, Strings.LoginRequired);
                 return;
             }
             var form = new ConvertLeads(false);
@@ -342,7 +343,7 @@ namespace SalesforceDLForExcel
             var items = new List<FileInfo>();
             foreach (var item in layoutViewer.lstItems.SelectedItems)
                 items.Add((FileInfo) item);
-            GetLayoutRecords(items, (DescribeGlobalSObjectResult) layoutViewer.cmbObjects.SelectedItem,
+            GenerateFromMetadataFiles(items, (DescribeGlobalSObjectResult) layoutViewer.cmbObjects.SelectedItem,
                 upsert);
         }
     }

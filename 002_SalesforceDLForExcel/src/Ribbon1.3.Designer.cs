@@ -8,9 +8,9 @@ namespace SalesforceDLForExcel
         /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
         protected override void Dispose(bool disposing)
         {
-            if (disposing && (wK6JkvTC3Bi != null))
+            if (disposing && (components != null))
             {
-                wK6JkvTC3Bi.Dispose();
+                components.Dispose();
                 base.Dispose(disposing);
             }
             else

@@ -36,7 +36,7 @@ namespace SalesforceDLForExcel
                 return;
             }
             p = new DocumentProperties();
-            NumCol = ExcelClass.GetNumberOfColumns(Globals.ThisAddIn.Application.ActiveSheet, out OutCell);
+            NumCol = ExcelClass.GetLastAndStartColumns(Globals.ThisAddIn.Application.ActiveSheet, out OutCell);
             objName = p.GetObjectName();
             // Without a linked object name no query or field match is possible, so nothing runs.
             if (objName == null) {
@@ -56,7 +56,7 @@ namespace SalesforceDLForExcel
                 // the header has no mapping.
                 auxConMapping = p.GetMapping(ColumnName.ToString());
                 if (auxConMapping == null)
-                    auxfieldInfo = p.GetField(Globals.ThisAddIn.Application.ActiveSheet, i);
+                    auxfieldInfo = p.GetFieldInformation(Globals.ThisAddIn.Application.ActiveSheet, i);
                 if (auxfieldInfo != null) {
                     // Columns whose field belongs to another object are skipped, so only the
                     // sheet's own Id or Name is used.
@@ -163,9 +163,9 @@ namespace SalesforceDLForExcel
             }
             foreach (string Key in Keyss) {
                 string[] parameters = new string[] {
-                    ThisAddIn.Instance.Url.Substring(0, ThisAddIn.Instance.Url.IndexOf("/services") + 4),
+                    ThisAddIn.SforceAPIClient.Url.Substring(0, ThisAddIn.SforceAPIClient.Url.IndexOf("/services") + 4),
                     "/",
-                    ThisAddIn.Instance.SessionHeaderValue.sessionId,
+                    ThisAddIn.SforceAPIClient.SessionHeaderValue.sessionId,
                     "?setupid=LightningExperienceModes",
                     Uri.EscapeDataString(Key)
                 };

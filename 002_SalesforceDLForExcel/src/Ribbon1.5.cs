@@ -16,11 +16,11 @@ namespace SalesforceDLForExcel
 
         private void regularMerge(object sender, RibbonControlEventArgs e)
         {
-            Excel.Range rangeCheckMM = ThisAddIn.OIkJNvMsoMs();
-            dynamic activeSheet = Globals.ThisAddIn.Q4LJU045mDW.ActiveSheet;
+            Excel.Range rangeCheckMM = ThisAddIn.GetActiveRange();
+            dynamic activeSheet = Globals.ThisAddIn.Application.ActiveSheet;
             int lastRow;
             Excel.Range lastCell;
-            lastRow = ExcelClass.bq5kfq4MBED(activeSheet, out lastCell);
+            lastRow = ExcelClass.GetLastAndStartColumns(activeSheet, out lastCell);
             if (rangeCheckMM == null)
             {
                 return;
@@ -46,11 +46,11 @@ namespace SalesforceDLForExcel
 
         private void ribbonMerge(object sender, RibbonControlEventArgs e)
         {
-            Excel.Range rangeCheckMM = ThisAddIn.OIkJNvMsoMs();
-            dynamic activeSheet = Globals.ThisAddIn.Q4LJU045mDW.ActiveSheet;
+            Excel.Range rangeCheckMM = ThisAddIn.GetActiveRange();
+            dynamic activeSheet = Globals.ThisAddIn.Application.ActiveSheet;
             int lastRow;
             Excel.Range lastCell;
-            lastRow = ExcelClass.bq5kfq4MBED(activeSheet, out lastCell);
+            lastRow = ExcelClass.GetLastAndStartColumns(activeSheet, out lastCell);
             // Both tests must pass, and the one message covers either failure, including a
             // selection that reaches the header.
             if (rangeCheckMM.Rows.Count == 2 && rangeCheckMM.Row > lastCell.Row)
@@ -64,11 +64,11 @@ namespace SalesforceDLForExcel
 
         private void bulkMerge(object sender, RibbonControlEventArgs e)
         {
-            Excel.Range rangeCheckMM = ThisAddIn.OIkJNvMsoMs();
-            dynamic activeSheet = Globals.ThisAddIn.Q4LJU045mDW.ActiveSheet;
+            Excel.Range rangeCheckMM = ThisAddIn.GetActiveRange();
+            dynamic activeSheet = Globals.ThisAddIn.Application.ActiveSheet;
             int lastRow;
             Excel.Range lastCell;
-            lastRow = ExcelClass.bq5kfq4MBED(activeSheet, out lastCell);
+            lastRow = ExcelClass.GetLastAndStartColumns(activeSheet, out lastCell);
             // There is no row-count test here, so a two-row selection also opens the bulk dialog.
             if (rangeCheckMM.Row > lastCell.Row)
             {

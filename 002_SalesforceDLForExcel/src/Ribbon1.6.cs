@@ -22,7 +22,7 @@ namespace SalesforceDLForExcel
             catch (Exception e)
             {
                 // Icon failures are handed to the error handler and not rethrown.
-                i9HxXWQsjbp58NN5O1.jKvjoK938NASajC9Me.HOqa4G8haG(e);
+                SalesforceDLForExcel.Logging.Logger.LogException(e);
             }
         }
 
@@ -31,7 +31,7 @@ namespace SalesforceDLForExcel
         {
             // Unsubscribe first so a late progress callback cannot overwrite the caption reset
             // below once the operation has ended.
-            Salesforce.LongOperation -= new Action<string, string, double, double, bool, bool>(wq1JXwhd2ig);
+            Salesforce.LongOperation -= new Action<string, string, double, double, bool, bool>(SetWorkButtonSuperTip);
             MibJkl1RM9K.Label = VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(153238);
             MibJkl1RM9K.SuperTip = VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(158514);
             // Re-enabled last, after the handler is removed and the text reset, so a new run never

@@ -78,8 +78,8 @@ namespace SalesforceDLForExcel
                 salesforceGroup.Visible = true;
                 try
                 {
-                    label1.Label = ThisAddIn.fUIJUvL7wla.getUserInfo().userFullName;
-                    label2.Label = ThisAddIn.fUIJUvL7wla.getUserInfo().userName;
+                    label1.Label = ThisAddIn.SforceAPIClient.getUserInfo().userFullName;
+                    label2.Label = ThisAddIn.SforceAPIClient.getUserInfo().userName;
                 }
                 catch
                 {
@@ -145,10 +145,10 @@ namespace SalesforceDLForExcel
             if (SalesforceDLForExcel.Properties.Settings.Default.ShowTipOnInsert) {
                 new InsertTip().ShowDialog();
             }
-            if (ThisAddIn.OIkJNvMsoMs() != null)
+            if (ThisAddIn.GetActiveRange() != null)
             {
                 if (!(IsSelectionRoot())) {
-                    i9HxXWQsjbp58NN5O1.jKvjoK938NASajC9Me.EcAavEuKYL("Selection as Root", "Please select the root record and then click this button. If you want to select related records and insert it along with root instead of selecting root record first please click on down arrow symbol below the button.");
+                    SalesforceDLForExcel.Logging.Logger.ShowError("Please select the root record and then click this button. If you want to select related records and insert it along with root instead of selecting root record first please click on down arrow symbol below the button.", "Selection as Root");
                     return;
                 }
                 SelectObjectTypeForDML selectObjectTypeForDML = new SelectObjectTypeForDML(ExcelClass.DMLType.Insert, false, false);
@@ -156,7 +156,7 @@ namespace SalesforceDLForExcel
             }
             else
             {
-                i9HxXWQsjbp58NN5O1.jKvjoK938NASajC9Me.EcAavEuKYL("Multiple records", "You have not selected any record as Root. Please select root record and then select the button or else if you want to select only related records to be inserted select the related records and then click on drop down icon below this button.");
+                SalesforceDLForExcel.Logging.Logger.ShowError("You have not selected any record as Root. Please select root record and then select the button or else if you want to select only related records to be inserted select the related records and then click on drop down icon below this button.", "Multiple records");
             }
         }
 
@@ -170,14 +170,14 @@ namespace SalesforceDLForExcel
         private void Ribbon1_Load(object sender, Microsoft.Office.Tools.Ribbon.RibbonUIEventArgs e)
         {
             XFgnqf6Vqj3k3xjy8o7.tihwdl6K333bfW6Tcfy.TMmJmKacwDR(new Action<bool>(ShowHideSalesforceGroup));
-            if (ThisAddIn.MS2JU4VpFCO)
+            if (ThisAddIn.IsLoggedIn)
             {
                 ShowHideSalesforceGroup(true);
                 label2.Label = SalesforceDLForExcel.Properties.Settings.Default.AutoLoginUser;
             }
             Salesforce.LoggedIn += new Action<bool>(ShowHideSalesforceGroup);
             ThisAddIn.hEPJNHNBSat(new Action<bool>(ShowHideSalesforceGroup));
-            ThisAddIn.G1dJUrR7k7C = this;
+            ThisAddIn.ribbon = this;
             SetReadOnly(SalesforceDLForExcel.Properties.Settings.Default.ReadOnly);
             AddInUtilities.SetReadOnlyEvent += new Action<bool>(SetReadOnly);
         }
@@ -193,16 +193,16 @@ namespace SalesforceDLForExcel
 
         private void DeleteRootButton_Click(object sender, Microsoft.Office.Tools.Ribbon.RibbonControlEventArgs e)
         {
-            if (ThisAddIn.OIkJNvMsoMs() != null)
+            if (ThisAddIn.GetActiveRange() != null)
             {
                 if (!(IsSelectionRoot()))
                 {
-                    i9HxXWQsjbp58NN5O1.jKvjoK938NASajC9Me.EcAavEuKYL("Selection as Root", "Please select the root record and then click this button. If you want to select related records and insert it along with root instead of selecting root record first please click on down arrow symbol below the button.");
+                    SalesforceDLForExcel.Logging.Logger.ShowError("Please select the root record and then click this button. If you want to select related records and insert it along with root instead of selecting root record first please click on down arrow symbol below the button.", "Selection as Root");
                     return;
                 }
             }
             else {
-                i9HxXWQsjbp58NN5O1.jKvjoK938NASajC9Me.EcAavEuKYL("Multiple records", "You have not selected any record as root. Please select root record and then click this button. If you want to delete multiple rows from various objects please select those rows and right click Delete Data button.");
+                SalesforceDLForExcel.Logging.Logger.ShowError("You have not selected any record as root. Please select root record and then click this button. If you want to delete multiple rows from various objects please select those rows and right click Delete Data button.", "Multiple records");
                 return;
             }
             DeleteData deleteData = new DeleteData(false);
@@ -212,8 +212,8 @@ namespace SalesforceDLForExcel
         private bool IsSelectionRoot()
         {
             DocumentProperties documentProperties = new DocumentProperties();
-            Microsoft.Office.Interop.Excel.Range topRightCell = documentProperties.getTopRightCell(ThisAddIn.Q4LJU045mDW.ActiveSheet);
-            if (ThisAddIn.OIkJNvMsoMs().Column < topRightCell.Column || ThisAddIn.OIkJNvMsoMs().Row <= topRightCell.Row)
+            Microsoft.Office.Interop.Excel.Range topRightCell = documentProperties.GetStartCell(Globals.ThisAddIn.Application.ActiveSheet);
+            if (ThisAddIn.GetActiveRange().Column < topRightCell.Column || ThisAddIn.GetActiveRange().Row <= topRightCell.Row)
             {
                 return false;
             }

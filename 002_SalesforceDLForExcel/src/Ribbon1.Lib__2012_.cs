@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using SalesforceDLForExcel.Resources;
 using System.Windows.Forms;
 using System.Data;
 using SalesforceDLForExcel.Properties;
@@ -24,26 +23,26 @@ namespace SalesforceDLForExcel {
             string stepString = Strings.Deleting_data___;
             int retryCount = 0;
 
-            if (asb != null) {
-                asb(Strings.Deleting_data___, stepString, 0, 100, false, false);
+            if (LongOperation != null) {
+                LongOperation(Strings.Deleting_data___, stepString, 0, 100, false, false);
             }
 
             error = "";
             List<DeleteResult[]> deletedResults = new List<DeleteResult[]>();
 
             try {
-                // Ids are sent in groups from SplitIdsToDelete; the results of all groups are
+                // Ids are sent in groups from SplitIntoDeleteBatches; the results of all groups are
                 // joined into one array at the end.
-                List<string[]> idSplitList = ThisAddIn.SplitIdsToDelete(ids);
+                List<string[]> idSplitList = ThisAddIn.SplitIntoDeleteBatches(ids);
 
                 for (int i = 0; i < idSplitList.Count; i++) {
                     if (!deleteCancelled) {
-                        DeleteResult[] deletes = ThisAddIn.binding.delete(idSplitList[i]);
+                        DeleteResult[] deletes = ThisAddIn.SforceAPIClient.delete(idSplitList[i]);
                         // A null result from the service ends the whole call with null, and the
                         // groups already deleted are not returned.
                         if (deletes == null) { return null; }
-                        if (asb != null) {
-                            asb(Strings.Deleted_ + (i + 1) + Strings._of_ + idSplitList.Count, stepString, i + 1, idSplitList.Count, false, false);
+                        if (LongOperation != null) {
+                            LongOperation(Strings.Deleted_ + (i + 1) + Strings._of_ + idSplitList.Count, stepString, i + 1, idSplitList.Count, false, false);
                         }
                         deletedResults.Add(deletes);
                     } else {
@@ -60,11 +59,11 @@ namespace SalesforceDLForExcel {
                     SetSessionExpired(true);
                 } else {
                     error += e.Message + Environment.NewLine;
-                    Logger.LogError(e);
+                    Logger.LogException(e);
                 }
                 retryCount++;
             } catch (Exception ex) {
-                Logger.LogError(ex);
+                Logger.LogException(ex);
                 error += ex.Message + Environment.NewLine;
                 retryCount++;
             }
@@ -73,7 +72,7 @@ namespace SalesforceDLForExcel {
                 error += Strings.ErrorTakingData + Settings.Default.LogFilePath + Strings._for_details + Environment.NewLine;
             }
 
-            return ThisAddIn.CommonizeDeleteResult(deletedResults);
+            return ThisAddIn.MergeDeleteResults(deletedResults);
         }
 
 
@@ -91,13 +90,13 @@ namespace SalesforceDLForExcel {
             List<LeadConvertResult[]> leadConversions = new List<LeadConvertResult[]>();
 
             try {
-                List<LeadConvert[]> leadConvertSplitList = ThisAddIn.SplitLeadConverts(leadConverts);
+                List<LeadConvert[]> leadConvertSplitList = ThisAddIn.SplitIntoLeadConvertBatches(leadConverts);
 
                 for (int i = 0; i < leadConvertSplitList.Count; i++) {
                     // The cancel works as it does in DeleteData: the flag is cleared and only the
                     // groups already converted are returned.
                     if (!leadConvertCancelled) {
-                        LeadConvertResult[] leadConvertsResult = ThisAddIn.binding.convertLead(leadConvertSplitList[i]);
+                        LeadConvertResult[] leadConvertsResult = ThisAddIn.SforceAPIClient.convertLead(leadConvertSplitList[i]);
                         if (leadConvertsResult == null) { return null; }
                         leadConversions.Add(leadConvertsResult);
                     } else {
@@ -110,11 +109,11 @@ namespace SalesforceDLForExcel {
                     SetSessionExpired(true);
                 } else {
                     error += e.Message + Environment.NewLine;
-                    Logger.LogError(e);
+                    Logger.LogException(e);
                 }
                 retryCount++;
             } catch (Exception ex) {
-                Logger.LogError(ex);
+                Logger.LogException(ex);
                 error += ex.Message + Environment.NewLine;
                 retryCount++;
             }
@@ -124,7 +123,7 @@ namespace SalesforceDLForExcel {
             }
 
 
-            return ThisAddIn.CommonizeLeadConvertResult(leadConversions);
+            return ThisAddIn.MergeLeadConvertResults(leadConversions);
         }
 
         /// <summary>
@@ -145,17 +144,17 @@ namespace SalesforceDLForExcel {
             }
 
             try {
-                results = ThisAddIn.binding.merge(objects);
+                results = ThisAddIn.SforceAPIClient.merge(objects);
             } catch (System.Web.Services.Protocols.SoapException e) {
                 if (e.Message.Contains("INVALID_SESSION_ID")) {
                     SetSessionExpired(true);
                 } else {
                     error = e.Message;
-                    Logger.LogError(e);
+                    Logger.LogException(e);
                 }
                 results = null;
             } catch (Exception ex) {
-                Logger.LogError(ex);
+                Logger.LogException(ex);
                 error = ex.Message;
                 results = null;
             }
@@ -265,8 +264,8 @@ namespace SalesforceDLForExcel {
                 }
 
                 try {
-                    if (asb != null && !suppressProgressUpdate) {
-                        asb(Strings.Retrieving_data_, stepString, 0, 100, false, true);
+                    if (LongOperation != null && !suppressProgressUpdate) {
+                        LongOperation(Strings.Retrieving_data_, stepString, 0, 100, false, true);
                     }
 
                     // The query is kept with its aliases, because the column conversions are
@@ -277,9 +276,9 @@ namespace SalesforceDLForExcel {
 
                     QueryResult qResult;
                     if (queryAll) {
-                        qResult = ThisAddIn.binding.queryAll(Query.ToString());
+                        qResult = ThisAddIn.SforceAPIClient.queryAll(Query.ToString());
                     } else {
-                        qResult = ThisAddIn.binding.query(Query.ToString());
+                        qResult = ThisAddIn.SforceAPIClient.query(Query.ToString());
                     }                    
 
                     Dictionary<string,string> columnConversions = Query.GetColumnConversions(queryFinal);
@@ -292,8 +291,8 @@ namespace SalesforceDLForExcel {
                         resultDataTable.Rows.Add(r);
                     }
 
-                    if (asb != null && !suppressProgressUpdate) {
-                        asb(Strings.Retrieved_data_, stepString, 0, 100, false, false);
+                    if (LongOperation != null && !suppressProgressUpdate) {
+                        LongOperation(Strings.Retrieved_data_, stepString, 0, 100, false, false);
                     }
                     if (qResult.records != null) {
                         bool completed = false;
@@ -329,20 +328,20 @@ namespace SalesforceDLForExcel {
 
                             }
                             totalRetrieved += qResult.records.Length;
-                            if (asb != null && !suppressProgressUpdate) {
-                                asb(Strings.Retrieved + totalRetrieved + Strings._of_ + qResult.size, stepString, totalRetrieved, qResult.size, false, false);
+                            if (LongOperation != null && !suppressProgressUpdate) {
+                                LongOperation(Strings.Retrieved + totalRetrieved + Strings._of_ + qResult.size, stepString, totalRetrieved, qResult.size, false, false);
                             }
                             // queryMore is only called while the server reports more batches; its
                             // locator is only valid on a result that is not done.
                             if (!qResult.done) {
-                                qResult = ThisAddIn.binding.queryMore(qResult.queryLocator);
+                                qResult = ThisAddIn.SforceAPIClient.queryMore(qResult.queryLocator);
                             } else {
                                 completed = true;
                             }
                             // Retrieval stops a little under the 1,048,576 rows a worksheet can
                             // hold, leaving room for headers and a partial last batch.
                             if (totalRetrieved >= 1046000) {
-                                Logger.LogMessage("Invisible Data Overflow","We are still retrieving data. Since an Excel workbook can only have a maximum of 1,048,576 rows, we automatically stopped retrieving data from Salesforce after retrieveing over 1,046,000 rows to avoid encountering an unexpected exception.");
+                                Logger.ShowError("We are still retrieving data. Since an Excel workbook can only have a maximum of 1,048,576 rows, we automatically stopped retrieving data from Salesforce after retrieveing over 1,046,000 rows to avoid encountering an unexpected exception.", "Invisible Data Overflow");
                                 completed = true;
                             }
                             // A follow-up batch with no records would break the foreach above, so
@@ -366,12 +365,12 @@ namespace SalesforceDLForExcel {
                         SetSessionExpired(true);
                     } else {
                         error = e.Message;
-                        Logger.LogError(e);
+                        Logger.LogException(e);
                     }
                     return null;
                 } catch (Exception e) {
                     error = e.Message;
-                    Logger.LogError(e);
+                    Logger.LogException(e);
                     return null;
                 } finally {
                     // The cancel flag is cleared on every way out, so a cancel request never
@@ -379,7 +378,7 @@ namespace SalesforceDLForExcel {
                     DataReceivingCancelled = false;
                 }
             } catch (Exception e) {
-                Logger.LogError(e);
+                Logger.LogException(e);
                 error = Strings.ErrorOn_ + Settings.Default.LogFilePath + Strings._for_details;
                 return null;
             } finally {

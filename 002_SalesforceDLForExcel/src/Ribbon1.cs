@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using Microsoft.Office.Tools.Ribbon;
 using Microsoft.Office.Interop.Excel;
+using SalesforceDLForExcel.Logging;
 
 namespace SalesforceDLForExcel
 {
@@ -9,9 +10,9 @@ namespace SalesforceDLForExcel
     {
         private void HandleCopyID(object sender, RibbonControlEventArgs e)
         {
-            if (ThisAddIn.GetSelectedSheet() != null)
-                if (ThisAddIn.GetSelectedSheet().Columns.Count == 1)
-                    foreach (Microsoft.Office.Interop.Excel.Range r in ThisAddIn.GetSelectedSheet().Rows)
+            if (ThisAddIn.GetActiveRange() != null)
+                if (ThisAddIn.GetActiveRange().Columns.Count == 1)
+                    foreach (Microsoft.Office.Interop.Excel.Range r in ThisAddIn.GetActiveRange().Rows)
                     {
                         if (r.Value != null)
                         {
@@ -21,19 +22,19 @@ namespace SalesforceDLForExcel
                             // Blank cells are skipped.
                             if (r.Value.ToString().Length == 18)
                             {
-                                Logger.LogMessage("Row "+ r.Row.ToString() + " already has an ID. Only blank cells are processed.", "");
+                                Logger.ShowError("Row "+ r.Row.ToString() + " already has an ID. Only blank cells are processed.", "");
                                 return;
                             }
                             if (r.Value.ToString().Length != 15)
                             {
-                                Logger.LogMessage("Row " + r.Row.ToString() + " does not hold a 15 character ID.", "");
+                                Logger.ShowError("Row " + r.Row.ToString() + " does not hold a 15 character ID.", "");
                                 return;
                             }
                             r.Value = ConvertShortIDToLongID(r.Value);
                         }
                     }
                 else 
-                    Logger.LogMessage("Can only process one column worksheets. Please use a single column worksheet for this operation.", "");
+                    Logger.ShowError("Can only process one column worksheets. Please use a single column worksheet for this operation.", "");
         }
 
         private string ConvertShortIDToLongID(string shortID)
@@ -68,7 +69,7 @@ namespace SalesforceDLForExcel
             }
             catch
             {
-                Logger.LogMessage("Could not convert IDs to long IDs. headingWrongPositionWarning", "");
+                Logger.ShowError("Could not convert IDs to long IDs. headingWrongPositionWarning", "");
                 return shortID;
             }
         }
@@ -101,8 +102,8 @@ namespace SalesforceDLForExcel
             }
             catch (Exception ex)
             {
-                Logger.ConnectionException(ex);
-                Logger.LogMessage(ex.Message, "");
+                Logger.LogException(ex);
+                Logger.ShowError(ex.Message, "");
             }
         }
 
@@ -116,8 +117,8 @@ namespace SalesforceDLForExcel
             }
             catch (Exception ex)
             {
-                Logger.ConnectionException(ex);
-                Logger.LogMessage(ex.Message, "");
+                Logger.LogException(ex);
+                Logger.ShowError(ex.Message, "");
             }
         }
 
@@ -151,7 +152,7 @@ namespace SalesforceDLForExcel
                     gWUJkJocF7B = true;
                     // The handler is removed only on Yes, so it is not left attached after the
                     // cancel flags are set.
-                    Salesforce.LongOperation -= wrkOut;
+                    Salesforce.LongOperation -= SetWorkButtonSuperTip;
                 }
                 G68Jk4t6iBS = false;
             }
@@ -161,9 +162,9 @@ namespace SalesforceDLForExcel
                 Salesforce.DataReceivingCancelled = false;
                 gWUJkJocF7B = false;
                 G68Jk4t6iBS = false;
-                // Each call from this branch, or from resetBarMap_Click, adds wrkOut again.
+                // Each call from this branch, or from resetBarMap_Click, adds SetWorkButtonSuperTip again.
                 // Repeated clicks can therefore attach it more than once.
-                Salesforce.LongOperation += wrkOut;
+                Salesforce.LongOperation += SetWorkButtonSuperTip;
                 SetMapSizeText(false);
             }
         }
@@ -175,7 +176,7 @@ namespace SalesforceDLForExcel
             Store.mapCalcCancelled = false;
             Salesforce.DataReceivingCancelled = false;
             gWUJkJocF7B = false;
-            Salesforce.LongOperation += wrkOut;
+            Salesforce.LongOperation += SetWorkButtonSuperTip;
             SetMapSizeText(true);
         }
     }

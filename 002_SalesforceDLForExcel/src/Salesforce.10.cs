@@ -5,6 +5,9 @@ using System.Text;
 using System.Web.Services.Protocols;
 using System.Windows.Forms;
 using SalesforceDLForExcel.Properties;
+using SalesforceDLForExcel.Logging;
+using VDbRfB6YPIoiOQclwRX;
+using SalesforceDLForExcel.Http;
 
 namespace SalesforceDLForExcel
 {
@@ -19,32 +22,32 @@ namespace SalesforceDLForExcel
 				// fails.
 				Settings.Default.CurrentServerHost = host;
 				Settings.Default.Save();
-				ThisAddIn.SforceBinding = new SforceService();
-				ThisAddIn.SforceBinding.Timeout = Settings.Default.sForceServiceTimeout;
-				string text = EncodedStrings.Get(50802);
+				ThisAddIn.SforceAPIClient = new SforceService();
+				ThisAddIn.SforceAPIClient.Timeout = Settings.Default.sForceServiceTimeout;
+				string text = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(50802);
 				CallOptions callOptions = new CallOptions
 				{
 					client = text
 				};
-				ThisAddIn.SforceBinding.CallOptionsValue = callOptions;
-				ThisAddIn.SforceBinding.Proxy = HttpHelper.GetProxy();
-				ThisAddIn.CurrentLoginResult = ThisAddIn.SforceBinding.login(username, password);
-				ThisAddIn.MetadataServerUrl = ThisAddIn.CurrentLoginResult.metadataServerUrl;
+				ThisAddIn.SforceAPIClient.CallOptionsValue = callOptions;
+				ThisAddIn.SforceAPIClient.Proxy = HttpHelper.GetProxy();
+				ThisAddIn.SforceLoginResult = ThisAddIn.SforceAPIClient.login(username, password);
+				ThisAddIn.MetadataServerUrl = ThisAddIn.SforceLoginResult.metadataServerUrl;
 				// Later calls must go to the server URL returned by login, not the login endpoint.
-				ThisAddIn.SforceBinding.Url = ThisAddIn.CurrentLoginResult.serverUrl;
+				ThisAddIn.SforceAPIClient.Url = ThisAddIn.SforceLoginResult.serverUrl;
 				SessionHeader sessionHeader = new SessionHeader();
-				sessionHeader.sessionId = ThisAddIn.CurrentLoginResult.sessionId;
+				sessionHeader.sessionId = ThisAddIn.SforceLoginResult.sessionId;
 				ThisAddIn.IsLoggedIn = true;
 				// The session header is attached only after a successful login. Every later call
 				// and the bulk token read it from the binding.
-				ThisAddIn.SforceBinding.SessionHeaderValue = sessionHeader;
+				ThisAddIn.SforceAPIClient.SessionHeaderValue = sessionHeader;
 				errorText = "";
 				ThisAddIn.OnLoggedIn();
 				return true;
 			}
 			catch (Exception ex)
 			{
-				Logger.Instance.Log(ex.Message);
+				Logger.WriteLog(ex.Message);
 				errorText = ex.Message;
 				return false;
 			}
@@ -55,17 +58,17 @@ namespace SalesforceDLForExcel
 		{
 			if (showMessageBox)
 			{
-				string text = EncodedStrings.Get(50854);
-				string text2 = EncodedStrings.Get(50974);
-				Logger.Instance.ShowMessage(text, text2);
+				string text = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(50854);
+				string text2 = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(50974);
+				Logger.ShowError(text, text2);
 			}
 			else
 			{
-				Logger.Instance.Log(EncodedStrings.Get(50854));
+				Logger.WriteLog(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(50854));
 			}
 			// Clears the cached object list so the next session loads it again.
 			allObjects = null;
-			ThisAddIn.MainRibbon.ShowHideSalesforceGroup(false);
+			ThisAddIn.ribbon.ShowHideSalesforceGroup(false);
 			ThisAddIn.IsLoggedIn = false;
 		}
 
@@ -80,24 +83,24 @@ namespace SalesforceDLForExcel
 			{
 				if (!GlobalFieldsMap.ContainsKey(objName))
 				{
-					GlobalFieldsMap[objName] = ThisAddIn.SforceBinding.describeSObject(objName);
+					GlobalFieldsMap[objName] = ThisAddIn.SforceAPIClient.describeSObject(objName);
 				}
 				return GlobalFieldsMap[objName];
 			}
 			catch (SoapException ex)
 			{
-				Logger.Instance.LogException(ex);
+				Logger.LogException(ex);
 				// A matching SOAP error message logs the user out, and the method returns null.
-				if (ex.Message.Contains(EncodedStrings.Get(2352)))
+				if (ex.Message.Contains(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(2352)))
 				{
-					Logger.Instance.ShowMessage(EncodedStrings.Get(2392), "");
+					Logger.ShowError(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(2392), "");
 					SetLoggedOut();
 				}
 				return null;
 			}
 			catch (Exception ex2)
 			{
-				Logger.Instance.ShowMessage(ex2.Message, "");
+				Logger.ShowError(ex2.Message, "");
 				return null;
 			}
 		}
@@ -111,47 +114,47 @@ namespace SalesforceDLForExcel
 		internal static void RunDMLBulkAPI(string operation, string objectName, string[,] data, int batchSize, string extIdField = "")
 		{
 			Microsoft.Office.Interop.Excel.Worksheet worksheet = Globals.ThisAddIn.Application.ActiveSheet;
-			Microsoft.Office.Interop.Excel.Range range = ThisAddIn.GetSelectedRange();
-			if (asb != null)
+			Microsoft.Office.Interop.Excel.Range range = ThisAddIn.GetActiveRange();
+			if (LongOperation != null)
 			{
-				asb(EncodedStrings.Get(51008) + operation + EncodedStrings.Get(51048), "", 100.0, 100.0, arg5: false, arg6: true);
+				LongOperation(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(51008) + operation + T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(51048), "", 100.0, 100.0, arg5: false, arg6: true);
 			}
-			KeyValuePair<string, string> token = new KeyValuePair<string, string>(EncodedStrings.Get(51066), ThisAddIn.SforceBinding.SessionHeaderValue.sessionId);
+			KeyValuePair<string, string> token = new KeyValuePair<string, string>(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(51066), ThisAddIn.SforceAPIClient.SessionHeaderValue.sessionId);
 			if (extIdField != "")
 			{
 				// An external ID field is only wrapped into the job request when one is given. An
 				// empty value leaves it out.
-				extIdField = EncodedStrings.Get(51098) + extIdField + EncodedStrings.Get(51144);
+				extIdField = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(51098) + extIdField + T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(51144);
 			}
-			string jobUrl = EncodedStrings.Get(51192);
-			string jobRequest = EncodedStrings.Get(51244) + operation + EncodedStrings.Get(51474) + objectName + EncodedStrings.Get(51518) + extIdField + EncodedStrings.Get(51540);
-			string text = HttpHelper.Post(jobUrl, jobRequest, token, EncodedStrings.Get(51624));
+			string jobUrl = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(51192);
+			string jobRequest = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(51244) + operation + T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(51474) + objectName + T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(51518) + extIdField + T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(51540);
+			string text = HttpHelper.Post(jobUrl, jobRequest, token, T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(51624));
 			if (text == null)
 			{
 				return;
 			}
-			string text3 = GetXmlNodeValue(text, EncodedStrings.Get(51658), EncodedStrings.Get(51692));
+			string text3 = GetXmlNodeValue(text, T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(51658), T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(51692));
 			string text6 = "";
-			if (asb != null)
+			if (LongOperation != null)
 			{
-				asb(EncodedStrings.Get(51788), "", 100.0, 100.0, arg5: false, arg6: true);
+				LongOperation(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(51788), "", 100.0, 100.0, arg5: false, arg6: true);
 			}
 			List<BulkCsvBatch> list = CreateCSVsFromData(data, batchSize);
-			string batchUrl = EncodedStrings.Get(51860) + text3 + EncodedStrings.Get(51914);
+			string batchUrl = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(51860) + text3 + T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(51914);
 			List<StringBuilder> list2 = new List<StringBuilder>();
 			for (int i = 0; i < list.Count; i++)
 			{
-				if (asb != null)
+				if (LongOperation != null)
 				{
-					asb(EncodedStrings.Get(51930) + (i + 1) + EncodedStrings.Get(14982) + list.Count, "", 100.0, 100.0, arg5: false, arg6: true);
+					LongOperation(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(51930) + (i + 1) + T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(14982) + list.Count, "", 100.0, 100.0, arg5: false, arg6: true);
 				}
-				text = HttpHelper.Post(batchUrl, list[i].CsvContent, token, EncodedStrings.Get(51964));
+				text = HttpHelper.Post(batchUrl, list[i].CsvContent, token, T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(51964));
 				if (text == null)
 				{
 					return;
 				}
-				text6 = GetXmlNodeValue(text, EncodedStrings.Get(51984), EncodedStrings.Get(51692));
-				string statusUrl = EncodedStrings.Get(51860) + text3 + EncodedStrings.Get(52022) + text6;
+				text6 = GetXmlNodeValue(text, T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(51984), T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(51692));
+				string statusUrl = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(51860) + text3 + T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(52022) + text6;
 				StringBuilder state;
 				string text5;
 				while (true)
@@ -161,7 +164,7 @@ namespace SalesforceDLForExcel
 					// No stops and leaves the job open, and Cancel resumes.
 					if (CurrentDMLDialogState == DMLDialogState.Paused || deleteCancelled)
 					{
-						DialogResult dialogResult = MessageBox.Show(EncodedStrings.Get(52040) + list[i].RowCount + EncodedStrings.Get(52086), EncodedStrings.Get(52576), MessageBoxButtons.YesNoCancel);
+						DialogResult dialogResult = MessageBox.Show(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(52040) + list[i].RowCount + T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(52086), T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(52576), MessageBoxButtons.YesNoCancel);
 						if (dialogResult == DialogResult.Yes)
 						{
 							CloseBulkJob(token, text3);
@@ -171,30 +174,30 @@ namespace SalesforceDLForExcel
 						{
 							return;
 						}
-						if (dialogResult == DialogResult.Cancel && asc != null)
+						if (dialogResult == DialogResult.Cancel && UnCancel != null)
 						{
-							asc();
+							UnCancel();
 						}
 						CurrentDMLDialogState = DMLDialogState.Running;
 						deleteCancelled = false;
 					}
-					state = HttpHelper.Send(statusUrl, EncodedStrings.Get(19610), token);
+					state = HttpHelper.Get(statusUrl, T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(19610), token);
 					if (state == null)
 					{
 						return;
 					}
-					text5 = GetXmlNodeValue(state.ToString(), EncodedStrings.Get(52594), EncodedStrings.Get(51692));
+					text5 = GetXmlNodeValue(state.ToString(), T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(52594), T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(51692));
 					// The processed-row count drives the progress bar against the batch's row
 					// count, for example 250 of 1000.
-					int num = Convert.ToInt32(GetXmlNodeValue(state.ToString(), EncodedStrings.Get(52638), EncodedStrings.Get(51692)));
-					if (asb != null)
+					int num = Convert.ToInt32(GetXmlNodeValue(state.ToString(), T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(52638), T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(51692)));
+					if (LongOperation != null)
 					{
-						asb(EncodedStrings.Get(52716) + num + EncodedStrings.Get(52740) + list[i].RowCount + EncodedStrings.Get(52768) + (i + 1), "", num, list[i].RowCount, arg5: false, arg6: false);
+						LongOperation(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(52716) + num + T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(52740) + list[i].RowCount + T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(52768) + (i + 1), "", num, list[i].RowCount, arg5: false, arg6: false);
 					}
 					// A batch counts as finished once its state is neither of the two in-progress
 					// values. The sleep still runs after the last poll, so each batch takes at
 					// least 10 seconds.
-					bool finished = text5 != EncodedStrings.Get(52786) && text5 != EncodedStrings.Get(52810);
+					bool finished = text5 != T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(52786) && text5 != T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(52810);
 					System.Threading.Thread.Sleep(10000);
 					if (finished)
 					{
@@ -203,10 +206,10 @@ namespace SalesforceDLForExcel
 				}
 				// A failed batch stops the whole run before the job is closed. Results from
 				// earlier batches are never written back to the sheet.
-				if (text5 == EncodedStrings.Get(52826) || text5 == EncodedStrings.Get(52842))
+				if (text5 == T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(52826) || text5 == T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(52842))
 				{
-					Logger.Instance.Log(GetXmlNodeValue(state.ToString(), EncodedStrings.Get(52872), EncodedStrings.Get(51692)));
-					Logger.Instance.ShowMessage(EncodedStrings.Get(52930) + GetXmlNodeValue(state.ToString(), EncodedStrings.Get(52872), EncodedStrings.Get(51692)), "");
+					Logger.WriteLog(GetXmlNodeValue(state.ToString(), T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(52872), T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(51692)));
+					Logger.ShowError(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(52930) + GetXmlNodeValue(state.ToString(), T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(52872), T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(51692)), "");
 					return;
 				}
 				// A batch whose results are rejected is skipped, not fatal. The run goes on, so
@@ -227,21 +230,21 @@ namespace SalesforceDLForExcel
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private static void CloseBulkJob(KeyValuePair<string, string> token, string jobId)
 		{
-			string text = EncodedStrings.Get(53030);
-			string httpRequestUrl = EncodedStrings.Get(51860) + jobId;
-			HttpHelper.Post(httpRequestUrl, text, token, EncodedStrings.Get(51624));
+			string text = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(53030);
+			string httpRequestUrl = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(51860) + jobId;
+			HttpHelper.Post(httpRequestUrl, text, token, T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(51624));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private static StringBuilder GetBatchResults(KeyValuePair<string, string> token, string jobId, string batchId)
 		{
-			string httpRequestUrl = EncodedStrings.Get(51860) + jobId + EncodedStrings.Get(52022) + batchId + EncodedStrings.Get(53300);
-			StringBuilder stringBuilder = HttpHelper.Send(httpRequestUrl, EncodedStrings.Get(19610), token);
+			string httpRequestUrl = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(51860) + jobId + T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(52022) + batchId + T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(53300);
+			StringBuilder stringBuilder = HttpHelper.Get(httpRequestUrl, T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(19610), token);
 			// The match is case-insensitive because the response is lowercased first.
-			if (stringBuilder.ToString().ToLower().Contains(EncodedStrings.Get(53318)))
+			if (stringBuilder.ToString().ToLower().Contains(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(53318)))
 			{
-				Logger.Instance.ShowMessage(EncodedStrings.Get(53348), "");
-				Logger.Instance.Log(stringBuilder.ToString());
+				Logger.ShowError(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(53348), "");
+				Logger.WriteLog(stringBuilder.ToString());
 				return null;
 			}
 			return stringBuilder;

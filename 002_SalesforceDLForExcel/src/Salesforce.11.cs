@@ -4,6 +4,7 @@ using System.Runtime.CompilerServices;
 using System.Text;
 using Microsoft.Office.Interop.Excel;
 using SalesforceDLForExcel.Properties;
+using SalesforceDLForExcel.Logging;
 
 namespace SalesforceDLForExcel
 {
@@ -18,7 +19,7 @@ namespace SalesforceDLForExcel
             try
             {
                 var docProps = new DocumentProperties();
-                Range range = docProps.GetFirstCell(Globals.ThisAddIn.Application.ActiveSheet);
+                Range range = docProps.GetStartCell(Globals.ThisAddIn.Application.ActiveSheet);
                 int lastColumn = range.Column;
                 int firstRow = range.Row;
 
@@ -69,9 +70,9 @@ namespace SalesforceDLForExcel
                     int tmp = 1;
                     foreach (StringBuilder retVal in getResponses)
                     {
-                        if (UpdateSplashScreenProgress != null)
+                        if (LongOperation != null)
                         {
-                            UpdateSplashScreenProgress("Loading... " + tmp + " of " + getResponses.Count, "", tmp, getResponses.Count, false, false);
+                            LongOperation("Loading... " + tmp + " of " + getResponses.Count, "", tmp, getResponses.Count, false, false);
                         }
                         // RemoveEmptyEntries drops blank lines such as a trailing newline, so they
                         // never take up a result row.
@@ -118,14 +119,14 @@ namespace SalesforceDLForExcel
                     // rows consume no response line.
                     for (int x = cStartRow; x < lastRow + cStartRow; x++)
                     {
-                        if (UpdateSplashScreenProgress != null)
+                        if (LongOperation != null)
                         {
-                            UpdateSplashScreenProgress("Updating sheet...", "", curSmooshRow, smooshedResponse.Length, false, false);
+                            LongOperation("Updating sheet...", "", curSmooshRow, smooshedResponse.Length, false, false);
                         }
 
                         // Stopping from the dialog returns at once. Rows already written stay, and
                         // no error summary is shown.
-                        if (CurrentDMLDialogState == DmlDialog.Stop) return;
+                        if (CurrentDMLDialogState == DMLDialogState.Stopped) return;
                         if (!ThisAddIn.IsRowDisplayed(ws, x)) continue;
 
                         // Once the response lines run out, the remaining visible rows get nothing.
@@ -166,14 +167,14 @@ namespace SalesforceDLForExcel
 
                 if (errors > 0)
                 {
-                    Utilities.NotifyUser("There were " + errors + " error(s) while creating records. Scroll to the left to see the error messages.", "");
+                    Logger.ShowError("There were " + errors + " error(s) while creating records. Scroll to the left to see the error messages.", "");
                 }
 
             }
             catch (Exception e)
             {
-                Utilities.NotifyUser("An error occurred while writing the results. See the log file at " + Settings.Default.LogFilePath + " for details.", "");
-                Utilities.HandleException(e);
+                Logger.ShowError("An error occurred while writing the results. See the log file at " + Settings.Default.LogFilePath + " for details.", "");
+                Logger.LogException(e);
             }
         }
     }

@@ -11,6 +11,7 @@ using Microsoft.Office.Interop.Excel;
 using sheetDataType = System.Collections.Generic.List<System.Collections.Generic.List<object>>;
 using System.Windows.Forms;
 using static System.String;
+using SalesforceDLForExcel.Logging;
 
 namespace SalesforceDLForExcel
 {
@@ -83,8 +84,8 @@ namespace SalesforceDLForExcel
             }
             catch (Exception ex)
             {
-                myLog.Default.writeToLog("problem inside GlobalSettings");
-                myLog.Default.HandleException(ex);
+                Logger.WriteLog("problem inside GlobalSettings");
+                Logger.LogException(ex);
                 return null;
             }
         }
@@ -108,7 +109,7 @@ namespace SalesforceDLForExcel
                 XmlNode xmlNode = doc.SelectSingleNode(xPath, nsm);
                 if (xmlNode == null)
                 {
-                    myLog.Default.writeToLog("No xmlnode found at " + xPath + " in xml " + xml);
+                    Logger.WriteLog("No xmlnode found at " + xPath + " in xml " + xml);
                     return null;
                 }
                 val = xmlNode.InnerText;
@@ -116,8 +117,8 @@ namespace SalesforceDLForExcel
             }
             catch (Exception ex)
             {
-                myLog.Default.writeToLog("\nException in GetXmlNodeValue() - " + ex.Message);
-                myLog.Default.HandleException(ex);
+                Logger.WriteLog("\nException in GetXmlNodeValue() - " + ex.Message);
+                Logger.LogException(ex);
                 return null;
             }
         }

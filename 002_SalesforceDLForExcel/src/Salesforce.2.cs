@@ -8,13 +8,15 @@ namespace SalesforceDLForExcel
 
     using Microsoft.Office.Interop.Excel;
     using DataTable = System.Data.DataTable;
+    using SalesforceDLForExcel.Logging;
+    using SalesforceDLForExcel.Properties;
 
     internal partial class Salesforce
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void UpdateExcel(Worksheet sheet, Range startCell, DataTable table, bool hasHeader, bool renameSheet, bool fromVBA, bool enforcePicklists = false)
         {
-            Log.Debug(Log.CURRENT_METHOD);
+            Logger.WriteLog(nameof(UpdateExcel));
             // Set for the whole update and reset at the end; an exception thrown outside the try
             // blocks leaves it set.
             UpdatingSheet = true;
@@ -30,7 +32,7 @@ namespace SalesforceDLForExcel
                 ThisAddIn.PrepareSheetForRefresh();
                 if (SalesforceDLForExcel.Properties.Settings.Default.ClearWorksheetsBeforeRefresh)
                 {
-                    Log.Debug(DataConverter.ClearingWorksheetMessage);
+                    Logger.WriteLog(DataConverter.ClearingWorksheetMessage);
                     if (hasHeader)
                     {
                         sheet.Cells.Clear();
@@ -55,7 +57,7 @@ namespace SalesforceDLForExcel
                     }
                 }
 
-                Log.Debug(DataConverter.WritingRecordsMessage);
+                Logger.WriteLog(DataConverter.WritingRecordsMessage);
                 try
                 {
                     // One batch more than whole batches; the last holds Rows.Count %
@@ -111,24 +113,24 @@ namespace SalesforceDLForExcel
                         // Progress count is capped at the total, so the last batch reports e.g.
                         // 2500 / 2500, not 3000.
                         int num9 = (i * SET_VALUE_SIZE) < table.Rows.Count ? (i * SET_VALUE_SIZE) : table.Rows.Count;
-                        if (_status != null)
+                        if (LongOperation != null)
                         {
-                            _status("Written " + num9 + " / " + table.Rows.Count, "", num9, table.Rows.Count, false, false);
+                            LongOperation("Written " + num9 + " / " + table.Rows.Count, "", num9, table.Rows.Count, false, false);
                         }
                     }
 
-                    Log.Debug(DataConverter.RecordsWrittenMessage);
+                    Logger.WriteLog(DataConverter.RecordsWrittenMessage);
                     sheet.Activate();
                 }
                 catch (System.OutOfMemoryException exception)
                 {
-                    Log.Error(exception);
-                    Log.ExcelErrorMessage(DataConverter.OutOfMemoryMessage, "");
+                    Logger.LogException(exception);
+                    Logger.ShowError(DataConverter.OutOfMemoryMessage, "");
                 }
                 catch (Exception exception2)
                 {
-                    Log.Error(exception2);
-                    Log.ExcelErrorMessage("Error writing records to worksheet " + sheet.Name + DataConverter.WriteErrorSuffix, "");
+                    Logger.LogException(exception2);
+                    Logger.ShowError("Error writing records to worksheet " + sheet.Name + DataConverter.WriteErrorSuffix, "");
                 }
 
                 // Maps header text to column number; a repeated header name keeps the rightmost
@@ -140,7 +142,7 @@ namespace SalesforceDLForExcel
                 Range cell = properties.GetStartCell(Globals.ThisAddIn.Application.ActiveSheet);
                 try
                 {
-                    Log.Debug(DataConverter.ReadingHeadersMessage);
+                    Logger.WriteLog(DataConverter.ReadingHeadersMessage);
                     int relativeToRow = cell.Row;
                     int associatedWith = cell.Column;
                     // Headers are read until the first empty cell, so a blank header stops the
@@ -155,13 +157,13 @@ namespace SalesforceDLForExcel
                     // ExtendedProperties; headers with no matching metadata entry are skipped.
                     if (hasHeader && (table.ExtendedProperties.Count > 0))
                     {
-                        if (_status != null)
+                        if (LongOperation != null)
                         {
-                            _status("Formatting fields", "", 1.0, 100.0, false, true);
+                            LongOperation("Formatting fields", "", 1.0, 100.0, false, true);
                         }
                         foreach (KeyValuePair<string, int> current in dictionary)
                         {
-                            CompleteFieldInfo fieldInfo = (CompleteFieldInfo)table.ExtendedProperties[DataConverter.FieldInfoKeyPrefix + current.Key];
+                            CompleteFieldInfo fieldInfo = (CompleteFieldInfo)table.ExtendedProperties[Strings.field + current.Key];
                             if (fieldInfo != null)
                             {
                                 properties.SetFieldInformation(sheet, dictionary[current.Key], fieldInfo);
@@ -171,11 +173,11 @@ namespace SalesforceDLForExcel
                 }
                 catch (Exception exception3)
                 {
-                    Log.Error(exception3);
-                    Log.ExcelErrorMessage(DataConverter.FormattingErrorMessage + SalesforceDLForExcel.Properties.Settings.Default.LogFilePath + DataConverter.FormattingErrorSuffix, "");
+                    Logger.LogException(exception3);
+                    Logger.ShowError(DataConverter.FormattingErrorMessage + SalesforceDLForExcel.Properties.Settings.Default.LogFilePath + DataConverter.FormattingErrorSuffix, "");
                 }
 
-                Log.Debug(DataConverter.FormattingDoneMessage);
+                Logger.WriteLog(DataConverter.FormattingDoneMessage);
                 // First row after the data; leftover rows from an earlier, longer result are
                 // cleared from here within the written columns only.
                 ClearRowsBelow(sheet, (hasHeader ? headerRow + 1 : headerRow) + table.Rows.Count, startCell.Column, table.Columns.Count);
@@ -194,11 +196,11 @@ namespace SalesforceDLForExcel
 
                 if (enforcePicklists)
                 {
-                    Log.Debug(DataConverter.SettingPicklistsMessage);
+                    Logger.WriteLog(DataConverter.SettingPicklistsMessage);
                     SetPicklists(sheet, table, dictionary, cell);
                     // Rebuilds both directions of the controlling/dependent field maps after
                     // validation is applied.
-                    ThisAddIn.ControllingToDependentFieldDic = UpdateCellValidationDic(Globals.ThisAddIn.Application.ActiveSheet, out ThisAddIn.DependentToControllingFieldDic);
+                    ThisAddIn.ControllingToDependentFieldDic = BuildControllingToDependentFieldDictionary(Globals.ThisAddIn.Application.ActiveSheet, out ThisAddIn.DependentToControllingFieldDic);
                 }
             }
 

@@ -9,6 +9,8 @@ using SalesforceDLForExcel.Salesforce_Merged.Salesforce_Merged;
 using Microsoft.Office.Interop.Excel;
 using Newtonsoft.Json.Linq;
 using Ionic.Zip;
+using SalesforceDLForExcel.Logging;
+using SalesforceDLForExcel.Properties;
 
 namespace SalesforceDLForExcel {
     partial class Salesforce
@@ -69,7 +71,7 @@ namespace SalesforceDLForExcel {
             }
             catch (Exception e)
             {
-                LogHandler.HandleException(e);
+                Logger.LogException(e);
             }
             // The out parameter is always assigned, even after an exception, so callers get
             // possibly partial but never null dictionaries.
@@ -89,10 +91,10 @@ namespace SalesforceDLForExcel {
         {
             foreach (KeyValuePair<string, int> pair in colNameIndex)
             {
-                CompleteFieldInfo fieldInfo = (CompleteFieldInfo)table.ExtendedProperties[SFConstants.M_FIELDINFO + pair.Key];
-                if (asb != null && fieldInfo != null)
+                CompleteFieldInfo fieldInfo = (CompleteFieldInfo)table.ExtendedProperties[Strings.field + pair.Key];
+                if (LongOperation != null && fieldInfo != null)
                 {
-                    asb(SFConstants.PROCESSING_COLUMN + ": " + fieldInfo.Field.name, "", 0, 100, false, true);
+                    LongOperation(SFConstants.PROCESSING_COLUMN + ": " + fieldInfo.Field.name, "", 0, 100, false, true);
                 }
                 // The range starts one row below the header and spans exactly the table's row
                 // count. With an empty table it ends on the header row itself.
@@ -129,7 +131,7 @@ namespace SalesforceDLForExcel {
                             Worksheet picklistsSheet = null;
                             // If several sheets match the name, the last one wins. The sheet is
                             // found again for every long picklist column rather than cached.
-                            foreach (Worksheet currSheet in Globals.ThisAddIn.App.ActiveWorkbook.Sheets)
+                            foreach (Worksheet currSheet in Globals.ThisAddIn.Application.ActiveWorkbook.Sheets)
                             {
                                 if (currSheet.Name == SFConstants.PICKLISTS)
                                 {
@@ -138,7 +140,7 @@ namespace SalesforceDLForExcel {
                             }
                             if (picklistsSheet == null)
                             {
-                                picklistsSheet = Globals.ThisAddIn.App.ActiveWorkbook.Sheets.Add();
+                                picklistsSheet = Globals.ThisAddIn.Application.ActiveWorkbook.Sheets.Add();
                                 picklistsSheet.Name = SFConstants.PICKLISTS;
                                 // VeryHidden keeps the sheet out of the Unhide dialog while range
                                 // references into it still resolve for validation.

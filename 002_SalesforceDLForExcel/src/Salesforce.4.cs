@@ -12,6 +12,7 @@ using System.Web.Services.Protocols;
 using System.Net.Security;
 using System.Security.Cryptography.X509Certificates;
 using System.Runtime.CompilerServices;
+using SalesforceDLForExcel.Logging;
 /// <summary>
 /// Utility class for normal operations.
 /// </summary>
@@ -50,8 +51,8 @@ namespace SalesforceDLForExcel
                         rowNo++;
                         // The progress callback is optional; the scan works the same when it is
                         // null.
-                        if (asb != null)
-                            asb("Clearing Rows... Row No.: " + rowNo, "", 1, 100, false, true);
+                        if (LongOperation != null)
+                            LongOperation("Clearing Rows... Row No.: " + rowNo, "", 1, 100, false, true);
                         break;
                     }
                     if (colNo == maxcolumns)
@@ -95,8 +96,8 @@ namespace SalesforceDLForExcel
             }
             catch (Exception e)
             {
-                LoggerLib.Logger.error("Error", "");
-                LoggerLib.Logger.exception(e);
+                Logger.ShowError("Error", "");
+                Logger.LogException(e);
                 // If no sheet can be added, the text is dropped and only the log records why.
                 return;
             }
@@ -158,9 +159,9 @@ namespace SalesforceDLForExcel
 
                 // The header is set on the shared binding and stays in place for every later call
                 // on it until replaced, so each method sets it fresh before sending.
-                ThisAddIn.binding.AssignmentRuleHeaderValue = header;
+                ThisAddIn.SforceAPIClient.AssignmentRuleHeaderValue = header;
 
-                return ThisAddIn.binding.update(objects.ToArray());
+                return ThisAddIn.SforceAPIClient.update(objects.ToArray());
             }
             catch (SoapException soapEx)
             {
@@ -173,13 +174,13 @@ namespace SalesforceDLForExcel
                 else
                 {
                     error = soapEx.Message;
-                    LoggerLib.Logger.exception(soapEx);
+                    Logger.LogException(soapEx);
                 }
                 return null;
             }
             catch (Exception ex)
             {
-                LoggerLib.Logger.exception(ex);
+                Logger.LogException(ex);
                 error = ex.Message;
                 return null;
             }
@@ -222,10 +223,10 @@ namespace SalesforceDLForExcel
                         header.assignmentRuleId = null;
                         header.useDefaultRule = false;
                     }
-                    ThisAddIn.binding.AssignmentRuleHeaderValue = header;
+                    ThisAddIn.SforceAPIClient.AssignmentRuleHeaderValue = header;
                     // One update call per dictionary entry; results are added in the dictionary's
                     // enumeration order.
-                    successes.Add(ThisAddIn.binding.update(pair.Value.ToArray()));
+                    successes.Add(ThisAddIn.SforceAPIClient.update(pair.Value.ToArray()));
                 }
                 catch (SoapException soapEx)
                 {
@@ -236,7 +237,7 @@ namespace SalesforceDLForExcel
                     else
                     {
                         error = soapEx.Message;
-                        LoggerLib.Logger.exception(soapEx);
+                        Logger.LogException(soapEx);
                     }
                     // Returning null here discards the results of groups already updated, even
                     // though those records were already sent.
@@ -244,7 +245,7 @@ namespace SalesforceDLForExcel
                 }
                 catch (Exception ex)
                 {
-                    LoggerLib.Logger.exception(ex);
+                    Logger.LogException(ex);
                     error = ex.Message;
                     return null;
                 }
@@ -285,9 +286,9 @@ namespace SalesforceDLForExcel
                     header.useDefaultRule = false;
                 }
 
-                ThisAddIn.binding.AssignmentRuleHeaderValue = header;
+                ThisAddIn.SforceAPIClient.AssignmentRuleHeaderValue = header;
 
-                return ThisAddIn.binding.create(objects.ToArray());
+                return ThisAddIn.SforceAPIClient.create(objects.ToArray());
             }
             catch (SoapException soapEx)
             {
@@ -298,13 +299,13 @@ namespace SalesforceDLForExcel
                 else
                 {
                     error = soapEx.Message;
-                    LoggerLib.Logger.exception(soapEx);
+                    Logger.LogException(soapEx);
                 }
                 return null;
             }
             catch (Exception ex)
             {
-                LoggerLib.Logger.exception(ex);
+                Logger.LogException(ex);
                 error = ex.Message;
                 return null;
             }
@@ -342,11 +343,11 @@ namespace SalesforceDLForExcel
                     header.useDefaultRule = false;
                 }
 
-                ThisAddIn.binding.AssignmentRuleHeaderValue = header;
+                ThisAddIn.SforceAPIClient.AssignmentRuleHeaderValue = header;
 
                 // extIdCol names the field the service matches on to decide between creating and
                 // updating each record.
-                return ThisAddIn.binding.upsert(extIdCol, objects.ToArray());
+                return ThisAddIn.SforceAPIClient.upsert(extIdCol, objects.ToArray());
             }
             catch (SoapException soapEx)
             {
@@ -357,7 +358,7 @@ namespace SalesforceDLForExcel
                 else
                 {
                     error = soapEx.Message;
-                    LoggerLib.Logger.exception(soapEx);
+                    Logger.LogException(soapEx);
                 }
                 return null;
             }
@@ -366,8 +367,8 @@ namespace SalesforceDLForExcel
                 error = ex.Message;
                 // Unlike the other send methods, a general failure here is also logged as an error
                 // message before the exception details.
-                LoggerLib.Logger.error(ex.Message);
-                LoggerLib.Logger.exception(ex);
+                Logger.WriteLog(ex.Message);
+                Logger.LogException(ex);
                 return null;
             }
         }

@@ -70,19 +70,19 @@ namespace SalesforceDLForExcel {
         }
         internal static void SetLoggedIn()
         {
-            ThisAddIn.isLoggedin = true;
-            if(asa!=null)
-                asa(true);
+            ThisAddIn.IsLoggedIn = true;
+            if(LoggedIn!=null)
+                LoggedIn(true);
         }
         internal static void SetLoggedOut()
         {
-            if (asa != null)
-                asa(false);
+            if (LoggedIn != null)
+                LoggedIn(false);
             // Cached field descriptions and the object list are dropped so the next login rebuilds
             // them.
             GlobalFieldsMap = new Dictionary<string, DescribeSObjectResult>();
             AllObjects = null;
-            ThisAddIn.isLoggedin = false;
+            ThisAddIn.IsLoggedIn = false;
         }
 
         /// <summary>

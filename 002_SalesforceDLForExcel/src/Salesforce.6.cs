@@ -8,6 +8,7 @@ using System.Runtime.Serialization.Json;
 using System.ServiceModel.Syndication;
 using System.Xml.Serialization;
 using System.Xml.XPath;
+using SalesforceDLForExcel.Logging;
 
 namespace SalesforceDLForExcel
 {
@@ -27,7 +28,7 @@ namespace SalesforceDLForExcel
             int errorCount = 0;
 
             DocumentProperties ap = new DocumentProperties();
-            Excel.Range h = ap.ThisAddInExcelUsedRange(Globals.ThisAddIn.Application.ActiveSheet);
+            Excel.Range h = ap.GetStartCell(Globals.ThisAddIn.Application.ActiveSheet);
             int col = h.Column;
             int row2 = h.Row;
 
@@ -52,9 +53,9 @@ namespace SalesforceDLForExcel
                 int counter = 0;
                 // Writes row by row because a single block write would also fill hidden rows and
                 // misalign results with the visible leads.
-                foreach (Excel.Range row1 in ThisAddIn.GetDataRange().Rows)
+                foreach (Excel.Range row1 in ThisAddIn.GetActiveRange().Rows)
                 {
-                    if (ThisAddIn.IsRowVisible(Globals.ThisAddIn.Application.ActiveSheet, row1.Row))
+                    if (ThisAddIn.IsRowDisplayed(Globals.ThisAddIn.Application.ActiveSheet, row1.Row))
                     {
                         // Visible rows beyond the result count are still counted and recorded but
                         // get no values.
@@ -108,17 +109,17 @@ namespace SalesforceDLForExcel
                 Excel.Worksheet ws = (Excel.Worksheet)Globals.ThisAddIn.Application.ActiveSheet;
                 // The target spans every data row; if there are more rows than results, the extra
                 // rows get no values.
-                Excel.Range new_range = ws.Range[ws.Cells[ThisAddIn.GetDataRange().Row, col], ws.Cells[ThisAddIn.GetDataRange().Row + ThisAddIn.GetDataRange().Rows.Count - 1, col + 2]];
+                Excel.Range new_range = ws.Range[ws.Cells[ThisAddIn.GetActiveRange().Row, col], ws.Cells[ThisAddIn.GetActiveRange().Row + ThisAddIn.GetActiveRange().Rows.Count - 1, col + 2]];
                 new_range.Value[Excel.XlRangeValueDataType.xlRangeValueDefault] = temp;
-                if (callBackAsync != null)
-                    callBackAsync("sfForceRefreshExcelData", "", totalResults, totalResults, false, false);
+                if (LongOperation != null)
+                    LongOperation("sfForceRefreshExcelData", "", totalResults, totalResults, false, false);
             }
 
             // errorCount is only raised in the unfiltered branch, so filtered runs never show this
             // message.
             if (errorCount > 0)
             {
-                MessageHelper.Show(string.Concat("", errorCount, ""), "");
+                Logger.ShowError(string.Concat("", errorCount, ""), "");
             }
         }
     }

@@ -14,6 +14,7 @@ using System.Management;
 
 using Ionic.Zip;
 using Newtonsoft.Json;
+using SalesforceDLForExcel.Logging;
 
 namespace SalesforceDLForExcel
 {
@@ -26,10 +27,10 @@ namespace SalesforceDLForExcel
         internal static void PopulateErrors(DeleteResult[] res)
         {
             int errCount = 0;
-            ThisAddIn.errorRows = new List<int>();
+            ThisAddIn.ClearIndexList = new List<int>();
             DocumentProperties ext = new DocumentProperties();
             //selected range is not necessarily starting col, row; it could be starting a few cols down, or coming from Salesforce result set         
-            Microsoft.Office.Interop.Excel.Range startCell = (Microsoft.Office.Interop.Excel.Range)ext.get_StartColumn(Globals.ThisAddIn.Application.ActiveSheet);
+            Microsoft.Office.Interop.Excel.Range startCell = (Microsoft.Office.Interop.Excel.Range)ext.GetStartCell(Globals.ThisAddIn.Application.ActiveSheet);
             int error_col = startCell.Column;
             int startRow = startCell.Row;
 
@@ -45,12 +46,12 @@ namespace SalesforceDLForExcel
             if (IsDataFiltered())
             {
                 int res_i = 0;
-                foreach (Microsoft.Office.Interop.Excel.Range row in ThisAddIn.StartRow().Rows)
+                foreach (Microsoft.Office.Interop.Excel.Range row in ThisAddIn.GetActiveRange().Rows)
                 {
-                    if (ShowProgress != null) ShowProgress("Delete Errors", "", (double)res_i, (double)res.Length, false, false);
+                    if (LongOperation != null) LongOperation("Delete Errors", "", (double)res_i, (double)res.Length, false, false);
                     // Hidden rows are skipped without using up a result, so results are matched in
                     // order to visible rows only.
-                    if (!ThisAddIn.IsRowVisible(Globals.ThisAddIn.Application.ActiveSheet, row.Row)) continue;
+                    if (!ThisAddIn.IsRowDisplayed(Globals.ThisAddIn.Application.ActiveSheet, row.Row)) continue;
                     // Once the results run out, the remaining visible rows are left blank, but the
                     // counter still advances so the progress figure keeps moving.
                     if (res_i >= res.Length)
@@ -65,7 +66,7 @@ namespace SalesforceDLForExcel
                         objErrorRegion.set_Value(Type.Missing, "");
                         // The sheet row of each successful, and so deleted, record is recorded
                         // here.
-                        ThisAddIn.errorRows.Add(objErrorRegion.Row);
+                        ThisAddIn.ClearIndexList.Add(objErrorRegion.Row);
                     }
                     else
                     {
@@ -88,7 +89,7 @@ namespace SalesforceDLForExcel
                         statusArray[res_pointer, 0] = "";
                         // Successful rows were deleted, so their sheet row is computed from the
                         // start row plus the result's position.
-                        ThisAddIn.errorRows.Add(ThisAddIn.StartRow().Row + res_pointer);
+                        ThisAddIn.ClearIndexList.Add(ThisAddIn.GetActiveRange().Row + res_pointer);
                     }
                     else
                     {
@@ -98,13 +99,13 @@ namespace SalesforceDLForExcel
                     }
                 }
                 Microsoft.Office.Interop.Excel.Worksheet sheet = (Microsoft.Office.Interop.Excel.Worksheet)Globals.ThisAddIn.Application.ActiveSheet;
-                Microsoft.Office.Interop.Excel.Range rg1 = (Microsoft.Office.Interop.Excel.Range)sheet.Range[sheet.Cells[ThisAddIn.StartRow().Row, error_col], sheet.Cells[ThisAddIn.StartRow().Row + ThisAddIn.StartRow().Rows.Count - 1, error_col]];
+                Microsoft.Office.Interop.Excel.Range rg1 = (Microsoft.Office.Interop.Excel.Range)sheet.Range[sheet.Cells[ThisAddIn.GetActiveRange().Row, error_col], sheet.Cells[ThisAddIn.GetActiveRange().Row + ThisAddIn.GetActiveRange().Rows.Count - 1, error_col]];
                 // Writes the whole column in one call instead of once per cell.
                 rg1.set_Value(Microsoft.Office.Interop.Excel.XlRangeValueDataType.xlRangeValueDefault, statusArray);
             }
             // The alert appears only when at least one failure was counted.
             if (errCount > 0)
-                CustomAlert.Alert("<center><b>" + errCount + "</b> Error(s).\n Please see Status column.</center>", "");
+                Logger.ShowError("<center><b>" + errCount + "</b> Error(s).\n Please see Status column.</center>", "");
 
         }
 

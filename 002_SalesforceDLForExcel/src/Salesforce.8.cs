@@ -29,7 +29,7 @@ namespace SalesforceDLForExcel
             Excel.Range currentCell;
             // Result column sits one blank column past the last used one; e.g. last column 8 puts
             // messages in column 10.
-            column = ExcelClass.GetLastColumn(Globals.ThisAddIn.Application.ActiveSheet, out currentCell);
+            column = ExcelClass.GetLastAndStartColumns(Globals.ThisAddIn.Application.ActiveSheet, out currentCell);
             column += 2;
             //set message
             Globals.ThisAddIn.Application.ActiveSheet.Cells[currentCell.Row, column].Value = "Merge complete";
@@ -51,9 +51,9 @@ namespace SalesforceDLForExcel
                             {
                                 // Only non-empty values overwrite the kept row, so blanks in the
                                 // other row never erase data.
-                                if (!string.IsNullOrEmpty(Convert.ToString(workingSheet.Cells[ThisAddIn.GetSelectedRange().Row + 1, i].Value)))
+                                if (!string.IsNullOrEmpty(Convert.ToString(workingSheet.Cells[ThisAddIn.GetActiveRange().Row + 1, i].Value)))
                                 {
-                                    workingSheet.Cells[ThisAddIn.GetSelectedRange().Row, i].Value = workingSheet.Cells[ThisAddIn.GetSelectedRange().Row + 1, i].Value;
+                                    workingSheet.Cells[ThisAddIn.GetActiveRange().Row, i].Value = workingSheet.Cells[ThisAddIn.GetActiveRange().Row + 1, i].Value;
                                 }
                                 // Continues only the inner loop over columnsToKeep; other matching
                                 // names still get checked for this column.
@@ -61,9 +61,9 @@ namespace SalesforceDLForExcel
                             }
                             else
                             {
-                                if (!string.IsNullOrEmpty(Convert.ToString(workingSheet.Cells[ThisAddIn.GetSelectedRange().Row, i].Value)))
+                                if (!string.IsNullOrEmpty(Convert.ToString(workingSheet.Cells[ThisAddIn.GetActiveRange().Row, i].Value)))
                                 {
-                                    workingSheet.Cells[ThisAddIn.GetSelectedRange().Row + 1, i].Value = workingSheet.Cells[ThisAddIn.GetSelectedRange().Row, i].Value;
+                                    workingSheet.Cells[ThisAddIn.GetActiveRange().Row + 1, i].Value = workingSheet.Cells[ThisAddIn.GetActiveRange().Row, i].Value;
                                 }
                                 continue;
                             }
@@ -76,25 +76,25 @@ namespace SalesforceDLForExcel
                     {
                         // Deletion shifts rows up, so the selection is re-read afterwards rather
                         // than reusing an earlier row number.
-                        ThisAddIn.GetSelectedRange().Rows[2].EntireRow.Delete();
+                        ThisAddIn.GetActiveRange().Rows[2].EntireRow.Delete();
                     }
                     else
                     {
-                        ThisAddIn.GetSelectedRange().Rows[1].EntireRow.Delete();
+                        ThisAddIn.GetActiveRange().Rows[1].EntireRow.Delete();
                     }
                     //message
-                    Globals.ThisAddIn.Application.ActiveSheet.Cells[ThisAddIn.GetSelectedRange().Row, column].Value = "Merge completed and error row deleted";
+                    Globals.ThisAddIn.Application.ActiveSheet.Cells[ThisAddIn.GetActiveRange().Row, column].Value = "Merge completed and error row deleted";
                     return;
                 }
                 else
                 {
                     if (masterRow == 1)
                     {
-                        Globals.ThisAddIn.Application.ActiveSheet.Cells[ThisAddIn.GetSelectedRange().Row, column].Value = "Merge completed and error row deleted";
+                        Globals.ThisAddIn.Application.ActiveSheet.Cells[ThisAddIn.GetActiveRange().Row, column].Value = "Merge completed and error row deleted";
                     }
                     else
                     {
-                        Globals.ThisAddIn.Application.ActiveSheet.Cells[ThisAddIn.GetSelectedRange().Row + 1, column].Value = "Merge completed and error row deleted";
+                        Globals.ThisAddIn.Application.ActiveSheet.Cells[ThisAddIn.GetActiveRange().Row + 1, column].Value = "Merge completed and error row deleted";
                     }
                     return;
                 }
@@ -105,11 +105,11 @@ namespace SalesforceDLForExcel
                 // one entry.
                 if (masterRow == 1)
                 {
-                    Globals.ThisAddIn.Application.ActiveSheet.Cells[ThisAddIn.GetSelectedRange().Row, column].Value = res[0].errors[0].message;
+                    Globals.ThisAddIn.Application.ActiveSheet.Cells[ThisAddIn.GetActiveRange().Row, column].Value = res[0].errors[0].message;
                 }
                 else
                 {
-                    Globals.ThisAddIn.Application.ActiveSheet.Cells[ThisAddIn.GetSelectedRange().Row + 1, column].Value = res[0].errors[0].message;
+                    Globals.ThisAddIn.Application.ActiveSheet.Cells[ThisAddIn.GetActiveRange().Row + 1, column].Value = res[0].errors[0].message;
                 }
                 
             }

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using Microsoft.CSharp;
 using Microsoft.Office.Interop.Excel;
 using Ionic.Zip;
+using SalesforceDLForExcel.Logging;
 
 namespace SalesforceDLForExcel
 {
@@ -35,7 +36,7 @@ namespace SalesforceDLForExcel
             errorRecords = 0;
 
             currentDocument = new DocumentProperties();
-            firstCell = currentDocument.GetFirstCell(Globals.ThisAddIn.Application.ActiveSheet);
+            firstCell = currentDocument.GetStartCell(Globals.ThisAddIn.Application.ActiveSheet);
 
             sC = firstCell.Column;
             sR = firstCell.Row;
@@ -59,7 +60,7 @@ namespace SalesforceDLForExcel
             if (Salesforce.IsDataFiltered())
             {
                 int cntr = 0;
-                foreach (Microsoft.Office.Interop.Excel.Range row in ThisAddIn.GetSelectedRange().Rows)
+                foreach (Microsoft.Office.Interop.Excel.Range row in ThisAddIn.GetActiveRange().Rows)
                 {
                     Microsoft.Office.Interop.Excel.Range statusCell;
                     Microsoft.Office.Interop.Excel.Range mergedCell;
@@ -67,7 +68,7 @@ namespace SalesforceDLForExcel
 
                     // Hidden rows are skipped before the counter moves, so results are matched in
                     // order to visible rows only.
-                    if (!ThisAddIn.IsRowVisible(Globals.ThisAddIn.Application.ActiveSheet, row.Row))
+                    if (!ThisAddIn.IsRowDisplayed(Globals.ThisAddIn.Application.ActiveSheet, row.Row))
                     {
                         continue;
                     }
@@ -130,20 +131,20 @@ namespace SalesforceDLForExcel
                 // The target block takes its height from the current selection and starts on the
                 // selection's first row, so all results are written to the sheet in one
                 // assignment.
-                Microsoft.Office.Interop.Excel.Range resultRange = mainSheet.Range[mainSheet.Cells[ThisAddIn.GetSelectedRange().Row, sC], mainSheet.Cells[ThisAddIn.GetSelectedRange().Row + ThisAddIn.GetSelectedRange().Rows.Count - 1, sC + 2]];
+                Microsoft.Office.Interop.Excel.Range resultRange = mainSheet.Range[mainSheet.Cells[ThisAddIn.GetActiveRange().Row, sC], mainSheet.Cells[ThisAddIn.GetActiveRange().Row + ThisAddIn.GetActiveRange().Rows.Count - 1, sC + 2]];
                 resultRange.Value = errorStatus;
 
-                if (MergeCompleted != null)
+                if (LongOperation != null)
                 {
                     // Both count arguments are the total number of results, not the number of
                     // successes.
-                    MergeCompleted.Invoke("MERGE_DONE_MESSAGE", "", (double)colCount, (double)colCount, false, false);
+                    LongOperation.Invoke("MERGE_DONE_MESSAGE", "", (double)colCount, (double)colCount, false, false);
                 }
             }
 
             if (errorRecords > 0)
             {
-                CustomMessageBox.Show("There are " + errorRecords + " errors. Continue?", "");
+                Logger.ShowError("There are " + errorRecords + " errors. Continue?", "");
             }
         }
     }

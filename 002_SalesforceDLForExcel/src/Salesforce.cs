@@ -8,6 +8,8 @@ using System.Security.Cryptography.X509Certificates;
 using System.Web.Services.Protocols;
 using System.Windows.Forms;
 using Application = Microsoft.Office.Interop.Excel.Application;
+using SalesforceDLForExcel.Logging;
+using SalesforceDLForExcel.Properties;
 
 namespace SalesforceDLForExcel
 {
@@ -61,7 +63,7 @@ namespace SalesforceDLForExcel
                 {
                     if (allObjects is null)
                     {
-                        allObjects = ThisAddIn.binding.describeGlobal();
+                        allObjects = ThisAddIn.SforceAPIClient.describeGlobal();
                     }
                     return allObjects;
                 }
@@ -71,25 +73,25 @@ namespace SalesforceDLForExcel
                     // SOAP faults are only logged, so the session stays as it is.
                     if (soape.Message.Contains("not a valid session id"))
                     {
-                        ThisAddIn.Logger.Log("not a valid session id", "");
+                        Logger.WriteLog("not a valid session id");
                         SetLoggedOut();
                     }
                     else if (soape.Message.Contains("QUERY_TIMEOUT"))
                     {
-                        ThisAddIn.Logger.Log(Res.SF_DescribeGlobalTimedOut, "");
+                        Logger.WriteLog(Res.SF_DescribeGlobalTimedOut);
                         SetLoggedOut();
                     }
                     else
                     {
-                        ThisAddIn.Logger.Log(soape.Message, "");
-                        ThisAddIn.Logger.UserError(Res.UnexpectedException);
-                        ThisAddIn.Logger.LogRawSoapResponseGZipAsBase64IfAvailable(soape);
+                        Logger.WriteLog(soape.Message);
+                        Logger.ShowError(Res.UnexpectedException, "");
+                        Logger.LogException(soape);
                     }
                     return null;
                 }
                 catch (Exception ex)
                 {
-                    ThisAddIn.Logger.Log(ex.Message, "");
+                    Logger.WriteLog(ex.Message);
                     return null;
                 }
             }
@@ -130,7 +132,7 @@ namespace SalesforceDLForExcel
             // Local state is cleared before the remote call, so the add-in counts as logged out
             // even if logout() throws.
             SetLoggedOut();
-            ThisAddIn.binding.logout();
+            ThisAddIn.SforceAPIClient.logout();
         }
         #endregion
 

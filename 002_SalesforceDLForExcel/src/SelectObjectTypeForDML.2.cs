@@ -1,6 +1,7 @@
 using System;
 using System.Runtime.Remoting.Messaging;
 using System.Windows.Forms;
+using VDbRfB6YPIoiOQclwRX;
 namespace SalesforceDLForExcel
 {
 	public partial class SelectObjectTypeForDML : Form
@@ -24,7 +25,7 @@ namespace SalesforceDLForExcel
 					});
 					return;
 				}
-				if (Salesforce.CurrentDMLDialogState == Salesforce.YvGtYf5buJALqD4ZpG.Cancelled)
+				if (Salesforce.CurrentDMLDialogState == Salesforce.DMLDialogState.Cancelled)
 				{
 					this.SUypfMnIEt();
 					return;
@@ -75,21 +76,21 @@ namespace SalesforceDLForExcel
 							this.Dv4pxXwBl2.SelectedItem = describeGlobalSObjectResult;
 						}
 					}
-					else if (AppGlobals.ThisAddIn.Application.ActiveSheet.Name.ToLower() == describeGlobalSObjectResult.name.ToLower())
+					else if (Globals.ThisAddIn.Application.ActiveSheet.Name.ToLower() == describeGlobalSObjectResult.name.ToLower())
 					{
 						this.Dv4pxXwBl2.SelectedItem = describeGlobalSObjectResult;
 						text2 = describeGlobalSObjectResult.name;
 					}
-					else if (AppGlobals.ThisAddIn.Application.ActiveSheet.Name.ToLower() == describeGlobalSObjectResult.label.ToLower())
+					else if (Globals.ThisAddIn.Application.ActiveSheet.Name.ToLower() == describeGlobalSObjectResult.label.ToLower())
 					{
 						this.Dv4pxXwBl2.SelectedItem = describeGlobalSObjectResult;
 						text2 = describeGlobalSObjectResult.name;
 					}
-					else if (AppGlobals.ThisAddIn.Application.ActiveSheet.Name.ToLower().Contains(describeGlobalSObjectResult.name.ToLower()))
+					else if (Globals.ThisAddIn.Application.ActiveSheet.Name.ToLower().Contains(describeGlobalSObjectResult.name.ToLower()))
 					{
 						this.Dv4pxXwBl2.SelectedItem = describeGlobalSObjectResult;
 					}
-					else if (AppGlobals.ThisAddIn.Application.ActiveSheet.Name.ToLower().Contains(describeGlobalSObjectResult.label.ToLower()))
+					else if (Globals.ThisAddIn.Application.ActiveSheet.Name.ToLower().Contains(describeGlobalSObjectResult.label.ToLower()))
 					{
 						this.Dv4pxXwBl2.SelectedItem = describeGlobalSObjectResult;
 					}
@@ -102,7 +103,7 @@ namespace SalesforceDLForExcel
 				{
 					this.Dv4pxXwBl2.DisplayMember = "Name";
 				}
-				this.VrppAMKpYc(AwwkvrvaIYknNlalTH.bW0ZQP8G8S5aANRdCPH("Salesforce.SelectObjectTypeForDML.ExceptionsInSync") + AwwkvrvaIYknNlalTH.bW0ZQP8G8S5aANRdCPH("Salesforce.SelectObjectTypeForDML.YouNoNetwork"), "", 100.0, 100.0, true, false);
+				this.VrppAMKpYc(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15("Salesforce.SelectObjectTypeForDML.ExceptionsInSync") + T1aQJD6uqv2L0r6gQfF.DJlJUxakP15("Salesforce.SelectObjectTypeForDML.YouNoNetwork"), "", 100.0, 100.0, true, false);
 				this.Dv4pxXwBl2.Focus();
 				// If no type matched, the first item is selected so that the automatic
 				// continuation below has a selection.

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using Excel = Microsoft.Office.Interop.Excel;
 using Forms=System.Windows.Forms;
 using System.Runtime.Remoting.Messaging;
+using SalesforceDLForExcel.Logging;
 
 namespace SalesforceDLForExcel
 {
@@ -39,8 +40,8 @@ namespace SalesforceDLForExcel
             }
             catch (Exception ex)
             {
-                mUDialog.ShowError(ex.Message, "");
-                mUDialog.LogException(ex);
+                Logger.ShowError(ex.Message, "");
+                Logger.LogException(ex);
             }
         }
 
@@ -50,7 +51,7 @@ namespace SalesforceDLForExcel
             {
                 // Descriptions are cached per object name, so each record type is described at
                 // most once per session.
-                if (!Salesforce.GlobalFieldsMap.ContainsKey(objName)) Salesforce.GlobalFieldsMap[objName] = ThisAddIn.binding.describeSObject(objName);
+                if (!Salesforce.GlobalFieldsMap.ContainsKey(objName)) Salesforce.GlobalFieldsMap[objName] = ThisAddIn.SforceAPIClient.describeSObject(objName);
                 return Salesforce.GlobalFieldsMap[objName];
             }
             catch (System.Web.Services.Protocols.SoapException ex)
@@ -59,14 +60,14 @@ namespace SalesforceDLForExcel
                 // the panel and stop.
                 if (ex.Message.Contains("Session has expired"))
                 {
-                    mUDialog.ShowError("Session expired. Logging you out", "");
+                    Logger.ShowError("Session expired. Logging you out", "");
                     Salesforce.SetLoggedOut();
                 }
                 return null;
             }
             catch (Exception ex)
             {
-                mUDialog.ShowError(ex.Message, "");
+                Logger.ShowError(ex.Message, "");
                 return null;
             }
         }
@@ -161,7 +162,7 @@ namespace SalesforceDLForExcel
             }
             catch (Exception ex)
             {
-                mUDialog.ShowError(ex.Message, "");
+                Logger.ShowError(ex.Message, "");
                 ClearLast();
                 return;
             }
@@ -173,11 +174,11 @@ namespace SalesforceDLForExcel
         {
             DataTable dt = new DataTable();
             DocumentProperties p = new DocumentProperties();
-            Excel.Range headerRange = p.GetHeaderRange(Globals.ThisAddIn.Application.ActiveSheet);
+            Excel.Range headerRange = p.GetStartCell(Globals.ThisAddIn.Application.ActiveSheet);
             Excel.Range firstCell;
             // Columns are scanned from the first header cell through the last column that
             // PincerSearch found.
-            int lastColumn = ExcelClass.PincerSearch(Globals.ThisAddIn.Application.ActiveSheet, out firstCell);
+            int lastColumn = ExcelClass.GetLastAndStartColumns(Globals.ThisAddIn.Application.ActiveSheet, out firstCell);
             dt.Columns.Add(ExcelClass.HiddenActionColumnInTable);
             dt.Columns[0].DataType = typeof(bool);
             dt.Columns.Add("Excel Column");

@@ -20,10 +20,10 @@ namespace SalesforceDLForExcel
         private void DoDML(string objectType, DataTable mappingTable)
         {
             #region init
-            dynamic activeSheet = ThisAddIn.Current.Application.ActiveSheet;
+            dynamic activeSheet = Globals.ThisAddIn.Application.ActiveSheet;
             Excel.Range topLeftCell;
 
-            int numOfColumns = ExcelClass.GetNumberOfColumns(activeSheet, out topLeftCell);
+            int numOfColumns = ExcelClass.GetLastAndStartColumns(activeSheet, out topLeftCell);
             if (numOfColumns == 0)
                 return;
 
@@ -49,19 +49,19 @@ namespace SalesforceDLForExcel
             object[,] data;
             if (useSelectedRange)
             {
-                data = ExcelClass.GetSelectedData(topLeftCell.Column, numOfColumns);
+                data = ExcelClass.GetWorksheetData(topLeftCell.Column, numOfColumns);
             }
             else if (!activeSheet.FilterMode)
             {
                 // Create range starting at the first used row, with as many rows as necessary
-                Excel.Range range = activeSheet.Range[activeSheet.Cells[ThisAddIn.GetUsedRange().Row, topLeftCell.Column], activeSheet.Cells[ThisAddIn.GetUsedRange().Row + ThisAddIn.GetUsedRange().Rows.Count - 1, numOfColumns]];
+                Excel.Range range = activeSheet.Range[activeSheet.Cells[ThisAddIn.GetActiveRange().Row, topLeftCell.Column], activeSheet.Cells[ThisAddIn.GetActiveRange().Row + ThisAddIn.GetActiveRange().Rows.Count - 1, numOfColumns]];
                 // Reading Value from a multi-cell range gives a 1-based array, which is why this
                 // path is split with SplitData1Based further down.
                 data = range.Value;
             }
             else
             {
-                data = ExcelClass.GetVisibleData(topLeftCell.Column, numOfColumns);
+                data = ExcelClass.GetWorksheetRowData(topLeftCell.Column, numOfColumns);
             }
 
             string dmlVerb = "";
@@ -139,8 +139,8 @@ namespace SalesforceDLForExcel
                 // Once the dialog is cancelled or stopped, the remaining batches are skipped
                 // rather than breaking out, so the loop still finishes and the results gathered so
                 // far are listed.
-                if (Salesforce.CurrentDMLDialogState == Salesforce.ERunDMLDialogState.Cancelled
-                    || Salesforce.CurrentDMLDialogState == Salesforce.ERunDMLDialogState.Stopped)
+                if (Salesforce.CurrentDMLDialogState == Salesforce.DMLDialogState.Cancelled
+                    || Salesforce.CurrentDMLDialogState == Salesforce.DMLDialogState.Stopped)
                 {
                     continue;
                 }
@@ -198,7 +198,7 @@ namespace SalesforceDLForExcel
                         // The absolute data index is batch * batch size + row + 1. For example,
                         // row 3 of batch 2 with a size of 200 gives 404, which is then turned into
                         // a sheet row number.
-                        OutputWindowForm.ShowForm("Exception converting Excel data to SF data at row " + ThisAddIn.GetExcelRowNumber(currentIteration * maxRows + row + 1) + " - remaining rows will be skipped.\nExceptionMessage=" + ex.Message, "");
+                        OutputWindowForm.ShowForm("Exception converting Excel data to SF data at row " + ThisAddIn.GetSheetRow(currentIteration * maxRows + row + 1) + " - remaining rows will be skipped.\nExceptionMessage=" + ex.Message, "");
                         ResetDMLState();
                         return;
                     }

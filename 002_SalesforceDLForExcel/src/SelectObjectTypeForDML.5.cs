@@ -6,6 +6,7 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Xml;
 using Excel = Microsoft.Office.Interop.Excel;
+using SalesforceDLForExcel.Logging;
 
 namespace SalesforceDLForExcel
 {
@@ -165,8 +166,8 @@ namespace SalesforceDLForExcel
             }
             catch(Exception ex)
             {
-                ThisAddIn.ShowMessage("Problems with replacing names with ids.");
-                ThisAddIn.LogAndNotify(ex);
+                Logger.ShowError("Problems with replacing names with ids.", "");
+                Logger.LogException(ex);
                 return sobjects;
             }
         }
@@ -325,7 +326,7 @@ namespace SalesforceDLForExcel
                             }
                             catch
                             {
-                                ThisAddIn.ShowMessage("Exception while parsing date for " +
+                                Logger.ShowError("Exception while parsing date for " +
                                              ThisAddIn.NumberToLetters(actualj) + " " +
                                              i.ToString() + ". Bad format of date: " +
                                              currentText + ". Use yyyy-MM-dd HH:mm:ss.", "");

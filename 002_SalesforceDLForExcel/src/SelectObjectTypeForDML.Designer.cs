@@ -6,6 +6,7 @@ using CheckBox = System.Windows.Forms.CheckBox;
 using ComboBox = System.Windows.Forms.ComboBox;
 using Label = System.Windows.Forms.Label;
 using TextBox = System.Windows.Forms.TextBox;
+using VDbRfB6YPIoiOQclwRX;
 
 namespace SalesforceDLForExcel
 {
@@ -52,7 +53,7 @@ namespace SalesforceDLForExcel
                 EnabledDisabledOperationControls(true);
                 if (sObj != null)
                 {
-                    ShowOperationStatus(SfDLlngRez.ObtData(39134) + sObj.name + SfDLlngRez.ObtData(56388), 100, true);
+                    ShowOperationStatus(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(39134) + sObj.name + T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(56388), 100, true);
                     operation = () =>
                     {
                         var dscsObj = sObj.ZLK();
@@ -94,7 +95,7 @@ namespace SalesforceDLForExcel
                 gt3pFfFjki.vT7rEXxGGB = true;
                 return;
             }
-            WriteOperationStatusDelegatedText(SfDLlngRez.ObtData(56356), "", 1d, 1d, false, true);
+            WriteOperationStatusDelegatedText(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(56356), "", 1d, 1d, false, true);
             if (Salesforce.CurrentDMLDialogState == Salesforce.DMLDialogState.AbortingInProgress)
             {
                 Salesforce.CurrentDMLDialogState = Salesforce.DMLDialogState.Aborting;
@@ -103,7 +104,7 @@ namespace SalesforceDLForExcel
             else
             {
                 Salesforce.CurrentDMLDialogState = Salesforce.DMLDialogState.AbortingInProgress;
-                Qnmp3EIDvj.Text = SfDLlngRez.ObtData(19892);
+                Qnmp3EIDvj.Text = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(19892);
             }
         }
 
@@ -126,11 +127,11 @@ namespace SalesforceDLForExcel
             var selectedItem = Dv4pxXwBl2.SelectedItem;
             if (qsEpoYegWp.Checked)
             {
-                Dv4pxXwBl2.DisplayMember = CdQyJSNBq4.DisplayMember = SfDLlngRez.ObtData(3804);
+                Dv4pxXwBl2.DisplayMember = CdQyJSNBq4.DisplayMember = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(3804);
             }
             else
             {
-                Dv4pxXwBl2.DisplayMember = CdQyJSNBq4.DisplayMember = SfDLlngRez.ObtData(3818);
+                Dv4pxXwBl2.DisplayMember = CdQyJSNBq4.DisplayMember = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(3818);
             }
             Dv4pxXwBl2.SelectedItem = selectedItem;
         }

@@ -12,6 +12,8 @@ using System.Text;
 using System.Web;
 using System.Windows.Forms;
 using System.Xml;
+using SalesforceDLForExcel.Logging;
+using SalesforceDLForExcel.Http;
 
 namespace SalesforceDLForExcel
 {
@@ -47,11 +49,11 @@ namespace SalesforceDLForExcel
             {
                 if (ex.Message.Contains("session id has expired"))
                 {
-                    Logger.LogError("${Res:Common.SessionExpired}", "");
+                    Logger.ShowError("${Res:Common.SessionExpired}", "");
                     Salesforce.SetLoggedOut();
                 }
                 else
-                    Logger.LogError(ex.Message, "");
+                    Logger.ShowError(ex.Message, "");
             }
             return null;
         }
@@ -285,7 +287,7 @@ namespace SalesforceDLForExcel
 
             if (Properties.Settings.Default.UserLogins.ContainsKey(login.UserName))
             {
-                Logger.LogError("${Res:Common.ProfileExists}", "");
+                Logger.ShowError("${Res:Common.ProfileExists}", "");
                 return;
             }
 
@@ -316,10 +318,10 @@ namespace SalesforceDLForExcel
             try
             {
                 SforceService service = new SforceService();
-                service.Proxy = ProxyHelper.GetProxy();
+                service.Proxy = HttpHelper.GetProxy();
 
                 LoginResult lr = service.login(loginNameTextBox.Text, passwordTextBox.Text + securityTokenTextBox.Text);
-                Logger.LogError("${Res:Common.ValidSFLoginMessage}", "");
+                Logger.ShowError("${Res:Common.ValidSFLoginMessage}", "");
 
                 service.Url = lr.serverUrl;
                 SessionHeader sessionHeader = new SessionHeader();
@@ -331,7 +333,7 @@ namespace SalesforceDLForExcel
             }
             catch (Exception ex)
             {
-                Logger.LogError("${Res:Common.InvalidSFLoginMessage}" + Environment.NewLine + ex.Message, "");
+                Logger.ShowError("${Res:Common.InvalidSFLoginMessage}" + Environment.NewLine + ex.Message, "");
                 return false;
             }
 
@@ -342,17 +344,17 @@ namespace SalesforceDLForExcel
         {
             if (string.IsNullOrEmpty(serverTextBox.Text))
             {
-                Logger.LogError("${Res:Common.ProfileServerURLInvalid}", "");
+                Logger.ShowError("${Res:Common.ProfileServerURLInvalid}", "");
                 return false;
             }
             if (string.IsNullOrEmpty(loginNameTextBox.Text))
             {
-                Logger.LogError("${Res:Common.ProfileUsernameEmpty}", "");
+                Logger.ShowError("${Res:Common.ProfileUsernameEmpty}", "");
                 return false;
             }
             if (string.IsNullOrEmpty(passwordTextBox.Text))
             {
-                Logger.LogError("${Res:Common.ProfilePasswordEmpty}", "");
+                Logger.ShowError("${Res:Common.ProfilePasswordEmpty}", "");
                 return false;
             }
 
@@ -385,7 +387,7 @@ namespace SalesforceDLForExcel
             }
             catch
             {
-                Logger.LogError("${Res:Common.PathInvalidMessage}", "");
+                Logger.ShowError("${Res:Common.PathInvalidMessage}", "");
                 Properties.Settings.Default.LogFilePath = previousPath;
             }
             finally
@@ -408,7 +410,7 @@ namespace SalesforceDLForExcel
             }
             catch (Exception ex)
             {
-                Logger.LogError(ex.Message, "");
+                Logger.ShowError(ex.Message, "");
             }
         }
 
@@ -492,7 +494,7 @@ namespace SalesforceDLForExcel
             }
             catch (Exception ex)
             {
-                Logger.LogError(ex.Message, "");
+                Logger.ShowError(ex.Message, "");
             }
         }
 
@@ -524,11 +526,11 @@ namespace SalesforceDLForExcel
                         settingsFolder.Delete(true);
                 }
 
-                Logger.LogError("${Res:Common.SettingsDeleted}", "");
+                Logger.ShowError("${Res:Common.SettingsDeleted}", "");
             }
             catch
             {
-                Logger.LogError("${Res:Common.SettingsDeleteFailed}", "");
+                Logger.ShowError("${Res:Common.SettingsDeleteFailed}", "");
             }
         }
 

@@ -13,6 +13,9 @@ using System.Text;
 using System.Web;
 using System.Windows.Forms;
 using Microsoft.Office.Tools.Ribbon;
+using SalesforceDLForExcel.Logging;
+using VDbRfB6YPIoiOQclwRX;
+using SalesforceDLForExcel.Http;
 
 namespace SalesforceDLForExcel
 {
@@ -39,6 +42,7 @@ namespace SalesforceDLForExcel
         internal static event Action<bool> UpdateDynamicRibbonButtons;
 
         internal static bool LoginInProcess;
+        internal static bool IsLoggedIn;
 
         internal static SforceService SforceAPIClient;
 
@@ -60,9 +64,19 @@ namespace SalesforceDLForExcel
 
         internal static LoginResult SforceLoginResult;
 
+        internal static string MetadataServerUrl;
+
         internal static string LoginUserName;
 
         internal static VersionCheckResult VersionCheckStatus;
+
+        internal enum UpdateStatus
+        {
+            Pending,
+            Installed
+        }
+
+        internal static UpdateStatus CurrentUpdateStatus;
 
         private static string _LocalDir;
 
@@ -162,7 +176,7 @@ namespace SalesforceDLForExcel
                 LicenseActivationForm licenseForm = new LicenseActivationForm();
                 if (licenseForm.LicenseResult == null)
                 {
-                    Logger.ShowMessage(StringResources.Get(158598), "");
+                    Logger.ShowError(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(158598), "");
                     return false;
                 }
 
@@ -190,8 +204,8 @@ namespace SalesforceDLForExcel
             }
             catch (Exception e)
             {
-                Logger.LogError(e);
-                Logger.ShowMessage(e.Message, "");
+                Logger.LogException(e);
+                Logger.ShowError(e.Message, "");
             }
             return false;
         }
@@ -199,7 +213,7 @@ namespace SalesforceDLForExcel
         internal static void LoadOrganizationInfo()
         {
             Salesforce.Query = new REST.Query();
-            Salesforce.Query.SetWholeQueryString(StringResources.Get(158960));
+            Salesforce.Query.SetWholeQueryString(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(158960));
             string errorMessage;
             DataTable resultTable = Salesforce.RetrieveData(false, false, out errorMessage, false);
             if (errorMessage == "" && resultTable != null)
@@ -208,15 +222,15 @@ namespace SalesforceDLForExcel
             }
             else
             {
-                Logger.LogInfo(StringResources.Get(159046) + errorMessage);
+                Logger.WriteLog(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(159046) + errorMessage);
             }
         }
 
         internal static bool IsRowDisplayed(Microsoft.Office.Interop.Excel.Worksheet ws, int rowNumber)
         {
             object cell = ws.Cells[rowNumber, 1];
-            object rowInfo = GetMemberValue(GetMemberValue(cell, StringResources.Get(5368)), StringResources.Get(5368));
-            if (Convert.ToBoolean(GetMemberValue(rowInfo, StringResources.Get(159110))))
+            object rowInfo = GetMemberValue(GetMemberValue(cell, T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(5368)), T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(5368));
+            if (Convert.ToBoolean(GetMemberValue(rowInfo, T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(159110))))
             {
                 return false;
             }
@@ -311,11 +325,11 @@ namespace SalesforceDLForExcel
             try
             {
                 string strFNameLname = GetUniqueID();
-                Logger.LogInfo("Unique ID is " + strFNameLname);
+                Logger.WriteLog("Unique ID is " + strFNameLname);
             }
             catch (Exception e)
             {
-                Logger.LogError(e);
+                Logger.LogException(e);
                 return null;
             }
 
@@ -329,10 +343,10 @@ namespace SalesforceDLForExcel
                     siteLicenseUserName = "&f=" + System.Web.HttpUtility.UrlEncode(Properties.Settings.Default.SiteLicenseUserName);
                 }
 
-                var strUrl = "https://www.activation.example/activationservice?v=2" + "&act=" + activationCode.Trim() + "&l=" + GetUniqueID().ToString() + siteLicenseUserName.Trim();
+                var strUrl = Properties.Settings.Default.ActivationServiceUrl + "&act=" + activationCode.Trim() + "&l=" + GetUniqueID().ToString() + siteLicenseUserName.Trim();
 
-                content = WebHelper.GetResponse(strUrl).ToString();
-                Logger.LogInfo("LicenseCheckResult = " + content);
+                content = HttpHelper.GetFromUrl(strUrl).ToString();
+                Logger.WriteLog("LicenseCheckResult = " + content);
 
                 LicenseCheckResult licenseCheckResult;
                 var wsnew = content.Split(new Char[] { ',' });
@@ -364,8 +378,8 @@ namespace SalesforceDLForExcel
             }
             catch (Exception e)
             {
-                Logger.ShowMessage(e.Message, "Unable to validate.  Check connection and security settings.");
-                Logger.LogError(e);
+                Logger.ShowError(e.Message, "Unable to validate.  Check connection and security settings.");
+                Logger.LogException(e);
                 return null;
             }
         }
@@ -390,34 +404,34 @@ namespace SalesforceDLForExcel
                 }
                 licenseCheckResult = new LicenseCheckResult();
 
-                if (status == StringResources.Get(6672))
+                if (status == T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(6672))
                 {
                     licenseCheckResult.isCommercial = false;
                     licenseCheckResult.isSiteLicenseNotFound = false;
                     licenseCheckResult.isNotRegistered = true;
-                    Logger.LogInfo(StringResources.Get(159450));
+                    Logger.WriteLog(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(159450));
                     return licenseCheckResult;
                 }
-                else if (status == StringResources.Get(6468))
+                else if (status == T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(6468))
                 {
                     licenseCheckResult.isCommercial = false;
                     licenseCheckResult.isSiteLicenseNotFound = false;
                     licenseCheckResult.isNotRegistered = false;
                     licenseCheckResult.isExpired = false;
                     licenseCheckResult.daysRemaining = System.Convert.ToInt16(expiresInDays);
-                    Logger.LogInfo(StringResources.Get(159502) + expiresInDays);
+                    Logger.WriteLog(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(159502) + expiresInDays);
                     return licenseCheckResult;
                 }
-                else if (status == StringResources.Get(6498))
+                else if (status == T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(6498))
                 {
                     licenseCheckResult.isCommercial = false;
                     licenseCheckResult.isSiteLicenseNotFound = false;
                     licenseCheckResult.isNotRegistered = false;
                     licenseCheckResult.isExpired = true;
-                    Logger.LogInfo(StringResources.Get(159568));
+                    Logger.WriteLog(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(159568));
                     return licenseCheckResult;
                 }
-                else if (status == StringResources.Get(6428))
+                else if (status == T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(6428))
                 {
                     licenseCheckResult.isCommercial = true;
                     licenseCheckResult.isSiteLicenseNotFound = false;
@@ -427,10 +441,10 @@ namespace SalesforceDLForExcel
                     {
                         licenseCheckResult.daysRemaining = System.Convert.ToInt16(expiresInDays);
                     }
-                    Logger.LogInfo(StringResources.Get(159616) + expiresInDays);
+                    Logger.WriteLog(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(159616) + expiresInDays);
                     return licenseCheckResult;
                 }
-                else if (status == StringResources.Get(6544))
+                else if (status == T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(6544))
                 {
                     licenseCheckResult.isCommercial = true;
                     licenseCheckResult.isSiteLicenseNotFound = false;
@@ -438,7 +452,7 @@ namespace SalesforceDLForExcel
                     licenseCheckResult.isExpired = true;
                     LicenseExpiredBox expiredForm = new LicenseExpiredBox();
                     expiredForm.ShowDialog();
-                    Logger.LogInfo(StringResources.Get(159692));
+                    Logger.WriteLog(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(159692));
                     return licenseCheckResult;
                 }
                 else if (status == "not found")
@@ -447,23 +461,23 @@ namespace SalesforceDLForExcel
                     licenseCheckResult.isSiteLicenseNotFound = true;
                     licenseCheckResult.isNotRegistered = false;
                     licenseCheckResult.isExpired = false;
-                    Logger.ShowMessage("License was not found - marked as Trial", "");
-                    Logger.LogInfo("License not found - checking for site license result");
+                    Logger.ShowError("License was not found - marked as Trial", "");
+                    Logger.WriteLog("License not found - checking for site license result");
                     return licenseCheckResult;
                 }
-                else if (status == StringResources.Get(160082))
+                else if (status == T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(160082))
                 {
                     licenseCheckResult.isSiteLicenseAtCapacity = true;
-                    Logger.ShowMessage(StringResources.Get(160134), StringResources.Get(160540));
+                    Logger.ShowError(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(160134), T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(160540));
                     return licenseCheckResult;
                 }
-                else if (status == StringResources.Get(160592))
+                else if (status == T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(160592))
                 {
                     licenseCheckResult.isCommercial = false;
                     licenseCheckResult.isSiteLicenseNotFound = false;
                     licenseCheckResult.isNotRegistered = true;
                     licenseCheckResult.isExpired = false;
-                    Logger.LogInfo(StringResources.Get(160706));
+                    Logger.WriteLog(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(160706));
                     return licenseCheckResult;
                 }
 
@@ -489,15 +503,15 @@ namespace SalesforceDLForExcel
         {
             try
             {
-                StringBuilder response = WebHelper.GetResponse(StringResources.Get(160840));
+                StringBuilder response = HttpHelper.GetFromUrl(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(160840));
                 if (response == null)
                 {
                     return VersionCheckResult.CheckFailed;
                 }
 
                 string latestVersion = response.ToString();
-                int latestVersionNumber = Convert.ToInt32(latestVersion.Replace(StringResources.Get(5696), ""));
-                int currentVersionNumber = Convert.ToInt32(Assembly.GetExecutingAssembly().GetName().Version.ToString().Replace(StringResources.Get(5696), ""));
+                int latestVersionNumber = Convert.ToInt32(latestVersion.Replace(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(5696), ""));
+                int currentVersionNumber = Convert.ToInt32(Assembly.GetExecutingAssembly().GetName().Version.ToString().Replace(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(5696), ""));
                 LatestVersion = latestVersion;
                 if (latestVersionNumber <= currentVersionNumber)
                 {
@@ -507,7 +521,7 @@ namespace SalesforceDLForExcel
             }
             catch (Exception e)
             {
-                Logger.LogError(e);
+                Logger.LogException(e);
                 return VersionCheckResult.CheckFailed;
             }
         }
@@ -533,39 +547,39 @@ namespace SalesforceDLForExcel
             }
             catch (Exception e)
             {
-                Logger.LogError(e);
+                Logger.LogException(e);
             }
         }
 
         internal static string GetUniqueID()
         {
             string strLocalMACAddres = "";
-            string query1 = StringResources.Get(160978);
+            string query1 = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(160978);
             ManagementObjectSearcher searcher1 = new ManagementObjectSearcher(query1);
             try
             {
                 ManagementObjectCollection queryCollection1 = searcher1.Get();
                 foreach (ManagementObject mo in queryCollection1)
                 {
-                    strLocalMACAddres += (string)mo[StringResources.Get(161060)];
+                    strLocalMACAddres += (string)mo[T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(161060)];
                 }
             }
             catch
             {
-                strLocalMACAddres = StringResources.Get(161086);
+                strLocalMACAddres = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(161086);
             }
 
-            string strProcessorId = StringResources.Get(161130);
-            ManagementObject currentProcessor0ID = new ManagementObject(StringResources.Get(161136) + strProcessorId + StringResources.Get(161196));
+            string strProcessorId = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(161130);
+            ManagementObject currentProcessor0ID = new ManagementObject(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(161136) + strProcessorId + T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(161196));
             string strFNameLname = "";
             try
             {
                 currentProcessor0ID.Get();
-                strFNameLname = currentProcessor0ID[StringResources.Get(161204)].ToString();
+                strFNameLname = currentProcessor0ID[T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(161204)].ToString();
             }
             catch
             {
-                strFNameLname = StringResources.Get(161244);
+                strFNameLname = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(161244);
             }
 
             string strLoginName = System.Security.Principal.WindowsIdentity.GetCurrent().Name;
@@ -582,19 +596,19 @@ namespace SalesforceDLForExcel
                 Dictionary<string, object> commonSettingsNode = Salesforce.UserAndProfileFields;
 
                 GetUserInfoResult result = ThisAddIn.SforceAPIClient.getUserInfo();
-                commonSettingsNode[StringResources.Get(161298)] = result.userId;
-                commonSettingsNode[StringResources.Get(161354)] = result.roleId;
-                commonSettingsNode[StringResources.Get(161418)] = result.profileId;
-                commonSettingsNode[StringResources.Get(161488)] = result.roleId;
-                commonSettingsNode[StringResources.Get(161552)] = result.profileId;
+                commonSettingsNode[T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(161298)] = result.userId;
+                commonSettingsNode[T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(161354)] = result.roleId;
+                commonSettingsNode[T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(161418)] = result.profileId;
+                commonSettingsNode[T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(161488)] = result.roleId;
+                commonSettingsNode[T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(161552)] = result.profileId;
 
-                LoadRecordFields(commonSettingsNode, StringResources.Get(161614), StringResources.Get(161626), StringResources.Get(161660), result.userId);
-                LoadRecordFields(commonSettingsNode, StringResources.Get(161710), StringResources.Get(161728), StringResources.Get(161750), result.profileId);
-                LoadRecordFields(commonSettingsNode, StringResources.Get(161806), StringResources.Get(161826), StringResources.Get(161850), result.roleId);
+                LoadRecordFields(commonSettingsNode, T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(161614), T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(161626), T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(161660), result.userId);
+                LoadRecordFields(commonSettingsNode, T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(161710), T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(161728), T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(161750), result.profileId);
+                LoadRecordFields(commonSettingsNode, T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(161806), T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(161826), T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(161850), result.roleId);
             }
             catch (Exception e)
             {
-                Logger.LogError(e);
+                Logger.LogException(e);
             }
         }
 
@@ -609,11 +623,11 @@ namespace SalesforceDLForExcel
                 {
                     fieldNames.Add(field.name);
                     dependentFields[field.name] = field.type.ToString();
-                    commonSettingsNode[keyPrefix + field.name + StringResources.Get(54756) + field.type.ToString()] = "";
+                    commonSettingsNode[keyPrefix + field.name + T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(54756) + field.type.ToString()] = "";
                 }
             }
 
-            Salesforce.Query.SetWholeQueryString(StringResources.Get(161642) + string.Join(",", fieldNames) + whereClause + EscapeSoqlValue(recordId) + StringResources.Get(2852));
+            Salesforce.Query.SetWholeQueryString(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(161642) + string.Join(",", fieldNames) + whereClause + EscapeSoqlValue(recordId) + T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(2852));
             string nErr;
             DataTable userDT = Salesforce.RetrieveData(false, false, out nErr, true);
             if (userDT != null && nErr == "")
@@ -622,7 +636,7 @@ namespace SalesforceDLForExcel
                 {
                     foreach (DataRow myRow in userDT.Rows)
                     {
-                        commonSettingsNode[keyPrefix + fieldNames[i] + StringResources.Get(54756) + dependentFields[fieldNames[i]]] = myRow[userDT.Columns[i].ColumnName];
+                        commonSettingsNode[keyPrefix + fieldNames[i] + T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(54756) + dependentFields[fieldNames[i]]] = myRow[userDT.Columns[i].ColumnName];
                     }
                 }
             }
@@ -650,7 +664,7 @@ namespace SalesforceDLForExcel
                 {
                     byte[] bytes = System.Text.Encoding.UTF8.GetBytes(toEncode);
                     byte[] hash = sha1.ComputeHash(bytes);
-                    return BitConverter.ToString(hash).Replace(StringResources.Get(13888), string.Empty);
+                    return BitConverter.ToString(hash).Replace(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(13888), string.Empty);
                 }
             }
             catch
@@ -660,7 +674,7 @@ namespace SalesforceDLForExcel
                 {
                     byte[] bytes = System.Text.Encoding.UTF8.GetBytes(toEncode);
                     byte[] hash = hmacsha1.ComputeHash(bytes);
-                    return BitConverter.ToString(hash).Replace(StringResources.Get(13888), string.Empty);
+                    return BitConverter.ToString(hash).Replace(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(13888), string.Empty);
                 }
                 finally
                 {
@@ -671,9 +685,9 @@ namespace SalesforceDLForExcel
 
         internal static string RequestSiteLicenseCode()
         {
-            Logger.LogInfo(StringResources.Get(163026));
-            string url = StringResources.Get(163080) + GetUniqueID();
-            string response = WebHelper.GetResponse(url).ToString();
+            Logger.WriteLog(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(163026));
+            string url = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(163080) + GetUniqueID();
+            string response = HttpHelper.GetFromUrl(url).ToString();
             double number;
             if (double.TryParse(response, out number))
             {
@@ -681,8 +695,8 @@ namespace SalesforceDLForExcel
                 return response;
             }
 
-            Logger.LogInfo(StringResources.Get(163210) + response);
-            Logger.LogInfo(StringResources.Get(163282) + response);
+            Logger.WriteLog(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(163210) + response);
+            Logger.WriteLog(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(163282) + response);
             HtmlMessageForm htmlForm = new HtmlMessageForm();
             htmlForm.Browser.DocumentText = response;
             htmlForm.ShowDialog();
@@ -695,14 +709,14 @@ namespace SalesforceDLForExcel
 
         internal static void OpenPurchasePage()
         {
-            string url = StringResources.Get(163338);
+            string url = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(163338);
             if (string.IsNullOrEmpty(Properties.Settings.Default.ActivationCode))
             {
                 Process.Start(url);
             }
             else
             {
-                Process.Start(url + StringResources.Get(163432) + Uri.EscapeDataString(Properties.Settings.Default.ActivationCode));
+                Process.Start(url + T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(163432) + Uri.EscapeDataString(Properties.Settings.Default.ActivationCode));
             }
         }
         #endregion
@@ -722,7 +736,7 @@ namespace SalesforceDLForExcel
                 }
                 foreach (RibbonControl control in ribbon.GroupData.Items)
                 {
-                    if (control.Name != StringResources.Get(139418))
+                    if (control.Name != T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(139418))
                     {
                         control.Enabled = false;
                     }
@@ -734,8 +748,8 @@ namespace SalesforceDLForExcel
             }
             catch (Exception e)
             {
-                Logger.LogInfo(StringResources.Get(162520));
-                Logger.LogError(e);
+                Logger.WriteLog(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(162520));
+                Logger.LogException(e);
             }
         }
 
@@ -765,8 +779,8 @@ namespace SalesforceDLForExcel
             }
             catch (Exception e)
             {
-                Logger.LogInfo(StringResources.Get(162578));
-                Logger.LogError(e);
+                Logger.WriteLog(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(162578));
+                Logger.LogException(e);
             }
         }
 
@@ -837,7 +851,7 @@ namespace SalesforceDLForExcel
             }
             catch (Exception ex)
             {
-                Logger.LogError(ex);
+                Logger.LogException(ex);
             }
         }
 
@@ -873,8 +887,8 @@ namespace SalesforceDLForExcel
             }
             catch (System.Exception e)
             {
-                Logger.LogInfo("A Spreadsheet may contain features not supported by this version of this Add In");
-                Logger.LogError(e);
+                Logger.WriteLog("A Spreadsheet may contain features not supported by this version of this Add In");
+                Logger.LogException(e);
             }
 
         }
@@ -926,8 +940,8 @@ namespace SalesforceDLForExcel
             }
             catch (System.Exception ex)
             {
-                Logger.LogInfo("A Spreadsheet may contain features not supported by this version of this Add In");
-                Logger.LogError(ex);
+                Logger.WriteLog("A Spreadsheet may contain features not supported by this version of this Add In");
+                Logger.LogException(ex);
             }
         }
 
@@ -962,19 +976,19 @@ namespace SalesforceDLForExcel
                         continue;
                     }
 
-                    Bitset validFor = new Bitset(entry.validFor);
+                    BitArray validFor = new BitArray(entry.validFor);
                     for (int index = 0; index < controllingField.Field.picklistValues.Length; index++)
                     {
-                        object controllingValue = GetMemberValue(Target.Worksheet.Cells[Target.Row, DependentToControllingFieldDic[Target.Column]], StringResources.Get(33134));
+                        object controllingValue = GetMemberValue(Target.Worksheet.Cells[Target.Row, DependentToControllingFieldDic[Target.Column]], T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(33134));
                         if (controllingValue == null)
                         {
                             continue;
                         }
-                        if (!Equals(CallMember(controllingValue, StringResources.Get(1972)), controllingField.Field.picklistValues[index].label))
+                        if (!Equals(CallMember(controllingValue, T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(1972)), controllingField.Field.picklistValues[index].label))
                         {
                             continue;
                         }
-                        if (validFor.TestBit(index))
+                        if (validFor.Get(index))
                         {
                             AddPicklistItem(picklistHelper, entry.label, Target);
                         }
@@ -983,7 +997,7 @@ namespace SalesforceDLForExcel
 
                 if (picklistHelper.ShowDialog() == DialogResult.OK)
                 {
-                    Globals.ThisAddIn.Application.SendKeys(StringResources.Get(163012), Missing.Value);
+                    Globals.ThisAddIn.Application.SendKeys(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(163012), Missing.Value);
                     string selectedValues = "";
                     foreach (object item in picklistHelper.ListOfItems.SelectedItems)
                     {
@@ -1020,7 +1034,7 @@ namespace SalesforceDLForExcel
             string[] currentValues = new string[0];
             if (target.Value2 != null)
             {
-                currentValues = (string[])CallMember(CallMember(target.Value2, StringResources.Get(1972)), StringResources.Get(162998), ';');
+                currentValues = (string[])CallMember(CallMember(target.Value2, T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(1972)), T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(162998), ';');
             }
 
             foreach (string currentValue in currentValues)
@@ -1096,11 +1110,11 @@ namespace SalesforceDLForExcel
                             {
                                 if (dependentEValue.validFor != null && dependentEValue.validFor.Length > 0)
                                 {
-                                    Bitset validForBitset = new Bitset(dependentEValue.validFor);
+                                    BitArray validForBitset = new BitArray(dependentEValue.validFor);
                                     for (int count = 0; count < controllingFieldLabels.Count; count++)
                                     {
-                                        if (controllingFieldLabels[count].ToLower() == (string)CallMember(Target.get_Value(System.Reflection.Missing.Value), StringResources.Get(11712))
-                                            && validForBitset.TestBit(count))
+                                        if (controllingFieldLabels[count].ToLower() == (string)CallMember(Target.get_Value(System.Reflection.Missing.Value), T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(11712))
+                                            && validForBitset.Get(count))
                                         {
                                             if (newValidColumnData.ContainsKey(cfinfo.Field.name) == false)
                                             {
@@ -1156,7 +1170,7 @@ namespace SalesforceDLForExcel
             }
             catch (System.Exception ex)
             {
-                Logger.LogError(ex);
+                Logger.LogException(ex);
             }
         }
 
@@ -1197,7 +1211,7 @@ namespace SalesforceDLForExcel
         protected override void Initialize()
         {
             base.Initialize();
-            this.Application = this.GetHostItem<global::Microsoft.Office.Interop.Excel.Application>(typeof(global::Microsoft.Office.Interop.Excel.Application), StringResources.Get(163484));
+            this.Application = this.GetHostItem<global::Microsoft.Office.Interop.Excel.Application>(typeof(global::Microsoft.Office.Interop.Excel.Application), T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(163484));
             Globals.ThisAddIn = this;
             global::System.Windows.Forms.Application.EnableVisualStyles();
             this.InitializeCachedData();
@@ -1299,8 +1313,8 @@ namespace SalesforceDLForExcel
         [GeneratedCode("Microsoft.VisualStudio.Tools.Office.ProgrammingModel.dll", "12.0.0.0")]
         private void InitializeControls()
         {
-            this.CustomTaskPanes = Globals.Factory.CreateCustomTaskPaneCollection(null, null, StringResources.Get(163510), StringResources.Get(163510), this);
-            this.VstoSmartTags = Globals.Factory.CreateSmartTagCollection(null, null, StringResources.Get(163544), StringResources.Get(163544), this);
+            this.CustomTaskPanes = Globals.Factory.CreateCustomTaskPaneCollection(null, null, T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(163510), T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(163510), this);
+            this.VstoSmartTags = Globals.Factory.CreateSmartTagCollection(null, null, T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(163544), T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(163544), this);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]

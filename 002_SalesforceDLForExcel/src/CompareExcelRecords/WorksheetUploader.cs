@@ -23,7 +23,7 @@ namespace CompareExcelRecords
 
             // Every sheet is checked against both names, so if two sheets match the same name, the
             // last one in workbook order wins.
-            foreach (Microsoft.Office.Interop.Excel.Worksheet sheet in cHXJha6LeSqsSj5BAV6.s28GvW6jvAx0awHP8ui.ThisAddIn.Q4LJU045mDW.ActiveWorkbook.Worksheets)
+            foreach (Microsoft.Office.Interop.Excel.Worksheet sheet in SalesforceDLForExcel.Globals.ThisAddIn.Application.ActiveWorkbook.Worksheets)
             {
                 // The sheet name is lowercased before comparing, so the match ignores case only if
                 // the compared name is itself lowercase.
@@ -43,12 +43,12 @@ namespace CompareExcelRecords
             // message is shown.
             if (!firstFound)
             {
-                i9HxXWQsjbp58NN5O1.jKvjoK938NASajC9Me.EcAavEuKYL(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(0x275E), "");
+                SalesforceDLForExcel.Logging.Logger.ShowError(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(0x275E), "");
                 return false;
             }
             if (!secondFound)
             {
-                i9HxXWQsjbp58NN5O1.jKvjoK938NASajC9Me.EcAavEuKYL(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(0x283C), "");
+                SalesforceDLForExcel.Logging.Logger.ShowError(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(0x283C), "");
                 return false;
             }
             return true;
@@ -76,7 +76,7 @@ namespace CompareExcelRecords
                 // follows works on the active selection, not on the sheet passed in.
                 this._secondSheet.Activate();
                 SalesforceDLForExcel.ExcelClass.SelectUsedRange();
-                object[,] data = SalesforceDLForExcel.ExcelClass.tMsvZmR47m(startRange.Column, lastColumn);
+                object[,] data = SalesforceDLForExcel.ExcelClass.GetWorksheetData(startRange.Column, lastColumn);
                 // Each batch becomes one upsert call. For example, 450 rows with a batch size of
                 // 200 give batches of 200, 200 and 50.
                 List<object[,]> batches = SalesforceDLForExcel.ExcelClass.SplitData0Based(data, SalesforceDLForExcel.Properties.Settings.Default.BatchSizeForInsert);
@@ -104,7 +104,7 @@ namespace CompareExcelRecords
                     // upserted, and later batches are never sent.
                     if (error != "")
                     {
-                        i9HxXWQsjbp58NN5O1.jKvjoK938NASajC9Me.EcAavEuKYL(error, "");
+                        SalesforceDLForExcel.Logging.Logger.ShowError(error, "");
                         return false;
                     }
                     // Only batches that came back without an error string are logged, and each
@@ -139,7 +139,7 @@ namespace CompareExcelRecords
                 int lastColumn = SalesforceDLForExcel.ExcelClass.GetLastAndStartColumns(this._firstSheet, out startRange);
                 this._firstSheet.Activate();
                 SalesforceDLForExcel.ExcelClass.SelectUsedRange();
-                object[,] data = SalesforceDLForExcel.ExcelClass.tMsvZmR47m(startRange.Column, lastColumn);
+                object[,] data = SalesforceDLForExcel.ExcelClass.GetWorksheetData(startRange.Column, lastColumn);
                 List<object[,]> batches = SalesforceDLForExcel.ExcelClass.SplitData0Based(data, SalesforceDLForExcel.Properties.Settings.Default.BatchSizeForInsert);
 
                 for (int batchIndex = 0; batchIndex < batches.Count; batchIndex++)
@@ -160,7 +160,7 @@ namespace CompareExcelRecords
                     SalesforceDLForExcel.UpsertResult[] results = SalesforceDLForExcel.Salesforce.UpsertData(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(0x06FC), records, false, "", out error);
                     if (error != "")
                     {
-                        i9HxXWQsjbp58NN5O1.jKvjoK938NASajC9Me.EcAavEuKYL(error, "");
+                        SalesforceDLForExcel.Logging.Logger.ShowError(error, "");
                         return false;
                     }
                     this.LogUpsertResults(results, VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(0x29B0));

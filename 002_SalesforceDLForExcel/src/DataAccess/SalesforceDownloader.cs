@@ -63,9 +63,9 @@ namespace SalesforceDLForExcel.DataAccess
             bool running;
             dynamic instanceResult;
 
-            reportDescribe = httpGet(SalesforceDLForExcel.ThisAddIn.fUIJUvL7wla.Url.Substring(0, SalesforceDLForExcel.ThisAddIn.fUIJUvL7wla.Url.IndexOf("/u") + 14) + "/FQMC3QMhif4i5fsgfFrYiIf9Ih0svoXocB7PQP4EZy8%3D/?t=" + reportInfo.id.ToString() + "");
+            reportDescribe = httpGet(SalesforceDLForExcel.ThisAddIn.SforceAPIClient.Url.Substring(0, SalesforceDLForExcel.ThisAddIn.SforceAPIClient.Url.IndexOf("/u") + 14) + "/FQMC3QMhif4i5fsgfFrYiIf9Ih0svoXocB7PQP4EZy8%3D/?t=" + reportInfo.id.ToString() + "");
 
-            reportInstance = UEaqDB2258C3Fy7quy.sbNHhKlVm12t3EIN2O.httpPost(SalesforceDLForExcel.ThisAddIn.fUIJUvL7wla.Url.Substring(0, SalesforceDLForExcel.ThisAddIn.fUIJUvL7wla.Url.IndexOf("/u") + 14) + "/FQMC3QMhif4i5fsgfFrYiIf9Ih0svoXocB7PQP4EZy8%3D/?t=" + reportInfo.id.ToString() + "", reportDescribe.ToString());
+            reportInstance = SalesforceDLForExcel.Http.HttpHelper.PostWithSession(SalesforceDLForExcel.ThisAddIn.SforceAPIClient.Url.Substring(0, SalesforceDLForExcel.ThisAddIn.SforceAPIClient.Url.IndexOf("/u") + 14) + "/FQMC3QMhif4i5fsgfFrYiIf9Ih0svoXocB7PQP4EZy8%3D/?t=" + reportInfo.id.ToString() + "", reportDescribe.ToString());
 
             running = true;
             instanceResult = null;
@@ -73,7 +73,7 @@ namespace SalesforceDLForExcel.DataAccess
             // Wait until the report run is finished
             while (running)
             {
-                instanceResult = httpGet(SalesforceDLForExcel.ThisAddIn.fUIJUvL7wla.Url.Substring(0, SalesforceDLForExcel.ThisAddIn.fUIJUvL7wla.Url.IndexOf("/u") + 14) + "/FQMC3QMhif4i5fsgfFrYiIf9Ih0svoXocB7PQP4EZy8%3D/?t=" + reportInfo.id.ToString() + "" + reportInstance.id);
+                instanceResult = httpGet(SalesforceDLForExcel.ThisAddIn.SforceAPIClient.Url.Substring(0, SalesforceDLForExcel.ThisAddIn.SforceAPIClient.Url.IndexOf("/u") + 14) + "/FQMC3QMhif4i5fsgfFrYiIf9Ih0svoXocB7PQP4EZy8%3D/?t=" + reportInfo.id.ToString() + "" + reportInstance.id);
 
                 if (instanceResult.attributes.status.ToString() == "")
                 {
@@ -85,7 +85,7 @@ namespace SalesforceDLForExcel.DataAccess
 
             // After the loop ends, the finished run is requested once more, and that response is
             // what gets returned.
-            return httpGet(SalesforceDLForExcel.ThisAddIn.fUIJUvL7wla.Url.Substring(0, SalesforceDLForExcel.ThisAddIn.fUIJUvL7wla.Url.IndexOf("/u") + 14) + "/FQMC3QMhif4i5fsgfFrYiIf9Ih0svoXocB7PQP4EZy8%3D/?t=" + reportInfo.id.ToString() + "" + reportInstance.id);
+            return httpGet(SalesforceDLForExcel.ThisAddIn.SforceAPIClient.Url.Substring(0, SalesforceDLForExcel.ThisAddIn.SforceAPIClient.Url.IndexOf("/u") + 14) + "/FQMC3QMhif4i5fsgfFrYiIf9Ih0svoXocB7PQP4EZy8%3D/?t=" + reportInfo.id.ToString() + "" + reportInstance.id);
         }
 
 
@@ -107,7 +107,7 @@ namespace SalesforceDLForExcel.DataAccess
 
             // When this add-in flag is false, nothing is requested and the caller gets null along
             // with a message.
-            if (!SalesforceDLForExcel.ThisAddIn.MS2JU4VpFCO)
+            if (!SalesforceDLForExcel.ThisAddIn.IsLoggedIn)
             {
                 message += "" + Environment.NewLine;
                 return null;
@@ -124,7 +124,7 @@ namespace SalesforceDLForExcel.DataAccess
                 apiIndicator = "&apind=2";
             }
 
-            containsQuery = SalesforceDLForExcel.ThisAddIn.fUIJUvL7wla.Url.Substring(0, SalesforceDLForExcel.ThisAddIn.fUIJUvL7wla.Url.IndexOf("/u") + 14) + "/FQMC3QMhif4i5fsgfFrYiIf9Ih0svoXocB7PQP4EZy8%3D/?q=" + objValues + apiIndicator;
+            containsQuery = SalesforceDLForExcel.ThisAddIn.SforceAPIClient.Url.Substring(0, SalesforceDLForExcel.ThisAddIn.SforceAPIClient.Url.IndexOf("/u") + 14) + "/FQMC3QMhif4i5fsgfFrYiIf9Ih0svoXocB7PQP4EZy8%3D/?q=" + objValues + apiIndicator;
 
             result = httpGet(containsQuery, downloadPath, forceList);
 
@@ -138,11 +138,11 @@ namespace SalesforceDLForExcel.DataAccess
             // the downloaded file path.
             try
             {
-                SalesforceDLForExcel.ThisAddIn.fUIJUvL7wla.query("select id from account limit 1");
+                SalesforceDLForExcel.ThisAddIn.SforceAPIClient.query("select id from account limit 1");
             }
             catch (System.Web.Services.Protocols.SoapException spe)
             {
-                i9HxXWQsjbp58NN5O1.jKvjoK938NASajC9Me.HOqa4G8haG(spe);
+                SalesforceDLForExcel.Logging.Logger.LogException(spe);
                 // The session error is recognised only by this text inside the message. Any other
                 // fault is passed to the caller through the message parameter.
                 if (spe.Message.Contains("INVALID_SESSION_ID"))
@@ -159,7 +159,7 @@ namespace SalesforceDLForExcel.DataAccess
             catch (Exception ex2)
             {
                 // handle any other errors
-                i9HxXWQsjbp58NN5O1.jKvjoK938NASajC9Me.HOqa4G8haG(ex2);
+                SalesforceDLForExcel.Logging.Logger.LogException(ex2);
                 message += ex2.Message;
                 return null;
             }
@@ -182,8 +182,8 @@ namespace SalesforceDLForExcel.DataAccess
 
                 HttpWebRequest objRequest = (HttpWebRequest)WebRequest.Create(reqUri);
                 objRequest.Method = "GET";
-                objRequest.Proxy = UEaqDB2258C3Fy7quy.sbNHhKlVm12t3EIN2O.hweam9MV9e();
-                objRequest.Headers["Cookie"] = "sid=" + SalesforceDLForExcel.ThisAddIn.fUIJUvL7wla.SessionHeaderValue.sessionId;
+                objRequest.Proxy = SalesforceDLForExcel.Http.HttpHelper.GetProxy();
+                objRequest.Headers["Cookie"] = "sid=" + SalesforceDLForExcel.ThisAddIn.SforceAPIClient.SessionHeaderValue.sessionId;
 
                 // The response is read in 256-character blocks until Read returns 0, so the whole
                 // body is held in memory as one string.
@@ -209,14 +209,14 @@ namespace SalesforceDLForExcel.DataAccess
                 // the user and turned into a null return. The exception is not passed on.
                 if (ex.Message.Contains("INVALID_SESSION_ID"))
                 {
-                    i9HxXWQsjbp58NN5O1.jKvjoK938NASajC9Me.EcAavEuKYL("Session Expired. Please login again.", "");
+                    SalesforceDLForExcel.Logging.Logger.ShowError("Session Expired. Please login again.", "");
                     SalesforceDLForExcel.Salesforce.SetLoggedOut();
                 }
                 else
                 {
                     // handle any other errors
-                    i9HxXWQsjbp58NN5O1.jKvjoK938NASajC9Me.HOqa4G8haG(ex);
-                    i9HxXWQsjbp58NN5O1.jKvjoK938NASajC9Me.EcAavEuKYL(ex.Message, "");
+                    SalesforceDLForExcel.Logging.Logger.LogException(ex);
+                    SalesforceDLForExcel.Logging.Logger.ShowError(ex.Message, "");
                 }
 
                 return null;
@@ -230,7 +230,7 @@ namespace SalesforceDLForExcel.DataAccess
         /// <returns>Retrieved object.</returns>
         public static object GetServiceInfo()
         {
-            string response = httpGetForDownload(SalesforceDLForExcel.ThisAddIn.fUIJUvL7wla.Url.Substring(0, SalesforceDLForExcel.ThisAddIn.fUIJUvL7wla.Url.IndexOf("/u") + 14) + "");
+            string response = httpGetForDownload(SalesforceDLForExcel.ThisAddIn.SforceAPIClient.Url.Substring(0, SalesforceDLForExcel.ThisAddIn.SforceAPIClient.Url.IndexOf("/u") + 14) + "");
 
             // A null response means the request failed and has already been reported, so no JSON
             // parsing is attempted.
@@ -416,7 +416,7 @@ namespace SalesforceDLForExcel.DataAccess
             }
             catch (IOException ioex)
             {
-                i9HxXWQsjbp58NN5O1.jKvjoK938NASajC9Me.HOqa4G8haG(ioex);
+                SalesforceDLForExcel.Logging.Logger.LogException(ioex);
                 return null;
             }
 
@@ -519,8 +519,8 @@ namespace SalesforceDLForExcel.DataAccess
                 // stopped at once.
                 cancelDownload = false;
                 client = new WebClient();
-                client.Proxy = UEaqDB2258C3Fy7quy.sbNHhKlVm12t3EIN2O.hweam9MV9e();
-                client.Headers["Cookie"] = "sid=" + SalesforceDLForExcel.ThisAddIn.fUIJUvL7wla.SessionHeaderValue.sessionId;
+                client.Proxy = SalesforceDLForExcel.Http.HttpHelper.GetProxy();
+                client.Headers["Cookie"] = "sid=" + SalesforceDLForExcel.ThisAddIn.SforceAPIClient.SessionHeaderValue.sessionId;
 
                 if (downloadPath == null)
                 {
@@ -563,12 +563,12 @@ namespace SalesforceDLForExcel.DataAccess
             {
                 if (downloadException.Message.Contains("INVALID_SESSION_ID"))
                 {
-                    i9HxXWQsjbp58NN5O1.jKvjoK938NASajC9Me.EcAavEuKYL("Session Expired. Please login again.", "");
+                    SalesforceDLForExcel.Logging.Logger.ShowError("Session Expired. Please login again.", "");
                     SalesforceDLForExcel.Salesforce.SetLoggedOut();
                 }
                 else
                 {
-                    i9HxXWQsjbp58NN5O1.jKvjoK938NASajC9Me.EcAavEuKYL(downloadException.Message, "");
+                    SalesforceDLForExcel.Logging.Logger.ShowError(downloadException.Message, "");
                 }
 
                 return null;
@@ -597,8 +597,8 @@ namespace SalesforceDLForExcel.DataAccess
                 fileMask = "jdm9mqe4.csv";
             }
 
-            fileName = Path.Combine(SalesforceDLForExcel.ThisAddIn.LnbJN3ZcRMo(), "" + fileMask);
-            localDir = Path.Combine(SalesforceDLForExcel.ThisAddIn.LnbJN3ZcRMo(), "" + fileMask);
+            fileName = Path.Combine(SalesforceDLForExcel.ThisAddIn.GetLocalDir(), "" + fileMask);
+            localDir = Path.Combine(SalesforceDLForExcel.ThisAddIn.GetLocalDir(), "" + fileMask);
             counter = 0;
 
             // Adds a counter until the name is unused. The counter goes after the extension, so a

@@ -23,7 +23,7 @@ namespace SalesforceDLForExcel.Http
       {
         // The base is the session Url cut at the first match of the marker string. If there is no
         // match, IndexOf gives -1, Substring throws, and the general catch reports it.
-        string str = SalesforceDLForExcel.ThisAddIn.fUIJUvL7wla.Url.Substring(0, SalesforceDLForExcel.ThisAddIn.fUIJUvL7wla.Url.IndexOf(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(19386)));
+        string str = SalesforceDLForExcel.ThisAddIn.SforceAPIClient.Url.Substring(0, SalesforceDLForExcel.ThisAddIn.SforceAPIClient.Url.IndexOf(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(19386)));
         HttpWebRequest httpWebRequest = (HttpWebRequest) WebRequest.Create(str + path);
         httpWebRequest.Proxy = HttpHelper.GetProxy();
         httpWebRequest.Method = VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(19406);
@@ -75,7 +75,7 @@ namespace SalesforceDLForExcel.Http
     {
       try
       {
-        string str = SalesforceDLForExcel.ThisAddIn.fUIJUvL7wla.Url.Substring(0, SalesforceDLForExcel.ThisAddIn.fUIJUvL7wla.Url.IndexOf(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(19386)));
+        string str = SalesforceDLForExcel.ThisAddIn.SforceAPIClient.Url.Substring(0, SalesforceDLForExcel.ThisAddIn.SforceAPIClient.Url.IndexOf(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(19386)));
         HttpWebRequest httpWebRequest = (HttpWebRequest) WebRequest.Create(str + path);
         httpWebRequest.Proxy = HttpHelper.GetProxy();
         httpWebRequest.Headers[header.Key] = header.Value;
@@ -195,7 +195,7 @@ namespace SalesforceDLForExcel.Http
         httpWebRequest.Method = VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(19406);
         httpWebRequest.ContentType = VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(19610);
         httpWebRequest.Proxy = HttpHelper.GetProxy();
-        httpWebRequest.Headers[VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(3756)] = "Bearer " + SalesforceDLForExcel.ThisAddIn.fUIJUvL7wla.SessionHeaderValue.sessionId;
+        httpWebRequest.Headers[VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(3756)] = "Bearer " + SalesforceDLForExcel.ThisAddIn.SforceAPIClient.SessionHeaderValue.sessionId;
         byte[] bytes = new UTF8Encoding().GetBytes(body);
         using (Stream requestStream = httpWebRequest.GetRequestStream())
           requestStream.Write(bytes, 0, bytes.Length);

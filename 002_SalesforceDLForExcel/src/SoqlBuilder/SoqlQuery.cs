@@ -7,6 +7,7 @@ using Excel = Microsoft.Office.Interop.Excel;
 using SalesforceDLForExcel;
 using System.Web.Script.Serialization;
 using System.Windows.Forms;
+using SalesforceDLForExcel.Logging;
 
 namespace SoqlBuilder {
 	class SoqlQuery
@@ -160,7 +161,7 @@ namespace SoqlBuilder {
 						try { wksTemp = Globals.ThisAddIn.Application.ActiveWorkbook.Worksheets[aRange[0]]; }
 						catch
 						{
-							Messaging.Notifier.ShowError("Cannot find the worksheet " + aRange[0] + " to pull values into " + sCellRange[1], "");
+							Logger.ShowError("Cannot find the worksheet " + aRange[0] + " to pull values into " + sCellRange[1], "");
 							// Any failure returns null for the whole text, not a partial
 							// substitution, so callers must check for null before running the
 							// query.
@@ -206,14 +207,14 @@ namespace SoqlBuilder {
 					}
 					catch
 					{
-						Messaging.Notifier.ShowError("Something wrong with the cell reference " + sCellRange + " in tab " + wksTemp.Name + "\nCannot complete the query.", "");
+						Logger.ShowError("Something wrong with the cell reference " + sCellRange + " in tab " + wksTemp.Name + "\nCannot complete the query.", "");
 						return null;
 					}
 					
 
 					if (string.IsNullOrEmpty(stemp))
 					{
-						Messaging.Notifier.ShowError("No values found in cell reference " + sCellRange + " in tab " + wksTemp.Name, "");
+						Logger.ShowError("No values found in cell reference " + sCellRange + " in tab " + wksTemp.Name, "");
 						return null;
 					}
 
@@ -223,7 +224,7 @@ namespace SoqlBuilder {
 			}
 			catch (Exception ex)
 			{
-				Messaging.Notifier.ShowError(ex.Message, "");
+				Logger.ShowError(ex.Message, "");
 				return null;
 			}
 
@@ -264,7 +265,7 @@ namespace SoqlBuilder {
 
 			catch (Exception ex)
 			{
-				Messaging.Notifier.ShowError(ex.Message, "");
+				Logger.ShowError(ex.Message, "");
 				return null;
 			}
 			return a;
