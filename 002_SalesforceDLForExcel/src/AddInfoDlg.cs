@@ -19,6 +19,11 @@ namespace SalesforceDLForExcel
         private System.ComponentModel.IContainer components;
         public System.Windows.Forms.WebBrowser webBrowser1;
 
+        public AddInfoDlg()
+        {
+            InitializeComponent();
+        }
+
         //////////////////////////////////////////////////////////////
         //  Private methods
 
@@ -100,8 +105,10 @@ namespace SalesforceDLForExcel
 
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(AddInfoDlg));
             this.webBrowser1 = new System.Windows.Forms.WebBrowser();
+            this.timer1 = new System.Windows.Forms.Timer(this.components);
             this.SuspendLayout();
             // 
             // webBrowser1
@@ -113,6 +120,10 @@ namespace SalesforceDLForExcel
             this.webBrowser1.Size = new System.Drawing.Size(991, 400);
             this.webBrowser1.TabIndex = 0;
             // 
+            // timer1
+            // 
+            this.timer1.Tick += new System.EventHandler(this._OnTick);
+            // 
             // AddInfoDlg
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
@@ -122,7 +133,7 @@ namespace SalesforceDLForExcel
             this.DataBindings.Add(new System.Windows.Forms.Binding("Size", global::SalesforceDLForExcel.Properties.Settings.Default, "AddInfoDlgSize", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this._onClose);
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this._saveSize);
-            this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
+            this.Icon = System.Drawing.SystemIcons.Application;
             this.Location = global::SalesforceDLForExcel.Properties.Settings.Default.AddInfoDlgLocation;
             this.Name = "AddInfoDlg";
             this.SizeGripStyle = System.Windows.Forms.SizeGripStyle.Hide;

@@ -17,6 +17,11 @@ namespace SalesforceDLForExcel
     private Button            cancelDialogButton ;          
     private System.ComponentModel.IContainer components ;
 
+    public FreeBummerDialog()
+    {
+      InitializeComponent() ;
+    }
+
     private void okDialogButton_Click( object sender, EventArgs e )
     {
       // Opens the purchase page in the default handler, then closes.
@@ -84,7 +89,7 @@ namespace SalesforceDLForExcel
       this.Controls.Add( this.okDialogButton );
       this.DataBindings.Add( new System.Windows.Forms.Binding( "Location", global::SalesforceDLForExcel.Properties.Settings.Default, "LimitedVersionWarningDialogPosition", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged ) );
       this.AutoScaleDimensions              = new System.Drawing.SizeF( 6F, 13F );
-      this.Icon                             = ( ( System.Drawing.Icon ) ( resources.GetObject( "exclamation" ) ) );
+      this.Icon                             = System.Drawing.SystemIcons.Exclamation;
       this.Location                         = global::SalesforceDLForExcel.Properties.Settings.Default.LimitedVersionWarningDialogPosition;
       this.Name                             = "BuyALicense";
       this.Text                             = "Buy a License";

@@ -118,6 +118,7 @@ namespace SalesforceDLForExcel
             this.treeView.Name = "treeView";
             this.treeView.Size = new System.Drawing.Size(558, 238);
             this.treeView.TabIndex = 18;
+            this.treeView.NodeMouseClick += new System.Windows.Forms.TreeNodeMouseClickEventHandler(this.LeftTree_NodeMouseClick);
             // 
             // chkAllFields
             // 
@@ -311,11 +312,11 @@ namespace SalesforceDLForExcel
             this.twoLists.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
             this.twoLists.DisplayMember = null;
             this.twoLists.LeftLabel = "label1";
-            this.twoLists.LeftList = ((System.Collections.Generic.List<object>)(resources.GetObject("twoLists.LeftList")));
+            this.twoLists.LeftList = new System.Collections.Generic.List<object>();
             this.twoLists.Location = new System.Drawing.Point(10, 61);
             this.twoLists.Name = "twoLists";
             this.twoLists.RightLabel = "label2";
-            this.twoLists.RightList = ((System.Collections.Generic.List<object>)(resources.GetObject("twoLists.RightList")));
+            this.twoLists.RightList = new System.Collections.Generic.List<object>();
             this.twoLists.Size = new System.Drawing.Size(561, 236);
             this.twoLists.TabIndex = 14;
             this.twoLists.Load += new System.EventHandler(this.twoListsControl1_Load);
@@ -328,7 +329,7 @@ namespace SalesforceDLForExcel
             this.Controls.Add(this.progressBar1);
             this.Controls.Add(this.lblProgress);
             this.Controls.Add(this.tabs);
-            this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
+            this.Icon = System.Drawing.SystemIcons.Application;
             this.Name = "PoorMansSandbox";
             this.Text = "Poor Man's Sandbox";
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.PoorMansSandbox_FormClosed_1);

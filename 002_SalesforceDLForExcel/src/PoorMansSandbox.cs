@@ -4,7 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Net;
 using System.Runtime.Remoting.Messaging;
-using SalesforceDLForExcel.SForceBulkApi;
 using System.Web.Services.Protocols;
 using SalesforceDLForExcel.UIControls;
 using System.Xml;
@@ -36,6 +35,15 @@ namespace SalesforceDLForExcel
 		Dictionary<string, string> OldNewIdsMap;
 		List<string> AllIdsBeingInserted;
 		#endregion
+
+		public PoorMansSandbox()
+		{
+			InitializeComponent();
+			IdsDupCheck = new List<string>();
+			ObjectFieldsDictionary = new Dictionary<string, DescribeSObjectResult>();
+			OldNewIdsMap = new Dictionary<string, string>();
+			AllIdsBeingInserted = new List<string>();
+		}
 
 		#region Private and Internal properties
 
