@@ -1,4 +1,3 @@
-using Salesforce_for_Excel;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -47,7 +46,7 @@ namespace SalesforceDLForExcel
             // Callers can only tell the two apart by the content.
             if (ThisAddIn.SforceAPIClient == null)
             {
-                return Localization.Language.ErrorNotLoggedIn;
+                return SalesforceDLForExcel.Properties.Strings.PleaseLoginFirst;
             }
             return ThisAddIn.SforceAPIClient.Url;
         }
@@ -89,7 +88,7 @@ namespace SalesforceDLForExcel
             DataTable data = null;
             // A fresh Query object replaces the shared one, so state from an earlier query does
             // not leak into this one.
-            Salesforce.Query = new Query();
+            Salesforce.Query = new SoqlBuilder.SoqlQuery();
             Salesforce.Query.SetWholeQueryString(query);
             // The last argument is passed as false on this path, which is called from macros
             // rather than from the UI.
@@ -156,7 +155,7 @@ namespace SalesforceDLForExcel
                 result[0, i] = results[i].id;
                 if (results[i].success)
                 {
-                    result[1, i] = Localization.Language.OperationSuccess;
+                    result[1, i] = SalesforceDLForExcel.Properties.Strings.OperationSuccess;
                 }
                 else
                 {
@@ -204,7 +203,7 @@ namespace SalesforceDLForExcel
                 result[0, i] = results[i].id;
                 if (results[i].success)
                 {
-                    result[1, i] = Localization.Language.OperationSuccess;
+                    result[1, i] = SalesforceDLForExcel.Properties.Strings.OperationSuccess;
                 }
                 else
                 {
@@ -262,7 +261,7 @@ namespace SalesforceDLForExcel
                     result[0, j + offset] = res[j].id;
                     if (res[j].success)
                     {
-                        result[1, j + offset] = Localization.Language.OperationSuccess;
+                        result[1, j + offset] = SalesforceDLForExcel.Properties.Strings.OperationSuccess;
                     }
                     else
                     {
@@ -307,7 +306,7 @@ namespace SalesforceDLForExcel
                 result[0, i] = results[i].id;
                 if (results[i].success)
                 {
-                    result[1, i] = Localization.Language.OperationSuccess;
+                    result[1, i] = SalesforceDLForExcel.Properties.Strings.OperationSuccess;
                 }
                 else
                 {
@@ -335,7 +334,7 @@ namespace SalesforceDLForExcel
         public string RunReport(string id, out string error, string path = null)
         {
             // The final false distinguishes this macro call from the add-in's own report command.
-            return Reports.OpenReport(id, out error, path, false);
+            return DataAccess.SalesforceDownloader.DownloadQueryResult(id, out error, path, false);
         }
 
         /// <summary>
@@ -365,7 +364,7 @@ namespace SalesforceDLForExcel
                     error = "";
                     return res;
                 }
-                error = Localization.Language.ErrorNotLoggedIn;
+                error = SalesforceDLForExcel.Properties.Strings.PleaseLoginFirst;
                 return null;
 
             }
@@ -400,7 +399,7 @@ namespace SalesforceDLForExcel
                     error = "";
                     return res;
                 }
-                error = Localization.Language.ErrorNotLoggedIn;
+                error = SalesforceDLForExcel.Properties.Strings.PleaseLoginFirst;
                 return null;
             }
             catch (Exception ex)
@@ -462,7 +461,7 @@ namespace SalesforceDLForExcel
                     error = "";
                     return res;
                 }
-                error = Localization.Language.ErrorNotLoggedIn;
+                error = SalesforceDLForExcel.Properties.Strings.PleaseLoginFirst;
                 return null;
             }
             catch (Exception ex)
@@ -480,7 +479,7 @@ namespace SalesforceDLForExcel
         public string Refresh(bool all = false)
         {
             // The second argument is always true on this path, which is called from macros.
-            return ThisAddIn.sessionResubscriber.Refresh(all, true);
+            return ThisAddIn.ribbon.RunSoqlInternal(all, true);
         }
 
         /// <summary>
@@ -514,11 +513,11 @@ namespace SalesforceDLForExcel
         {
             try
             {
-                Metadata metadata = new Metadata();
+                ClassMetadata metadata = new ClassMetadata();
                 // On success the error output here is null, while the other members set it to an
                 // empty string.
                 error = null;
-                return metadata.GetMetadata(types, folderName, additionalTypes);
+                return metadata.RetrieveMetadata(types, folderName, additionalTypes);
             }
             catch (Exception ex)
             {

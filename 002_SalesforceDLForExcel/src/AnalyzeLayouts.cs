@@ -30,6 +30,16 @@ namespace SalesforceDLForExcel
         private System.Windows.Forms.ToolTip toolTip1;
         private System.Windows.Forms.CheckBox checkBox1;
 
+        public AnalyzeLayouts()
+        {
+            InitializeComponent();
+            checkBox1.Checked = Properties.Settings.Default.AnalyzeLayoutsDlgLabelCheckbox;
+            cboObjects.DisplayMember = checkBox1.Checked ? "label" : "name";
+            foreach (DescribeGlobalSObjectResult obj in Salesforce.AllObjects.sobjects)
+                cboObjects.Items.Add(obj);
+            btnGetAvailableLayouts.Enabled = true;
+        }
+
         private void btnAddLayouts_Click(object sender, EventArgs e)
         {
             // Replaces the designer's filter, which also offered "All files".
@@ -570,7 +580,7 @@ namespace SalesforceDLForExcel
             this.Controls.Add(this.btnOK);
             this.DataBindings.Add(new System.Windows.Forms.Binding("Location", global::SalesforceDLForExcel.Properties.Settings.Default, "AnalyzeLayoutsDlgLocation", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
-            this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
+            this.Icon = System.Drawing.SystemIcons.Application;
             this.Location = global::SalesforceDLForExcel.Properties.Settings.Default.AnalyzeLayoutsDlgLocation;
             this.Name = "AnalyzeLayouts";
             this.Text = "Analyze Layouts";

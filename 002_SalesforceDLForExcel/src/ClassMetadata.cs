@@ -18,7 +18,7 @@ namespace SalesforceDLForExcel
     {
         internal MetadataPortTypeClient metamore;
         PackageTypeMembers groupMember;
-        internal SessionHeader metaheader;
+        internal SFDCMetadata.SessionHeader metaheader;
         internal static bool metadataFlag;
 
         internal Dictionary<string, bool> DeleteMetadata(List<string> names)
@@ -31,7 +31,7 @@ namespace SalesforceDLForExcel
                 {
                     NamesToDelete.Add(str);
                 }
-                DeleteResult[] result = metamore.deleteMetadata(metaheader, null, VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(18950), NamesToDelete.ToArray());
+                SFDCMetadata.DeleteResult[] result = metamore.deleteMetadata(metaheader, null, VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(18950), NamesToDelete.ToArray());
                 // Each result is matched to names[i] by position, so this relies on results coming
                 // back in request order.
                 for (int i = 0; i < result.Length; i++)
@@ -128,7 +128,7 @@ namespace SalesforceDLForExcel
             // Changes to the binding elements take effect only once they are wrapped in a new
             // CustomBinding and assigned back to the endpoint.
             scanDefaultPersist.Endpoint.Binding = new CustomBinding(itemId);
-            SessionHeader metaheader = new SessionHeader();
+            SFDCMetadata.SessionHeader metaheader = new SFDCMetadata.SessionHeader();
             // Reuses the session id from the already logged-in client, so this call fails if that
             // session has expired.
             metaheader.sessionId = ThisAddIn.SforceAPIClient.SessionHeaderValue.sessionId;

@@ -21,5 +21,11 @@ namespace SalesforceDLForExcel
         public CompleteFieldInfo()
         {
         }
+
+        public CompleteFieldInfo(string objName, Field field)
+        {
+            ObjName = objName;
+            Field = field;
+        }
     }
 }

@@ -38,6 +38,22 @@ namespace SalesforceDLForExcel
         bool dataLoading = false;
         private System.ComponentModel.IContainer components = null;
 
+        public ConvertLeads(bool dataLoading)
+        {
+            InitializeComponent();
+            this.dataLoading = dataLoading;
+            documentProperties = new DocumentProperties();
+        }
+
+        /// <summary>
+        /// Counts the rows to convert once the dialog has a window, since the count reports back
+        /// through Invoke.
+        /// </summary>
+        private void ConvertLeads_Load(object sender, EventArgs e)
+        {
+            new Func<bool>(CountRowsToConvert).BeginInvoke(new AsyncCallback(CountRowsToConvertCompleted), null);
+        }
+
         /// <summary>
         /// Runs on a worker thread and fills the column pickers as a side effect through
         /// GetIdColumn. Returning false makes the completion callback close the dialog.
@@ -730,6 +746,7 @@ namespace SalesforceDLForExcel
             progressBar = new System.Windows.Forms.ToolStripProgressBar();
             springLabel = new SpringLabel();
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.ConvertLeads_FormClosed);
+            this.Load += new System.EventHandler(this.ConvertLeads_Load);
             this.statusStrip.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -922,7 +939,7 @@ namespace SalesforceDLForExcel
             this.Controls.Add(this.closeButton);
             this.DataBindings.Add(new System.Windows.Forms.Binding("Location", global::SalesforceDLForExcel.Properties.Settings.Default, "ConvertLeadsDlgLocation", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
-            this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
+            this.Icon = System.Drawing.SystemIcons.Application;
             this.Location = global::SalesforceDLForExcel.Properties.Settings.Default.ConvertLeadsDlgLocation;
             this.Name = "ConvertLeads";
             this.Text = "Salesforce Bulk For Excel - Leads Conversion";

@@ -39,6 +39,22 @@ namespace SalesforceDLForExcel
             InitializeComponent();
         }
 
+        public DeleteData(bool lockObjectSelection) : this()
+        {
+            this.lockObjectSelection = lockObjectSelection;
+            props = new DocumentProperties();
+            Salesforce.UnCancel += EvntCancelDelete;
+        }
+
+        /// <summary>
+        /// Reads the sheet and the object list once the dialog has a window, since both report
+        /// back through Invoke.
+        /// </summary>
+        private void frmDelete_Load(object sender, EventArgs e)
+        {
+            new Func<bool>(DoDeleteData).BeginInvoke(new AsyncCallback(DoDeleteDataCompleted), null);
+        }
+
         //Reset the cancel request and allow cancelling again
         private void EvntCancelDelete()
         {
@@ -844,7 +860,7 @@ namespace SalesforceDLForExcel
             this.Controls.Add(this.cmbIDColumn);
             this.Controls.Add(this.cmbObjects);
             this.DataBindings.Add(new Binding("Location", Settings.Default, "DeleteDlgLocation", true, DataSourceUpdateMode.OnPropertyChanged));
-            this.Icon = (Icon)resources.GetObject("$this.Icon");
+            this.Icon = SystemIcons.Application;
             this.Location = Settings.Default.DeleteDlgLocation;
             this.MinimumSize = new Size(354, 198);
             this.Name = "DeleteData";
@@ -852,6 +868,7 @@ namespace SalesforceDLForExcel
             this.Text = "Delete";
             this.FormClosing += new FormClosingEventHandler(this.frmDelete_FormClosing);
             this.FormClosed += new FormClosedEventHandler(this.frmDelete_FormClosed);
+            this.Load += new EventHandler(this.frmDelete_Load);
             this.statusStrip.ResumeLayout(false);
             this.statusStrip.PerformLayout();
             this.ResumeLayout(false);

@@ -70,7 +70,7 @@ namespace SalesforceDLForExcel {
             this.Controls.Add(this.CancelButton);
             this.Controls.Add(this.OKbutton);
             this.Controls.Add(this.IncludeFormat);
-            this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
+            this.Icon = System.Drawing.SystemIcons.Application;
             this.Name = "Diff";
             this.Text = "Diff";
             this.ResumeLayout(false);

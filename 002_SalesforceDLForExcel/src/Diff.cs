@@ -8,6 +8,11 @@ namespace SalesforceDLForExcel
 {
     public partial class Diff : Form
     {
+        public Diff()
+        {
+            InitializeComponent();
+        }
+
         private void OKbutton_Click(object sender, EventArgs e)
         {
             List<string> firstSheetL = new List<string>();

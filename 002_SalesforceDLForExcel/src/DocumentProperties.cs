@@ -39,6 +39,19 @@ namespace SalesforceDLForExcel
         private const string LOSING_IDS_COL_MERGE = "%LOSING_IDS_COL_MERGE%";
         private const string MASTER_IDS_COL_MERGE = "%MASTER_IDS_COL_MERGE%";
 
+        /// <summary>
+        /// The operations a sheet is set up for; stored as the DML_OPERATION_* tokens.
+        /// </summary>
+        internal enum DMLOperation
+        {
+            insert,
+            upsert,
+            delete,
+            update,
+            query,
+            unknown
+        }
+
         internal DocumentProperties()
         {
         }

@@ -16,6 +16,11 @@ namespace SalesforceDLForExcel
         public const string FIELDNAMEINMAPPINGS = "Field in Salesforce";
         public const string FIELDTYPEINMAPPINGS = "Field Type";
         public const string OBJECTNAMEINMAPPINGS = "Object";
+        // the operation a mapping is made for, as MapColumns takes it
+        public const string DMLTagInRow = OperationUtil.Insert;
+        public const string IdTagInRow = OperationUtil.Update;
+        public const string IdRefTagInRow = OperationUtil.Upsert;
+        public const string HiddenActionColumnInTable = USEINMAPPINGS;
 
         public static event Action<string, string, double, double, bool, bool> LongOperationUpdate;
 
@@ -132,8 +137,8 @@ namespace SalesforceDLForExcel
             Excel.Range selectedRows = Globals.ThisAddIn.Application.ActiveSheet.Range[
                 Globals.ThisAddIn.Application.ActiveSheet.Cells[ThisAddIn.GetActiveRange().Row, startCell.Column],
                 Globals.ThisAddIn.Application.ActiveSheet.Cells[ThisAddIn.GetActiveRange().Row + ThisAddIn.GetActiveRange().Rows.Count - 1, lastColumn]];
-            headers = (object[,])headerRange.Value[Excel.XlRangeValueDataType.xlRangeValueDefault];
-            return (object[,])selectedRows.Value[Excel.XlRangeValueDataType.xlRangeValueDefault];
+            headers = (object[,])headerRange.get_Value(Excel.XlRangeValueDataType.xlRangeValueDefault);
+            return (object[,])selectedRows.get_Value(Excel.XlRangeValueDataType.xlRangeValueDefault);
         }
 
         internal static object[,] GetWorksheetData(int firstColumn, int lastColumn)

@@ -15,6 +15,10 @@ namespace SalesforceDLForExcel
         private Dictionary<int, string> _columnIndex2columnLetterName;
         private DocumentProperties _docProps;
 
+        // The checks belong to the other part of this class.
+        partial void CheckLastRow();
+        partial void CheckLastColumn();
+
         //////////////////////////////////////////////////////////////
         //  Public methods
 

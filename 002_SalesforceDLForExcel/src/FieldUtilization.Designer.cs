@@ -199,7 +199,7 @@ namespace SalesforceDLForExcel
             this.Controls.Add(this.PrimarySelector);
             this.DataBindings.Add(new System.Windows.Forms.Binding("Location", global::SalesforceDLForExcel.Properties.Settings.Default, "FieldUtilDlgLocation", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
-            this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
+            this.Icon = System.Drawing.SystemIcons.Application;
             this.Location = global::SalesforceDLForExcel.Properties.Settings.Default.FieldUtilDlgLocation;
             this.Name = "FieldUtilization";
             this.Text = "Field Utilization";

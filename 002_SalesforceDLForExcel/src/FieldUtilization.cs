@@ -324,6 +324,9 @@ namespace SalesforceDLForExcel
 
         private void FieldUtilization_Load(object sender, EventArgs e)
         {
+            PrimarySelector.DisplayMember = "name";
+            foreach (DescribeGlobalSObjectResult obj in Salesforce.AllObjects.sobjects)
+                PrimarySelector.Items.Add(obj);
         }
 
         private void cancelBtn_Click(object sender, EventArgs e)

@@ -25,6 +25,16 @@ namespace SalesforceDLForExcel
         private ToolStripProgressBar pbTimer;
         private SpringLabel lblDisplay;
 
+        public GetLayouts(DescribeGlobalSObjectResult selectedObject)
+        {
+            InitializeComponent();
+            chkUseLabel.Checked = Properties.Settings.Default.GetLayoutsDlgLabelCheckbox;
+            chkUseLabel_CheckedChanged(this, EventArgs.Empty);
+
+            string selectItemName = selectedObject == null ? null : selectedObject.name;
+            this.Load += (sender, e) => new Func<string, bool>(LoadObjects).BeginInvoke(selectItemName, new AsyncCallback(LoadObjectsCallback), null);
+        }
+
         private bool LoadObjects(string selectItemName)
         {
             SetStatus("Retrieving objects...", "", 100, 100, false, true);
@@ -110,7 +120,7 @@ namespace SalesforceDLForExcel
                 // set on the endpoint.
                 metaClient.Endpoint.Binding = new System.ServiceModel.Channels.CustomBinding(elements);
 
-                SessionHeader header = new SessionHeader();
+                SFDCMetadata.SessionHeader header = new SFDCMetadata.SessionHeader();
                 header.sessionId = ThisAddIn.SforceAPIClient.SessionHeaderValue.sessionId;
 
                 RetrieveRequest request = new RetrieveRequest();
@@ -540,7 +550,7 @@ namespace SalesforceDLForExcel
             this.Controls.Add(this.btnOK);
             this.Controls.Add(this.btnCancel);
             this.DataBindings.Add(new System.Windows.Forms.Binding("Location", SalesforceDLForExcel.Properties.Settings.Default, "GetLayoutsDlgLocation", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
-            this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
+            this.Icon = System.Drawing.SystemIcons.Application;
             this.Location = SalesforceDLForExcel.Properties.Settings.Default.GetLayoutsDlgLocation;
             this.Name = "GetLayouts";
             this.Text = "Get Layouts";

@@ -22,7 +22,7 @@ namespace SalesforceDLForExcel
                 // download leaves the workbook untouched.
                 for (int r = 0; r < items.Count; r++)
                 {
-                    UpdateProgressToActiveCell("Importing report " + (r + 1) + " out of " + items.Count, "", r + 1,
+                    progress("Importing report " + (r + 1) + " out of " + items.Count, "", r + 1,
                         items.Count, false, true);
 
                     dynamic e;
@@ -32,7 +32,7 @@ namespace SalesforceDLForExcel
                         e = items[r];
 
                     string fileName;
-                    string aux = AuxLayout.JSON((string) e.Id, out fileName, null, TLLT832y5n.Checked);
+                    string aux = DataAccess.SalesforceDownloader.DownloadQueryResult((string) e.reportId, out fileName, null, TLLT832y5n.Checked);
 
                     if (fileName != "") Logging.Logger.WriteLog(fileName);
 
@@ -49,24 +49,24 @@ namespace SalesforceDLForExcel
                     // earlier reports are swept from TEMP.
                     if (aux == null)
                     {
-                        EnableButtons(false);
-                        UpdateProgressToActiveCell("", "", 100, 100, true);
+                        loadingChanged(false);
+                        progress("", "", 100, 100, true, false);
                         FinishImport();
                         return false;
                     }
 
                     // adds all the file names to the import dictionary
-                    idAndDocName[(string) e.Id] = (string) e.DocName;
+                    idAndDocName[(string) e.reportId] = (string) e.reportName;
                     // Entries are keyed by report Id, so a duplicate Id keeps only the last
                     // downloaded file.
-                    docNamesAndTables[(string) e.Id] = aux;
+                    docNamesAndTables[(string) e.reportId] = aux;
                 }
 
                 int j = 1;
                 foreach (KeyValuePair<string, string> keyValuePair in docNamesAndTables)
                 {
                     var props = new DocumentProperties();
-                    UpdateProgressToActiveCell("Adding report to the worksheet", "", j, docNamesAndTables.Count, false, true);
+                    progress("Adding report to the worksheet", "", j, docNamesAndTables.Count, false, true);
 
                     // The extension is taken from the last '.'. A path with no '.' makes Substring
                     // throw, and the outer catch handles it.
@@ -74,7 +74,7 @@ namespace SalesforceDLForExcel
                     {
                         // A table with no columns stops the import, so any reports still left in
                         // the loop are not written.
-                        System.Data.DataTable data = AuxLayout.CSVtoDT(keyValuePair.Value, idAndDocName[keyValuePair.Key]);
+                        System.Data.DataTable data = DataAccess.SalesforceDownloader.CsvToDataTable(keyValuePair.Value, idAndDocName[keyValuePair.Key]);
 
                         if (data.Columns.Count == 0)
                         {
@@ -85,7 +85,7 @@ namespace SalesforceDLForExcel
                         Worksheet oSheet = Globals.ThisAddIn.Application.ActiveSheet;
                         // This method runs off the UI thread, so the menu state is read through
                         // Invoke.
-                        if ((bool) Invoke((Func<bool>)(() => KeepFormulasToolStripMenuItem.Checked)))
+                        if ((bool) Invoke((Func<bool>)(() => IsCreateNewSheetChecked())))
                         {
                             try
                             {
@@ -105,13 +105,13 @@ namespace SalesforceDLForExcel
 
                             var startCell = GetReportLayout(oSheet, props);
 
-                            Salesforce.UpdateExcel(oSheet, startCell, data, true);
+                            Salesforce.UpdateExcel(oSheet, startCell, data, true, true, false);
                         }
                         else
                         {
                             var startCell = GetReportLayout(oSheet, props);
 
-                            Salesforce.UpdateExcel(oSheet, startCell, data, true, false);
+                            Salesforce.UpdateExcel(oSheet, startCell, data, true, false, false);
                         }
 
                         // If the object name cannot be stored, the report Id is still recorded
@@ -189,7 +189,7 @@ namespace SalesforceDLForExcel
         private Range GetReportLayout(Worksheet oSheet, DocumentProperties props)
         {
             // The start address comes from the form's controls, so it is read on the UI thread.
-            string startAddress = (string) Invoke(new Func<string>(GetStartCellAddress));
+            string startAddress = (string) Invoke(new Func<string>(GetLimitText));
             Range startCell = oSheet.Cells[1, 1];
             try
             {

@@ -13,7 +13,7 @@ namespace SalesforceDLForExcel {
 
         private void restore() {
             if (InvokeRequired) {
-                Invoke(new Action(restoreOnUiThread));
+                Invoke(new Action(restore));
                 return;
             }
             Close();
@@ -25,7 +25,7 @@ namespace SalesforceDLForExcel {
 
             // A null catalogue hides progress and leaves the list empty rather than throwing.
             if (catalog == null) {
-                ToggleProgress(false);
+                loadingChanged(false);
                 return;
             }
             foreach (var report in catalog) {
@@ -72,10 +72,10 @@ namespace SalesforceDLForExcel {
         {
             try
             {
-                ToggleProgress(SalesforceDLForExcel.Properties.Resources.searchapplies, "", 100.0, 100.0, false, true);
+                progress(SalesforceDLForExcel.Properties.Resources.searchapplies, "", 100.0, 100.0, false, true);
                 getReportCatalog();
                 updateReportsList(rb6TwpKeid);
-                ToggleProgress(false);
+                loadingChanged(false);
             }
             catch (Exception ex)
             {
@@ -99,8 +99,8 @@ namespace SalesforceDLForExcel {
             // Invoke.
             if (hUkTURRMrD)
             {
-                this.Invoke(new Action(abortLoad));
-                ToggleProgress(false);
+                this.Invoke(new Action(FinishImport));
+                loadingChanged(false);
                 return;
             }
             // The delegate behind the async call is recovered from the IAsyncResult so EndInvoke
@@ -108,10 +108,10 @@ namespace SalesforceDLForExcel {
             bool loaded = ((Func<List<object>, bool>)((System.Runtime.Remoting.Messaging.AsyncResult)result).AsyncDelegate).EndInvoke(result);
             if (!loaded)
             {
-                ToggleProgress(false);
+                loadingChanged(false);
                 return;
             }
-            ToggleProgress(SalesforceDLForExcel.Properties.Resources.getDataDl, "", 100.0, 100.0, true, false);
+            progress(SalesforceDLForExcel.Properties.Resources.getDataDl, "", 100.0, 100.0, true, false);
 
             if (SalesforceDLForExcel.Properties.Settings.Default.KeepOperationsLog)
             {
@@ -152,7 +152,7 @@ namespace SalesforceDLForExcel {
                 }
             }
 
-            ToggleProgress(false);
+            loadingChanged(false);
             // Closing runs last, after progress is hidden and all logging has finished.
             restore();
         }

@@ -2,6 +2,9 @@ using System;
 using System.Windows.Forms;
 using System.Linq;
 using VDbRfB6YPIoiOQclwRX;
+using System.Data;
+using System.Runtime.Remoting.Messaging;
+using SalesforceDLForExcel.Logging;
 
 
 namespace SalesforceDLForExcel
@@ -86,11 +89,11 @@ namespace SalesforceDLForExcel
         /// </summary>
         void button2_Click(object sender, EventArgs e)
         {
-            Action Step = DataRetrieval;
+            Action Step = getReports;
             loadingChanged(true);
             // Retrieval runs on a thread-pool thread, with DataStep as the completion callback;
             // the controls are locked first so the user cannot start a second run meanwhile.
-            Step.BeginInvoke(DataStep, null);
+            Step.BeginInvoke(reportCatalogLoaded, null);
         }
         /// <summary>
         /// User finished editing the query and wants to load all of those reports
@@ -98,8 +101,6 @@ namespace SalesforceDLForExcel
         void button4_Click(object sender, EventArgs e)
         {
             hUkTURRMrD = true;//allow it to load
-            ReportState.Flags.LoadRequested = true;
-            QueryState.Flags.QueryConfirmed = true;
             hjGTVZikPp.Enabled = false;//can't change the query while its loading the reports
             progress(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(9516), "", 100, 100, false, true);
         }
@@ -131,11 +132,27 @@ namespace SalesforceDLForExcel
             this.cwET1unn0R.Visible = false;
             this.aiPaMJQDaX.Visible = true;
             this.vSnTSauasu.Visible = false;
-            Salesforce.Query = new Soql.QueryBuilder();
+            Salesforce.Query = new SoqlBuilder.SoqlQuery();
             Salesforce.Query.SetWholeQueryString(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(15678) + EscapeQueryValue(mFNTuXbjQ0.Text) + T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(15890));
             string throwaway;
             // The out value is not used; completion is handled in RetrieveDataCompleted.
             new Salesforce.DownloadDelegate(Salesforce.RetrieveData).BeginInvoke(false, false, out throwaway, false, new AsyncCallback(RetrieveDataCompleted), null);
+        }
+        /// <summary>
+        /// Shows the reports the search query returned in the grid
+        /// </summary>
+        void RetrieveDataCompleted(IAsyncResult result)
+        {
+            string error;
+            DataTable reports = ((Salesforce.DownloadDelegate)((AsyncResult)result).AsyncDelegate).EndInvoke(out error, result);
+            if (!string.IsNullOrEmpty(error))
+                Logger.ShowError(error, "");
+            this.Invoke(new Action(() =>
+            {
+                ClearReportGrid();
+                LnfTd76v9e.DataSource = reports;
+            }));
+            loadingChanged(false);
         }
         /// <summary>
         /// Escapes a value so it can be placed inside a quoted query literal

@@ -30,7 +30,7 @@ namespace SalesforceDLForExcel
                 if (error != "")
                 {
                     Logger.ShowError(error, "");
-                    SetControlsState(false);
+                    loadingChanged(false);
                     return;
                 }
                 List<string> fieldNames = new List<string>();
@@ -44,7 +44,7 @@ namespace SalesforceDLForExcel
                     fieldNames.Add(id);
                 }
 
-                Salesforce.Query = new CustomQuery();
+                Salesforce.Query = new SoqlBuilder.SoqlQuery();
                 string query = "SELECT ";
                 foreach (string fieldName in fieldNames)
                 {
@@ -58,7 +58,7 @@ namespace SalesforceDLForExcel
                 var reports = Salesforce.RetrieveData(false, false, out error, false);
                 if (reports == null)
                 {
-                    SetControlsState(false);
+                    loadingChanged(false);
                     return;
                 }
                 // An empty result may come back without its columns, so these three are added
@@ -75,7 +75,7 @@ namespace SalesforceDLForExcel
 
                 // This callback runs off the UI thread, so list binding is marshalled to the form
                 // with Invoke.
-                this.Invoke(new Action(BindReportList));
+                this.Invoke(new Action(ConfigureReportGrid));
 
                 // This is a nested scan that pairs every field row with every report row whose
                 // DeveloperName equals the field's QualifiedApiName. Each match adds one entry, so
@@ -114,22 +114,27 @@ namespace SalesforceDLForExcel
                 }
 
                 this.Invoke(new Action(FinishProgress));
-                ShowStatus("", "", 100d, 100d, true, false);
+                progress("", "", 100d, 100d, true, false);
                 // Controls are re-enabled on every exit path, including errors, so the form never
                 // stays locked.
-                SetControlsState(false);
+                loadingChanged(false);
             }
             catch (Exception ex)
             {
                 Logger.LogException(ex);
                 Logger.ShowError(ex.Message, "");
-                SetControlsState(false);
+                loadingChanged(false);
             }
+        }
+        void FinishProgress()
+        {
+            LnfTd76v9e.DataSource = null;
+            LnfTd76v9e.DataSource = rb6TwpKeid;
         }
         void ReportList_DoubleClick(object sender, EventArgs e)
         {
             if (cwET1unn0R.SelectedItem != null)
-                PerformDefaultAction();
+                selectButton_Click(sender, e);
 
         }
         void ReportList_SelectedIndexChanged(object sender, EventArgs e)
@@ -166,8 +171,8 @@ namespace SalesforceDLForExcel
             if (dr != DialogResult.Yes)
                 return;
 
-            SetControlsState(true);
-            ShowStatus("Showing only a few records to show the result. Full records will be copied to clipboard.", "", 1d, 100d, false, true);
+            loadingChanged(true);
+            progress("Showing only a few records to show the result. Full records will be copied to clipboard.", "", 1d, 100d, false, true);
 
             // Either the list or the grid is visible. The list path builds one query, and the grid
             // path passes the bound row objects.
@@ -175,7 +180,7 @@ namespace SalesforceDLForExcel
             {
                 if (cwET1unn0R.SelectedItems.Count == 0)
                 {
-                    SetControlsState(false);
+                    loadingChanged(false);
                     return;
                 }
 
@@ -183,7 +188,7 @@ namespace SalesforceDLForExcel
                 if (cwET1unn0R.SelectedItems.Count > 10)
                 {
                     Logger.ShowError("As Salesforce limits the size of a query, we implemented to handle error per some amount of the query.\n You asked to copy more than 10 queries. this operation would make many errors instead of copying the query.\n So, We block this way. If you think this as a wrong block, please let us know. we will revise.", "");
-                    SetControlsState(false);
+                    loadingChanged(false);
                     return;
                 }
 
@@ -203,7 +208,7 @@ namespace SalesforceDLForExcel
             // If no cell has been selected, exit the method.
             if (LnfTd76v9e.SelectedCells.Count == 0)
             {
-                SetControlsState(false);
+                loadingChanged(false);
                 return;
             }
 
@@ -212,7 +217,7 @@ namespace SalesforceDLForExcel
             if (LnfTd76v9e.SelectedRows.Count > 10)
             {
                 Logger.ShowError("As Salesforce limits the size of a query, we implemented to handle error per some amount of the query.\n You asked to copy more than 10 queries. this operation would make many errors instead of copying the query.\n So, We block this way. If you think this as a wrong block, please let us know. we will revise.", "");
-                SetControlsState(false);
+                loadingChanged(false);
                 return;
             }
 
@@ -231,6 +236,67 @@ namespace SalesforceDLForExcel
             }
 
             new Func<List<dynamic>, Dictionary<string, bool>>(CopyReports).BeginInvoke(reportsToCopy, new AsyncCallback(OnCopyCompleted), null);
+        }
+        /// <summary>
+        /// Runs the query over the chosen reports and gives back the result as tab-separated lines,
+        /// the column names first.
+        /// </summary>
+        List<string> CopyReportsByQuery(string soql)
+        {
+            List<string> lines = new List<string>();
+            string error;
+            Salesforce.Query = new SoqlBuilder.SoqlQuery();
+            Salesforce.Query.SetWholeQueryString(soql);
+            DataTable reports = Salesforce.RetrieveData(false, false, out error, true);
+            if (!string.IsNullOrEmpty(error))
+                Logger.ShowError(error, "");
+            if (reports == null)
+                return lines;
+            lines.Add(string.Join("\t", reports.Columns.Cast<DataColumn>().Select(c => c.ColumnName)));
+            foreach (DataRow row in reports.Rows)
+                lines.Add(string.Join("\t", row.ItemArray));
+            return lines;
+        }
+        /// <summary>
+        /// Each report row as one tab-separated line, marked true when it came from a table row.
+        /// </summary>
+        Dictionary<string, bool> CopyReports(List<dynamic> reports)
+        {
+            Dictionary<string, bool> copied = new Dictionary<string, bool>();
+            foreach (object report in reports)
+            {
+                DataRowView row = report as DataRowView;
+                if (row != null)
+                    copied[string.Join("\t", row.Row.ItemArray)] = true;
+                else if (report != null)
+                    copied[report.ToString()] = false;
+            }
+            return copied;
+        }
+        /// <summary>
+        /// Puts the copied reports on the clipboard, on the UI thread as the clipboard requires.
+        /// </summary>
+        void OnCopyCompleted(IAsyncResult result)
+        {
+            try
+            {
+                object worker = ((AsyncResult)result).AsyncDelegate;
+                IEnumerable<string> lines;
+                if (worker is Func<string, List<string>>)
+                    lines = ((Func<string, List<string>>)worker).EndInvoke(result);
+                else
+                    lines = ((Func<List<dynamic>, Dictionary<string, bool>>)worker).EndInvoke(result).Keys;
+                string text = string.Join(Environment.NewLine, lines);
+                if (text != "")
+                    this.Invoke(new Action(() => Clipboard.SetText(text)));
+            }
+            catch (Exception ex)
+            {
+                Logger.LogException(ex);
+                Logger.ShowError(ex.Message, "");
+            }
+            progress("", "", 100d, 100d, true, false);
+            loadingChanged(false);
         }
     }
 }

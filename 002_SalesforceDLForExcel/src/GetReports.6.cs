@@ -35,6 +35,7 @@ namespace SalesforceDLForExcel
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void GetReports_Load(object sender, EventArgs e)
         {
+            button2_Click(sender, e);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

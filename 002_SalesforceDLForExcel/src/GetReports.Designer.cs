@@ -38,7 +38,7 @@ namespace SalesforceDLForExcel
             this.TLLT832y5n.TabIndex = 17;
             this.TLLT832y5n.Text = "Check/UnCheck";
             this.TLLT832y5n.UseVisualStyleBackColor = true;
-            this.TLLT832y5n.CheckedChanged += new System.EventHandler(this.ntNTCGXYcb);
+            this.TLLT832y5n.CheckedChanged += new System.EventHandler(this.optLvl_CheckedChanged);
             // 
             // mFNTuXbjQ0
             // 
@@ -48,7 +48,7 @@ namespace SalesforceDLForExcel
             this.mFNTuXbjQ0.Name = "SoqlTable";
             this.mFNTuXbjQ0.Size = new System.Drawing.Size(484, 20);
             this.mFNTuXbjQ0.TabIndex = 2;
-            this.mFNTuXbjQ0.TextChanged += new System.EventHandler(this.sm8TM1wAQg);
+            this.mFNTuXbjQ0.TextChanged += new System.EventHandler(this.textBox1_TextChanged);
             // 
             // QyBTFcJI76
             // 
@@ -59,7 +59,7 @@ namespace SalesforceDLForExcel
             this.QyBTFcJI76.TabIndex = 3;
             this.QyBTFcJI76.Text = "GET";
             this.QyBTFcJI76.UseVisualStyleBackColor = true;
-            this.QyBTFcJI76.Click += new System.EventHandler(this.N7iTJOEINN);
+            this.QyBTFcJI76.Click += new System.EventHandler(this.button3_Click);
             // 
             // vSnTSauasu
             // 
@@ -82,7 +82,6 @@ namespace SalesforceDLForExcel
             this.JUkTx0Qpkb.TabIndex = 14;
             this.JUkTx0Qpkb.Text = "Create new Excel sheet";
             this.JUkTx0Qpkb.UseVisualStyleBackColor = true;
-            this.JUkTx0Qpkb.CheckedChanged += new System.EventHandler(this.iuTT0wWt19);
             // 
             // Au1TgWs5ub
             // 
@@ -94,7 +93,7 @@ namespace SalesforceDLForExcel
             this.Au1TgWs5ub.TabIndex = 15;
             this.Au1TgWs5ub.Text = "Cancel";
             this.Au1TgWs5ub.UseVisualStyleBackColor = false;
-            this.Au1TgWs5ub.Click += new System.EventHandler(this.gwSTqPHUO2);
+            this.Au1TgWs5ub.Click += new System.EventHandler(this.cancelButtonClick);
             // 
             // rYBTO24MFI
             // 
@@ -106,7 +105,7 @@ namespace SalesforceDLForExcel
             this.rYBTO24MFI.TabIndex = 4;
             this.rYBTO24MFI.Text = "Close";
             this.rYBTO24MFI.UseVisualStyleBackColor = true;
-            this.rYBTO24MFI.Click += new System.EventHandler(this.Fgmv8uY0Q3);
+            this.rYBTO24MFI.Click += new System.EventHandler(this.cancelButtonClick);
             // 
             // qUlTKAZ6Os
             // 
@@ -117,7 +116,7 @@ namespace SalesforceDLForExcel
             this.qUlTKAZ6Os.TabIndex = 5;
             this.qUlTKAZ6Os.Text = "Run";
             this.qUlTKAZ6Os.UseVisualStyleBackColor = true;
-            this.qUlTKAZ6Os.Click += new System.EventHandler(this.MOPvOY1EQ3);
+            this.qUlTKAZ6Os.Click += new System.EventHandler(this.selectButton_Click);
             // 
             // hjGTVZikPp
             // 
@@ -128,7 +127,7 @@ namespace SalesforceDLForExcel
             this.hjGTVZikPp.TabIndex = 6;
             this.hjGTVZikPp.Text = "Close";
             this.hjGTVZikPp.UseVisualStyleBackColor = true;
-            this.hjGTVZikPp.Click += new System.EventHandler(this.cklvzhj6hZ);
+            this.hjGTVZikPp.Click += new System.EventHandler(this.button4_Click);
             // 
             // cwET1unn0R
             // 
@@ -141,8 +140,8 @@ namespace SalesforceDLForExcel
             this.cwET1unn0R.SelectionMode = System.Windows.Forms.SelectionMode.MultiExtended;
             this.cwET1unn0R.Size = new System.Drawing.Size(565, 251);
             this.cwET1unn0R.TabIndex = 4;
-            this.cwET1unn0R.SelectedIndexChanged += new System.EventHandler(this.FJATT4XyNy);
-            this.cwET1unn0R.DoubleClick += new System.EventHandler(this.gw9Tvop9Fs);
+            this.cwET1unn0R.SelectedIndexChanged += new System.EventHandler(this.ReportList_SelectedIndexChanged);
+            this.cwET1unn0R.DoubleClick += new System.EventHandler(this.ReportList_DoubleClick);
             // 
             // LnfTd76v9e
             // 
@@ -160,9 +159,6 @@ namespace SalesforceDLForExcel
             this.LnfTd76v9e.Size = new System.Drawing.Size(566, 250);
             this.LnfTd76v9e.TabIndex = 16;
             this.LnfTd76v9e.Visible = false;
-            this.LnfTd76v9e.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.BYDTmSKuBy);
-            this.LnfTd76v9e.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.Kd8TnxADqr);
-            this.LnfTd76v9e.CellMouseUp += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.sffTi7jQK4);
             // 
             // eEWT3cjbC0
             // 
@@ -221,7 +217,7 @@ namespace SalesforceDLForExcel
             this.PC3TWTM4XZ.Size = new System.Drawing.Size(25, 25);
             this.PC3TWTM4XZ.TabIndex = 24;
             this.PC3TWTM4XZ.UseVisualStyleBackColor = true;
-            this.PC3TWTM4XZ.Click += new System.EventHandler(this.gpVThOVh4x);
+            this.PC3TWTM4XZ.Click += new System.EventHandler(this.button2_Click);
             // 
             // aiPaMJQDaX
             // 
@@ -233,7 +229,7 @@ namespace SalesforceDLForExcel
             this.aiPaMJQDaX.Text = "PopulateFieldByExtCol";
             this.aiPaMJQDaX.UseVisualStyleBackColor = true;
             this.aiPaMJQDaX.Visible = false;
-            this.aiPaMJQDaX.Click += new System.EventHandler(this.ebwT5PPRCm);
+            this.aiPaMJQDaX.Click += new System.EventHandler(this.CopyButton_Click);
             // 
             // GtnaJKCaie
             // 
@@ -265,14 +261,13 @@ namespace SalesforceDLForExcel
             this.Controls.Add(this.rYBTO24MFI);
             this.Controls.Add(this.LnfTd76v9e);
             this.DataBindings.Add(new System.Windows.Forms.Binding("Location", global::SalesforceDLForExcel.Properties.Settings.Default, "GetReportsDlgLocation", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
-            this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
+            this.Icon = System.Drawing.SystemIcons.Application;
             this.Location = global::SalesforceDLForExcel.Properties.Settings.Default.GetReportsDlgLocation;
             this.MinimumSize = new System.Drawing.Size(430, 295);
             this.Name = "GetReports";
             this.Text = "Reports";
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.IlwTESaaDA);
-            this.Load += new System.EventHandler(this.g3CTGmQtyt);
-            this.Paint += new System.Windows.Forms.PaintEventHandler(this.gMoTR6M8c4);
+            this.Load += new System.EventHandler(this.GetReports_Load);
+            this.Paint += new System.Windows.Forms.PaintEventHandler(this.Panel1_Paint);
             ((System.ComponentModel.ISupportInitialize)(this.LnfTd76v9e)).EndInit();
             this.qkyTDtBZ4h.ResumeLayout(false);
             this.qkyTDtBZ4h.PerformLayout();
@@ -294,11 +289,6 @@ namespace SalesforceDLForExcel
         private void EnableCopyButton()
         {
             this.hjGTVZikPp.Enabled = true;
-        }
-
-        private void CallNext()
-        {
-            sZLvSHbePw();
         }
     }
 }

@@ -6,8 +6,8 @@ using System.Windows.Forms;
 using System.ServiceModel;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
-using i18n = SalesforceDLForExcel.Internationalization;
 using System.Xml.XPath;
+using VDbRfB6YPIoiOQclwRX;
 
 namespace SalesforceDLForExcel
 {
@@ -17,8 +17,10 @@ namespace SalesforceDLForExcel
         private const int HTCLIENT = 1;
         private const int HTCAPTION = 2;
 
-        private bool getData;
-        private List<object> rows;
+        private bool hUkTURRMrD;
+        private List<object> rb6TwpKeid;
+        private bool pPHT96yYSM;
+        private bool eUbTQOMD5R;
         private bool keepSizeBool;
         private bool dragging;
         private int formHeight;
@@ -32,27 +34,33 @@ namespace SalesforceDLForExcel
 
         public String ReportId;
 
-        private IContainer components;
-        private Button closeButton;
-        private Button selectButton;
-        private Button cancelButton;
-        private ListBox reportListBox;
-        private TextBox queryTextBox;
-        private Button refreshButton;
-        private Label countLabel;
-        private CheckBox showFilterCheckBox;
-        private Button filterButton;
-        private DataGridView reportGrid;
-        private DataGridViewTextBoxColumn nameColumn;
-        private DataGridViewTextBoxColumn idColumn;
-        private CheckBox optionCheckBox;
-        private Button searchButton;
-        private TextBox searchTextBox;
-        private Label searchLabel;
-        private StatusStrip statusStrip;
-        private ToolStripProgressBar progressBar;
-        private Button autofitButton;
-        private SpringLabel filterLabel;
+        private IContainer fdNTeYSBa8;
+        private Button rYBTO24MFI;
+        private Button qUlTKAZ6Os;
+        private Button hjGTVZikPp;
+        private ListBox cwET1unn0R;
+        private TextBox ywvTtGbE9T;
+        private Button QyBTFcJI76;
+        private Label CwoTHugrdA;
+        private CheckBox TLLT832y5n;
+        private Button PC3TWTM4XZ;
+        private DataGridView LnfTd76v9e;
+        private DataGridViewTextBoxColumn eEWT3cjbC0;
+        private DataGridViewTextBoxColumn DalTof2YX3;
+        private CheckBox JUkTx0Qpkb;
+        private Button aiPaMJQDaX;
+        private TextBox mFNTuXbjQ0;
+        private Label vSnTSauasu;
+        private StatusStrip qkyTDtBZ4h;
+        private ToolStripProgressBar uXXTzPl1yn;
+        private Button Au1TgWs5ub;
+        private SpringLabel GtnaJKCaie;
+
+        public GetReports(bool selectOnly)
+        {
+            this.InitializeComponent();
+            this.selectOnly = selectOnly;
+        }
 
         protected override void WndProc(ref Message m)
         {
@@ -69,14 +77,14 @@ namespace SalesforceDLForExcel
 
         private void selectButton_Click(object sender, EventArgs e)
         {
-            if (reportListBox.Visible)
+            if (cwET1unn0R.Visible)
             {
-                if (reportListBox.SelectedItem == null)
+                if (cwET1unn0R.SelectedItem == null)
                     return;
 
-                if (selectOnly && reportListBox.SelectedItems.Count > 1)
+                if (selectOnly && cwET1unn0R.SelectedItems.Count > 1)
                 {
-                    MessageBox.Show(i18n.GetTranslation("cselect_toomuchtext"));
+                    MessageBox.Show(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15("cselect_toomuchtext"));
                     return;
                 }
             }
@@ -84,14 +92,14 @@ namespace SalesforceDLForExcel
             {
                 // The grid check assumes cells are selected a whole row at a time, with four cells
                 // per row, so fewer than four means no full row is chosen.
-                if (reportGrid.SelectedCells.Count < 4)
+                if (LnfTd76v9e.SelectedCells.Count < 4)
                     return;
 
                 // More than eight cells is read as more than one row (two rows of four), which
                 // select-only mode refuses.
-                if (selectOnly && reportGrid.SelectedCells.Count > 8)
+                if (selectOnly && LnfTd76v9e.SelectedCells.Count > 8)
                 {
-                    MessageBox.Show(i18n.GetTranslation("cselect_toomuchtext"));
+                    MessageBox.Show(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15("cselect_toomuchtext"));
                     return;
                 }
             }
@@ -101,26 +109,25 @@ namespace SalesforceDLForExcel
 
         private void SelectReports()
         {
-            SetWorking(true);
+            loadingChanged(true);
 
             // The cancel flags are reset before each run so that a cancel from an earlier fetch
             // does not stop this one.
-            ReportData.Cancelled = false;
-            getData = false;
+            hUkTURRMrD = false;
             Salesforce.DataReceivingCancelled = false;
 
             List<dynamic> selected = new List<dynamic>();
 
-            if (reportListBox.Visible)
+            if (cwET1unn0R.Visible)
             {
-                foreach (dynamic item in reportListBox.SelectedItems)
+                foreach (dynamic item in cwET1unn0R.SelectedItems)
                 {
                     selected.Add(item);
                 }
 
                 if (selectOnly)
                 {
-                    ReportId = selected[0].Id;
+                    ReportId = selected[0].reportId;
                     Close();
                     return;
                 }
@@ -128,7 +135,7 @@ namespace SalesforceDLForExcel
             else
             {
                 // Several selected cells can share one row, so each row is added only once.
-                foreach (DataGridViewCell cell in reportGrid.SelectedCells)
+                foreach (DataGridViewCell cell in LnfTd76v9e.SelectedCells)
                 {
                     if (!selected.Contains(cell.OwningRow))
                         selected.Add(cell.OwningRow);
@@ -146,7 +153,7 @@ namespace SalesforceDLForExcel
 
             // Fetching runs on a thread-pool thread so the dialog stays responsive;
             // GetRowsCompleted is called when it finishes.
-            new Func<List<Object>, bool>(GetRows).BeginInvoke(selected, new AsyncCallback(GetRowsCompleted), null);
+            new Func<List<Object>, bool>(ImportReports).BeginInvoke(selected, new AsyncCallback(showProgress), null);
         }
     }
 }

@@ -16,46 +16,50 @@ namespace SalesforceDLForExcel
             this.components = new System.ComponentModel.Container();
             var checkBoxProperties = new PresentationControls.CheckBoxProperties();
             var componentResourceManager = new ComponentResourceManager(typeof(Get_SOQL));
-            this.textBox7 = new TextBox();
-            this.okButton = new Button();
+            this.jrLGEQqHw7 = new TextBox();
+            this.M2ZGvvQb8i = new Button();
             this.cancelBtn = new Button();
-            this.valueCheckBoxComboBox = new PresentationControls.CheckBoxComboBox();
-            this.templateComboBox = new ComboBox();
+            this.fZeGqL18qO = new PresentationControls.CheckBoxComboBox();
+            this.rcCGaV1ac8 = new ComboBox();
             this.label1 = new Label();
             this.label7 = new Label();
             this.label6 = new Label();
-            this.templatesBox = new ComboBox();
-            this.soapSobjectsBox = new ComboBox();
-            this.popListDifferenceFormatCode = new ComboBox();
-            this.valueDateTimePicker = new DateTimePicker();
-            this.templateNameTextBox = new TextBox();
-            this.clearSearchableFieldsButton = new Button();
-            this.labelsCheckBox = new CheckBox();
-            this.renderJSONNamespacesCheckbox = new CheckBox();
+            this.AMjGmhfTFQ = new ComboBox();
+            this.wbsGnSj56F = new ComboBox();
+            this.fmDGiSX1Aj = new ComboBox();
+            this.njsGCChpIP = new DateTimePicker();
+            this.HdNG4L4yUu = new TextBox();
+            this.zfCGGo7ys1 = new Button();
+            this.lKMGhYwHee = new CheckBox();
+            this.Use_Api_Names = new CheckBox();
             this.toolTip = new ToolTip(this.components);
-            this.saveSoqlToListBox = new Button();
-            this.deleteSoqlStatement = new Button();
-            this.updateSoqlStatement = new Button();
-            this.btn_Play = new Button();
-            this.btn_Clear = new Button();
-            this.statementButton = new Button();
+            this.yfSGTv63eX = new Button();
+            this.CR9GfevIQC = new Button();
+            this.wBAGs4D7t9 = new Button();
+            this.JQbG0fJCOp = new Button();
+            this.GHaGySx4sa = new Button();
+            this.ct3GZmG93W = new Button();
             this.playButton = new Button();
             this.limitToNFromFrom = new CheckBox();
             this.execSqlReadControlsButton = new Button();
-            this.genSOQLCheckbox = new CheckBox();
-            this.scintilla1 = new ScintillaNET.Scintilla();
-            this.hiddenTextBox = new TextBox();
-            this.addFieldButton = new Button();
-            this.clauseTextBox = new TextBox();
+            this.ugpGYbJ9QN = new CheckBox();
+            this.lvgGIlvitU = new ScintillaNET.Scintilla();
+            this.aNYGRRoWha = new TextBox();
+            this.O3fG5yEZqm = new Button();
+            this.gIPG670cDf = new TextBox();
             this.label11 = new Label();
             this.chkRefreshLargeOnly = new CheckBox();
             this.statusBar = new StatusStrip();
-            this.progressBar = new ToolStripProgressBar();
-            this.statusBarLabel = new SpringLabel();
+            this.g7bGjscpur = new ToolStripProgressBar();
+            this.JA5GlDS0VG = new SpringLabel();
             this.splitContainer1 = new SplitContainer();
-            this.soapSobjectsFilter = new TextBox();
-            this.soapSobjectsList = new ListBoxCorrectlyReactingToKeys();
-            this.textBox1 = new TextBox();
+            this.oMqG9Uwq4C = new TextBox();
+            this.I7wGQB1shY = new ListBoxCorrectlyReactingToKeys();
+            this.mLmGXwkmhF = new TextBox();
+            this.label2 = new Label();
+            this.geaGU6EBxa = new CheckBox();
+            this.kkhGwReiOs = new CheckBox();
+            this.buttonHelp = new Button();
             this.statusBar.SuspendLayout();
             ((ISupportInitialize) this.splitContainer1).BeginInit();
             this.splitContainer1.Panel1.SuspendLayout();
@@ -65,22 +69,22 @@ namespace SalesforceDLForExcel
             // 
             // textBox7
             // 
-            this.textBox7.Location = new System.Drawing.Point(632, 33);
-            this.textBox7.Name = "textBox7";
-            this.textBox7.Size = new System.Drawing.Size(167, 20);
-            this.textBox7.TabIndex = 5;
-            this.textBox7.TextChanged += new System.EventHandler(this.textBox7_TextChanged);
+            this.jrLGEQqHw7.Location = new System.Drawing.Point(632, 33);
+            this.jrLGEQqHw7.Name = "textBox7";
+            this.jrLGEQqHw7.Size = new System.Drawing.Size(167, 20);
+            this.jrLGEQqHw7.TabIndex = 5;
+            this.jrLGEQqHw7.TextChanged += new System.EventHandler(this.RefreshQuery_TextChanged);
             // 
             // okButton
             // 
-            this.okButton.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
-            this.okButton.Location = new System.Drawing.Point(808, 371);
-            this.okButton.Name = "okButton";
-            this.okButton.Size = new System.Drawing.Size(75, 23);
-            this.okButton.TabIndex = 4;
-            this.okButton.Text = "OK";
-            this.okButton.UseVisualStyleBackColor = true;
-            this.okButton.Click += new System.EventHandler(this.okButton_Click);
+            this.M2ZGvvQb8i.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
+            this.M2ZGvvQb8i.Location = new System.Drawing.Point(808, 371);
+            this.M2ZGvvQb8i.Name = "okButton";
+            this.M2ZGvvQb8i.Size = new System.Drawing.Size(75, 23);
+            this.M2ZGvvQb8i.TabIndex = 4;
+            this.M2ZGvvQb8i.Text = "OK";
+            this.M2ZGvvQb8i.UseVisualStyleBackColor = true;
+            this.M2ZGvvQb8i.Click += new System.EventHandler(this.button3_Click);
             // 
             // cancelBtn
             // 
@@ -92,35 +96,35 @@ namespace SalesforceDLForExcel
             this.cancelBtn.TabIndex = 4;
             this.cancelBtn.Text = "Cancel";
             this.cancelBtn.UseVisualStyleBackColor = true;
-            this.cancelBtn.Click += new System.EventHandler(this.cancelBtn_Click);
+            this.cancelBtn.Click += new System.EventHandler(this.comboBoxCancel_Click);
             // 
             // valueCheckBoxComboBox
             // 
             checkBoxProperties.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.valueCheckBoxComboBox.CheckBoxProperties = checkBoxProperties;
-            this.valueCheckBoxComboBox.DisplayMemberSingleItem = "";
-            this.valueCheckBoxComboBox.ForeColor = Color.Black;
-            this.valueCheckBoxComboBox.FormattingEnabled = true;
-            this.valueCheckBoxComboBox.Location = new System.Drawing.Point(632, 33);
-            this.valueCheckBoxComboBox.Name = "valueCheckBoxComboBox";
-            this.valueCheckBoxComboBox.Size = new System.Drawing.Size(167, 21);
-            this.valueCheckBoxComboBox.TabIndex = 5;
-            this.valueCheckBoxComboBox.Visible = false;
-            this.valueCheckBoxComboBox.CheckBoxCheckedChanged +=
-                new System.EventHandler(this.valueCheckBoxComboBox_CheckBoxCheckedChanged);
-            this.valueCheckBoxComboBox.SelectedIndexChanged +=
-                new System.EventHandler(this.valueCheckBoxComboBox_SelectedIndexChanged);
+            this.fZeGqL18qO.CheckBoxProperties = checkBoxProperties;
+            this.fZeGqL18qO.DisplayMemberSingleItem = "";
+            this.fZeGqL18qO.ForeColor = Color.Black;
+            this.fZeGqL18qO.FormattingEnabled = true;
+            this.fZeGqL18qO.Location = new System.Drawing.Point(632, 33);
+            this.fZeGqL18qO.Name = "valueCheckBoxComboBox";
+            this.fZeGqL18qO.Size = new System.Drawing.Size(167, 21);
+            this.fZeGqL18qO.TabIndex = 5;
+            this.fZeGqL18qO.Visible = false;
+            this.fZeGqL18qO.CheckBoxCheckedChanged +=
+                new System.EventHandler(this.RefreshQuery_ValueChanged);
+            this.fZeGqL18qO.SelectedIndexChanged +=
+                new System.EventHandler(this.IgnoredEvent);
             // 
             // templateComboBox
             // 
-            this.templateComboBox.FormattingEnabled = true;
-            this.templateComboBox.Location = new System.Drawing.Point(632, 33);
-            this.templateComboBox.Name = "templateComboBox";
-            this.templateComboBox.Size = new System.Drawing.Size(167, 21);
-            this.templateComboBox.TabIndex = 5;
-            this.templateComboBox.Visible = false;
-            this.templateComboBox.SelectedIndexChanged +=
-                new System.EventHandler(this.templateComboBox_SelectedIndexChanged);
+            this.rcCGaV1ac8.FormattingEnabled = true;
+            this.rcCGaV1ac8.Location = new System.Drawing.Point(632, 33);
+            this.rcCGaV1ac8.Name = "templateComboBox";
+            this.rcCGaV1ac8.Size = new System.Drawing.Size(167, 21);
+            this.rcCGaV1ac8.TabIndex = 5;
+            this.rcCGaV1ac8.Visible = false;
+            this.rcCGaV1ac8.SelectedIndexChanged +=
+                new System.EventHandler(this.RefreshQuery_ValueChanged);
             // 
             // label1
             // 
@@ -139,7 +143,7 @@ namespace SalesforceDLForExcel
             this.label7.Name = "label7";
             this.label7.Size = new System.Drawing.Size(208, 13);
             this.label7.TabIndex = 0;
-            this.label7.Text = "Template Name (No Spaces or Special Characters)";
+            this.label7.Text = "Object";
             // 
             // label6
             // 
@@ -148,94 +152,93 @@ namespace SalesforceDLForExcel
             this.label6.Name = "label6";
             this.label6.Size = new System.Drawing.Size(183, 13);
             this.label6.TabIndex = 0;
-            this.label6.Text = "Select Operator From Fields List To Add Those";
+            this.label6.Text = "Where";
             // 
             // templatesBox
             // 
-            this.templatesBox.FormattingEnabled = true;
-            this.templatesBox.Location = new System.Drawing.Point(6, 32);
-            this.templatesBox.Name = "templatesBox";
-            this.templatesBox.Size = new System.Drawing.Size(241, 21);
-            this.templatesBox.Sorted = true;
-            this.templatesBox.TabIndex = 2;
-            this.templatesBox.SelectedIndexChanged +=
-                new System.EventHandler(this.templatesBox_SelectedIndexChanged);
+            this.AMjGmhfTFQ.FormattingEnabled = true;
+            this.AMjGmhfTFQ.Location = new System.Drawing.Point(6, 32);
+            this.AMjGmhfTFQ.Name = "templatesBox";
+            this.AMjGmhfTFQ.Size = new System.Drawing.Size(241, 21);
+            this.AMjGmhfTFQ.Sorted = true;
+            this.AMjGmhfTFQ.TabIndex = 2;
+            this.AMjGmhfTFQ.SelectedIndexChanged +=
+                new System.EventHandler(this.cmbObject_SelectedIndexChanged);
             // 
             // soapSobjectsBox
             // 
-            this.soapSobjectsBox.FormattingEnabled = true;
-            this.soapSobjectsBox.Location = new System.Drawing.Point(253, 32);
-            this.soapSobjectsBox.Name = "soapSobjectsBox";
-            this.soapSobjectsBox.Size = new System.Drawing.Size(239, 21);
-            this.soapSobjectsBox.Sorted = true;
-            this.soapSobjectsBox.TabIndex = 3;
-            this.soapSobjectsBox.SelectedIndexChanged +=
-                new System.EventHandler(this.soapSobjectsBox_SelectedIndexChanged);
+            this.wbsGnSj56F.FormattingEnabled = true;
+            this.wbsGnSj56F.Location = new System.Drawing.Point(253, 32);
+            this.wbsGnSj56F.Name = "soapSobjectsBox";
+            this.wbsGnSj56F.Size = new System.Drawing.Size(239, 21);
+            this.wbsGnSj56F.TabIndex = 3;
+            this.wbsGnSj56F.SelectedIndexChanged +=
+                new System.EventHandler(this.comboBoxWhereField_SelectedIndexChanged);
             // 
             // popListDifferenceFormatCode
             // 
-            this.popListDifferenceFormatCode.FormattingEnabled = true;
-            this.popListDifferenceFormatCode.Location = new System.Drawing.Point(498, 32);
-            this.popListDifferenceFormatCode.Name = "popListDifferenceFormatCode";
-            this.popListDifferenceFormatCode.Size = new System.Drawing.Size(128, 21);
-            this.popListDifferenceFormatCode.TabIndex = 4;
-            this.popListDifferenceFormatCode.SelectedIndexChanged +=
-                new System.EventHandler(this.popListDifferenceFormatCode_SelectedIndexChanged);
+            this.fmDGiSX1Aj.FormattingEnabled = true;
+            this.fmDGiSX1Aj.Location = new System.Drawing.Point(498, 32);
+            this.fmDGiSX1Aj.Name = "popListDifferenceFormatCode";
+            this.fmDGiSX1Aj.Size = new System.Drawing.Size(128, 21);
+            this.fmDGiSX1Aj.TabIndex = 4;
+            this.fmDGiSX1Aj.SelectedIndexChanged +=
+                new System.EventHandler(this.UpdateFieldsSelector);
             // 
             // valueDateTimePicker
             // 
-            this.valueDateTimePicker.CustomFormat = "";
-            this.valueDateTimePicker.Format = DateTimePickerFormat.Time;
-            this.valueDateTimePicker.Location = new System.Drawing.Point(632, 33);
-            this.valueDateTimePicker.Name = "valueDateTimePicker";
-            this.valueDateTimePicker.Size = new System.Drawing.Size(167, 20);
-            this.valueDateTimePicker.TabIndex = 6;
-            this.valueDateTimePicker.ValueChanged +=
-                new System.EventHandler(this.valueDateTimePicker_ValueChanged);
+            this.njsGCChpIP.CustomFormat = "";
+            this.njsGCChpIP.Format = DateTimePickerFormat.Short;
+            this.njsGCChpIP.Location = new System.Drawing.Point(632, 33);
+            this.njsGCChpIP.Name = "valueDateTimePicker";
+            this.njsGCChpIP.Size = new System.Drawing.Size(167, 20);
+            this.njsGCChpIP.TabIndex = 6;
+            this.njsGCChpIP.ValueChanged +=
+                new System.EventHandler(this.RefreshQuery_ValueChanged);
             // 
             // templateNameTextBox
             // 
-            this.templateNameTextBox.Location = new System.Drawing.Point(632, 33);
-            this.templateNameTextBox.Name = "templateNameTextBox";
-            this.templateNameTextBox.Size = new System.Drawing.Size(167, 20);
-            this.templateNameTextBox.TabIndex = 8;
-            this.templateNameTextBox.Visible = false;
-            this.templateNameTextBox.TextChanged += new System.EventHandler(this.templateNameTextBox_TextChanged);
+            this.HdNG4L4yUu.Location = new System.Drawing.Point(632, 33);
+            this.HdNG4L4yUu.Name = "templateNameTextBox";
+            this.HdNG4L4yUu.Size = new System.Drawing.Size(167, 20);
+            this.HdNG4L4yUu.TabIndex = 8;
+            this.HdNG4L4yUu.Visible = false;
+            this.HdNG4L4yUu.TextChanged += new System.EventHandler(this.RefreshQuery_TextChanged);
             // 
             // clearSearchableFieldsButton
             // 
-            this.clearSearchableFieldsButton.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
-            this.clearSearchableFieldsButton.Location = new System.Drawing.Point(889, 371);
-            this.clearSearchableFieldsButton.Name = "clearSearchableFieldsButton";
-            this.clearSearchableFieldsButton.Size = new System.Drawing.Size(75, 23);
-            this.clearSearchableFieldsButton.TabIndex = 11;
-            this.clearSearchableFieldsButton.Text = "Cancel";
-            this.clearSearchableFieldsButton.UseVisualStyleBackColor = true;
-            this.clearSearchableFieldsButton.Visible = false;
-            this.clearSearchableFieldsButton.Click += new System.EventHandler(this.clearSearchableFieldsButton_Click);
+            this.zfCGGo7ys1.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
+            this.zfCGGo7ys1.Location = new System.Drawing.Point(889, 371);
+            this.zfCGGo7ys1.Name = "clearSearchableFieldsButton";
+            this.zfCGGo7ys1.Size = new System.Drawing.Size(75, 23);
+            this.zfCGGo7ys1.TabIndex = 11;
+            this.zfCGGo7ys1.Text = "Cancel";
+            this.zfCGGo7ys1.UseVisualStyleBackColor = true;
+            this.zfCGGo7ys1.Visible = false;
+            this.zfCGGo7ys1.Click += new System.EventHandler(this.CancelRetrieveButton_Click);
             // 
             // labelsCheckBox
             // 
-            this.labelsCheckBox.AutoSize = true;
-            this.labelsCheckBox.Location = new System.Drawing.Point(673, 5);
-            this.labelsCheckBox.Name = "labelsCheckBox";
-            this.labelsCheckBox.Size = new System.Drawing.Size(52, 17);
-            this.labelsCheckBox.TabIndex = 15;
-            this.labelsCheckBox.Text = "Labels";
-            this.labelsCheckBox.UseVisualStyleBackColor = true;
-            this.labelsCheckBox.CheckedChanged += new System.EventHandler(this.labelsCheckBox_CheckedChanged);
+            this.lKMGhYwHee.AutoSize = true;
+            this.lKMGhYwHee.Checked = global::SalesforceDLForExcel.Properties.Settings.Default.GetDlgLabelCheckbox;
+            this.lKMGhYwHee.Location = new System.Drawing.Point(673, 5);
+            this.lKMGhYwHee.Name = "labelsCheckBox";
+            this.lKMGhYwHee.Size = new System.Drawing.Size(52, 17);
+            this.lKMGhYwHee.TabIndex = 15;
+            this.lKMGhYwHee.Text = "Labels";
+            this.lKMGhYwHee.UseVisualStyleBackColor = true;
+            this.lKMGhYwHee.CheckedChanged += new System.EventHandler(this.SortByLabelCheckBox_CheckedChanged);
             // 
             // renderJSONNamespacesCheckbox
             // 
-            this.renderJSONNamespacesCheckbox.AutoSize = true;
-            this.renderJSONNamespacesCheckbox.Location = new System.Drawing.Point(731, 5);
-            this.renderJSONNamespacesCheckbox.Name = "renderJSONNamespacesCheckbox";
-            this.renderJSONNamespacesCheckbox.Size = new System.Drawing.Size(68, 17);
-            this.renderJSONNamespacesCheckbox.TabIndex = 16;
-            this.renderJSONNamespacesCheckbox.Text = "Namespaces";
-            this.toolTip.SetToolTip(this.renderJSONNamespacesCheckbox, "This is only for rendering JSON and is enabled automatically when you run a query " +
-                                                        "with that format");
-            this.renderJSONNamespacesCheckbox.UseVisualStyleBackColor = true;
+            this.Use_Api_Names.AutoSize = true;
+            this.Use_Api_Names.Location = new System.Drawing.Point(731, 5);
+            this.Use_Api_Names.Name = "renderJSONNamespacesCheckbox";
+            this.Use_Api_Names.Size = new System.Drawing.Size(68, 17);
+            this.Use_Api_Names.TabIndex = 16;
+            this.Use_Api_Names.Text = "Include deleted";
+            this.toolTip.SetToolTip(this.Use_Api_Names, "Also query deleted and archived records");
+            this.Use_Api_Names.UseVisualStyleBackColor = true;
             // 
             // toolTip
             // 
@@ -244,69 +247,69 @@ namespace SalesforceDLForExcel
             // 
             // saveSoqlToListBox
             // 
-            this.saveSoqlToListBox.Image = global::SalesforceDLForExcel.Properties.Resources.AddImage;
-            this.saveSoqlToListBox.Location = new System.Drawing.Point(125, 55);
-            this.saveSoqlToListBox.Name = "saveSoqlToListBox";
-            this.saveSoqlToListBox.Size = new System.Drawing.Size(25, 25);
-            this.saveSoqlToListBox.TabIndex = 10;
-            this.toolTip.SetToolTip(this.saveSoqlToListBox, componentResourceManager.GetString("saveSoqlToListBox.ToolTip"));
-            this.saveSoqlToListBox.UseVisualStyleBackColor = true;
-            this.saveSoqlToListBox.Click += new System.EventHandler(this.saveSoqlToListBox_Click);
+            this.yfSGTv63eX.Image = global::SalesforceDLForExcel.Properties.Resources.AddImage;
+            this.yfSGTv63eX.Location = new System.Drawing.Point(125, 55);
+            this.yfSGTv63eX.Name = "saveSoqlToListBox";
+            this.yfSGTv63eX.Size = new System.Drawing.Size(25, 25);
+            this.yfSGTv63eX.TabIndex = 10;
+            this.toolTip.SetToolTip(this.yfSGTv63eX, "Save statement to list");
+            this.yfSGTv63eX.UseVisualStyleBackColor = true;
+            this.yfSGTv63eX.Click += new System.EventHandler(this.SaveQueryButton_Click);
             // 
             // deleteSoqlStatement
             // 
-            this.deleteSoqlStatement.Image = global::SalesforceDLForExcel.Properties.Resources.DeleteImage;
-            this.deleteSoqlStatement.Location = new System.Drawing.Point(166, 55);
-            this.deleteSoqlStatement.Name = "deleteSoqlStatement";
-            this.deleteSoqlStatement.Size = new System.Drawing.Size(25, 25);
-            this.deleteSoqlStatement.TabIndex = 11;
-            this.toolTip.SetToolTip(this.deleteSoqlStatement, "Remove selected statement from list");
-            this.deleteSoqlStatement.UseVisualStyleBackColor = true;
-            this.deleteSoqlStatement.Click += new System.EventHandler(this.deleteSoqlStatement_Click);
+            this.CR9GfevIQC.Image = global::SalesforceDLForExcel.Properties.Resources.DeleteImage;
+            this.CR9GfevIQC.Location = new System.Drawing.Point(166, 55);
+            this.CR9GfevIQC.Name = "deleteSoqlStatement";
+            this.CR9GfevIQC.Size = new System.Drawing.Size(25, 25);
+            this.CR9GfevIQC.TabIndex = 11;
+            this.toolTip.SetToolTip(this.CR9GfevIQC, "Remove selected statement from list");
+            this.CR9GfevIQC.UseVisualStyleBackColor = true;
+            this.CR9GfevIQC.Click += new System.EventHandler(this.IgnoredEvent);
             // 
             // updateSoqlStatement
             // 
-            this.updateSoqlStatement.Image = global::SalesforceDLForExcel.Properties.Resources.UpdateImage;
-            this.updateSoqlStatement.Location = new System.Drawing.Point(65, 55);
-            this.updateSoqlStatement.Name = "updateSoqlStatement";
-            this.updateSoqlStatement.Size = new System.Drawing.Size(25, 25);
-            this.updateSoqlStatement.TabIndex = 8;
-            this.toolTip.SetToolTip(this.updateSoqlStatement, "Update Statement");
-            this.updateSoqlStatement.UseVisualStyleBackColor = true;
-            this.updateSoqlStatement.Click += new System.EventHandler(this.updateSoqlStatement_Click);
+            this.wBAGs4D7t9.Image = global::SalesforceDLForExcel.Properties.Resources.UpdateImage;
+            this.wBAGs4D7t9.Location = new System.Drawing.Point(65, 55);
+            this.wBAGs4D7t9.Name = "updateSoqlStatement";
+            this.wBAGs4D7t9.Size = new System.Drawing.Size(25, 25);
+            this.wBAGs4D7t9.TabIndex = 8;
+            this.toolTip.SetToolTip(this.wBAGs4D7t9, "Update Statement");
+            this.wBAGs4D7t9.UseVisualStyleBackColor = true;
+            this.wBAGs4D7t9.Click += new System.EventHandler(this.RefreshQueryButton_Click);
             // 
             // btn_Play
             // 
-            this.btn_Play.Image = global::SalesforceDLForExcel.Properties.Resources.SelectImage;
-            this.btn_Play.Location = new System.Drawing.Point(95, 55);
-            this.btn_Play.Name = "btn_Play";
-            this.btn_Play.Size = new System.Drawing.Size(25, 25);
-            this.btn_Play.TabIndex = 9;
-            this.toolTip.SetToolTip(this.btn_Play, "Select Statement: With Highlight");
-            this.btn_Play.UseVisualStyleBackColor = true;
-            this.btn_Play.Click += new System.EventHandler(this.btn_Play_Click);
+            this.JQbG0fJCOp.Image = global::SalesforceDLForExcel.Properties.Resources.SelectImage;
+            this.JQbG0fJCOp.Location = new System.Drawing.Point(95, 55);
+            this.JQbG0fJCOp.Name = "btn_Play";
+            this.JQbG0fJCOp.Size = new System.Drawing.Size(25, 25);
+            this.JQbG0fJCOp.TabIndex = 9;
+            this.toolTip.SetToolTip(this.JQbG0fJCOp, "Select Statement: With Highlight");
+            this.JQbG0fJCOp.UseVisualStyleBackColor = true;
+            this.JQbG0fJCOp.Click += new System.EventHandler(this.LoadQueryButton_Click);
             // 
             // btn_Clear
             // 
-            this.btn_Clear.Image = global::SalesforceDLForExcel.Properties.Resources.ClearImage;
-            this.btn_Clear.Location = new System.Drawing.Point(35, 55);
-            this.btn_Clear.Name = "btn_Clear";
-            this.btn_Clear.Size = new System.Drawing.Size(25, 25);
-            this.btn_Clear.TabIndex = 7;
-            this.toolTip.SetToolTip(this.btn_Clear, "Clear Statement");
-            this.btn_Clear.UseVisualStyleBackColor = true;
-            this.btn_Clear.Click += new System.EventHandler(this.btn_Clear_Click);
+            this.GHaGySx4sa.Image = global::SalesforceDLForExcel.Properties.Resources.ClearImage;
+            this.GHaGySx4sa.Location = new System.Drawing.Point(35, 55);
+            this.GHaGySx4sa.Name = "btn_Clear";
+            this.GHaGySx4sa.Size = new System.Drawing.Size(25, 25);
+            this.GHaGySx4sa.TabIndex = 7;
+            this.toolTip.SetToolTip(this.GHaGySx4sa, "Clear Statement");
+            this.GHaGySx4sa.UseVisualStyleBackColor = true;
+            this.GHaGySx4sa.Click += new System.EventHandler(this.IgnoredEvent);
             // 
             // statementButton
             // 
-            this.statementButton.Image = global::SalesforceDLForExcel.Properties.Resources.StatementImage;
-            this.statementButton.Location = new System.Drawing.Point(5, 55);
-            this.statementButton.Name = "statementButton";
-            this.statementButton.Size = new System.Drawing.Size(25, 25);
-            this.statementButton.TabIndex = 6;
-            this.toolTip.SetToolTip(this.statementButton, "");
-            this.statementButton.UseVisualStyleBackColor = true;
-            this.statementButton.Click += new System.EventHandler(this.statementButton_Click);
+            this.ct3GZmG93W.Image = global::SalesforceDLForExcel.Properties.Resources.StatementImage;
+            this.ct3GZmG93W.Location = new System.Drawing.Point(5, 55);
+            this.ct3GZmG93W.Name = "statementButton";
+            this.ct3GZmG93W.Size = new System.Drawing.Size(25, 25);
+            this.ct3GZmG93W.TabIndex = 6;
+            this.toolTip.SetToolTip(this.ct3GZmG93W, "");
+            this.ct3GZmG93W.UseVisualStyleBackColor = true;
+            this.ct3GZmG93W.Click += new System.EventHandler(this.DescribeButton_Click);
             // 
             // playButton
             // 
@@ -317,7 +320,7 @@ namespace SalesforceDLForExcel
             this.playButton.TabIndex = 22;
             this.toolTip.SetToolTip(this.playButton, "Run Export");
             this.playButton.UseVisualStyleBackColor = true;
-            this.playButton.Click += new System.EventHandler(this.playButton_Click);
+            this.playButton.Click += new System.EventHandler(this.button3_Click);
             // 
             // limitToNFromFrom
             // 
@@ -342,60 +345,59 @@ namespace SalesforceDLForExcel
             this.toolTip.SetToolTip(this.execSqlReadControlsButton, "Run the soql code");
             this.execSqlReadControlsButton.UseVisualStyleBackColor = true;
             this.execSqlReadControlsButton.Visible = false;
-            this.execSqlReadControlsButton.Click += new System.EventHandler(this.execSqlReadControlsButton_Click);
+            this.execSqlReadControlsButton.Click += new System.EventHandler(this.button3_Click);
             // 
             // genSOQLCheckbox
             // 
-            this.genSOQLCheckbox.AutoSize = true;
-            this.genSOQLCheckbox.Checked = true;
-            this.genSOQLCheckbox.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.genSOQLCheckbox.Location = new System.Drawing.Point(197, 60);
-            this.genSOQLCheckbox.Name = "genSOQLCheckbox";
-            this.genSOQLCheckbox.Size = new System.Drawing.Size(112, 17);
-            this.genSOQLCheckbox.TabIndex = 12;
-            this.genSOQLCheckbox.Text = "Autogen SOQL";
-            this.toolTip.SetToolTip(this.genSOQLCheckbox, "Build soql code based on the UI");
-            this.genSOQLCheckbox.UseVisualStyleBackColor = true;
-            this.genSOQLCheckbox.CheckedChanged += new System.EventHandler(this.genSOQLCheckbox_CheckedChanged);
+            this.ugpGYbJ9QN.AutoSize = true;
+            this.ugpGYbJ9QN.Checked = global::SalesforceDLForExcel.Properties.Settings.Default.GetData_AutoRefreshQuery;
+            this.ugpGYbJ9QN.Location = new System.Drawing.Point(197, 60);
+            this.ugpGYbJ9QN.Name = "genSOQLCheckbox";
+            this.ugpGYbJ9QN.Size = new System.Drawing.Size(112, 17);
+            this.ugpGYbJ9QN.TabIndex = 12;
+            this.ugpGYbJ9QN.Text = "Autogen SOQL";
+            this.toolTip.SetToolTip(this.ugpGYbJ9QN, "Build soql code based on the UI");
+            this.ugpGYbJ9QN.UseVisualStyleBackColor = true;
+            this.ugpGYbJ9QN.CheckedChanged += new System.EventHandler(this.AutoRefreshCheckBox_CheckedChanged);
             // 
             // scintilla1
             // 
-            this.scintilla1.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
-            this.scintilla1.Location = new System.Drawing.Point(8, 133);
-            this.scintilla1.Name = "Scintilla1";
-            this.scintilla1.Size = new System.Drawing.Size(791, 222);
-            this.scintilla1.TabIndex = 26;
-            this.scintilla1.UseTabs = false;
-            this.scintilla1.Click +=
-                new System.EventHandler(this.scintilla1_Click);
+            this.lvgGIlvitU.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
+            this.lvgGIlvitU.Location = new System.Drawing.Point(8, 133);
+            this.lvgGIlvitU.Name = "Scintilla1";
+            this.lvgGIlvitU.Size = new System.Drawing.Size(791, 222);
+            this.lvgGIlvitU.TabIndex = 26;
+            this.lvgGIlvitU.UseTabs = false;
+            this.lvgGIlvitU.Click +=
+                new System.EventHandler(this.IgnoredEvent);
             // 
             // hiddenTextBox
             // 
-            this.hiddenTextBox.Location = new System.Drawing.Point(0, 0);
-            this.hiddenTextBox.Margin = new Padding(0);
-            this.hiddenTextBox.Multiline = true;
-            this.hiddenTextBox.Name = "hiddenTextBox";
-            this.hiddenTextBox.Size = new System.Drawing.Size(266, 155);
-            this.hiddenTextBox.TabIndex = 18;
-            this.hiddenTextBox.Visible = false;
+            this.aNYGRRoWha.Location = new System.Drawing.Point(0, 0);
+            this.aNYGRRoWha.Margin = new Padding(0);
+            this.aNYGRRoWha.Multiline = true;
+            this.aNYGRRoWha.Name = "hiddenTextBox";
+            this.aNYGRRoWha.Size = new System.Drawing.Size(266, 155);
+            this.aNYGRRoWha.TabIndex = 18;
+            this.aNYGRRoWha.Visible = false;
             // 
             // addFieldButton
             // 
-            this.addFieldButton.Location = new System.Drawing.Point(5, 103);
-            this.addFieldButton.Name = "addFieldButton";
-            this.addFieldButton.Size = new System.Drawing.Size(16, 23);
-            this.addFieldButton.TabIndex = 19;
-            this.addFieldButton.Text = "+";
-            this.addFieldButton.UseVisualStyleBackColor = true;
-            this.addFieldButton.Click += new System.EventHandler(this.addFieldButton_Click);
+            this.O3fG5yEZqm.Location = new System.Drawing.Point(5, 103);
+            this.O3fG5yEZqm.Name = "addFieldButton";
+            this.O3fG5yEZqm.Size = new System.Drawing.Size(16, 23);
+            this.O3fG5yEZqm.TabIndex = 19;
+            this.O3fG5yEZqm.Text = "+";
+            this.O3fG5yEZqm.UseVisualStyleBackColor = true;
+            this.O3fG5yEZqm.Click += new System.EventHandler(this.button2_Click);
             // 
             // clauseTextBox
             // 
-            this.clauseTextBox.Location = new System.Drawing.Point(105, 83);
-            this.clauseTextBox.Name = "clauseTextBox";
-            this.clauseTextBox.Size = new System.Drawing.Size(69, 20);
-            this.clauseTextBox.TabIndex = 20;
-            this.clauseTextBox.TextChanged += new System.EventHandler(this.clauseTextBox_TextChanged);
+            this.gIPG670cDf.Location = new System.Drawing.Point(105, 83);
+            this.gIPG670cDf.Name = "clauseTextBox";
+            this.gIPG670cDf.Size = new System.Drawing.Size(69, 20);
+            this.gIPG670cDf.TabIndex = 20;
+            this.gIPG670cDf.TextChanged += new System.EventHandler(this.IgnoredEvent);
             // 
             // label11
             // 
@@ -419,8 +421,8 @@ namespace SalesforceDLForExcel
             // statusBar
             // 
             this.statusBar.Items.AddRange(new ToolStripItem[] {
-                this.progressBar,
-                this.statusBarLabel
+                this.g7bGjscpur,
+                this.JA5GlDS0VG
             });
             this.statusBar.Location = new System.Drawing.Point(0, 401);
             this.statusBar.Name = "statusBar";
@@ -430,15 +432,15 @@ namespace SalesforceDLForExcel
             // 
             // progressBar
             // 
-            this.progressBar.Name = "progressBar";
-            this.progressBar.Size = new System.Drawing.Size(100, 16);
-            this.progressBar.Visible = false;
+            this.g7bGjscpur.Name = "progressBar";
+            this.g7bGjscpur.Size = new System.Drawing.Size(100, 16);
+            this.g7bGjscpur.Visible = false;
             // 
             // statusBarLabel
             // 
-            this.statusBarLabel.Name = "statusBarLabel";
-            this.statusBarLabel.Size = new System.Drawing.Size(963, 17);
-            this.statusBarLabel.Spring = true;
+            this.JA5GlDS0VG.Name = "statusBarLabel";
+            this.JA5GlDS0VG.Size = new System.Drawing.Size(963, 17);
+            this.JA5GlDS0VG.Spring = true;
             // 
             // splitContainer1
             // 
@@ -448,72 +450,116 @@ namespace SalesforceDLForExcel
             // 
             // splitContainer1.Panel1
             // 
-            this.splitContainer1.Panel1.Controls.Add(this.soapSobjectsFilter);
+            this.splitContainer1.Panel1.Controls.Add(this.oMqG9Uwq4C);
             this.splitContainer1.Panel1.Controls.Add(this.label1);
-            this.splitContainer1.Panel1.Controls.Add(this.soapSobjectsList);
+            this.splitContainer1.Panel1.Controls.Add(this.I7wGQB1shY);
             // 
             // splitContainer1.Panel2
             // 
-            this.splitContainer1.Panel2.Controls.Add(this.scintilla1);
+            this.splitContainer1.Panel2.Controls.Add(this.lvgGIlvitU);
             this.splitContainer1.Panel2.Controls.Add(this.label7);
             this.splitContainer1.Panel2.Controls.Add(this.label6);
-            this.splitContainer1.Panel2.Controls.Add(this.templatesBox);
-            this.splitContainer1.Panel2.Controls.Add(this.soapSobjectsBox);
-            this.splitContainer1.Panel2.Controls.Add(this.popListDifferenceFormatCode);
-            this.splitContainer1.Panel2.Controls.Add(this.labelsCheckBox);
-            this.splitContainer1.Panel2.Controls.Add(this.renderJSONNamespacesCheckbox);
-            this.splitContainer1.Panel2.Controls.Add(this.statementButton);
-            this.splitContainer1.Panel2.Controls.Add(this.btn_Clear);
-            this.splitContainer1.Panel2.Controls.Add(this.btn_Play);
-            this.splitContainer1.Panel2.Controls.Add(this.updateSoqlStatement);
-            this.splitContainer1.Panel2.Controls.Add(this.deleteSoqlStatement);
-            this.splitContainer1.Panel2.Controls.Add(this.genSOQLCheckbox);
-            this.splitContainer1.Panel2.Controls.Add(this.saveSoqlToListBox);
-            this.splitContainer1.Panel2.Controls.Add(this.addFieldButton);
-            this.splitContainer1.Panel2.Controls.Add(this.clauseTextBox);
+            this.splitContainer1.Panel2.Controls.Add(this.AMjGmhfTFQ);
+            this.splitContainer1.Panel2.Controls.Add(this.wbsGnSj56F);
+            this.splitContainer1.Panel2.Controls.Add(this.fmDGiSX1Aj);
+            this.splitContainer1.Panel2.Controls.Add(this.lKMGhYwHee);
+            this.splitContainer1.Panel2.Controls.Add(this.Use_Api_Names);
+            this.splitContainer1.Panel2.Controls.Add(this.ct3GZmG93W);
+            this.splitContainer1.Panel2.Controls.Add(this.GHaGySx4sa);
+            this.splitContainer1.Panel2.Controls.Add(this.JQbG0fJCOp);
+            this.splitContainer1.Panel2.Controls.Add(this.wBAGs4D7t9);
+            this.splitContainer1.Panel2.Controls.Add(this.CR9GfevIQC);
+            this.splitContainer1.Panel2.Controls.Add(this.ugpGYbJ9QN);
+            this.splitContainer1.Panel2.Controls.Add(this.yfSGTv63eX);
+            this.splitContainer1.Panel2.Controls.Add(this.O3fG5yEZqm);
+            this.splitContainer1.Panel2.Controls.Add(this.gIPG670cDf);
             this.splitContainer1.Panel2.Controls.Add(this.label11);
             this.splitContainer1.Panel2.Controls.Add(this.playButton);
             this.splitContainer1.Panel2.Controls.Add(this.chkRefreshLargeOnly);
             this.splitContainer1.Panel2.Controls.Add(this.limitToNFromFrom);
-            this.splitContainer1.Panel2.Controls.Add(this.templateNameTextBox);
-            this.splitContainer1.Panel2.Controls.Add(this.valueDateTimePicker);
-            this.splitContainer1.Panel2.Controls.Add(this.valueCheckBoxComboBox);
-            this.splitContainer1.Panel2.Controls.Add(this.templateComboBox);
-            this.splitContainer1.Panel2.Controls.Add(this.textBox7);
+            this.splitContainer1.Panel2.Controls.Add(this.HdNG4L4yUu);
+            this.splitContainer1.Panel2.Controls.Add(this.njsGCChpIP);
+            this.splitContainer1.Panel2.Controls.Add(this.fZeGqL18qO);
+            this.splitContainer1.Panel2.Controls.Add(this.rcCGaV1ac8);
+            this.splitContainer1.Panel2.Controls.Add(this.jrLGEQqHw7);
             this.splitContainer1.Size = new System.Drawing.Size(976, 362);
             this.splitContainer1.SplitterDistance = 168;
             this.splitContainer1.TabIndex = 29;
             // 
             // soapSobjectsFilter
             // 
-            this.soapSobjectsFilter.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
-            this.soapSobjectsFilter.Location = new System.Drawing.Point(6, 33);
-            this.soapSobjectsFilter.Name = "soapSobjectsFilter";
-            this.soapSobjectsFilter.Size = new System.Drawing.Size(161, 20);
-            this.soapSobjectsFilter.TabIndex = 27;
-            this.soapSobjectsFilter.TextChanged += new System.EventHandler(this.soapSobjectsFilter_TextChanged);
+            this.oMqG9Uwq4C.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
+            this.oMqG9Uwq4C.Location = new System.Drawing.Point(6, 33);
+            this.oMqG9Uwq4C.Name = "soapSobjectsFilter";
+            this.oMqG9Uwq4C.Size = new System.Drawing.Size(161, 20);
+            this.oMqG9Uwq4C.TabIndex = 27;
+            this.oMqG9Uwq4C.TextChanged += new System.EventHandler(this.comboBox1_SelectedIndexChanged);
             // 
             // soapSobjectsList
             // 
-            this.soapSobjectsList.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
-            this.soapSobjectsList.FormattingEnabled = true;
-            this.soapSobjectsList.Location = new System.Drawing.Point(6, 55);
-            this.soapSobjectsList.Name = "soapSobjectsList";
-            this.soapSobjectsList.SelectionMode = SelectionMode.MultiSimple;
-            this.soapSobjectsList.Size = new System.Drawing.Size(161, 303);
-            this.soapSobjectsList.TabIndex = 26;
-            this.soapSobjectsList.TimerRunning = false;
-            this.soapSobjectsList.SelectedIndexChanged +=
-                new System.EventHandler(this.soapSobjectsList_SelectedIndexChanged);
+            this.I7wGQB1shY.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
+            this.I7wGQB1shY.FormattingEnabled = true;
+            this.I7wGQB1shY.Location = new System.Drawing.Point(6, 55);
+            this.I7wGQB1shY.Name = "soapSobjectsList";
+            this.I7wGQB1shY.SelectionMode = SelectionMode.MultiSimple;
+            this.I7wGQB1shY.Size = new System.Drawing.Size(161, 303);
+            this.I7wGQB1shY.TabIndex = 26;
+            this.I7wGQB1shY.TimerRunning = false;
+            this.I7wGQB1shY.SelectedIndexChanged +=
+                new System.EventHandler(this.lstFields_SelectedIndexChanged);
             // 
             // textBox1
             // 
-            this.textBox1.Location = new System.Drawing.Point(6, 7);
-            this.textBox1.Name = "textBox1";
-            this.textBox1.Size = new System.Drawing.Size(69, 20);
-            this.textBox1.TabIndex = 28;
-            this.textBox1.Visible = false;
-            this.textBox1.TextChanged += new System.EventHandler(this.textBox1_TextChanged);
+            this.mLmGXwkmhF.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
+            this.mLmGXwkmhF.Location = new System.Drawing.Point(70, 373);
+            this.mLmGXwkmhF.Name = "textBox1";
+            this.mLmGXwkmhF.Size = new System.Drawing.Size(69, 20);
+            this.mLmGXwkmhF.TabIndex = 28;
+            this.mLmGXwkmhF.TextChanged += new System.EventHandler(this.IgnoredEvent);
+            // 
+            // label2
+            // 
+            this.label2.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
+            this.label2.AutoSize = true;
+            this.label2.Location = new System.Drawing.Point(8, 376);
+            this.label2.Name = "label2";
+            this.label2.Size = new System.Drawing.Size(54, 13);
+            this.label2.TabIndex = 30;
+            this.label2.Text = "Start cell:";
+            // 
+            // geaGU6EBxa
+            // 
+            this.geaGU6EBxa.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
+            this.geaGU6EBxa.AutoSize = true;
+            this.geaGU6EBxa.Checked = global::SalesforceDLForExcel.Properties.Settings.Default.SOQL_CreateNewSheet;
+            this.geaGU6EBxa.Location = new System.Drawing.Point(150, 375);
+            this.geaGU6EBxa.Name = "geaGU6EBxa";
+            this.geaGU6EBxa.Size = new System.Drawing.Size(76, 17);
+            this.geaGU6EBxa.TabIndex = 31;
+            this.geaGU6EBxa.Text = "New sheet";
+            this.geaGU6EBxa.UseVisualStyleBackColor = true;
+            // 
+            // kkhGwReiOs
+            // 
+            this.kkhGwReiOs.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
+            this.kkhGwReiOs.AutoSize = true;
+            this.kkhGwReiOs.Location = new System.Drawing.Point(240, 375);
+            this.kkhGwReiOs.Name = "kkhGwReiOs";
+            this.kkhGwReiOs.Size = new System.Drawing.Size(107, 17);
+            this.kkhGwReiOs.TabIndex = 32;
+            this.kkhGwReiOs.Text = "Enforce picklists";
+            this.kkhGwReiOs.UseVisualStyleBackColor = true;
+            // 
+            // buttonHelp
+            // 
+            this.buttonHelp.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
+            this.buttonHelp.Location = new System.Drawing.Point(777, 371);
+            this.buttonHelp.Name = "buttonHelp";
+            this.buttonHelp.Size = new System.Drawing.Size(25, 23);
+            this.buttonHelp.TabIndex = 33;
+            this.buttonHelp.Text = "?";
+            this.buttonHelp.UseVisualStyleBackColor = true;
+            this.buttonHelp.Click += new System.EventHandler(this.HelpLink_Click);
             // 
             // Get_SOQL
             // 
@@ -521,25 +567,31 @@ namespace SalesforceDLForExcel
             this.AutoScaleMode = AutoScaleMode.Font;
             this.CancelButton = this.cancelBtn;
             this.ClientSize = new System.Drawing.Size(978, 423);
-            this.Controls.Add(this.clearSearchableFieldsButton);
+            this.Controls.Add(this.zfCGGo7ys1);
             this.Controls.Add(this.execSqlReadControlsButton);
             this.Controls.Add(this.splitContainer1);
             this.Controls.Add(this.statusBar);
             this.Controls.Add(this.cancelBtn);
-            this.Controls.Add(this.okButton);
-            this.Controls.Add(this.hiddenTextBox);
+            this.Controls.Add(this.M2ZGvvQb8i);
+            this.Controls.Add(this.aNYGRRoWha);
+            this.Controls.Add(this.label2);
+            this.Controls.Add(this.mLmGXwkmhF);
+            this.Controls.Add(this.geaGU6EBxa);
+            this.Controls.Add(this.kkhGwReiOs);
+            this.Controls.Add(this.buttonHelp);
             this.DataBindings.Add(new System.Windows.Forms.Binding("Location", global::SalesforceDLForExcel.Properties.Settings.Default, "GetDataDlgLocation", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
-            this.Icon = ((System.Drawing.Icon) (componentResourceManager.GetObject("$this.Icon")));
+            this.Icon = System.Drawing.SystemIcons.Application;
             this.Location = global::SalesforceDLForExcel.Properties.Settings.Default.GetDataDlgLocation;
             this.MinimumSize = new System.Drawing.Size(600, 300);
             this.Name = "Get_SOQL";
             this.Text = "Export To Apex";
-            this.Activated += new System.EventHandler(this.Get_SOQL_Activated);
-            this.Deactivate += new System.EventHandler(this.Get_SOQL_Deactivate);
+            this.Activated += new System.EventHandler(this.IgnoredEvent);
+            this.Deactivate += new System.EventHandler(this.IgnoredEvent);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Get_SOQL_FormClosing);
             this.Load += new System.EventHandler(this.Get_SOQL_Load);
             this.Paint += new System.Windows.Forms.PaintEventHandler(this.Get_SOQL_Paint);
-            this.Leave += new System.EventHandler(this.Get_SOQL_Leave);
+            this.SizeChanged += new System.EventHandler(this.Get_SOQL_SizeChanged);
+            this.Leave += new System.EventHandler(this.IgnoredEvent);
             this.statusBar.ResumeLayout(false);
             this.statusBar.PerformLayout();
             this.splitContainer1.Panel1.ResumeLayout(false);

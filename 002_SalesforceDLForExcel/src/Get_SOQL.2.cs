@@ -8,7 +8,6 @@ using System.Threading;
 using System.Windows.Forms;
 using System.Runtime.CompilerServices;
 using SalesforceDLForExcel.Logging;
-using mC = SalesforceDLForExcel.Output;
 
 namespace SalesforceDLForExcel
 {
@@ -53,12 +52,12 @@ namespace SalesforceDLForExcel
 				DoNotRefreshQuery = true;
 				AMjGmhfTFQ.SelectedItem = itemToSelect;
 
-				// The one-second one-shot timer defers SelectObjectTimer_Elapsed until after the
+				// The one-second one-shot timer defers OnRefreshTimerElapsed until after the
 				// selection change starts its field retrieval; AutoReset false makes it fire once
 				// only.
 				System.Timers.Timer tmr = new System.Timers.Timer(1000);
 				tmr.AutoReset = false;
-				tmr.Elapsed += SelectObjectTimer_Elapsed;
+				tmr.Elapsed += OnRefreshTimerElapsed;
 				tmr.Start();
 			}
 			else
@@ -93,10 +92,10 @@ namespace SalesforceDLForExcel
                         aXGE8HxPv7 = false;
                     }
                     DescribeGlobalSObjectResult dgsor = (DescribeGlobalSObjectResult)AMjGmhfTFQ.SelectedItem;
-                    AppendMessage("-------------------Retrieving fields from object " + dgsor.name + "-------------------", "", 0, 100, false, true);
+                    DisplayProgress("-------------------Retrieving fields from object " + dgsor.name + "-------------------", "", 0, 100, false, true);
 
                     Func<string, DescribeSObjectResult> GetObjectFields = Salesforce.GetObjectFields;
-                    AppendMessage("Retrieving fields...", "", 0, 100, false, true);
+                    DisplayProgress("Retrieving fields...", "", 0, 100, false, true);
                     // Retrieval runs on a thread-pool thread; FieldReceivingComplete receives the
                     // result and gets itself back onto the UI thread.
                     GetObjectFields.BeginInvoke(dgsor.name, FieldReceivingComplete, null);
@@ -143,7 +142,7 @@ namespace SalesforceDLForExcel
 
             if (DSOR == null)
             {
-                AppendMessage("Failed to retrieve fields for Object", "", 100, 100, true, false);
+                DisplayProgress("Failed to retrieve fields for Object", "", 100, 100, true, false);
                 FieldsRetrievalFailed();
                 return;
             }
@@ -186,7 +185,7 @@ namespace SalesforceDLForExcel
             // The query is regenerated only when auto-generation is checked and a kept query is
             // not being preserved.
             if (ugpGYbJ9QN.Checked && !DoNotRefreshQuery)
-                lvgGIlvitU.Text = GenerateQuery().Build();
+                lvgGIlvitU.Text = BuildQuery().ToString();
 
             // The selection is cleared after binding because a newly bound list box selects its
             // first item.
@@ -194,7 +193,7 @@ namespace SalesforceDLForExcel
 
             wbsGnSj56F.SelectedItem = null;
 
-            AppendMessage("-------------------Retrieving fields from object " + DSOR.name + "-------------------", "", 100, 100, true, false);
+            DisplayProgress("-------------------Retrieving fields from object " + DSOR.name + "-------------------", "", 100, 100, true, false);
 		}
 
 		[MethodImplAttribute(MethodImplOptions.NoInlining)]
@@ -255,7 +254,7 @@ namespace SalesforceDLForExcel
                 }
 
                 if (ugpGYbJ9QN.Checked && !DoNotRefreshQuery)
-                    lvgGIlvitU.Text = GenerateQuery().Build();
+                    lvgGIlvitU.Text = BuildQuery().ToString();
             }
         }
 
@@ -277,7 +276,7 @@ namespace SalesforceDLForExcel
             {               
                 // Cancellation flags in the sheet writer, this form and the Salesforce layer are
                 // all reset before a new run.
-                mC.SheetWriter.Cancelled = pUmEKYeUhZ = Salesforce.DataReceivingCancelled = false;
+                pUmEKYeUhZ = Salesforce.DataReceivingCancelled = false;
                 // Controls are locked before validation, so every early return below has to unlock
                 // them again.
                 ToggleActive(true);
@@ -299,7 +298,7 @@ namespace SalesforceDLForExcel
                 Salesforce.DownloadDelegate func = new Salesforce.DownloadDelegate(Salesforce.RetrieveData);
                 // The retrieval runs asynchronously, and cb_AfterLoad handles its completion; err
                 // is only filled in by EndInvoke, not by this call.
-                func.BeginInvoke(lKMGhYwHee.Checked, Use_Api_Names.Checked, out string err, false, new AsyncCallback(cb_AfterLoad), null);
+                func.BeginInvoke(lKMGhYwHee.Checked, Use_Api_Names.Checked, out string err, false, new AsyncCallback(AsyncCallback), null);
             }
             catch (Exception ex)
             {

@@ -26,7 +26,7 @@ namespace SalesforceDLForExcel
                 // the UI thread.
                 if (this.pUmEKYeUhZ)
                 {
-                    this.EnableDisableControls(false);
+                    this.ToggleActive(false);
                     this.pUmEKYeUhZ = false;
                     this.Invoke(new Action(this.Get_SOQL_CleanUp));
                 }
@@ -48,7 +48,7 @@ namespace SalesforceDLForExcel
                     // and neither the settings save nor the finished-operation log runs.
                     if (dataTable == null)
                     {
-                        this.EnableDisableControls(false);
+                        this.ToggleActive(false);
                     }
                     else
                     {
@@ -58,8 +58,8 @@ namespace SalesforceDLForExcel
                             // The two form choices are read through Invoke because this callback
                             // is not on the UI thread. A true first value sends the rows to a
                             // newly added sheet.
-                            int num = (bool)this.Invoke(new Func<bool>(this.ucNEbgOm8c)) ? 1 : 0;
-                            bool flag = (bool)this.Invoke(new Func<bool>(this.EWdEjdvIYD));
+                            int num = (bool)this.Invoke(new Func<bool>(this.IsSecondOptionChecked)) ? 1 : 0;
+                            bool flag = (bool)this.Invoke(new Func<bool>(this.IsThirdOptionChecked));
                             if (num != 0)
                             {
                                 Worksheet worksheet2;
@@ -75,7 +75,7 @@ namespace SalesforceDLForExcel
                                 {
                                     Logger.ShowError(Resources.Get_SOQL_AsyncCallback_Impossible_to_obtain_the_Excel_instance_, "");
                                     Logger.LogException(ex);
-                                    this.EnableDisableControls(false);
+                                    this.ToggleActive(false);
                                     return;
                                 }
                                 // The table name is made unique before the write to a new sheet.
@@ -94,7 +94,7 @@ namespace SalesforceDLForExcel
                             try
                             {
                                 DocumentProperties documentProperties = new DocumentProperties();
-                                documentProperties.SetReportIdOrQuery((string)this.Invoke(new Func<string>(this.rJAElhm953)));
+                                documentProperties.SetReportIdOrQuery((string)this.Invoke(new Func<string>(this.GetQueryText)));
                                 // The cast is to string, so a missing "ObjectName" entry stores
                                 // null. A value of another type throws and is caught below.
                                 documentProperties.SetObjectName((string)dataTable.ExtendedProperties[(object)"ObjectName"]);
@@ -106,19 +106,19 @@ namespace SalesforceDLForExcel
                             if (Settings.Default.KeepOperationsLog)
                             {
                                 LogToSpreadsheet logToSpreadsheet = new LogToSpreadsheet();
-                                logToSpreadsheet.LogOne(DateTime.Now, "", "", "Query", false, true, (string)this.Invoke(new Func<string>(this.H9pE7qp7Z0)), new string[0]);
+                                logToSpreadsheet.LogOne(DateTime.Now, "", "", "Query", false, true, (string)this.Invoke(new Func<string>(this.GetQueryText2)), new string[0]);
                             }
                             // The flag may have been set while the sheet was being filled. In that
                             // case the form stays open with its controls re-enabled.
                             if (!this.pUmEKYeUhZ)
                                 this.CloseAfterQuery();
                             else
-                                this.EnableDisableControls(false);
+                                this.ToggleActive(false);
                         }
                         else
                         {
                             Logger.ShowError(Resources.Get_SOQL_AsyncCallback_Query_didn_t_return_any_matching_record, "");
-                            this.EnableDisableControls(false);
+                            this.ToggleActive(false);
                         }
                         // The settings are saved for every non-null result, including an empty
                         // one.
@@ -129,7 +129,7 @@ namespace SalesforceDLForExcel
             }
             catch (Exception ex)
             {
-                this.EnableDisableControls(false);
+                this.ToggleActive(false);
                 Logger.LogException(ex);
                 // The user-facing message embeds the log file path so the full exception can be
                 // found.
@@ -143,7 +143,7 @@ namespace SalesforceDLForExcel
         /// </summary>
         private Range ComputesStartCell(Worksheet objWorksheet)
         {
-            string strAnchor = (string)this.Invoke(new Func<string>(this.C4wE6q4Dur));
+            string strAnchor = (string)this.Invoke(new Func<string>(this.GetTextBoxText));
             Range objRange = (Range)objWorksheet.Cells[1, 1];
             try
             {
@@ -166,10 +166,10 @@ namespace SalesforceDLForExcel
             // closing the form.
             if (this.InvokeRequired)
             {
-                this.Invoke(new Action(this.ggDEP8PWLU));
+                this.Invoke(new Action(this.CloseAfterQuery));
                 return;
             }
-            this.EnableDisableControls(false);
+            this.ToggleActive(false);
             this.Close();
         }
 
@@ -177,7 +177,7 @@ namespace SalesforceDLForExcel
         {
             // An indefinite process keeps the controls disabled, and a determinate one enables
             // them.
-            this.EnableDisableControls(!the_process_is_indefinite);
+            this.ToggleActive(!the_process_is_indefinite);
             // The ratio becomes a percent, for example 100 of 100 gives 100. A zero denominator or
             // a ratio beyond Int16 range makes Convert throw.
             this.WriteProgress(text, System.Convert.ToInt16(crt_progress / nb_log_record * 100.0), move_one_line_down);
@@ -311,7 +311,7 @@ namespace SalesforceDLForExcel
             if (!this.ugpGYbJ9QN.Checked)
                 return;
             if (!this.DoNotRefreshQuery)
-                this.lvgGIlvitU.Text = this.oiQE2d4yJW().BuildSOQLQuery();
+                this.lvgGIlvitU.Text = this.BuildQuery().ToString();
         }
 
         /// <summary>
@@ -327,18 +327,6 @@ namespace SalesforceDLForExcel
         private void comboBoxCancel_Click(object sender, EventArgs e)
         {
             this.Close();
-        }
-
-        private void textBox2_KeyPress(object sender, EventArgs e)
-        {
-            Lwq2KQUeWICd4WNC7R.F10AEdCRtMfZYCnOEv textBox = (Lwq2KQUeWICd4WNC7R.F10AEdCRtMfZYCnOEv)sender;
-            // Text at 2000 characters or longer is left alone and skips the reformat below.
-            if (textBox.TextLength >= 2000)
-                return;
-            textBox.sLsnZvNZnY(textBox.SelectionStart);
-            // Assigning Text to itself forces the control to re-process its content after the
-            // caret position is recorded on the line above.
-            textBox.Text = textBox.Text;
         }
     }
 }

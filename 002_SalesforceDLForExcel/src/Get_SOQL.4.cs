@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
-using SalesforceDLForExcel.Partner;
 using SalesforceDLForExcel.Properties;
 
 namespace SalesforceDLForExcel
@@ -33,7 +32,7 @@ namespace SalesforceDLForExcel
                     HdNG4L4yUu.Visible = false;
                     jrLGEQqHw7.Visible = false;
                     rcCGaV1ac8.Visible = false;
-                    fgxCgv7CLF(true);
+                    ResetWhereValueCheckBoxCombo(true);
                     // The Contains check means selecting the same field again does not add its
                     // entries a second time.
                     foreach (PicklistEntry entry in current.picklistValues)
@@ -48,7 +47,7 @@ namespace SalesforceDLForExcel
                 {
                     rcCGaV1ac8.Visible = true;
                     fZeGqL18qO.Visible = false;
-                    fgxCgv7CLF(false);
+                    ResetWhereValueCheckBoxCombo(false);
                     foreach (PicklistEntry entry in current.picklistValues)
                     {
                         if (!rcCGaV1ac8.Items.Contains(entry.value))
@@ -70,7 +69,7 @@ namespace SalesforceDLForExcel
                     HdNG4L4yUu.Visible = false;
                     jrLGEQqHw7.Visible = false;
                     rcCGaV1ac8.Visible = false;
-                    fgxCgv7CLF(true);
+                    ResetWhereValueCheckBoxCombo(true);
                     // This branch adds each entry's label, not its value, and does no Contains
                     // check.
                     foreach (PicklistEntry entry in current.picklistValues)
@@ -82,7 +81,7 @@ namespace SalesforceDLForExcel
                 {
                     rcCGaV1ac8.Visible = true;
                     fZeGqL18qO.Visible = false;
-                    fgxCgv7CLF(false);
+                    ResetWhereValueCheckBoxCombo(false);
                     foreach (PicklistEntry entry in current.picklistValues)
                     {
                         rcCGaV1ac8.Items.Add(entry.label);
@@ -100,7 +99,7 @@ namespace SalesforceDLForExcel
             {
                 if (!DoNotRefreshQuery)
                 {
-                    lvgGIlvitU.Text = oiQE2d4yJW().KQTruvZAVL();
+                    lvgGIlvitU.Text = BuildQuery().ToString();
                 }
             }
         }
@@ -111,7 +110,7 @@ namespace SalesforceDLForExcel
             {
                 if (!DoNotRefreshQuery)
                 {
-                    lvgGIlvitU.Text = oiQE2d4yJW().KQTruvZAVL();
+                    lvgGIlvitU.Text = BuildQuery().ToString();
                 }
             }
         }
@@ -122,7 +121,7 @@ namespace SalesforceDLForExcel
             {
                 if (!DoNotRefreshQuery)
                 {
-                    lvgGIlvitU.Text = oiQE2d4yJW().KQTruvZAVL();
+                    lvgGIlvitU.Text = BuildQuery().ToString();
                 }
             }
         }
@@ -133,7 +132,7 @@ namespace SalesforceDLForExcel
             {
                 if (!DoNotRefreshQuery)
                 {
-                    lvgGIlvitU.Text = oiQE2d4yJW().KQTruvZAVL();
+                    lvgGIlvitU.Text = BuildQuery().ToString();
                 }
             }
         }
@@ -144,7 +143,7 @@ namespace SalesforceDLForExcel
             {
                 if (!DoNotRefreshQuery)
                 {
-                    lvgGIlvitU.Text = oiQE2d4yJW().KQTruvZAVL();
+                    lvgGIlvitU.Text = BuildQuery().ToString();
                 }
             }
         }
@@ -155,19 +154,19 @@ namespace SalesforceDLForExcel
             {
                 if (!DoNotRefreshQuery)
                 {
-                    lvgGIlvitU.Text = oiQE2d4yJW().KQTruvZAVL();
+                    lvgGIlvitU.Text = BuildQuery().ToString();
                 }
             }
         }
 
         void Get_SOQL_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // While QF5ExpbE7B is true, closing is refused and En1CbE4NsJ runs. The user must
+            // While QF5ExpbE7B is true, closing is refused and the retrieval is cancelled. The user must
             // close again once it clears.
             if (QF5ExpbE7B)
             {
                 e.Cancel = true;
-                En1CbE4NsJ();
+                CancelRetrieveButton_Click(sender, e);
                 return;
             }
 
@@ -179,7 +178,7 @@ namespace SalesforceDLForExcel
             }
 
             // Settings are saved only once the form will really close.
-            lAOE3AJ4mj = null;
+            instance = null;
             Settings.Default.GetData_AutoRefreshQuery = ugpGYbJ9QN.Checked;
             Settings.Default.SOQL_CreateNewSheet = geaGU6EBxa.Checked;
             // DataReceivingCancelled is a static flag on Salesforce. It is reset here so the next
@@ -195,7 +194,7 @@ namespace SalesforceDLForExcel
             Salesforce.DataReceivingCancelled = true;
             pUmEKYeUhZ = true;
             zfCGGo7ys1.Enabled = false;
-            aTXCFXDshe(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(36048), VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(9516), 100, 100, false, true);
+            DisplayProgress(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(36048), VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(9516), 100, 100, false, true);
         }
 
         void SortByLabelCheckBox_CheckedChanged(object sender, EventArgs e)
@@ -209,8 +208,8 @@ namespace SalesforceDLForExcel
             {
                 // Sorting builds new lists, not in-place ones. DataSource must be set again, or
                 // I7wGQB1shY would keep showing the old, unsorted BindingList.
-                YWoEDrwfDj = YWoEDrwfDj.OrderBy(KGVEIDISlH).ToList();
-                copy = yhCEzwTLak.OrderBy(pVsE95Wuda).ToList();
+                YWoEDrwfDj = YWoEDrwfDj.OrderBy(SelectFieldLabel).ToList();
+                copy = yhCEzwTLak.OrderBy(SelectFieldLabel2).ToList();
                 yhCEzwTLak = new BindingList<Field>(copy);
                 I7wGQB1shY.DataSource = yhCEzwTLak;
                 // All three controls get the same DisplayMember, so the display property matches
@@ -221,8 +220,8 @@ namespace SalesforceDLForExcel
             }
             else
             {
-                YWoEDrwfDj = YWoEDrwfDj.OrderBy(aJcEcKO6VW).ToList();
-                copy = yhCEzwTLak.OrderBy(Y1GEeLOcYX).ToList();
+                YWoEDrwfDj = YWoEDrwfDj.OrderBy(SelectFieldName).ToList();
+                copy = yhCEzwTLak.OrderBy(SelectFieldName2).ToList();
                 yhCEzwTLak = new BindingList<Field>(copy);
                 I7wGQB1shY.DataSource = yhCEzwTLak;
                 I7wGQB1shY.DisplayMember = VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(3818);
@@ -237,11 +236,11 @@ namespace SalesforceDLForExcel
         {
             SalesforceDLForExcel.Logging.Logger.WriteLog(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(36110));
             ThreadStart describe = null;
-            describe = e8GCPwvoU5;
-            aTXCFXDshe(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(35484), "", 0, 100, false, true);
-            // BeginInvoke runs e8GCPwvoU5 on a thread-pool thread and calls h0bC6oEn46 when it
+            describe = LoadObjects;
+            DisplayProgress(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(35484), "", 0, 100, false, true);
+            // BeginInvoke runs LoadObjects on a thread-pool thread and calls QueryCompleted when it
             // ends. The UI thread is not blocked while the describe runs.
-            describe.BeginInvoke(h0bC6oEn46, null);
+            describe.BeginInvoke(QueryCompleted, null);
             SalesforceDLForExcel.Logging.Logger.WriteLog(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(36156));
         }
 
@@ -305,7 +304,7 @@ namespace SalesforceDLForExcel
         void RefreshQueryButton_Click(object sender, EventArgs e)
         {
             // This refresh ignores both the auto-refresh box and DoNotRefreshQuery.
-            lvgGIlvitU.Text = oiQE2d4yJW().KQTruvZAVL();
+            lvgGIlvitU.Text = BuildQuery().ToString();
         }
     }
 }

@@ -58,12 +58,12 @@ namespace SalesforceDLForExcel
         {
             // The form listens for LongOperation only between the callout start and end events, so
             // progress reaches it only while its own call is running.
-            Salesforce.LongOperation += Callout_Event2;
+            Salesforce.LongOperation += DisplayProgress;
         }
 
         private void Get_SOQL_onCalloutEnd(object sender, EventArgs e)
         {
-            Salesforce.LongOperation -= Callout_Event2;
+            Salesforce.LongOperation -= DisplayProgress;
         }
 
         private void Get_SOQL_SizeChanged(object sender, EventArgs e)
@@ -89,24 +89,9 @@ namespace SalesforceDLForExcel
             }
         }
 
-        private void button3_Click(object sender, EventArgs e)
-        {
-
-        }
-
-        private void label2_Click(object sender, EventArgs e)
-        {
-
-        }
-
         private void button1_Click(object sender, EventArgs e)
         {
-            Get_Soql_Refresh_Button();
-        }
-
-        private void label1_Click(object sender, EventArgs e)
-        {
-
+            RefreshQueryButton_Click(sender, e);
         }
 
         private void comboBox1_SelectedIndexChanged(object sender, EventArgs e)
@@ -170,9 +155,9 @@ namespace SalesforceDLForExcel
         protected override void Dispose(bool disposing)
         {
             if (disposing
-            && (sTLGJZVYu3 != null))
+            && (components != null))
             {
-                sTLGJZVYu3.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }

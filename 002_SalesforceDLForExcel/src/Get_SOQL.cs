@@ -67,7 +67,7 @@ namespace SalesforceDLForExcel
         {
             try
             {
-                aTXCFXDshe("Getting", "", 100, 100, true, false);
+                DisplayProgress("Getting", "", 100, 100, true, false);
                 System.Runtime.Remoting.Messaging.AsyncResult result = (System.Runtime.Remoting.Messaging.AsyncResult)a;
                 ThreadStart invoker = (ThreadStart)result.AsyncDelegate;
                 // EndInvoke rethrows any exception raised on the background thread, so the
@@ -102,11 +102,11 @@ namespace SalesforceDLForExcel
                     pUmEKYeUhZ = false;
                     return;
                 }
-                Salesforce.Query = new SoqlQuery();
+                Salesforce.Query = new SoqlBuilder.SoqlQuery();
                 if (allObjects != null)
                 {
                     // Invoke runs the update on the form's UI thread.
-                    this.Invoke(new Action<DescribeGlobalResult>(KuuCIKDdLb), new object[] { allObjects });
+                    this.Invoke(new Action<DescribeGlobalResult>(GetObjectsComplete), new object[] { allObjects });
                 }
             }
             catch (Exception ex)

@@ -16,6 +16,57 @@ namespace SalesforceDLForExcel
         internal List<Dictionary<string, object>> Records { get => records; set => records = value; }
         public string ObjectName { get => objectName; set => objectName = value; }
 
+        internal IncomingQueryRecord(sObject record)
+        {
+            ColumnNameFieldInfoDictionary = new Dictionary<string, CompleteFieldInfo>();
+            objectName = record.type;
+            records = getRecordsFromXML(getXMLFromRecord(record));
+        }
+
+        /// <summary>
+        /// Writes the record as one "records" element whose fields carry no namespace prefix, the
+        /// form getRecordsFromXML reads. Related records keep their xsi:type, so a child query
+        /// result is still told apart.
+        /// </summary>
+        private string getXMLFromRecord(sObject record)
+        {
+            System.Text.StringBuilder xml = new System.Text.StringBuilder();
+            xml.Append("<records xmlns:xsi=\"http://www.w3.org/2001/XMLSchema-instance\">");
+            xml.Append("<type>" + System.Security.SecurityElement.Escape(record.type) + "</type>");
+            if (record.Id != null)
+                xml.Append("<Id>" + System.Security.SecurityElement.Escape(record.Id) + "</Id>");
+            if (record.Any != null)
+            {
+                foreach (XmlElement element in record.Any)
+                {
+                    appendElement(xml, element);
+                }
+            }
+            xml.Append("</records>");
+            return xml.ToString();
+        }
+
+        private void appendElement(System.Text.StringBuilder xml, XmlElement element)
+        {
+            xml.Append("<" + element.LocalName);
+            string xsiType = element.GetAttribute("type", "http://www.w3.org/2001/XMLSchema-instance");
+            if (xsiType != "")
+                xml.Append(" xsi:type=\"" + System.Security.SecurityElement.Escape(xsiType) + "\"");
+            xml.Append(">");
+            bool hasChildElements = false;
+            foreach (XmlNode child in element.ChildNodes)
+            {
+                if (child is XmlElement)
+                {
+                    hasChildElements = true;
+                    appendElement(xml, (XmlElement)child);
+                }
+            }
+            if (!hasChildElements)
+                xml.Append(System.Security.SecurityElement.Escape(element.InnerText));
+            xml.Append("</" + element.LocalName + ">");
+        }
+
         private List<Dictionary<string, object>> getRecordsFromXML(string xml)
         {
             List<Dictionary<string, object>> records = new List<Dictionary<string, object>>();

@@ -14,6 +14,10 @@ namespace SalesforceDLForExcel {
         private System.Windows.Forms.Button importSettingsButton;
         private System.Windows.Forms.Button setLicenseKeyButton;
 
+        public LicenseNagDialog() {
+            InitializeComponent();
+        }
+
         private SalesforceDLForExcel.ThisAddIn.LicenseCheckResult CheckLicense() {
 
             if (string.IsNullOrEmpty(SalesforceDLForExcel.Properties.Settings.Default.ActivationCode)) {
@@ -113,7 +117,7 @@ namespace SalesforceDLForExcel {
             this.Controls.Add(this.messageLabel);
             this.DataBindings.Add(new System.Windows.Forms.Binding("Location", global::SalesforceDLForExcel.Properties.Settings.Default, "LicenseNagDlgLocation", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
-            this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
+            this.Icon = System.Drawing.SystemIcons.Application;
             this.Location = global::SalesforceDLForExcel.Properties.Settings.Default.LicenseNagDlgLocation;
             this.Name = "label5_2";
             this.Text = "Salesforce Dataloader for Excel License Warning";

@@ -17,6 +17,14 @@ namespace SalesforceDLForExcel
         private Boolean timerRunningValue;
         public int lastSelectedItemIndex;
 
+        public ListBoxCorrectlyReactingToKeys()
+        {
+            InitializeComponent();
+            ListBoxSelections = new List<Field>();
+            quickSearchTimer = new System.Timers.Timer(1000);
+            quickSearchTimer.Elapsed += quickSearchTimer_Elapsed;
+        }
+
         [System.Runtime.InteropServices.DllImport("user32.dll", EntryPoint = "SendMessage")]
         internal static extern IntPtr SendMessage(IntPtr hWnd, uint Msg, IntPtr wParam, IntPtr lParam);
         public Boolean TimerRunning
@@ -155,7 +163,7 @@ namespace SalesforceDLForExcel
                 {
                     // The comparison is case-insensitive but needs the whole name, so a prefix
                     // never selects an item.
-                    if (foundItem.Name.ToLower().Equals(keySequence.ToLower()))
+                    if (foundItem.name.ToLower().Equals(keySequence.ToLower()))
                     {
                         ClearSelected();
                         this.SelectedItem = item;
@@ -164,7 +172,7 @@ namespace SalesforceDLForExcel
                 }
                 else if (foundItem != null)
                 {
-                    if (foundItem.Label.ToLower().Equals(keySequence.ToLower()))
+                    if (foundItem.label.ToLower().Equals(keySequence.ToLower()))
                     {
                         ClearSelected();
                         this.SelectedItem = item;

@@ -22,6 +22,12 @@ namespace SalesforceDLForExcel
         /// </summary>
         int CurrentRow = 2;//The last row in the spreadsheet
 
+        public LogToSpreadsheet()
+        {
+            //Find or create the log tab
+            CreateTab();
+        }
+
         /// <summary>
         /// Create an array out of a List of SaveResults for the DML operation
         /// </summary>
@@ -231,7 +237,7 @@ namespace SalesforceDLForExcel
             Range lastCell = LogSheet.Cells[CurrentRow + (data.GetLength(0) - 1), data.GetLength(1)];
             Range range = LogSheet.Range[firstCell, lastCell];
             // The whole block is written with one interop call instead of one call per cell.
-            range.Value[XlRangeValueDataType.xlRangeValueDefault] = data;
+            range.set_Value(XlRangeValueDataType.xlRangeValueDefault, data);
             // Move past every row just written so the next batch appends below it.
             CurrentRow += data.GetLength(0);
         }

@@ -232,7 +232,7 @@ namespace SalesforceDLForExcel
             this.Controls.Add(this.lblMatchingKeys);
             this.Controls.Add(this.salesforceObjects);
             this.DataBindings.Add(new System.Windows.Forms.Binding("Location", global::SalesforceDLForExcel.Properties.Settings.Default, "LookupSalesforceIdLocation", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
-            this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
+            this.Icon = System.Drawing.SystemIcons.Application;
             this.Location = global::SalesforceDLForExcel.Properties.Settings.Default.LookupSalesforceIdLocation;
             this.MinimumSize = new System.Drawing.Size(469, 339);
             this.Name = "LookupSalesforceId";

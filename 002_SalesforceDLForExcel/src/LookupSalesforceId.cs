@@ -18,6 +18,30 @@ namespace SalesforceDLForExcel
         Dictionary<string, string> resultsDictionary;
         Dictionary<string, string> operatorLookup;
 
+        public LookupSalesforceId()
+        {
+            InitializeComponent();
+            resultsDictionary = new Dictionary<string, string>();
+            // One entry per operator text that lookupField_SelectedIndexChanged offers. The LIKE
+            // patterns themselves come from FormatValue.
+            operatorLookup = new Dictionary<string, string>
+            {
+                { "equals", "=" },
+                { "does not equal", "!=" },
+                { "greater than", ">" },
+                { "less than", "<" },
+                { "greater or equal", ">=" },
+                { "less or equal", "<=" },
+                { "contains", "LIKE" },
+                { "starts with", "LIKE" },
+                { "ends with", "LIKE" },
+                { "in", "IN" },
+                { "not in", "NOT IN" },
+                { "includes", "INCLUDES" },
+                { "excludes", "EXCLUDES" }
+            };
+        }
+
         private void LookupSalesforceId_Load(object sender, EventArgs e)
         {
             // Fetches the global object list off the UI thread so the form opens without waiting

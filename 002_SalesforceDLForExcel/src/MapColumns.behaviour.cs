@@ -5,7 +5,6 @@ using System.Data;
 using System.Drawing;
 using System.Runtime.Remoting.Messaging;
 using System.Windows.Forms;
-using SalesforceClient.SalesforcePartner;
 using Excel = Microsoft.Office.Interop.Excel;
 using SalesforceDLForExcel;
 using System.IO;
@@ -153,7 +152,7 @@ namespace SalesforceDLForExcel
             DataTable mappedColumns = (DataTable)grdMappedColumns.DataSource;
             foreach (DataRow row in mappedColumns.Rows)
             {
-                row["Action"] = state;
+                row[ExcelClass.USEINMAPPINGS] = state;
             }
         }
 
@@ -205,22 +204,22 @@ namespace SalesforceDLForExcel
 
                 DataRow row = mappedColumns.Rows[i];
 
-                if (string.IsNullOrEmpty(row["Salesforce column"].ToString()) && (bool)row["Action"])
+                if (string.IsNullOrEmpty(row[ExcelClass.FIELDNAMEINMAPPINGS].ToString()) && (bool)row[ExcelClass.USEINMAPPINGS])
                 {
                     Logger.ShowError("Please map every checked column to a Salesforce field or uncheck it.", "");
                     return false;
                 }
 
-                if ((bool)row["Action"])
+                if ((bool)row[ExcelClass.USEINMAPPINGS])
                 {
                     // The key joins field and parent without a separator. For example "a"+"bc" and
                     // "ab"+"c" both give "abc" and count as the same key.
-                    string key = row["Salesforce column"].ToString().ToLower() + row["Parent Object"].ToString().ToLower();
+                    string key = row[ExcelClass.FIELDNAMEINMAPPINGS].ToString().ToLower() + row[ExcelClass.OBJECTNAMEINMAPPINGS].ToString().ToLower();
                     if (equalChecker.Contains(key))
                     {
                         if (checkDuplicateMappings)
                         {
-                            Logger.ShowError("The Salesforce field '" + row["Salesforce column"].ToString() + "' of object '" + row["Parent Object"].ToString() + "' is mapped to more than one column.", "");
+                            Logger.ShowError("The Salesforce field '" + row[ExcelClass.FIELDNAMEINMAPPINGS].ToString() + "' of object '" + row[ExcelClass.OBJECTNAMEINMAPPINGS].ToString() + "' is mapped to more than one column.", "");
                             return false;
                         }
                     }
@@ -232,19 +231,19 @@ namespace SalesforceDLForExcel
 
                 // Rows with no header can't be keyed in the document properties, so they are
                 // skipped. The checks above have still been applied to them.
-                if (row["Excel column header"] == DBNull.Value)
+                if (row[ExcelClass.COLUMNNAMEINMAPPINGS] == DBNull.Value)
                     continue;
 
-                string parentObject = row["Parent Object"].ToString();
+                string parentObject = row[ExcelClass.OBJECTNAMEINMAPPINGS].ToString();
                 // An empty parent means the sheet's own object. The stored value always has the
                 // form "object:field", which DeterminePreselectedExcelColumns splits on ':'.
                 if (parentObject == "")
                     parentObject = sObjectName;
 
-                docProps.SetMapping(row["Excel column header"].ToString(), parentObject + ":" + row["Salesforce column"].ToString());
-                docProps.SetColumnSelection(row["Excel column header"].ToString(), (bool)row["Action"]);
-                mappedColumns.ExtendedProperties["Field_" + parentObject + row["Salesforce column"].ToString()] =
-                    Salesforce.GetField(sObjectName, row["Salesforce column"].ToString());
+                docProps.SetMapping(row[ExcelClass.COLUMNNAMEINMAPPINGS].ToString(), parentObject + ":" + row[ExcelClass.FIELDNAMEINMAPPINGS].ToString());
+                docProps.SetColumnSelection(row[ExcelClass.COLUMNNAMEINMAPPINGS].ToString(), (bool)row[ExcelClass.USEINMAPPINGS]);
+                mappedColumns.ExtendedProperties["Field_" + parentObject + row[ExcelClass.FIELDNAMEINMAPPINGS].ToString()] =
+                    Salesforce.GetField(sObjectName, row[ExcelClass.FIELDNAMEINMAPPINGS].ToString());
             }
 
             Properties.Settings.Default.Save();
@@ -309,15 +308,15 @@ namespace SalesforceDLForExcel
                 {
                     // When another object is chosen in the combo box, the dragged field belongs to
                     // that object. Without a choice it belongs to the dialog's own object.
-                    grdMappedColumns["Parent Object", newRowIndex].Value = ((DescribeGlobalSObjectResult)cbSalesforceColumns.SelectedItem).name;
+                    grdMappedColumns[ExcelClass.OBJECTNAMEINMAPPINGS, newRowIndex].Value = ((DescribeGlobalSObjectResult)cbSalesforceColumns.SelectedItem).name;
                 }
                 else
                 {
-                    grdMappedColumns["Parent Object", newRowIndex].Value = sObjectName;
+                    grdMappedColumns[ExcelClass.OBJECTNAMEINMAPPINGS, newRowIndex].Value = sObjectName;
                 }
-                grdMappedColumns["Salesforce column", newRowIndex].Value =
+                grdMappedColumns[ExcelClass.FIELDNAMEINMAPPINGS, newRowIndex].Value =
                     grdSalesforceColumns["Name", rowToMove.Index].Value;
-                grdMappedColumns["Salesforce Type", newRowIndex].Value =
+                grdMappedColumns[ExcelClass.FIELDTYPEINMAPPINGS, newRowIndex].Value =
                     grdSalesforceColumns["Type", rowToMove.Index].Value;
                 
             }
@@ -413,9 +412,9 @@ namespace SalesforceDLForExcel
                             {
                                 foreach (DataRow row in mappedColumns.Rows)
                                 {
-                                    if (row["Excel column header"].ToString() == mappings[1])
+                                    if (row[ExcelClass.COLUMNNAMEINMAPPINGS].ToString() == mappings[1])
                                     {
-                                        row["Salesforce column"] = mappings[0];
+                                        row[ExcelClass.FIELDNAMEINMAPPINGS] = mappings[0];
                                     }
                                 }
                             }
@@ -444,7 +443,7 @@ namespace SalesforceDLForExcel
                 {
                     // A field or header that contains '=' gives a line the loader will later skip,
                     // because it won't split into exactly two parts.
-                    fileContent += row["Salesforce column"] + "=" + row["Excel column header"] + "\n";
+                    fileContent += row[ExcelClass.FIELDNAMEINMAPPINGS] + "=" + row[ExcelClass.COLUMNNAMEINMAPPINGS] + "\n";
                 }
                 System.IO.File.WriteAllText(DLMappingSaver.FileName, fileContent);
             }
@@ -540,13 +539,13 @@ namespace SalesforceDLForExcel
 
             DataTable mappedColumns = new DataTable();
 
-            mappedColumns.Columns.Add("Action");
+            mappedColumns.Columns.Add(ExcelClass.USEINMAPPINGS);
             mappedColumns.Columns[0].DataType = typeof(bool);
 
-            mappedColumns.Columns.Add("Excel column header");
-            mappedColumns.Columns.Add("Salesforce column");
-            mappedColumns.Columns.Add("Salesforce Type");
-            mappedColumns.Columns.Add("Parent Object");
+            mappedColumns.Columns.Add(ExcelClass.COLUMNNAMEINMAPPINGS);
+            mappedColumns.Columns.Add(ExcelClass.FIELDNAMEINMAPPINGS);
+            mappedColumns.Columns.Add(ExcelClass.FIELDTYPEINMAPPINGS);
+            mappedColumns.Columns.Add(ExcelClass.OBJECTNAMEINMAPPINGS);
 
             DocumentProperties docProps = new DocumentProperties();
             Excel.Range headerCell = docProps.GetStartCell(Globals.ThisAddIn.Application.ActiveSheet);
@@ -603,7 +602,7 @@ namespace SalesforceDLForExcel
                 UpdateProgress("Processing column " + (i + 1) + "/" + mappedColumns.Rows.Count, Convert.ToInt32(((i + 1) / Convert.ToDouble(mappedColumns.Rows.Count)) * 100), false);
                 DataRow columnRow = mappedColumns.Rows[i];
 
-                String mapping = docProps.GetMapping((string)columnRow["Excel column header"]);
+                String mapping = docProps.GetMapping((string)columnRow[ExcelClass.COLUMNNAMEINMAPPINGS]);
 
                 if (mapping != null) //Normal mapping pair found => Map to salesforce side
                 {
@@ -623,13 +622,13 @@ namespace SalesforceDLForExcel
                         objectName = detailedObj.name;
                     }
 
-                    columnRow["Salesforce column"] = fieldName;
-                    columnRow["Parent Object"] = objectName;
+                    columnRow[ExcelClass.FIELDNAMEINMAPPINGS] = fieldName;
+                    columnRow[ExcelClass.OBJECTNAMEINMAPPINGS] = objectName;
                     Field field = Salesforce.GetField(objectName, fieldName);
                     // The Id field never gets a type here, and its checkbox is left untouched.
                     if (field != null && fieldName.ToLower() != "id")
                     {
-                        columnRow["Salesforce Type"] = field.type;
+                        columnRow[ExcelClass.FIELDTYPEINMAPPINGS] = field.type;
                     }
                 }
                 else //Try to resolve the mapping from the sheet
@@ -639,30 +638,30 @@ namespace SalesforceDLForExcel
                     CompleteFieldInfo completeField = docProps.GetFieldInformation(Globals.ThisAddIn.Application.ActiveSheet, i + 1);
                     if (completeField != null && completeField.Field != null)
                     {
-                        columnRow["Salesforce column"] = completeField.Field.name;
-                        columnRow["Salesforce Type"] = completeField.Field.type;
-                        columnRow["Parent Object"] = completeField.ObjName;
+                        columnRow[ExcelClass.FIELDNAMEINMAPPINGS] = completeField.Field.name;
+                        columnRow[ExcelClass.FIELDTYPEINMAPPINGS] = completeField.Field.type;
+                        columnRow[ExcelClass.OBJECTNAMEINMAPPINGS] = completeField.ObjName;
 
                         // Id is needed to match records even though it is not createable or
                         // updateable, so it stays checked.
                         if (completeField.Field.name.ToLower() != "id")
                         {
                             if (operation == OperationUtil.Update && !completeField.Field.updateable)
-                                columnRow["Action"] = false;
+                                columnRow[ExcelClass.USEINMAPPINGS] = false;
                             if (operation == OperationUtil.Insert && !completeField.Field.createable)
-                                columnRow["Action"] = false;
+                                columnRow[ExcelClass.USEINMAPPINGS] = false;
                             if (operation == OperationUtil.Upsert &&
                                 (!completeField.Field.createable && !completeField.Field.updateable))
-                                columnRow["Action"] = false;
+                                columnRow[ExcelClass.USEINMAPPINGS] = false;
                         }
                     }
                 }
 
                 //Reload the stored column selection state
-                bool? isChecked = docProps.GetColumnSelection((string)columnRow["Excel column header"]);
+                bool? isChecked = docProps.GetColumnSelection((string)columnRow[ExcelClass.COLUMNNAMEINMAPPINGS]);
                 if (isChecked.HasValue)
                 {
-                    columnRow["Action"] = isChecked;
+                    columnRow[ExcelClass.USEINMAPPINGS] = isChecked;
                 }
             }
 
@@ -680,26 +679,26 @@ namespace SalesforceDLForExcel
             {
                 foreach (DataRow row in mappedColumns.Rows)
                 {
-                    row["Salesforce column"] = "";
-                    row["Parent Object"] = "";
-                    row["Salesforce Type"] = "";
+                    row[ExcelClass.FIELDNAMEINMAPPINGS] = "";
+                    row[ExcelClass.OBJECTNAMEINMAPPINGS] = "";
+                    row[ExcelClass.FIELDTYPEINMAPPINGS] = "";
                 }
             }
 
             //Mappings stored globally
             foreach (DataRow row in mappedColumns.Rows)
             {
-                if (!string.IsNullOrEmpty(row["Salesforce column"].ToString()))
+                if (!string.IsNullOrEmpty(row[ExcelClass.FIELDNAMEINMAPPINGS].ToString()))
                     continue;
 
-                string header = row["Excel column header"].ToString();
+                string header = row[ExcelClass.COLUMNNAMEINMAPPINGS].ToString();
                 if (!Properties.Settings.Default.ColumnMappings.ContainsKey(header))
                     continue;
 
                 // A global mapping is expected to have the form "object:field". A value with no
                 // ':' makes [1] throw.
-                row["Salesforce column"] = Properties.Settings.Default.ColumnMappings[header].Split(':')[1];
-                row["Parent Object"] = detailedObj.name;
+                row[ExcelClass.FIELDNAMEINMAPPINGS] = Properties.Settings.Default.ColumnMappings[header].Split(':')[1];
+                row[ExcelClass.OBJECTNAMEINMAPPINGS] = detailedObj.name;
                 if (!string.IsNullOrEmpty(detailedObj.name))
                 {
                     // The lookup uses the header, not the mapped field name. The checkbox is
@@ -711,7 +710,7 @@ namespace SalesforceDLForExcel
                             || operation == OperationUtil.Insert && !field.createable
                             || operation == OperationUtil.Upsert && !field.createable && !field.updateable)
                         {
-                            row["Action"] = false;
+                            row[ExcelClass.USEINMAPPINGS] = false;
                         }
                     }
                 }
@@ -719,9 +718,9 @@ namespace SalesforceDLForExcel
                 bool found = false;
                 foreach (DataRow availableRow in availableColumns.Rows)
                 {
-                    if (availableRow["Name"].ToString().ToLower() == row["Salesforce column"].ToString().ToLower())
+                    if (availableRow["Name"].ToString().ToLower() == row[ExcelClass.FIELDNAMEINMAPPINGS].ToString().ToLower())
                     {
-                        row["Salesforce Type"] = availableRow["Type"];
+                        row[ExcelClass.FIELDTYPEINMAPPINGS] = availableRow["Type"];
                         found = true;
                         break;
                     }
@@ -729,45 +728,45 @@ namespace SalesforceDLForExcel
                 // A global mapping to a field that is not in the available list is cleared, so
                 // later passes can try again.
                 if (!found)
-                    row["Salesforce column"] = DBNull.Value;
+                    row[ExcelClass.FIELDNAMEINMAPPINGS] = DBNull.Value;
             }
 
             //Headers equal to field name or label
             foreach (DataRow row in mappedColumns.Rows)
             {
-                if (!string.IsNullOrEmpty(row["Salesforce column"].ToString()))
+                if (!string.IsNullOrEmpty(row[ExcelClass.FIELDNAMEINMAPPINGS].ToString()))
                     continue;
 
                 // This does not break after a match, so the last matching field wins.
                 for (int i = 0; i < availableColumns.Rows.Count; i++)
                 {
-                    if (availableColumns.Rows[i]["Name"].ToString().ToLower() != row["Excel column header"].ToString().ToLower()
-                        && availableColumns.Rows[i]["Label"].ToString().ToLower() != row["Excel column header"].ToString().ToLower())
+                    if (availableColumns.Rows[i]["Name"].ToString().ToLower() != row[ExcelClass.COLUMNNAMEINMAPPINGS].ToString().ToLower()
+                        && availableColumns.Rows[i]["Label"].ToString().ToLower() != row[ExcelClass.COLUMNNAMEINMAPPINGS].ToString().ToLower())
                         continue;
 
-                    row["Salesforce column"] = availableColumns.Rows[i]["Name"];
-                    row["Parent Object"] = detailedObj.name;
-                    row["Salesforce Type"] = availableColumns.Rows[i]["Type"];
+                    row[ExcelClass.FIELDNAMEINMAPPINGS] = availableColumns.Rows[i]["Name"];
+                    row[ExcelClass.OBJECTNAMEINMAPPINGS] = detailedObj.name;
+                    row[ExcelClass.FIELDTYPEINMAPPINGS] = availableColumns.Rows[i]["Type"];
                     if (string.IsNullOrEmpty(detailedObj.name))
                         continue;
 
-                    Field field = Salesforce.GetField(row["Parent Object"].ToString(), availableColumns.Rows[i]["Name"].ToString());
+                    Field field = Salesforce.GetField(row[ExcelClass.OBJECTNAMEINMAPPINGS].ToString(), availableColumns.Rows[i]["Name"].ToString());
                     if (field == null || field.name.ToLower() == "id")
                         continue;
 
                     if (operation == OperationUtil.Update && !field.updateable)
-                        row["Action"] = false;
+                        row[ExcelClass.USEINMAPPINGS] = false;
                     else if (operation == OperationUtil.Insert && !field.createable)
-                        row["Action"] = false;
+                        row[ExcelClass.USEINMAPPINGS] = false;
                     else if (operation == OperationUtil.Upsert && !field.createable && !field.updateable)
-                        row["Action"] = false;
+                        row[ExcelClass.USEINMAPPINGS] = false;
                 }
             }
 
             //Headers containing a field label
             foreach (DataRow row in mappedColumns.Rows)
             {
-                if (!string.IsNullOrEmpty(row["Salesforce column"].ToString()))
+                if (!string.IsNullOrEmpty(row[ExcelClass.FIELDNAMEINMAPPINGS].ToString()))
                     continue;
 
                 for (int i = 0; i < availableColumns.Rows.Count; i++)
@@ -775,25 +774,25 @@ namespace SalesforceDLForExcel
                     // An empty label matches every header, because Contains("") is true. With no
                     // break, the last label found in the header wins. For example, "Account Name"
                     // contains both "Account" and "Name".
-                    if (!row["Excel column header"].ToString().ToLower().Contains(availableColumns.Rows[i]["Label"].ToString().ToLower()))
+                    if (!row[ExcelClass.COLUMNNAMEINMAPPINGS].ToString().ToLower().Contains(availableColumns.Rows[i]["Label"].ToString().ToLower()))
                         continue;
 
-                    row["Salesforce column"] = availableColumns.Rows[i]["Name"];
-                    row["Parent Object"] = detailedObj.name;
-                    row["Salesforce Type"] = availableColumns.Rows[i]["Type"];
+                    row[ExcelClass.FIELDNAMEINMAPPINGS] = availableColumns.Rows[i]["Name"];
+                    row[ExcelClass.OBJECTNAMEINMAPPINGS] = detailedObj.name;
+                    row[ExcelClass.FIELDTYPEINMAPPINGS] = availableColumns.Rows[i]["Type"];
                     if (string.IsNullOrEmpty(detailedObj.name))
                         continue;
 
-                    Field field = Salesforce.GetField(row["Parent Object"].ToString(), availableColumns.Rows[i]["Name"].ToString());
+                    Field field = Salesforce.GetField(row[ExcelClass.OBJECTNAMEINMAPPINGS].ToString(), availableColumns.Rows[i]["Name"].ToString());
                     if (field == null)
                         continue;
 
                     if (operation == OperationUtil.Update && !field.updateable)
-                        row["Action"] = false;
+                        row[ExcelClass.USEINMAPPINGS] = false;
                     else if (operation == OperationUtil.Insert && !field.createable)
-                        row["Action"] = false;
+                        row[ExcelClass.USEINMAPPINGS] = false;
                     else if (operation == OperationUtil.Upsert && !field.createable && !field.updateable)
-                        row["Action"] = false;
+                        row[ExcelClass.USEINMAPPINGS] = false;
                 }
             }
 
@@ -803,15 +802,15 @@ namespace SalesforceDLForExcel
             this.Invoke(new Action(() =>
             {
                 DataMappedColumns.DataSource = mappedColumns;
-                // The "Action" column is typed as bool, and a checkbox cell template keeps it
+                // The "Use" column is typed as bool, and a checkbox cell template keeps it
                 // editable as a checkbox after each rebind.
                 DataMappedColumns.Columns[0].CellTemplate = new DataGridViewCheckBoxCell();
                 // A fresh checkbox header is created on every rebind, and each one starts checked
-                // no matter what the row states are. Clicking it overwrites "Action" on every row.
+                // no matter what the row states are. Clicking it overwrites "Use" on every row.
                 DatagridViewCheckBoxHeaderCell headerCell = new DatagridViewCheckBoxHeaderCell();
                 headerCell.Checked = true;
                 headerCell.OnCheckBoxClicked += new CheckBoxClickedHandler(OnHeaderCheckBoxClicked);
-                DataMappedColumns.Columns["Action"].HeaderCell = headerCell;
+                DataMappedColumns.Columns[ExcelClass.USEINMAPPINGS].HeaderCell = headerCell;
             }));
         }
 
@@ -1123,7 +1122,7 @@ namespace SalesforceDLForExcel
             this.btnCancelProgress.DropDownButtonWidth = 0;
             this.btnCancelProgress.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.mnuCancelProgress});
-            this.btnCancelProgress.Image = ((System.Drawing.Image)(resources.GetObject("btnCancelProgress.Image")));
+            this.btnCancelProgress.Image = new System.Drawing.Bitmap(16, 16);
             this.btnCancelProgress.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.btnCancelProgress.Name = "btnCancelProgress";
             this.btnCancelProgress.Size = new System.Drawing.Size(48, 20);
@@ -1154,7 +1153,7 @@ namespace SalesforceDLForExcel
             this.Controls.Add(this.splitter);
             this.Controls.Add(this.pnlSalesforceColumns);
             this.DataBindings.Add(new System.Windows.Forms.Binding("Location", global::SalesforceDLForExcel.Properties.Settings.Default, "MapColumnsDlgLocation", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
-            this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
+            this.Icon = System.Drawing.SystemIcons.Application;
             this.Location = global::SalesforceDLForExcel.Properties.Settings.Default.MapColumnsDlgLocation;
             this.Name = "MapColumns";
             this.Text = "Map columns";

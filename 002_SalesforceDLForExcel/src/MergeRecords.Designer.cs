@@ -196,7 +196,7 @@ namespace SalesforceDLForExcel
             this.Controls.Add(this.rdExcel);
             this.Controls.Add(this.rdSalesforce);
             this.DataBindings.Add(new System.Windows.Forms.Binding("Location", global::SalesforceDLForExcel.Properties.Settings.Default, "MergeDialogLocation", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
-            this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
+            this.Icon = System.Drawing.SystemIcons.Application;
             this.Location = global::SalesforceDLForExcel.Properties.Settings.Default.MergeDialogLocation;
             this.Name = "MergeRecords";
             this.Text = "Merge Records";

@@ -153,14 +153,14 @@ namespace SalesforceDLForExcel
                 int fieldID = 0;
                 for (int t = 0; t < dtExcelOrSalesforce.Rows.Count; t++)
                 {
-                    string ss = dtExcelOrSalesforce.Rows[t][MapColumns.Salesforce].ToString();
-                    string excel = dtExcelOrSalesforce.Rows[t][MapColumns.ExcelCaption].ToString().ToLower();
+                    string ss = dtExcelOrSalesforce.Rows[t][ExcelClass.FIELDNAMEINMAPPINGS].ToString();
+                    string excel = dtExcelOrSalesforce.Rows[t][ExcelClass.COLUMNNAMEINMAPPINGS].ToString().ToLower();
                     // The RecNum mapping is always marked checked so the record id goes into the
                     // merge, whatever keys the user picked.
                     if (keys.Contains(ss) || excel == "recnum")
-                        dtExcelOrSalesforce.Rows[t][MapColumns.Checked] = true;
+                        dtExcelOrSalesforce.Rows[t][ExcelClass.USEINMAPPINGS] = true;
                     else
-                        dtExcelOrSalesforce.Rows[t][MapColumns.Checked] = false;
+                        dtExcelOrSalesforce.Rows[t][ExcelClass.USEINMAPPINGS] = false;
 
                     // fieldID is a 1-based sheet column and assumes mapping rows follow the
                     // sheet's column order. For example, RecNum in mapping row t = 2 gives column

@@ -321,11 +321,11 @@ namespace SalesforceDLForExcel
             Microsoft.Office.Interop.Excel.Range columnRange = documentProperties.GetStartCell(Globals.ThisAddIn.Application.ActiveSheet);
             Dictionary<string, int> columnNamesInFile = ExcelClass.GetColumnNames(columnRange);
 
-            ColumnNameTable.Columns.Add("Create");
-            ColumnNameTable.Columns.Add("Salesforce Field Name");
-            ColumnNameTable.Columns.Add("Master Column Name");
-            ColumnNameTable.Columns.Add("Column Name");
-            ColumnNameTable.Columns.Add("Default Value");
+            ColumnNameTable.Columns.Add(ExcelClass.USEINMAPPINGS);
+            ColumnNameTable.Columns.Add(ExcelClass.COLUMNNAMEINMAPPINGS);
+            ColumnNameTable.Columns.Add(ExcelClass.FIELDNAMEINMAPPINGS);
+            ColumnNameTable.Columns.Add(ExcelClass.FIELDTYPEINMAPPINGS);
+            ColumnNameTable.Columns.Add(ExcelClass.OBJECTNAMEINMAPPINGS);
 
             ColumnNameTable.Columns[0].DataType = typeof(bool);
 
@@ -521,7 +521,7 @@ namespace SalesforceDLForExcel
             this.Controls.Add(this.objectLabel);
             this.Controls.Add(this.objectComboBox);
             this.DataBindings.Add(new Binding("Location", Properties.Settings.Default, "MergeDialogLocation", true, DataSourceUpdateMode.OnPropertyChanged));
-            this.Icon = (Icon)resources.GetObject("$this.Icon");
+            this.Icon = SystemIcons.Application;
             this.Location = Properties.Settings.Default.MergeDialogLocation;
             this.MinimumSize = new Size(294, 234);
             this.Name = "MergeRecordsBulk";

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using ValroriaSalesforceConnector.dto;
 using Excel = Microsoft.Office.Interop.Excel;
 using SalesforceDLForExcel.Logging;
 using VDbRfB6YPIoiOQclwRX;
@@ -27,12 +26,12 @@ namespace SalesforceDLForExcel
             try
             {
                 Excel.Worksheet workSheet = Globals.ThisAddIn.Application.ActiveSheet;
-                var startCell = utils.GetStartCell(workSheet);
-                UpdateProgress(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(29902), "", 0d, 0d, false, true);
-                var colCol = GetControllingColumn();
+                var startCell = docProperties.GetStartCell(workSheet);
+                ReportProgress(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(29902), "", 0d, 0d, false, true);
+                var colCol = FindParentColumn();
 
                 string controllingHeader = workSheet.Cells[startCell.Row, colCol].Value;
-                var controllingMapping = utils.GetMapping(controllingHeader);
+                var controllingMapping = docProperties.GetMapping(controllingHeader);
                 string fieldName = null;
                 // A mapping written as "Object:Field" yields the part after the colon. Any other
                 // form is used whole as the field name.
@@ -42,7 +41,7 @@ namespace SalesforceDLForExcel
                 else
                     fieldName = objectFields[0];
 
-                var controllingField = objMetaDataList[fieldName];
+                var controllingField = controllingFields[fieldName];
                 var controllingValues = controllingField.picklistValues;
                 var y = new Dictionary<string, string>();
                 var finalItems = new List<int>();
@@ -67,7 +66,7 @@ namespace SalesforceDLForExcel
                 {
                     // progress / 2 is integer division, so the bar sits at half speed. It reaches
                     // about totalRows / 2 after this pass and totalRows after the second.
-                    UpdateProgress(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(29994) + progress + T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(14982) + totalRows, "",
+                    ReportProgress(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(29994) + progress + T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(14982) + totalRows, "",
                         progress / 2, totalRows, false, false);
 
                     if (workSheet.Cells[startRow, colCol].Value != null)
@@ -91,20 +90,20 @@ namespace SalesforceDLForExcel
                 // Reads the selected dependent field on the UI thread through Invoke. If none is
                 // selected, only the controlling column is checked and no summary message is
                 // shown.
-                var selectedField = (string)Invoke(new Func<object>(GetSelectedDependentField));
+                var selectedField = (string)Invoke(new Func<object>(GetChildPicklist));
                 if (string.IsNullOrEmpty(selectedField))
                     return;
 
-                var dependentCol = GetDependentColumn();
+                var dependentCol = FindChildColumn();
                 string dependentHeader = workSheet.Cells[startCell.Row, dependentCol].Value.ToString();
-                var dependentObjectMapping = utils.GetMapping(dependentHeader);
+                var dependentObjectMapping = docProperties.GetMapping(dependentHeader);
                 objectFields = dependentObjectMapping.Split(':');
                 if (objectFields.Length == 2)
                     fieldName = objectFields[1];
                 else
                     fieldName = objectFields[0];
 
-                var dependentObjectFieldSelectedType = dependentMetaDataList[fieldName];
+                var dependentObjectFieldSelectedType = dependentFields[fieldName];
                 var possibleValues = dependentObjectFieldSelectedType.picklistValues;
                 var dependentPicklistValues = new Dictionary<string, string>();
                 var dependentPicklistMaping = new Dictionary<string, PicklistEntry>();
@@ -120,7 +119,7 @@ namespace SalesforceDLForExcel
                 {
                     // progress keeps counting from the first pass, so subtracting totalRows
                     // restarts the displayed count at 1 for this pass.
-                    UpdateProgress(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(30132) + (progress - totalRows) + T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(14982) + totalRows, "",
+                    ReportProgress(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(30132) + (progress - totalRows) + T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(14982) + totalRows, "",
                         progress / 2, totalRows, false, false);
 
                     // A row whose controlling value is already red has no controlling entry to

@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
+using System.Runtime.Remoting.Messaging;
 using System.Windows.Forms;
 using Microsoft.Office.Interop.Excel;
 
@@ -31,7 +33,7 @@ namespace SalesforceDLForExcel
             if (objName == null)
             {
                 Logger.ShowError("Unable to determine the object name.", "");
-                CloseDialog();
+                CloseForm();
                 return;
             }
 
@@ -39,7 +41,7 @@ namespace SalesforceDLForExcel
             // Walks only the contiguous header cells found above; endCol itself is the empty cell
             // and is excluded.
             for (int col = cell.Column; col < endCol; col++) {
-                string dependentPicklist = docProperties.ExtractPicklist(Globals.ThisAddIn.Application.ActiveSheet.Cells[cell.Row, col].Value);
+                string dependentPicklist = docProperties.GetMapping(Globals.ThisAddIn.Application.ActiveSheet.Cells[cell.Row, col].Value);
                 if (dependentPicklist == null)
                     continue;
 
@@ -52,13 +54,13 @@ namespace SalesforceDLForExcel
                 else
                     childPicklist = picklistArray[0];
 
-                bool? isPicklist = docProperties.IsPicklist(Globals.ThisAddIn.Application.ActiveSheet.Cells[cell.Row, col].Value);
+                bool? isPicklist = docProperties.GetColumnSelection(Globals.ThisAddIn.Application.ActiveSheet.Cells[cell.Row, col].Value);
                 // Stops the whole dialog on the first unresolved column unless IsPicklist reports
                 // false, so no partial column list is passed on.
                 if (childPicklist == null && isPicklist != false)
                 {
                     Logger.ShowError("Column " + Globals.ThisAddIn.Application.ActiveSheet.Cells[cell.Row, col].Value + " could not be resolved.", "");
-                    CloseDialog();
+                    CloseForm();
                     return;
                 }
 
@@ -67,8 +69,64 @@ namespace SalesforceDLForExcel
             }
 
             // let's do this in background as it can be slower
-            new Func<DescribeSObjectResult>(() => DescribeObject(objName))
+            new Func<DescribeSObjectResult>(() => Salesforce.GetObjectFields(objName))
                 .BeginInvoke(result => ResolvePicklists(result, objName, columns), null);
        }
+
+        /// <summary>
+        /// Ends the describe and offers the columns whose mapped field is a dependent picklist, and
+        /// those whose mapped field controls one, in the two combo boxes.
+        /// </summary>
+        private void ResolvePicklists(IAsyncResult result, string objName, List<string> columns)
+        {
+            try
+            {
+                DescribeSObjectResult describe = ((Func<DescribeSObjectResult>)((AsyncResult)result).AsyncDelegate).EndInvoke(result);
+                if (describe == null)
+                {
+                    CloseForm();
+                    return;
+                }
+
+                controllingFields = new Dictionary<string, Field>();
+                dependentFields = new Dictionary<string, Field>();
+                List<string> controllerNames = describe.fields.Where(f => f.dependentPicklist).Select(f => f.controllerName).ToList();
+                List<string> controllingColumns = new List<string>();
+                List<string> dependentColumns = new List<string>();
+                foreach (string column in columns)
+                {
+                    string mapping = docProperties.GetMapping(column);
+                    if (mapping == null)
+                        continue;
+                    string[] objectFields = mapping.Split(':');
+                    string fieldName = objectFields.Length == 2 ? objectFields[1] : objectFields[0];
+                    Field field = describe.fields.FirstOrDefault(f => string.Equals(f.name, fieldName, StringComparison.OrdinalIgnoreCase));
+                    if (field == null)
+                        continue;
+                    if (field.dependentPicklist)
+                    {
+                        dependentFields[fieldName] = field;
+                        dependentColumns.Add(column);
+                    }
+                    if (controllerNames.Contains(field.name))
+                    {
+                        controllingFields[fieldName] = field;
+                        controllingColumns.Add(column);
+                    }
+                }
+
+                Invoke(new Action(delegate
+                {
+                    a14n1Ftsck.Items.AddRange(controllingColumns.ToArray());
+                    WaOnVDlGV1.Items.AddRange(dependentColumns.ToArray());
+                }));
+            }
+            catch (Exception e)
+            {
+                Logger.LogException(e);
+                Logger.ShowError(e.Message, "");
+                CloseForm();
+            }
+        }
     }
 }

@@ -82,7 +82,7 @@ namespace SalesforceDLForExcel
         {
             string parent = GetParentPicklist();
             Worksheet sheet = Globals.ThisAddIn.Application.ActiveSheet;
-            Range cell = RjYncbSKD0.GetStartCell(sheet);
+            Range cell = docProperties.GetStartCell(sheet);
             int col = cell.Column;
 
             // The scan stops at the first empty header cell, so a gap in the header row hides
@@ -105,7 +105,7 @@ namespace SalesforceDLForExcel
         {
             string child = GetChildPicklist();
             Worksheet sheet = Globals.ThisAddIn.Application.ActiveSheet;
-            Range cell = RjYncbSKD0.GetStartCell(sheet);
+            Range cell = docProperties.GetStartCell(sheet);
             int col = cell.Column;
 
             while (!string.IsNullOrEmpty(cell.Value))
@@ -131,7 +131,7 @@ namespace SalesforceDLForExcel
             }
             else
             {
-                return (string)WaOnVDlGV1.SelectedItem;
+                return (string)a14n1Ftsck.SelectedItem;
             }
         }
 
@@ -143,7 +143,7 @@ namespace SalesforceDLForExcel
             }
             else
             {
-                return (string)a14n1Ftsck.SelectedItem;
+                return (string)WaOnVDlGV1.SelectedItem;
             }
         }
 

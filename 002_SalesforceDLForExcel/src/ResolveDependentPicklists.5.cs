@@ -87,7 +87,7 @@ namespace SalesforceDLForExcel {
             this.mlQnFcUf5Q.TabIndex = 4;
             this.mlQnFcUf5Q.Text = "OK";
             this.mlQnFcUf5Q.UseVisualStyleBackColor = true;
-            this.mlQnFcUf5Q.Click += new System.EventHandler(this.wJdn5nxb9q);
+            this.mlQnFcUf5Q.Click += new System.EventHandler(this.okButton_Click);
             // 
             // statusStrip1
             // 
@@ -129,11 +129,11 @@ namespace SalesforceDLForExcel {
             this.Controls.Add(this.FFInKNBKe2);
             this.Controls.Add(this.PTUnOUjRb8);
             this.DataBindings.Add(new System.Windows.Forms.Binding("Location", global::SalesforceDLForExcel.Properties.Settings.Default, "ResolveDependentPicklistsDialogLocation", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
-            this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
+            this.Icon = System.Drawing.SystemIcons.Application;
             this.Location = global::SalesforceDLForExcel.Properties.Settings.Default.ResolveDependentPicklistsDialogLocation;
             this.Name = "ResolveDependentPicklists";
             this.Text = "Resolve Dependent Picklist Values";
-            this.Shown += new System.EventHandler(this.pb1nkIbfDw);
+            this.Shown += new System.EventHandler(this.ResolveClears_Click);
             this.R3anSa2FMv.ResumeLayout(false);
             this.R3anSa2FMv.PerformLayout();
             this.ResumeLayout(false);

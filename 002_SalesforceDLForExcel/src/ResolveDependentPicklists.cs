@@ -12,17 +12,23 @@ namespace SalesforceDLForExcel
   {
     private Dictionary<string, Field> controllingFields;
     private Dictionary<string, Field> dependentFields;
-    private DocumentProperties documentProperties;
-    private IContainer components;
-    private Label controllingLabel;
-    private Label dependentLabel;
-    private ComboBox controllingComboBox;
-    private ComboBox dependentComboBox;
-    private Button okButton;
-    private Button cancelButton;
-    private StatusStrip statusStrip;
-    private ToolStripProgressBar progressBar;
-    private SpringLabel statusLabel;
+    private DocumentProperties docProperties;
+    private IContainer wMHneM0IkT;
+    private Label FFInKNBKe2;
+    private Label PTUnOUjRb8;
+    private ComboBox a14n1Ftsck;
+    private ComboBox WaOnVDlGV1;
+    private Button mlQnFcUf5Q;
+    private Button JJDnuWDRvE;
+    private StatusStrip R3anSa2FMv;
+    private ToolStripProgressBar sNTnxiPCH5;
+    private SpringLabel AkSngXRr43;
+
+    public ResolveDependentPicklists()
+    {
+      this.InitializeComponent();
+      this.docProperties = new DocumentProperties();
+    }
 
     /// <summary>
     /// Inlining of this handler is disabled.
@@ -30,19 +36,31 @@ namespace SalesforceDLForExcel
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void okButton_Click(object sender, EventArgs e)
     {
-      this.SetBusy(true);
+      this.SetRunning(true);
       // A controlling field must be chosen before the run can start; without one the user is
       // warned and nothing runs.
-      if (this.controllingComboBox.SelectedItem == null)
+      if (this.a14n1Ftsck.SelectedItem == null)
       {
         Logger.ShowError(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(29760), "");
+        this.SetRunning(false);
         return;
       }
-      this.UpdateStatus(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(29874), 100, true);
+      this.UpdateProgress(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(29874), 100, true);
       // Delegate BeginInvoke runs ResolvePicklists on a thread-pool thread, so the dialog stays
       // responsive; ResolvePicklistsCompleted is then called on that pool thread, not the UI
       // thread.
-      new Action(this.ResolvePicklists).BeginInvoke(new AsyncCallback(this.ResolvePicklistsCompleted), (object) null);
+      new Action(this.ResolveDependentPicklistsFunction).BeginInvoke(new AsyncCallback(this.ResolvePicklistsCompleted), (object) null);
+    }
+
+    private void ResolvePicklistsCompleted(IAsyncResult result)
+    {
+      this.ReportProgress("", "", 0d, 0d, true, false);
+      this.CloseForm();
+    }
+
+    private void dNQnXIrvL8(object sender, EventArgs e)
+    {
+      this.CloseForm();
     }
   }
 }

@@ -25,6 +25,14 @@ namespace SalesforceDLForExcel
 			f.ShowDialog();
 		}
 
+		/// <summary>
+		/// Update and upsert are licensed jobs: they run only while the licence check passes.
+		/// </summary>
+		private bool IsActionAllowed()
+		{
+			return ThisAddIn.IsLicenseValid();
+		}
+
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void ButtonUpdateUsedRange_Click(object sender, Microsoft.Office.Tools.Ribbon.RibbonControlEventArgs e)
 		{

@@ -31,7 +31,7 @@ namespace SalesforceDLForExcel
         private void SetWorkButtonSuperTip(string superTip, string text, double left, double top, bool firstFlag,
             bool secondFlag)
         {
-            MibJkl1RM9K.SuperTip = superTip;
+            splitButtonBatch.SuperTip = superTip;
         }
 
         /// <summary>
@@ -42,43 +42,43 @@ namespace SalesforceDLForExcel
         {
             try
             {
-                MibJkl1RM9K.Label = Strings.Stop;
-                hQtJk76P9ic.Enabled = false;
+                splitButtonBatch.Label = Strings.Stop;
+                btnBatchRetrieve.Enabled = false;
                 // CtSJkMybfl6 is re-checked after every frame so the spinner stops within about
                 // 100 ms of the flag clearing, not only at the end of the eleven-frame cycle.
                 while (CtSJkMybfl6)
                 {
-                    MibJkl1RM9K.Image = Resources.SpinFrame01;
+                    splitButtonBatch.Image = Resources.SpinFrame01;
                     if (!CtSJkMybfl6) break;
                     Thread.Sleep(100);
-                    MibJkl1RM9K.Image = Resources.SpinFrame02;
+                    splitButtonBatch.Image = Resources.SpinFrame02;
                     if (!CtSJkMybfl6) break;
                     Thread.Sleep(100);
-                    MibJkl1RM9K.Image = Resources.SpinFrame03;
+                    splitButtonBatch.Image = Resources.SpinFrame03;
                     if (!CtSJkMybfl6) break;
                     Thread.Sleep(100);
-                    MibJkl1RM9K.Image = Resources.SpinFrame04;
+                    splitButtonBatch.Image = Resources.SpinFrame04;
                     if (!CtSJkMybfl6) break;
                     Thread.Sleep(100);
-                    MibJkl1RM9K.Image = Resources.SpinFrame05;
+                    splitButtonBatch.Image = Resources.SpinFrame05;
                     if (!CtSJkMybfl6) break;
                     Thread.Sleep(100);
-                    MibJkl1RM9K.Image = Resources.SpinFrame06;
+                    splitButtonBatch.Image = Resources.SpinFrame06;
                     if (!CtSJkMybfl6) break;
                     Thread.Sleep(100);
-                    MibJkl1RM9K.Image = Resources.SpinFrame07;
+                    splitButtonBatch.Image = Resources.SpinFrame07;
                     if (!CtSJkMybfl6) break;
                     Thread.Sleep(100);
-                    MibJkl1RM9K.Image = Resources.SpinFrame08;
+                    splitButtonBatch.Image = Resources.SpinFrame08;
                     if (!CtSJkMybfl6) break;
                     Thread.Sleep(100);
-                    MibJkl1RM9K.Image = Resources.SpinFrame09;
+                    splitButtonBatch.Image = Resources.SpinFrame09;
                     if (!CtSJkMybfl6) break;
                     Thread.Sleep(100);
-                    MibJkl1RM9K.Image = Resources.SpinFrame10;
+                    splitButtonBatch.Image = Resources.SpinFrame10;
                     if (!CtSJkMybfl6) break;
                     Thread.Sleep(100);
-                    MibJkl1RM9K.Image = Resources.SpinFrame11;
+                    splitButtonBatch.Image = Resources.SpinFrame11;
                     if (!CtSJkMybfl6) break;
                     Thread.Sleep(100);
                 }
@@ -139,8 +139,8 @@ namespace SalesforceDLForExcel
                         // is treated as a report rather than a query.
                         if (query.ToLower().Contains("reportid"))
                         {
-                            Salesforce.Query = new Account();
-                            soql = Account.FromReportToQuery(query);
+                            Salesforce.Query = new SoqlBuilder.SoqlQuery();
+                            soql = CommonUtil.FromReportToQuery(query);
                             // Returning null here abandons the whole run, so remaining sheets are
                             // not refreshed and the originally active sheet is not reactivated.
                             if (soql == null) return null;

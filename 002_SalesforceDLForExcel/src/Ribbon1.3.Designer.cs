@@ -2,6 +2,16 @@ namespace SalesforceDLForExcel
 {
     partial class Ribbon1 : Microsoft.Office.Tools.Ribbon.RibbonBase
     {
+        public Ribbon1()
+            : base(Globals.Factory.GetRibbonFactory())
+        {
+            InitializeComponent();
+            label1 = Factory.CreateRibbonLabel();
+            label2 = Factory.CreateRibbonLabel();
+            groupLogin.Items.Add(label1);
+            groupLogin.Items.Add(label2);
+        }
+
         /// <summary> 
         /// Clean up any resources being used.
         /// </summary>

@@ -2,7 +2,6 @@
 using Microsoft.Office.Tools.Ribbon;
 using Microsoft.Win32;
 using SalesforceDLForExcel;
-using ScintillaNET;
 using System.Security.Cryptography;
 
 namespace SalesforceDLForExcel {
@@ -24,6 +23,14 @@ namespace SalesforceDLForExcel {
 
 		}
 
+		private void ToggleLogging(bool enable) {
+
+            SalesforceDLForExcel.Properties.Settings.Default.KeepOperationsLog = enable;
+            SalesforceDLForExcel.Properties.Settings.Default.Save();
+            K7YJXD7DpPu(enable);
+
+		}
+
 		private void DiffButton_Click(object sender, RibbonControlEventArgs e) {
 
             // The compare window opens modally; Excel input is blocked until it is closed.
@@ -39,9 +46,6 @@ namespace SalesforceDLForExcel {
 
             debug.ShowDialog();
 
-		}
-
-		private void UnusedButton1_Click(object sender, RibbonControlEventArgs e) {
 		}
 
 		private void InsertButton_Click(object sender, RibbonControlEventArgs e) {
@@ -87,9 +91,6 @@ namespace SalesforceDLForExcel {
 
             createTypeC.ShowDialog();
 
-		}
-
-		private void UnusedButton2_Click(object sender, RibbonControlEventArgs e) {
 		}
 
 	}

@@ -6,7 +6,7 @@ namespace SalesforceDLForExcel
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void InitializeComponent()
         {
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Ribbon1));
+            System.ComponentModel.ComponentResourceManager resources = new global::SalesforceDLForExcel.Properties.Resources.BlankResourceManager(typeof(Ribbon1));
             saveFileDialog1 = new System.Windows.Forms.SaveFileDialog();
             folderBrowserDialog1 = new System.Windows.Forms.FolderBrowserDialog();
             tabMain = Factory.CreateRibbonTab();
@@ -146,7 +146,6 @@ namespace SalesforceDLForExcel
             splitButtonSignIn.Items.Add(btnSignOut);
             splitButtonSignIn.Label = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(141662);
             splitButtonSignIn.Name = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(142268);
-            splitButtonSignIn.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(splitButtonSignIn_Click);
             // 
             // btnSignIn
             // 
@@ -154,7 +153,6 @@ namespace SalesforceDLForExcel
             btnSignIn.Label = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(152826);
             btnSignIn.Name = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(152882);
             btnSignIn.ShowImage = true;
-            btnSignIn.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(splitButtonSignIn_Click);
             // 
             // btnSignOut
             // 
@@ -162,7 +160,7 @@ namespace SalesforceDLForExcel
             btnSignOut.Label = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(152950);
             btnSignOut.Name = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(152988);
             btnSignOut.ShowImage = true;
-            btnSignOut.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(btnSignOut_Click);
+            btnSignOut.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(_logout_Click);
             // 
             // btnRetrieve
             // 
@@ -173,7 +171,7 @@ namespace SalesforceDLForExcel
             btnRetrieve.Name = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(153052);
             btnRetrieve.ShowImage = true;
             btnRetrieve.SuperTip = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(153078);
-            btnRetrieve.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(btnRetrieve_Click);
+            btnRetrieve.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(_getReportsDashboards_Click);
             // 
             // splitButtonBatch
             // 
@@ -183,7 +181,7 @@ namespace SalesforceDLForExcel
             splitButtonBatch.Items.Add(btnBatchRetrieve);
             splitButtonBatch.Label = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(153238);
             splitButtonBatch.Name = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(153256);
-            splitButtonBatch.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(splitButtonBatch_Click);
+            splitButtonBatch.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(_enlargeMap_Click);
             // 
             // btnBatchRetrieve
             // 
@@ -191,7 +189,7 @@ namespace SalesforceDLForExcel
             btnBatchRetrieve.Label = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(153322);
             btnBatchRetrieve.Name = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(153348);
             btnBatchRetrieve.ShowImage = true;
-            btnBatchRetrieve.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(btnBatchRetrieve_Click);
+            btnBatchRetrieve.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(resetBarMap_Click);
             // 
             // btnValidate
             // 
@@ -202,7 +200,7 @@ namespace SalesforceDLForExcel
             btnValidate.Name = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(153438);
             btnValidate.ShowImage = true;
             btnValidate.SuperTip = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(153468);
-            btnValidate.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(btnValidate_Click);
+            btnValidate.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(HandleCopyID);
             // 
             // splitButtonQuery
             // 
@@ -215,7 +213,7 @@ namespace SalesforceDLForExcel
             splitButtonQuery.Label = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(13018);
             splitButtonQuery.Name = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(153670);
             splitButtonQuery.SuperTip = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(153698);
-            splitButtonQuery.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(splitButtonQuery_Click);
+            splitButtonQuery.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(SoqlButton_Click);
             // 
             // btnQueryAll
             // 
@@ -224,7 +222,7 @@ namespace SalesforceDLForExcel
             btnQueryAll.Name = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(153930);
             btnQueryAll.ShowImage = true;
             btnQueryAll.Visible = false;
-            btnQueryAll.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(btnQueryAll_Click);
+            btnQueryAll.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(SoqlExplorerToolStrip_Click);
             // 
             // btnCreateQuery
             // 
@@ -232,7 +230,7 @@ namespace SalesforceDLForExcel
             btnCreateQuery.Label = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(154016);
             btnCreateQuery.Name = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(154050);
             btnCreateQuery.ShowImage = true;
-            btnCreateQuery.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(btnCreateQuery_Click);
+            btnCreateQuery.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(_downloadSelection_Click);
             // 
             // btnCreateChildRelationshipQuery
             // 
@@ -240,7 +238,7 @@ namespace SalesforceDLForExcel
             btnCreateChildRelationshipQuery.Label = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(154128);
             btnCreateChildRelationshipQuery.Name = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(154152);
             btnCreateChildRelationshipQuery.ShowImage = true;
-            btnCreateChildRelationshipQuery.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(btnCreateChildRelationshipQuery_Click);
+            btnCreateChildRelationshipQuery.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(OpenRecordsButton_Click);
             // 
             // splitButtonCompare
             // 
@@ -253,7 +251,7 @@ namespace SalesforceDLForExcel
             splitButtonCompare.Label = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(12970);
             splitButtonCompare.Name = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(154214);
             splitButtonCompare.SuperTip = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(154236);
-            splitButtonCompare.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(splitButtonCompare_Click);
+            splitButtonCompare.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(DeleteSplitButton_Click);
             // 
             // btnCompareSelected
             // 
@@ -262,7 +260,7 @@ namespace SalesforceDLForExcel
             btnCompareSelected.Name = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(154360);
             btnCompareSelected.ShowImage = true;
             btnCompareSelected.Visible = false;
-            btnCompareSelected.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(btnCompareSelected_Click);
+            btnCompareSelected.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(ribbonMerge);
             // 
             // btnCompareOrgs
             // 
@@ -270,7 +268,7 @@ namespace SalesforceDLForExcel
             btnCompareOrgs.Label = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(154446);
             btnCompareOrgs.Name = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(154480);
             btnCompareOrgs.ShowImage = true;
-            btnCompareOrgs.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(btnCompareOrgs_Click);
+            btnCompareOrgs.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(DeleteRootButton_Click);
             // 
             // btnCompareFiles
             // 
@@ -278,7 +276,7 @@ namespace SalesforceDLForExcel
             btnCompareFiles.Label = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(154558);
             btnCompareFiles.Name = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(154582);
             btnCompareFiles.ShowImage = true;
-            btnCompareFiles.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(btnCompareFiles_Click);
+            btnCompareFiles.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(DeleteMultipleButton_Click);
             // 
             // splitButtonDeploy
             // 
@@ -291,7 +289,7 @@ namespace SalesforceDLForExcel
             splitButtonDeploy.Label = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(12986);
             splitButtonDeploy.Name = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(139494);
             splitButtonDeploy.SuperTip = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(154644);
-            splitButtonDeploy.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(splitButtonDeploy_Click);
+            splitButtonDeploy.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(InsertSplitButton_Click);
             // 
             // btnAbandonResetState
             // 
@@ -300,7 +298,7 @@ namespace SalesforceDLForExcel
             btnAbandonResetState.Name = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(154886);
             btnAbandonResetState.ShowImage = true;
             btnAbandonResetState.Visible = false;
-            btnAbandonResetState.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(btnAbandonResetState_Click);
+            btnAbandonResetState.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(InsertButton_Click);
             // 
             // btnDeployLegacy
             // 
@@ -308,7 +306,7 @@ namespace SalesforceDLForExcel
             btnDeployLegacy.Label = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(154972);
             btnDeployLegacy.Name = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(155006);
             btnDeployLegacy.ShowImage = true;
-            btnDeployLegacy.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(btnDeployLegacy_Click);
+            btnDeployLegacy.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(InsertRootButton_Click);
             // 
             // btnDeployZip
             // 
@@ -316,7 +314,7 @@ namespace SalesforceDLForExcel
             btnDeployZip.Label = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(155084);
             btnDeployZip.Name = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(155108);
             btnDeployZip.ShowImage = true;
-            btnDeployZip.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(btnDeployZip_Click);
+            btnDeployZip.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(InsertMultipleButton_Click);
             // 
             // splitButtonTasks
             // 
@@ -329,7 +327,7 @@ namespace SalesforceDLForExcel
             splitButtonTasks.Label = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(13002);
             splitButtonTasks.Name = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(155180);
             splitButtonTasks.SuperTip = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(155212);
-            splitButtonTasks.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(splitButtonTasks_Click);
+            splitButtonTasks.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(ButtonUpdate_Click);
             // 
             // btnBulkRetrieve
             // 
@@ -338,7 +336,7 @@ namespace SalesforceDLForExcel
             btnBulkRetrieve.Name = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(155598);
             btnBulkRetrieve.ShowImage = true;
             btnBulkRetrieve.Visible = false;
-            btnBulkRetrieve.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(btnBulkRetrieve_Click);
+            btnBulkRetrieve.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(UpdateButton_Click);
             // 
             // btnTasksHistory
             // 
@@ -346,7 +344,7 @@ namespace SalesforceDLForExcel
             btnTasksHistory.Label = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(155684);
             btnTasksHistory.Name = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(155718);
             btnTasksHistory.ShowImage = true;
-            btnTasksHistory.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(btnTasksHistory_Click);
+            btnTasksHistory.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(ButtonUpdate_Click);
             // 
             // btnTasksSettings
             // 
@@ -354,7 +352,7 @@ namespace SalesforceDLForExcel
             btnTasksSettings.Label = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(155796);
             btnTasksSettings.Name = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(155820);
             btnTasksSettings.ShowImage = true;
-            btnTasksSettings.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(btnTasksSettings_Click);
+            btnTasksSettings.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(ButtonUpdateUsedRange_Click);
             // 
             // splitButtonSoql
             // 
@@ -366,7 +364,7 @@ namespace SalesforceDLForExcel
             splitButtonSoql.Items.Add(btnSoqlBuilder);
             splitButtonSoql.Label = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(8860);
             splitButtonSoql.Name = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(155848);
-            splitButtonSoql.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(splitButtonSoql_Click);
+            splitButtonSoql.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(ButtonUpsert_Click);
             // 
             // btnSoqlEditor
             // 
@@ -375,7 +373,7 @@ namespace SalesforceDLForExcel
             btnSoqlEditor.Name = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(155928);
             btnSoqlEditor.ShowImage = true;
             btnSoqlEditor.Visible = false;
-            btnSoqlEditor.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(btnSoqlEditor_Click);
+            btnSoqlEditor.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(UpsertButton_Click);
             // 
             // btnGenerateSoql
             // 
@@ -383,7 +381,7 @@ namespace SalesforceDLForExcel
             btnGenerateSoql.Label = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(155976);
             btnGenerateSoql.Name = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(156024);
             btnGenerateSoql.ShowImage = true;
-            btnGenerateSoql.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(btnGenerateSoql_Click);
+            btnGenerateSoql.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(ButtonUpsert_Click);
             // 
             // btnSoqlBuilder
             // 
@@ -391,7 +389,7 @@ namespace SalesforceDLForExcel
             btnSoqlBuilder.Label = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(156074);
             btnSoqlBuilder.Name = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(156112);
             btnSoqlBuilder.ShowImage = true;
-            btnSoqlBuilder.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(btnSoqlBuilder_Click);
+            btnSoqlBuilder.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(ButtonUpsertUsedRange_Click);
             // 
             // btnRunScript
             // 
@@ -402,7 +400,7 @@ namespace SalesforceDLForExcel
             btnRunScript.Name = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(156182);
             btnRunScript.ShowImage = true;
             btnRunScript.Visible = false;
-            btnRunScript.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(btnRunScript_Click);
+            btnRunScript.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(DisableLoggingButton_Click);
             // 
             // splitButtonPackageTools
             // 
@@ -414,7 +412,7 @@ namespace SalesforceDLForExcel
             splitButtonPackageTools.Label = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(156216);
             splitButtonPackageTools.Name = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(156230);
             splitButtonPackageTools.Visible = false;
-            splitButtonPackageTools.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(splitButtonPackageTools_Click);
+            splitButtonPackageTools.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(LinkedButton_Click);
             // 
             // btnPackageExport
             // 
@@ -422,7 +420,7 @@ namespace SalesforceDLForExcel
             btnPackageExport.Label = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(156250);
             btnPackageExport.Name = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(156272);
             btnPackageExport.ShowImage = true;
-            btnPackageExport.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(btnPackageExport_Click);
+            btnPackageExport.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(bulkLookups);
             // 
             // btnPackageImport
             // 
@@ -430,7 +428,7 @@ namespace SalesforceDLForExcel
             btnPackageImport.Label = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(156298);
             btnPackageImport.Name = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(156330);
             btnPackageImport.ShowImage = true;
-            btnPackageImport.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(btnPackageImport_Click);
+            btnPackageImport.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(bulkMerge);
             // 
             // menuPackage
             // 
@@ -446,7 +444,7 @@ namespace SalesforceDLForExcel
             btnCustomPackage.Label = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(156380);
             btnCustomPackage.Name = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(156420);
             btnCustomPackage.ShowImage = true;
-            btnCustomPackage.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(btnCustomPackage_Click);
+            btnCustomPackage.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(_dataMap_Click);
             // 
             // btnPackageXml
             // 
@@ -455,7 +453,7 @@ namespace SalesforceDLForExcel
             btnPackageXml.Label = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(156456);
             btnPackageXml.Name = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(156500);
             btnPackageXml.ShowImage = true;
-            btnPackageXml.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(btnPackageXml_Click);
+            btnPackageXml.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(_MultipleExcelMaps_Click);
             // 
             // btnRetrieveMetadata
             // 
@@ -466,7 +464,7 @@ namespace SalesforceDLForExcel
             btnRetrieveMetadata.Name = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(156576);
             btnRetrieveMetadata.ShowImage = true;
             btnRetrieveMetadata.SuperTip = resources.GetString(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(156614));
-            btnRetrieveMetadata.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(btnRetrieveMetadata_Click);
+            btnRetrieveMetadata.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(AnalyzeLayoutsButton_Click);
             // 
             // btnDescribe
             // 
@@ -477,7 +475,7 @@ namespace SalesforceDLForExcel
             btnDescribe.Name = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(156738);
             btnDescribe.ShowImage = true;
             btnDescribe.SuperTip = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(156756);
-            btnDescribe.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(btnDescribe_Click);
+            btnDescribe.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(FieldUtilizationButton_Click);
             // 
             // btnCreateTemplate
             // 
@@ -487,7 +485,7 @@ namespace SalesforceDLForExcel
             btnCreateTemplate.Label = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(156918);
             btnCreateTemplate.Name = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(156948);
             btnCreateTemplate.ShowImage = true;
-            btnCreateTemplate.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(btnCreateTemplate_Click);
+            btnCreateTemplate.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(ManageCounter_Click);
             // 
             // splitButtonExportData
             // 
@@ -499,7 +497,7 @@ namespace SalesforceDLForExcel
             splitButtonExportData.Label = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(156982);
             splitButtonExportData.Name = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(157028);
             splitButtonExportData.SuperTip = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(157056);
-            splitButtonExportData.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(splitButtonExportData_Click);
+            splitButtonExportData.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(ConvertLeadsButton_Click);
             // 
             // btnRefresh
             // 
@@ -507,7 +505,7 @@ namespace SalesforceDLForExcel
             btnRefresh.Label = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(40362);
             btnRefresh.Name = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(157220);
             btnRefresh.ShowImage = true;
-            btnRefresh.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(btnRefresh_Click);
+            btnRefresh.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(convertLeadsToolStripMenuItem_Click);
             // 
             // btnExportData
             // 
@@ -515,7 +513,7 @@ namespace SalesforceDLForExcel
             btnExportData.Label = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(157254);
             btnExportData.Name = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(157274);
             btnExportData.ShowImage = true;
-            btnExportData.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(btnExportData_Click);
+            btnExportData.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(convertLeadsCurrentSheetToolStripMenuItem_Click);
             // 
             // btnImportData
             // 
@@ -525,7 +523,7 @@ namespace SalesforceDLForExcel
             btnImportData.Label = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(157308);
             btnImportData.Name = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(157348);
             btnImportData.ShowImage = true;
-            btnImportData.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(btnImportData_Click);
+            btnImportData.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(regularMerge);
             // 
             // btnSchema
             // 
@@ -535,7 +533,7 @@ namespace SalesforceDLForExcel
             btnSchema.Name = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(157460);
             btnSchema.ShowImage = true;
             btnSchema.SuperTip = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(157490);
-            btnSchema.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(btnSchema_Click);
+            btnSchema.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(ResolveDependentPicklistsButton_Click);
             // 
             // btnDataChangeTool
             // 
@@ -545,7 +543,7 @@ namespace SalesforceDLForExcel
             btnDataChangeTool.Name = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(157682);
             btnDataChangeTool.ShowImage = true;
             btnDataChangeTool.SuperTip = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(157700);
-            btnDataChangeTool.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(btnDataChangeTool_Click);
+            btnDataChangeTool.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(DiffButton_Click);
             // 
             // btnOptions
             // 
@@ -555,7 +553,7 @@ namespace SalesforceDLForExcel
             btnOptions.Name = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(157976);
             btnOptions.ShowImage = true;
             btnOptions.SuperTip = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(158002);
-            btnOptions.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(btnOptions_Click);
+            btnOptions.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(ButtonSettings_Click);
             // 
             // btnHelp
             // 
@@ -565,7 +563,7 @@ namespace SalesforceDLForExcel
             btnHelp.Name = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(158116);
             btnHelp.ShowImage = true;
             btnHelp.SuperTip = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(158140);
-            btnHelp.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(btnHelp_Click);
+            btnHelp.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(ButtonOpenHelp_Click);
             // 
             // btnAbout
             // 
@@ -574,14 +572,14 @@ namespace SalesforceDLForExcel
             btnAbout.Label = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(1384);
             btnAbout.Name = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(158234);
             btnAbout.ShowImage = true;
-            btnAbout.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(btnAbout_Click);
+            btnAbout.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(AboutButton_Click);
             // 
             // btnDebug
             // 
             btnDebug.Label = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(20418);
             btnDebug.Name = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(20418);
             btnDebug.Visible = false;
-            btnDebug.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(btnDebug_Click);
+            btnDebug.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(EnableLoggingButton_Click);
             // 
             // btnDataChange
             // 
@@ -592,7 +590,7 @@ namespace SalesforceDLForExcel
             btnDataChange.Name = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(158288);
             btnDataChange.ShowImage = true;
             btnDataChange.Visible = false;
-            btnDataChange.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(btnDataChange_Click);
+            btnDataChange.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(SortButton_Click);
             // 
             // btnFeedback
             // 
@@ -602,7 +600,7 @@ namespace SalesforceDLForExcel
             btnFeedback.Name = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(158346);
             btnFeedback.ShowImage = true;
             btnFeedback.SuperTip = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(158372);
-            btnFeedback.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(btnFeedback_Click);
+            btnFeedback.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(AboutToolStrip_Click);
             // 
             // Ribbon1
             // 

@@ -83,7 +83,7 @@ namespace SalesforceDLForExcel
                             if (Cell != null)
                                 Names.Add(Cell);
                         }
-                        Salesforce.Query = new SalesLite.Utils.SOQLQueryModel();
+                        Salesforce.Query = new SoqlBuilder.SoqlQuery();
                         string Keys = "";
                         // Backslashes are doubled before quotes are escaped, so the backslash
                         // added for a quote is not doubled again. For example, O'Brien becomes
@@ -139,7 +139,7 @@ namespace SalesforceDLForExcel
                             KeysText2 = KeysText2 + "'" + Cell.Replace("\\", "\\\\").Replace("'", "\\'") + "',";
                     }
                     KeysText2 = KeysText2.TrimEnd(',');
-                    Salesforce.Query = new SalesLite.Utils.SOQLQueryModel();
+                    Salesforce.Query = new SoqlBuilder.SoqlQuery();
                     Salesforce.Query.SetWholeQueryString("SELECT Id FROM " + objName + " WHERE Name IN (" + KeysText2 + ")");
                     DataTable dtaux = Salesforce.RetrieveData(false, false, out trouble, true);
                     if (dtaux != null) {

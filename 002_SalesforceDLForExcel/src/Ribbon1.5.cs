@@ -81,12 +81,12 @@ namespace SalesforceDLForExcel
 
         private void SetButtonImage()
         {
-            ejvJk5dK6m3.Image = SalesforceDLForExcel.Properties.Resources.BW7mbugaip();
+            btnDebug.Image = SalesforceDLForExcel.Properties.Resources.BW7mbugaip();
         }
 
         private void DisableButton()
         {
-            eXxJkwjkrK4.Enabled = false;
+            btnRunScript.Enabled = false;
         }
     }
 }

@@ -12,11 +12,11 @@ namespace SalesforceDLForExcel
             {
                 if (active)
                 {
-                    ejvJk5dK6m3.Image = Properties.Resources.DW2mlxYwo0();
+                    btnDebug.Image = Properties.Resources.DW2mlxYwo0();
                 }
                 else
                 {
-                    ejvJk5dK6m3.Image = Properties.Resources.BW7mbugaip();
+                    btnDebug.Image = Properties.Resources.BW7mbugaip();
                 }
             }
             catch (Exception e)
@@ -32,11 +32,11 @@ namespace SalesforceDLForExcel
             // Unsubscribe first so a late progress callback cannot overwrite the caption reset
             // below once the operation has ended.
             Salesforce.LongOperation -= new Action<string, string, double, double, bool, bool>(SetWorkButtonSuperTip);
-            MibJkl1RM9K.Label = VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(153238);
-            MibJkl1RM9K.SuperTip = VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(158514);
+            splitButtonBatch.Label = VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(153238);
+            splitButtonBatch.SuperTip = VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(158514);
             // Re-enabled last, after the handler is removed and the text reset, so a new run never
             // starts while old progress still updates the split button.
-            hQtJk76P9ic.Enabled = true;
+            btnBatchRetrieve.Enabled = true;
         }
     }
 }

@@ -4,70 +4,70 @@ namespace SalesforceDLForExcel
 {
     public partial class Ribbon1 : Microsoft.Office.Tools.Ribbon.RibbonBase
     {
-        private bool firstState;
-        private bool secondState;
-        private bool thirdState;
+        private bool CtSJkMybfl6;
+        private bool G68Jk4t6iBS;
+        private bool gWUJkJocF7B;
         private System.ComponentModel.IContainer components;
-        internal Microsoft.Office.Tools.Ribbon.RibbonTab tab1;
-        internal Microsoft.Office.Tools.Ribbon.RibbonGroup salesforceGroup;
-        internal Microsoft.Office.Tools.Ribbon.RibbonButton eYoJkqc9LHn;
-        internal Microsoft.Office.Tools.Ribbon.RibbonGroup group2;
-        internal Microsoft.Office.Tools.Ribbon.RibbonButton button1;
-        internal Microsoft.Office.Tools.Ribbon.RibbonButton button2;
-        internal Microsoft.Office.Tools.Ribbon.RibbonGroup group3;
-        internal Microsoft.Office.Tools.Ribbon.RibbonButton M7lJknFoJTm;
-        internal Microsoft.Office.Tools.Ribbon.RibbonButton button3;
-        internal Microsoft.Office.Tools.Ribbon.RibbonSplitButton splitButton1;
-        internal Microsoft.Office.Tools.Ribbon.RibbonButton button4;
-        internal Microsoft.Office.Tools.Ribbon.RibbonButton button5;
-        internal Microsoft.Office.Tools.Ribbon.RibbonSplitButton splitButton2;
-        internal Microsoft.Office.Tools.Ribbon.RibbonButton button6;
-        internal Microsoft.Office.Tools.Ribbon.RibbonButton button7;
-        internal Microsoft.Office.Tools.Ribbon.RibbonSplitButton splitButton3;
-        internal Microsoft.Office.Tools.Ribbon.RibbonButton button8;
-        internal Microsoft.Office.Tools.Ribbon.RibbonButton button9;
-        internal Microsoft.Office.Tools.Ribbon.RibbonButton button10;
-        internal Microsoft.Office.Tools.Ribbon.RibbonButton button11;
-        internal Microsoft.Office.Tools.Ribbon.RibbonSplitButton splitButton4;
-        internal Microsoft.Office.Tools.Ribbon.RibbonButton button12;
-        internal Microsoft.Office.Tools.Ribbon.RibbonButton button13;
+        internal Microsoft.Office.Tools.Ribbon.RibbonTab tabMain;
+        internal Microsoft.Office.Tools.Ribbon.RibbonGroup groupData;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnRetrieve;
+        internal Microsoft.Office.Tools.Ribbon.RibbonGroup groupLogin;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnBatchRetrieve;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnValidate;
+        internal Microsoft.Office.Tools.Ribbon.RibbonGroup groupMetadata;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnQueryAll;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnCreateQuery;
+        internal Microsoft.Office.Tools.Ribbon.RibbonSplitButton splitButtonDeploy;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnCreateChildRelationshipQuery;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnCompareSelected;
+        internal Microsoft.Office.Tools.Ribbon.RibbonSplitButton splitButtonTasks;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnCompareOrgs;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnCompareFiles;
+        internal Microsoft.Office.Tools.Ribbon.RibbonSplitButton splitButtonSoql;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnAbandonResetState;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnDeployLegacy;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnDeployZip;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnBulkRetrieve;
+        internal Microsoft.Office.Tools.Ribbon.RibbonSplitButton splitButtonCompare;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnTasksHistory;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnTasksSettings;
         private System.Windows.Forms.SaveFileDialog saveFileDialog1;
         private System.Windows.Forms.FolderBrowserDialog folderBrowserDialog1;
         internal Microsoft.Office.Tools.Ribbon.RibbonSeparator separator1;
-        internal Microsoft.Office.Tools.Ribbon.RibbonButton button14;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnSoqlEditor;
         public static Microsoft.Office.Tools.Ribbon.RibbonLabel label1;
         public static Microsoft.Office.Tools.Ribbon.RibbonLabel label2;
-        internal Microsoft.Office.Tools.Ribbon.RibbonGroup group4;
-        internal Microsoft.Office.Tools.Ribbon.RibbonButton button15;
-        internal Microsoft.Office.Tools.Ribbon.RibbonSplitButton splitButton5;
-        internal Microsoft.Office.Tools.Ribbon.RibbonButton button16;
-        internal Microsoft.Office.Tools.Ribbon.RibbonButton button17;
-        internal Microsoft.Office.Tools.Ribbon.RibbonSplitButton splitButton6;
-        internal Microsoft.Office.Tools.Ribbon.RibbonButton button18;
-        internal Microsoft.Office.Tools.Ribbon.RibbonSplitButton splitButton7;
-        internal Microsoft.Office.Tools.Ribbon.RibbonButton button19;
-        internal Microsoft.Office.Tools.Ribbon.RibbonButton button20;
-        internal Microsoft.Office.Tools.Ribbon.RibbonButton button21;
-        internal Microsoft.Office.Tools.Ribbon.RibbonGroup group5;
-        internal Microsoft.Office.Tools.Ribbon.RibbonButton button22;
-        internal Microsoft.Office.Tools.Ribbon.RibbonButton button23;
-        internal Microsoft.Office.Tools.Ribbon.RibbonSplitButton splitButton8;
-        internal Microsoft.Office.Tools.Ribbon.RibbonButton button24;
-        internal Microsoft.Office.Tools.Ribbon.RibbonButton button25;
-        internal Microsoft.Office.Tools.Ribbon.RibbonButton button26;
-        internal Microsoft.Office.Tools.Ribbon.RibbonButton button27;
-        internal Microsoft.Office.Tools.Ribbon.RibbonButton button28;
-        internal Microsoft.Office.Tools.Ribbon.RibbonButton button29;
-        internal Microsoft.Office.Tools.Ribbon.RibbonButton button30;
-        internal Microsoft.Office.Tools.Ribbon.RibbonButton button31;
-        internal Microsoft.Office.Tools.Ribbon.RibbonButton button32;
-        internal Microsoft.Office.Tools.Ribbon.RibbonButton button33;
-        internal Microsoft.Office.Tools.Ribbon.RibbonMenu menu1;
-        internal Microsoft.Office.Tools.Ribbon.RibbonButton button34;
-        internal Microsoft.Office.Tools.Ribbon.RibbonButton button35;
-        internal Microsoft.Office.Tools.Ribbon.RibbonSplitButton splitButton9;
-        internal Microsoft.Office.Tools.Ribbon.RibbonButton button36;
-        internal Microsoft.Office.Tools.Ribbon.RibbonButton button37;
+        internal Microsoft.Office.Tools.Ribbon.RibbonGroup groupTools;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnGenerateSoql;
+        internal Microsoft.Office.Tools.Ribbon.RibbonSplitButton splitButtonSignIn;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnSignIn;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnSoqlBuilder;
+        internal Microsoft.Office.Tools.Ribbon.RibbonSplitButton splitButtonBatch;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnRunScript;
+        internal Microsoft.Office.Tools.Ribbon.RibbonSplitButton splitButtonQuery;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnPackageExport;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnPackageImport;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnPackageXml;
+        internal Microsoft.Office.Tools.Ribbon.RibbonGroup groupOther;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnRetrieveMetadata;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnDescribe;
+        internal Microsoft.Office.Tools.Ribbon.RibbonSplitButton splitButtonPackageTools;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnCreateTemplate;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnRefresh;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnExportData;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnImportData;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnSchema;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnDataChangeTool;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnOptions;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnHelp;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnAbout;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnDebug;
+        internal Microsoft.Office.Tools.Ribbon.RibbonMenu menuPackage;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnCustomPackage;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnSignOut;
+        internal Microsoft.Office.Tools.Ribbon.RibbonSplitButton splitButtonExportData;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnDataChange;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnFeedback;
 
         public void ShowHideSalesforceGroup(bool show)
         {
@@ -75,7 +75,7 @@ namespace SalesforceDLForExcel
             label2.Visible = show;
             if (show)
             {
-                salesforceGroup.Visible = true;
+                groupData.Visible = true;
                 try
                 {
                     label1.Label = ThisAddIn.SforceAPIClient.getUserInfo().userFullName;
@@ -86,31 +86,31 @@ namespace SalesforceDLForExcel
                     ShowHideSalesforceGroup(false);
                     return;
                 }
-                foreach (Microsoft.Office.Tools.Ribbon.RibbonControl rc in salesforceGroup.Items)
+                foreach (Microsoft.Office.Tools.Ribbon.RibbonControl rc in groupData.Items)
                 {
                     rc.Enabled = true;
                 }
-                foreach (Microsoft.Office.Tools.Ribbon.RibbonControl ribbonControl4 in group3.Items)
+                foreach (Microsoft.Office.Tools.Ribbon.RibbonControl ribbonControl4 in groupMetadata.Items)
                 {
                     ribbonControl4.Enabled = true;
                 }
-                splitButton5.Image = global::SalesforceDLForExcel.Properties.Resources.l8AmpK4V15();
-                button16.Image = global::SalesforceDLForExcel.Properties.Resources.PDdmBG6hcY();
-                button16.Enabled = false;
-                button27.Image = global::SalesforceDLForExcel.Properties.Resources.PDdmBG6hcY();
-                button27.Enabled = false;
-                button35.Enabled = true;
-                button34.Enabled = true;
+                splitButtonSignIn.Image = global::SalesforceDLForExcel.Properties.Resources.l8AmpK4V15();
+                btnSignIn.Image = global::SalesforceDLForExcel.Properties.Resources.PDdmBG6hcY();
+                btnSignIn.Enabled = false;
+                btnSignIn.Image = global::SalesforceDLForExcel.Properties.Resources.PDdmBG6hcY();
+                btnSignIn.Enabled = false;
+                btnSignOut.Enabled = true;
+                btnCustomPackage.Enabled = true;
                 return;
             }
-            foreach (Microsoft.Office.Tools.Ribbon.RibbonControl ribbonControl2 in salesforceGroup.Items)
+            foreach (Microsoft.Office.Tools.Ribbon.RibbonControl ribbonControl2 in groupData.Items)
             {
                 if (ribbonControl2.Name == "eYoJkqc9LHn") {
                     continue;
                 }
                 ribbonControl2.Enabled = false;
             }
-            foreach (Microsoft.Office.Tools.Ribbon.RibbonControl ribbonControl in group3.Items)
+            foreach (Microsoft.Office.Tools.Ribbon.RibbonControl ribbonControl in groupMetadata.Items)
             {
                 if (ribbonControl.Name == "M7lJknFoJTm")
                 {
@@ -118,21 +118,21 @@ namespace SalesforceDLForExcel
                 }
                 ribbonControl.Enabled = false;
             }
-            splitButton5.Image = global::SalesforceDLForExcel.Properties.Resources.WW5mhCpX5f();
-            button16.Image = global::SalesforceDLForExcel.Properties.Resources.dZhmi78vAv();
-            button16.Enabled = true;
-            button27.Image = global::SalesforceDLForExcel.Properties.Resources.dZhmi78vAv();
-            button27.Enabled = true;
-            button35.Enabled = false;
-            button34.Enabled = true;
+            splitButtonSignIn.Image = global::SalesforceDLForExcel.Properties.Resources.WW5mhCpX5f();
+            btnSignIn.Image = global::SalesforceDLForExcel.Properties.Resources.dZhmi78vAv();
+            btnSignIn.Enabled = true;
+            btnSignIn.Image = global::SalesforceDLForExcel.Properties.Resources.dZhmi78vAv();
+            btnSignIn.Enabled = true;
+            btnSignOut.Enabled = false;
+            btnCustomPackage.Enabled = true;
         }
 
         private void SetReadOnly(bool readOnly)
         {
-            splitButton3.Visible = !readOnly;
-            splitButton2.Visible = !readOnly;
-            splitButton1.Visible = !readOnly;
-            splitButton4.Visible = !readOnly;
+            splitButtonSoql.Visible = !readOnly;
+            splitButtonTasks.Visible = !readOnly;
+            splitButtonDeploy.Visible = !readOnly;
+            splitButtonCompare.Visible = !readOnly;
         }
 
         private void InsertSplitButton_Click(object sender, Microsoft.Office.Tools.Ribbon.RibbonControlEventArgs e)
@@ -169,14 +169,14 @@ namespace SalesforceDLForExcel
 
         private void Ribbon1_Load(object sender, Microsoft.Office.Tools.Ribbon.RibbonUIEventArgs e)
         {
-            XFgnqf6Vqj3k3xjy8o7.tihwdl6K333bfW6Tcfy.TMmJmKacwDR(new Action<bool>(ShowHideSalesforceGroup));
+            Salesforce.LoggedIn += new Action<bool>(ShowHideSalesforceGroup);
             if (ThisAddIn.IsLoggedIn)
             {
                 ShowHideSalesforceGroup(true);
                 label2.Label = SalesforceDLForExcel.Properties.Settings.Default.AutoLoginUser;
             }
             Salesforce.LoggedIn += new Action<bool>(ShowHideSalesforceGroup);
-            ThisAddIn.hEPJNHNBSat(new Action<bool>(ShowHideSalesforceGroup));
+            ThisAddIn.UpdateDynamicRibbonButtons += new Action<bool>(ShowHideSalesforceGroup);
             ThisAddIn.ribbon = this;
             SetReadOnly(SalesforceDLForExcel.Properties.Settings.Default.ReadOnly);
             AddInUtilities.SetReadOnlyEvent += new Action<bool>(SetReadOnly);
@@ -266,7 +266,7 @@ namespace SalesforceDLForExcel
 
         private void LinkedButton_Click(object sender, Microsoft.Office.Tools.Ribbon.RibbonControlEventArgs e)
         {
-            ahRJXEeRonC(sender, e);
+            bulkLookups(sender, e);
         }
     }
 }

@@ -6,7 +6,6 @@ using SalesforceDLForExcel.Properties;
 using System.Linq;
 using DataTable = System.Data.DataTable;
 using DataView = System.Data.DataView;
-using SalesforceDLForExcel.Queries;
 using SalesforceDLForExcel.Logging;
 
 namespace SalesforceDLForExcel {

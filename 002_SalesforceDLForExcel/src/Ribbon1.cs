@@ -147,7 +147,7 @@ namespace SalesforceDLForExcel
                 if (result == DialogResult.Yes)
                 {
                     CtSJkMybfl6 = false;
-                    Store.mapCalcCancelled = true;
+                    Salesforce.DataReceivingCancelled = true;
                     Salesforce.DataReceivingCancelled = true;
                     gWUJkJocF7B = true;
                     // The handler is removed only on Yes, so it is not left attached after the
@@ -158,14 +158,14 @@ namespace SalesforceDLForExcel
             }
             else
             {
-                Store.mapCalcCancelled = false;
+                Salesforce.DataReceivingCancelled = false;
                 Salesforce.DataReceivingCancelled = false;
                 gWUJkJocF7B = false;
                 G68Jk4t6iBS = false;
                 // Each call from this branch, or from resetBarMap_Click, adds SetWorkButtonSuperTip again.
                 // Repeated clicks can therefore attach it more than once.
                 Salesforce.LongOperation += SetWorkButtonSuperTip;
-                SetMapSizeText(false);
+                RunSoql(false);
             }
         }
 
@@ -173,11 +173,11 @@ namespace SalesforceDLForExcel
         {
             // The cancel flags are cleared before the handler is attached, so the next long
             // operation is not seen as cancelled.
-            Store.mapCalcCancelled = false;
+            Salesforce.DataReceivingCancelled = false;
             Salesforce.DataReceivingCancelled = false;
             gWUJkJocF7B = false;
             Salesforce.LongOperation += SetWorkButtonSuperTip;
-            SetMapSizeText(true);
+            RunSoql(true);
         }
     }
 }

@@ -42,7 +42,7 @@ namespace SalesforceDLForExcel
 				// and the bulk token read it from the binding.
 				ThisAddIn.SforceAPIClient.SessionHeaderValue = sessionHeader;
 				errorText = "";
-				ThisAddIn.OnLoggedIn();
+				SetLoggedIn();
 				return true;
 			}
 			catch (Exception ex)
@@ -139,7 +139,7 @@ namespace SalesforceDLForExcel
 			{
 				LongOperation(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(51788), "", 100.0, 100.0, arg5: false, arg6: true);
 			}
-			List<BulkCsvBatch> list = CreateCSVsFromData(data, batchSize);
+			List<Tuple<string, int>> list = CreateCSVsFromData(data, batchSize);
 			string batchUrl = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(51860) + text3 + T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(51914);
 			List<StringBuilder> list2 = new List<StringBuilder>();
 			for (int i = 0; i < list.Count; i++)
@@ -148,7 +148,7 @@ namespace SalesforceDLForExcel
 				{
 					LongOperation(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(51930) + (i + 1) + T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(14982) + list.Count, "", 100.0, 100.0, arg5: false, arg6: true);
 				}
-				text = HttpHelper.Post(batchUrl, list[i].CsvContent, token, T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(51964));
+				text = HttpHelper.Post(batchUrl, list[i].Item1, token, T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(51964));
 				if (text == null)
 				{
 					return;
@@ -164,7 +164,7 @@ namespace SalesforceDLForExcel
 					// No stops and leaves the job open, and Cancel resumes.
 					if (CurrentDMLDialogState == DMLDialogState.Paused || deleteCancelled)
 					{
-						DialogResult dialogResult = MessageBox.Show(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(52040) + list[i].RowCount + T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(52086), T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(52576), MessageBoxButtons.YesNoCancel);
+						DialogResult dialogResult = MessageBox.Show(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(52040) + list[i].Item2 + T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(52086), T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(52576), MessageBoxButtons.YesNoCancel);
 						if (dialogResult == DialogResult.Yes)
 						{
 							CloseBulkJob(token, text3);
@@ -192,7 +192,7 @@ namespace SalesforceDLForExcel
 					int num = Convert.ToInt32(GetXmlNodeValue(state.ToString(), T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(52638), T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(51692)));
 					if (LongOperation != null)
 					{
-						LongOperation(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(52716) + num + T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(52740) + list[i].RowCount + T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(52768) + (i + 1), "", num, list[i].RowCount, arg5: false, arg6: false);
+						LongOperation(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(52716) + num + T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(52740) + list[i].Item2 + T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(52768) + (i + 1), "", num, list[i].Item2, arg5: false, arg6: false);
 					}
 					// A batch counts as finished once its state is neither of the two in-progress
 					// values. The sleep still runs after the last poll, so each batch takes at

@@ -10,6 +10,9 @@ namespace SalesforceDLForExcel
 {
     internal partial class Salesforce
     {
+        // The value of the second column of a bulk result line that marks a failed row.
+        private const string ERROR_STATUS = "FALSE";
+
         /// <summary>
         /// NoInlining keeps this method as its own frame, so it stays visible in stack traces.
         /// </summary>

@@ -22,7 +22,7 @@ namespace SalesforceDLForExcel
             UpdatingSheet = true;
 
             // A cancelled receive or aborted session leaves the sheet untouched.
-            if (!DataReceivingCancelled && !SessionState.IsAborted)
+            if (!DataReceivingCancelled)
             {
                 if (renameSheet)
                 {

@@ -5,7 +5,6 @@ using System.Runtime.CompilerServices;
 using System.Runtime.Serialization.Json;
 using System.Windows.Forms;
 using System.Data;
-using SalesforceDLForExcel.Salesforce_Merged.Salesforce_Merged;
 using Microsoft.Office.Interop.Excel;
 using Newtonsoft.Json.Linq;
 using Ionic.Zip;

@@ -110,7 +110,7 @@ namespace SalesforceDLForExcel
                 // The target spans every data row; if there are more rows than results, the extra
                 // rows get no values.
                 Excel.Range new_range = ws.Range[ws.Cells[ThisAddIn.GetActiveRange().Row, col], ws.Cells[ThisAddIn.GetActiveRange().Row + ThisAddIn.GetActiveRange().Rows.Count - 1, col + 2]];
-                new_range.Value[Excel.XlRangeValueDataType.xlRangeValueDefault] = temp;
+                new_range.set_Value(Excel.XlRangeValueDataType.xlRangeValueDefault, temp);
                 if (LongOperation != null)
                     LongOperation("sfForceRefreshExcelData", "", totalResults, totalResults, false, false);
             }

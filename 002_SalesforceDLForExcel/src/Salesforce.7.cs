@@ -109,5 +109,93 @@ namespace SalesforceDLForExcel
 
         }
 
+        /// <summary>
+        /// Writes the insert, update or upsert results into an id column and an error column next
+        /// to the data, in the same way as the delete results: results map to rows in order.
+        /// </summary>
+        /// <param name="res">List of SaveResult for insert and update, List of UpsertResult for upsert</param>
+        /// <param name="dmlType">the operation the results come from</param>
+        /// <param name="batchCount">number of batches the rows were sent in</param>
+        internal static void PopulateErrors(object res, ExcelClass.DMLType dmlType, int batchCount)
+        {
+            List<bool> successes = new List<bool>();
+            List<string> ids = new List<string>();
+            List<string> messages = new List<string>();
+            if (dmlType == ExcelClass.DMLType.Upsert)
+            {
+                foreach (UpsertResult r in (List<UpsertResult>)res)
+                {
+                    successes.Add(r.success);
+                    ids.Add(r.id);
+                    messages.Add(r.success ? "" : r.errors[0].message);
+                }
+            }
+            else
+            {
+                foreach (SaveResult r in (List<SaveResult>)res)
+                {
+                    successes.Add(r.success);
+                    ids.Add(r.id);
+                    messages.Add(r.success ? "" : r.errors[0].message);
+                }
+            }
+
+            int errCount = 0;
+            DocumentProperties ext = new DocumentProperties();
+            Microsoft.Office.Interop.Excel.Range startCell = (Microsoft.Office.Interop.Excel.Range)ext.GetStartCell(Globals.ThisAddIn.Application.ActiveSheet);
+            int id_col = startCell.Column;
+            int startRow = startCell.Row;
+
+            // find the first empty column right of the data and leave one column gap
+            while (Globals.ThisAddIn.Application.ActiveSheet.Cells[startRow, id_col].value != null) id_col++;
+            id_col++;
+            int error_col = id_col + 1;
+            Globals.ThisAddIn.Application.ActiveSheet.Cells[startRow, id_col].value = dmlType.ToString() + " Id";
+            Globals.ThisAddIn.Application.ActiveSheet.Cells[startRow, id_col].Font.Bold = true;
+            Globals.ThisAddIn.Application.ActiveSheet.Cells[startRow, error_col].value = dmlType.ToString() + " Error";
+            Globals.ThisAddIn.Application.ActiveSheet.Cells[startRow, error_col].Font.Bold = true;
+
+            if (IsDataFiltered())
+            {
+                int res_i = 0;
+                foreach (Microsoft.Office.Interop.Excel.Range row in ThisAddIn.GetActiveRange().Rows)
+                {
+                    if (LongOperation != null) LongOperation(dmlType.ToString() + " Errors", "", (double)res_i, (double)successes.Count, false, false);
+                    // Hidden rows are skipped without using up a result.
+                    if (!ThisAddIn.IsRowDisplayed(Globals.ThisAddIn.Application.ActiveSheet, row.Row)) continue;
+                    if (res_i >= successes.Count)
+                    {
+                        res_i++;
+                        continue;
+                    }
+                    Microsoft.Office.Interop.Excel.Range objIdRegion = (Microsoft.Office.Interop.Excel.Range)Globals.ThisAddIn.Application.ActiveSheet.Cells[row.Row, id_col];
+                    Microsoft.Office.Interop.Excel.Range objErrorRegion = (Microsoft.Office.Interop.Excel.Range)Globals.ThisAddIn.Application.ActiveSheet.Cells[row.Row, error_col];
+                    objIdRegion.set_Value(Type.Missing, ids[res_i]);
+                    objErrorRegion.Font.ColorIndex = successes[res_i] ? 51 : 3;
+                    objErrorRegion.set_Value(Type.Missing, messages[res_i]);
+                    if (!successes[res_i]) errCount++;
+                    rowsProcessedWithFiltering.Add(row.Row);
+                    res_i++;
+                }
+            }
+            else
+            {
+                // one row per result, an id column and an error column
+                string[,] statusArray = new string[successes.Count, 2];
+                for (int res_pointer = 0; res_pointer < successes.Count; res_pointer++)
+                {
+                    statusArray[res_pointer, 0] = ids[res_pointer];
+                    statusArray[res_pointer, 1] = messages[res_pointer];
+                    if (!successes[res_pointer]) errCount++;
+                }
+                Microsoft.Office.Interop.Excel.Worksheet sheet = (Microsoft.Office.Interop.Excel.Worksheet)Globals.ThisAddIn.Application.ActiveSheet;
+                Microsoft.Office.Interop.Excel.Range rg1 = (Microsoft.Office.Interop.Excel.Range)sheet.Range[sheet.Cells[ThisAddIn.GetActiveRange().Row, id_col], sheet.Cells[ThisAddIn.GetActiveRange().Row + successes.Count - 1, error_col]];
+                // Writes both columns in one call instead of once per cell.
+                rg1.set_Value(Microsoft.Office.Interop.Excel.XlRangeValueDataType.xlRangeValueDefault, statusArray);
+            }
+            if (errCount > 0)
+                Logger.ShowError("<center><b>" + errCount + "</b> Error(s).\n Please see Status column.</center>", "");
+        }
+
     }
 }

@@ -27,12 +27,12 @@ namespace SalesforceDLForExcel
         public static bool SecondCancelPressedInDML = false;
         public static bool UpdatingSheet = false;
         public static DMLDialogState CurrentDMLDialogState = DMLDialogState.notActive;
-        public static Query Query = new Query();
+        public static SoqlBuilder.SoqlQuery Query = new SoqlBuilder.SoqlQuery();
         public static Dictionary<string, DescribeSObjectResult> GlobalFieldsMap = new Dictionary<string, DescribeSObjectResult>();
         public static Dictionary<string, Field> GlobalFieldsMap2 = new Dictionary<string, Field>();
-        private static Dictionary<string, object> userAndProfileFields;
+        private static Dictionary<string, object> userAndProfileFields = new Dictionary<string, object>();
         public static Dictionary<string, object> UserAndProfileFields { get => userAndProfileFields; set => userAndProfileFields = value; }
-        public static List<int> rowsProcessedWithFiltering;
+        public static List<int> rowsProcessedWithFiltering = new List<int>();
         #endregion
 
         #region EventHandlers

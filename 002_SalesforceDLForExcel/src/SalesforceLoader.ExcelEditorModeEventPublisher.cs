@@ -25,6 +25,17 @@ namespace SalesforceDLForExcel
 
     #region Construction and Destruction
     /// <summary>
+    /// Listens to the window in which Excel edits a cell: the EXCEL6 child of the XLDESK child of
+    /// the application window.
+    /// </summary>
+    public ExcelEditorModeEventPublisher(Microsoft.Office.Interop.Excel.Application excel)
+    {
+      IntPtr hwnd = NativeMethods.FindWindowEx(new IntPtr(excel.Hwnd), IntPtr.Zero, "XLDESK", null);
+      hwnd = NativeMethods.FindWindowEx(hwnd, IntPtr.Zero, "EXCEL6", null);
+      SetWindowHandle(hwnd);
+    }
+
+    /// <summary>
     /// Clean-up process when the event publisher is destroyed.
     /// </summary>
     ~ExcelEditorModeEventPublisher()

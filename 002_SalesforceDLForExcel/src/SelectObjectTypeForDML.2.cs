@@ -2,6 +2,7 @@ using System;
 using System.Runtime.Remoting.Messaging;
 using System.Windows.Forms;
 using VDbRfB6YPIoiOQclwRX;
+using SalesforceDLForExcel.Logging;
 namespace SalesforceDLForExcel
 {
 	public partial class SelectObjectTypeForDML : Form
@@ -27,7 +28,7 @@ namespace SalesforceDLForExcel
 				}
 				if (Salesforce.CurrentDMLDialogState == Salesforce.DMLDialogState.Cancelled)
 				{
-					this.SUypfMnIEt();
+					this.CloseForm();
 					return;
 				}
 				// EndInvoke has to be called on the same delegate that BeginInvoke used, and that
@@ -36,7 +37,7 @@ namespace SalesforceDLForExcel
 				DescribeGlobalResult describeGlobalResult = func2.EndInvoke(a);
 				if (describeGlobalResult == null)
 				{
-					this.SUypfMnIEt();
+					this.CloseForm();
 					return;
 				}
 				DocumentProperties documentProperties2 = new DocumentProperties();
@@ -103,7 +104,7 @@ namespace SalesforceDLForExcel
 				{
 					this.Dv4pxXwBl2.DisplayMember = "Name";
 				}
-				this.VrppAMKpYc(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15("Salesforce.SelectObjectTypeForDML.ExceptionsInSync") + T1aQJD6uqv2L0r6gQfF.DJlJUxakP15("Salesforce.SelectObjectTypeForDML.YouNoNetwork"), "", 100.0, 100.0, true, false);
+				this.WriteOperationStatusDelegatedText(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15("Salesforce.SelectObjectTypeForDML.ExceptionsInSync") + T1aQJD6uqv2L0r6gQfF.DJlJUxakP15("Salesforce.SelectObjectTypeForDML.YouNoNetwork"), "", 100.0, 100.0, true, false);
 				this.Dv4pxXwBl2.Focus();
 				// If no type matched, the first item is selected so that the automatic
 				// continuation below has a selection.
@@ -113,12 +114,12 @@ namespace SalesforceDLForExcel
 				}
 				if (this.l85p1pQPf7)
 				{
-					this.OO5pGIfIa2(this.ja6pgfTCD7, new EventArgs());
+					this.Object_CH(this.ja6pgfTCD7, new EventArgs());
 				}
 			}
 			catch (Exception ex)
 			{
-				ExcelClass.EcAavEuKYL(ex.Message, "");
+				Logger.ShowError(ex.Message, "");
 			}
 		}
 	}

@@ -23,8 +23,8 @@ namespace SalesforceDLForExcel
                 if (Dv4pxXwBl2.SelectedItem == null) return;
                 oW7pKLOw02.SetObjectName(o.name);
                 if (wwDpVma0Uq == ExcelClass.DMLType.Upsert && r3pp8iVG9I.SelectedItem == null) return;
-                ChangeUIWhileWorking(true);
-                UpdatePanel("Loading Fields..", "From Loading Screen", 0, 100, false, true);
+                EnabledDisabledOperationControls(true);
+                WriteOperationStatusDelegatedText("Loading Fields..", "From Loading Screen", 0, 100, false, true);
                 // The background callback checks this state to learn whether the dialog was closed
                 // while the description was loading.
                 Salesforce.CurrentDMLDialogState = Salesforce.DMLDialogState.SelectObject;
@@ -90,7 +90,7 @@ namespace SalesforceDLForExcel
                 {
                     // Control values are read through Invoke because this code runs off the UI
                     // thread.
-                    string exidfield = this.Invoke(new Func<string>(GetSelectedExternalIdColumn)).ToString();
+                    string exidfield = this.Invoke(new Func<string>(GetSelectedOperation)).ToString();
                     oW7pKLOw02.SetExtIdColumn(exidfield);
                 }
                 // EndInvoke on the original delegate returns the description that
@@ -131,23 +131,23 @@ namespace SalesforceDLForExcel
                         dt = GetFieldsTable(key.name);
                         break;
                     }
-                    if ((DialogResult)this.Invoke(new Func<DialogResult>(ShowMappingDialog)) == DialogResult.Cancel)
+                    if ((DialogResult)this.Invoke(new Func<DialogResult>(ShowMapColumnsDialog)) == DialogResult.Cancel)
                     {
                         ClearLast();
                         return;
                     }
-                    UpdatePanel("Verifying Sheet..", "", 1, 100, false, true);
-                    MapColumns.VerifyAction(new Action<string, string, double, double, bool, bool>(UpdatePanel));
+                    WriteOperationStatusDelegatedText("Verifying Sheet..", "", 1, 100, false, true);
+                    MapColumns.progressChanged += new Action<string, string, double, double, bool, bool>(WriteOperationStatusDelegatedText);
                     // The state reads FieldsMapping only while mappings are saved, then returns to
                     // SelectObject.
                     Salesforce.CurrentDMLDialogState = Salesforce.DMLDialogState.FieldsMapping;
                     bool succ = gt3pFfFjki.SaveMappings();
                     Salesforce.CurrentDMLDialogState = Salesforce.DMLDialogState.SelectObject;
-                    MapColumns.CompleteAction(new Action<string, string, double, double, bool, bool>(UpdatePanel));
+                    MapColumns.progressChanged -= new Action<string, string, double, double, bool, bool>(WriteOperationStatusDelegatedText);
                     if (succ)
                     {
                         dt = (DataTable)gt3pFfFjki.DataMappedColumns.DataSource;
-                        DataTable dtRef = (DataTable)gt3pFfFjki.GetRefDataView().DataSource;
+                        DataTable dtRef = (DataTable)gt3pFfFjki.DataGridSalesforceColumns.DataSource;
                         break;
                     }
                 }
@@ -156,9 +156,9 @@ namespace SalesforceDLForExcel
                     ClearLast();
                     return;
                 }
-                UpdatePanel("Computing Columns", "From Loading Screen", 0, 100, false, true);
-                ChangeUIWhileWorking(true);
-                KeepInFile(key.name, dt);
+                WriteOperationStatusDelegatedText("Computing Columns", "From Loading Screen", 0, 100, false, true);
+                EnabledDisabledOperationControls(true);
+                DoDML(key.name, dt);
             }
             catch (Exception ex)
             {
@@ -187,7 +187,7 @@ namespace SalesforceDLForExcel
             dt.Columns.Add("Object");
             string sfName; string excelName; string action; string[] fd; bool? actionInSelector; bool selected;
             for (int c = firstCell.Column; c <= lastColumn; c++) {
-                excelName = (string)Globals.ThisAddIn.Application.ActiveSheet.Cells[headerRange.Row, c].Value3;
+                excelName = (string)Globals.ThisAddIn.Application.ActiveSheet.Cells[headerRange.Row, c].Value2;
                 string sfExpr = p.GetMapping(excelName);
                 sfName = null;
                 if (sfExpr != null)

@@ -7,6 +7,7 @@ using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using Excel = Microsoft.Office.Interop.Excel;
+using SalesforceDLForExcel.Logging;
 
 namespace SalesforceDLForExcel
 {
@@ -30,7 +31,7 @@ namespace SalesforceDLForExcel
             string externalIdFieldName = "";
             // The combo box is read through Invoke because this method may run off the UI thread;
             // touching the control directly from a worker thread would throw.
-            string extid_mapping = cMappableColumn1.GetMapping((string)this.Invoke(new Func<string>(() => { return cbExtIdFieldList.Text; })));
+            string extid_mapping = oW7pKLOw02.GetMapping((string)this.Invoke(new Func<string>(() => { return r3pp8iVG9I.Text; })));
             if (extid_mapping != null)
             {
                 // A mapping of the form "a:b" yields "b" as the external id field, a single token
@@ -65,7 +66,7 @@ namespace SalesforceDLForExcel
             }
 
             string dmlVerb = "";
-            switch (curDMLType)
+            switch (wwDpVma0Uq)
             {
                 case ExcelClass.DMLType.Insert:
                     dmlVerb = "inserted";
@@ -93,10 +94,10 @@ namespace SalesforceDLForExcel
 
             // With the bulk option, batching, progress and results are left to DoBulkDML, and
             // nothing below runs.
-            if (chkUseBulkApi.Checked)
+            if (krGyMnXtRT.Checked)
             {
                 bool filtered = activeSheet.FilterMode;
-                DoBulkDML(mappingTable, data, filtered);
+                PrepareContentForBulkAPI(mappingTable, data, filtered);
                 return;
             }
             #endregion
@@ -104,7 +105,7 @@ namespace SalesforceDLForExcel
             // 200 stays in use only for a DML type the switch does not list. Upsert shares the
             // insert batch size.
             int maxRows = 200;
-            switch (curDMLType)
+            switch (wwDpVma0Uq)
             {
                 case ExcelClass.DMLType.Insert:
                     maxRows = Settings.Default.BatchSizeForInsert;
@@ -160,13 +161,13 @@ namespace SalesforceDLForExcel
                     try
                     {
                         Dictionary<string, sObject> sobjects;
-                        if (curDMLType == ExcelClass.DMLType.Update)
+                        if (wwDpVma0Uq == ExcelClass.DMLType.Update)
                         {
                             sobjects = ExcelClass.CreateSobjectsForUpdate(mappingTable, filtered_row, objectType);
                         }
                         else
                         {
-                            sObject sfo = ExcelClass.CreateSobject(mappingTable, filtered_row, curDMLType, objectType, externalIdFieldName);
+                            sObject sfo = ExcelClass.CreateSobject(mappingTable, filtered_row, wwDpVma0Uq, objectType, externalIdFieldName);
                             sobjects = new Dictionary<string, sObject>();
                             // Non-update types make one record per row, keyed by its type, so
                             // insert and upsert below can index by objectType.
@@ -198,7 +199,7 @@ namespace SalesforceDLForExcel
                         // The absolute data index is batch * batch size + row + 1. For example,
                         // row 3 of batch 2 with a size of 200 gives 404, which is then turned into
                         // a sheet row number.
-                        OutputWindowForm.ShowForm("Exception converting Excel data to SF data at row " + ThisAddIn.GetSheetRow(currentIteration * maxRows + row + 1) + " - remaining rows will be skipped.\nExceptionMessage=" + ex.Message, "");
+                        Logger.ShowError("Exception converting Excel data to SF data at row " + ThisAddIn.GetSheetRow(currentIteration * maxRows + row + 1) + " - remaining rows will be skipped.\nExceptionMessage=" + ex.Message, "");
                         ResetDMLState();
                         return;
                     }
@@ -212,18 +213,18 @@ namespace SalesforceDLForExcel
                 string err = null;
                 int processed = 0;
 
-                switch (curDMLType)
+                switch (wwDpVma0Uq)
                 {
                     #region update
                     case ExcelClass.DMLType.Update:
-                        List<SaveResult[]> sra = Salesforce.UpdateDataMultiObject(sfo_array, cbUseTwoPhaseUpdate.Checked, cbApiVersion.Text, out err);
+                        List<SaveResult[]> sra = Salesforce.UpdateDataMultiObject(sfo_array, Ip6pzVfOIj.Checked, i2GpHXohol.Text, out err);
                         if (sra == null)
                         {
                             // no results at all - perhaps due to general connectivity/configuration error
-                            OutputWindowForm.ShowForm(err, "");
+                            Logger.ShowError(err, "");
                             return;
                         }
-                        results.AddRange(convertToCommonClass(sra));
+                        results.AddRange(MergeResultsFromMultipleBatches(sra));
                         // Before the last batch, processed is the number of full batches times the
                         // size; at the last batch it is the real row total. For example, 450 rows
                         // with a size of 200 give 200, 400, then 450.
@@ -233,11 +234,11 @@ namespace SalesforceDLForExcel
 
                     #region insert
                     case ExcelClass.DMLType.Insert:
-                        SaveResult[] isr = Salesforce.InsertData(sfo_array[objectType], cbUseTwoPhaseUpdate.Checked, cbApiVersion.Text, out err);
+                        SaveResult[] isr = Salesforce.InsertData(sfo_array[objectType], Ip6pzVfOIj.Checked, i2GpHXohol.Text, out err);
                         if (isr == null)
                         {
                             // no results at all - perhaps due to general connectivity/configuration error
-                            OutputWindowForm.ShowForm("Insert failed in batch " + (currentIteration + 1).ToString() + ": " + err, "");
+                            Logger.ShowError("Insert failed in batch " + (currentIteration + 1).ToString() + ": " + err, "");
                             return;
                         }
                         results.AddRange(isr);
@@ -247,11 +248,11 @@ namespace SalesforceDLForExcel
 
                     #region upsert
                     case ExcelClass.DMLType.Upsert:
-                        UpsertResult[] ua = Salesforce.UpsertData(externalIdFieldName, sfo_array[objectType], cbUseTwoPhaseUpdate.Checked, cbApiVersion.Text, out err);
+                        UpsertResult[] ua = Salesforce.UpsertData(externalIdFieldName, sfo_array[objectType], Ip6pzVfOIj.Checked, i2GpHXohol.Text, out err);
                         if (ua == null)
                         {
                             // no results at all - perhaps due to general connectivity/configuration error
-                            OutputWindowForm.ShowForm(err, "");
+                            Logger.ShowError(err, "");
                             return;
                         }
                         upsert_results.AddRange(ua);
@@ -272,20 +273,20 @@ namespace SalesforceDLForExcel
                     if (err.Contains("INVALID_SESSION_ID"))
                         err = "The session has expired. Please log in again.";
 
-                    OutputWindowForm.ShowForm("Error in batch " + (currentIteration + 1) + ": " + err, "");
+                    Logger.ShowError("Error in batch " + (currentIteration + 1) + ": " + err, "");
                     return;
                 }
 
                 // Progress is reported per batch, using the same processed figure worked out in
                 // the switch.
-                UpdateProgress(processed + " of " + data.GetLength(0) + " rows " + dmlVerb, "", currentIteration + 1, l.Count, false, false);
+                WriteOperationStatusDelegatedText(processed + " of " + data.GetLength(0) + " rows " + dmlVerb, "", currentIteration + 1, l.Count, false, false);
             }
 
             // at this point all rows have been processed and completed results are available
-            if (curDMLType == ExcelClass.DMLType.Upsert)
-                dumpUpsertResults(upsert_results, l.Count);
+            if (wwDpVma0Uq == ExcelClass.DMLType.Upsert)
+                PopulateStatusResults(upsert_results, l.Count);
             else
-                dumpResults(results, l.Count);
+                PopulateStatusResults(results, l.Count);
         }
     }
 }

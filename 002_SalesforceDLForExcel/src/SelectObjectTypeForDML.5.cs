@@ -256,7 +256,7 @@ namespace SalesforceDLForExcel
 
             int firstRow = skipTimeConversion ? 0 : 1;
 
-            string externalIdField = (string)Invoke(new Func<string>(GetExternalIdFieldName));
+            string externalIdField = (string)Invoke(new Func<string>(GetSelectedOperation));
 
             // The loop runs to GetLength(0) inclusive, which is the last index of a 1-based array.
             // In 0-based mode that extra index is skipped by the check below.
@@ -396,6 +396,7 @@ namespace SalesforceDLForExcel
         /// </summary>
         private void PopulateStatusResults(object resu, int count)
         {
+            N3FpuTygrI = count;
             if (wwDpVma0Uq == ExcelClass.DMLType.Insert || wwDpVma0Uq == ExcelClass.DMLType.Update)
             {
                 List<SaveResult> saveResults = (List<SaveResult>)resu;
@@ -445,14 +446,14 @@ namespace SalesforceDLForExcel
                 {
                     Action ac = delegate ()
                     {
-                        ManageForm(false);
+                        EnabledDisabledOperationControls(false);
                         Close();
                     };
                     Invoke(ac);
                 }
                 else
                 {
-                    ManageForm(false);
+                    EnabledDisabledOperationControls(false);
                     Close();
                 }
             }

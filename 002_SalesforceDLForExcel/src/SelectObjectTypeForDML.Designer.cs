@@ -56,10 +56,10 @@ namespace SalesforceDLForExcel
                     ShowOperationStatus(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(39134) + sObj.name + T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(56388), 100, true);
                     operation = () =>
                     {
-                        var dscsObj = sObj.ZLK();
+                        var dscsObj = Salesforce.GetObjectFields(sObj.name);
                         UpdateUIFieldsPerIdLabelChoice(CdQyJSNBq4.SelectedItem, dscsObj.fields);
                     };
-                    operation.BeginInvoke(iIypO6d4bL, null);
+                    operation.BeginInvoke(OnAsyncCompleted, null);
                 }
                 HandlingLstObjectsOnChange = false;
             }
@@ -92,14 +92,14 @@ namespace SalesforceDLForExcel
         {
             if (Salesforce.CurrentDMLDialogState == Salesforce.DMLDialogState.InExecuteState)
             {
-                gt3pFfFjki.vT7rEXxGGB = true;
+                gt3pFfFjki.cancelMapping = true;
                 return;
             }
             WriteOperationStatusDelegatedText(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(56356), "", 1d, 1d, false, true);
             if (Salesforce.CurrentDMLDialogState == Salesforce.DMLDialogState.AbortingInProgress)
             {
                 Salesforce.CurrentDMLDialogState = Salesforce.DMLDialogState.Aborting;
-                SUypfMnIEt();
+                CloseForm();
             }
             else
             {
@@ -115,7 +115,6 @@ namespace SalesforceDLForExcel
                 e.Cancel = true;
                 return;
             }
-            Salesforce.UnCancel -= QlYpnZKry1;
             Salesforce.LongOperation -= WriteOperationStatusDelegatedText;
             ExcelClass.LongOperationUpdate -= WriteOperationStatusDelegatedText;
         }

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using SalesforceDLForExcel.CoreSforce;
 
 namespace SalesforceDLForExcel
 {
@@ -41,7 +40,7 @@ namespace SalesforceDLForExcel
             this.ja6pgfTCD7.TabIndex = 1;
             this.ja6pgfTCD7.Text = VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(1440);
             this.ja6pgfTCD7.UseVisualStyleBackColor = true;
-            this.ja6pgfTCD7.Click += new System.EventHandler(this.OO5pGIfIa2);
+            this.ja6pgfTCD7.Click += new System.EventHandler(this.Object_CH);
             // 
             // j1apd67NTS
             // 
@@ -53,7 +52,7 @@ namespace SalesforceDLForExcel
             this.j1apd67NTS.TabIndex = 2;
             this.j1apd67NTS.Text = VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(5746);
             this.j1apd67NTS.UseVisualStyleBackColor = true;
-            this.j1apd67NTS.Click += new System.EventHandler(this.gQ0pN48Gkx);
+            this.j1apd67NTS.Click += new System.EventHandler(this.BttClose_Click);
             // 
             // Qnmp3EIDvj
             // 
@@ -65,7 +64,7 @@ namespace SalesforceDLForExcel
             this.Qnmp3EIDvj.Text = VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(5746);
             this.Qnmp3EIDvj.UseVisualStyleBackColor = true;
             this.Qnmp3EIDvj.Visible = false;
-            this.Qnmp3EIDvj.Click += new System.EventHandler(this.meqpUTE1gJ);
+            this.Qnmp3EIDvj.Click += new System.EventHandler(this.BttSelectObjectType_Click);
             // 
             // qsEpoYegWp
             // 
@@ -76,7 +75,7 @@ namespace SalesforceDLForExcel
             this.qsEpoYegWp.TabIndex = 6;
             this.qsEpoYegWp.Text = VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(4240);
             this.qsEpoYegWp.UseVisualStyleBackColor = true;
-            this.qsEpoYegWp.CheckedChanged += new System.EventHandler(this.T6QpQ6s8T5);
+            this.qsEpoYegWp.CheckedChanged += new System.EventHandler(this.ChkBxLabel_CheckedChanged);
             // 
             // r3pp8iVG9I
             // 
@@ -116,7 +115,7 @@ namespace SalesforceDLForExcel
             this.i2GpHXohol.Size = new System.Drawing.Size(190, 20);
             this.i2GpHXohol.TabIndex = 10;
             this.HCmpD6eA2u.SetToolTip(this.i2GpHXohol, VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(56594));
-            this.i2GpHXohol.TextChanged += new System.EventHandler(this.FnspbgEhBw);
+            this.i2GpHXohol.TextChanged += new System.EventHandler(this.CtrlExternalID_CheckedChanged);
             // 
             // Ip6pzVfOIj
             // 
@@ -191,7 +190,7 @@ namespace SalesforceDLForExcel
             this.Dv4pxXwBl2.Sorted = true;
             this.Dv4pxXwBl2.TabIndex = 0;
             this.Dv4pxXwBl2.TimerRunning = false;
-            this.Dv4pxXwBl2.SelectedIndexChanged += new System.EventHandler(this.Iu9pjKHmo0);
+            this.Dv4pxXwBl2.SelectedIndexChanged += new System.EventHandler(this.LstObjects_SelectedIndexChanged);
             // 
             // SelectObjectTypeForDML
             // 
@@ -218,8 +217,7 @@ namespace SalesforceDLForExcel
             this.MinimumSize = new System.Drawing.Size(342, 339);
             this.Name = VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(57090);
             this.Text = VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(57138);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.n0ipw7vwVg);
-            this.Load += new System.EventHandler(this.rpIpiHvImg);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.SelectObjectType1_FormClosing);
             this.zvRyv7038y.ResumeLayout(false);
             this.zvRyv7038y.PerformLayout();
             this.ResumeLayout(false);
@@ -263,12 +261,12 @@ namespace SalesforceDLForExcel
 
         private void RunPendingStep()
         {
-            SUypfMnIEt();
+            CloseForm();
         }
 
         private void OnAsyncCompleted(IAsyncResult result)
         {
-            REupkguAui(false);
+            EnabledDisabledOperationControls(false);
         }
     }
 }

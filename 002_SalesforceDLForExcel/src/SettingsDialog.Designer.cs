@@ -399,7 +399,7 @@ namespace SalesforceDLForExcel
             useNamesInsteadOfIdsCheckBox.Size = new System.Drawing.Size(173, 17);
             useNamesInsteadOfIdsCheckBox.TabIndex = 16;
             useNamesInsteadOfIdsCheckBox.Text = "Use names instead of Ids";
-            toolTip.SetToolTip(useNamesInsteadOfIdsCheckBox, resources.GetString("useNamesInsteadOfIdsCheckBox.ToolTip"));
+            toolTip.SetToolTip(useNamesInsteadOfIdsCheckBox, "Use names instead of Ids");
             useNamesInsteadOfIdsCheckBox.UseVisualStyleBackColor = true;
             // 
             // resetUserSettingsButton
@@ -902,7 +902,7 @@ namespace SalesforceDLForExcel
             Controls.Add(okButton);
             Controls.Add(cancelButton);
             DataBindings.Add(new System.Windows.Forms.Binding("Location", Properties.Settings.Default, "SettingsDlgLocation", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
-            Icon = (System.Drawing.Icon)resources.GetObject("$this.Icon");
+            Icon = System.Drawing.SystemIcons.Application;
             Location = Properties.Settings.Default.SettingsDlgLocation;
             Name = "SettingsDialog";
             Text = "Salesforce Connection Settings";

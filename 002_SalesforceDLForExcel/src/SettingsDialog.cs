@@ -23,6 +23,33 @@ namespace SalesforceDLForExcel
 
         internal static event Action Updated;
 
+        public SettingsDialog()
+        {
+            InitializeComponent();
+
+            LogFilePathTextBox.Text = Properties.Settings.Default.LogFilePath;
+            KeepOperationsLogCheckBox.Checked = Properties.Settings.Default.KeepOperationsLog;
+            clearWorksheetsCheckBox.Checked = Properties.Settings.Default.ClearWorksheetsBeforeRefresh;
+            serviceTimeoutNumeric.Value = Properties.Settings.Default.sForceServiceTimeout / 1000;
+
+            useProxyCheckBox.Checked = Properties.Settings.Default.UseProxy;
+            proxyAddressTextBox.Text = Properties.Settings.Default.ProxyAddress;
+            ProxyPortTextBox.Text = Properties.Settings.Default.ProxyPort;
+            ProxyUserNameTextBox.Text = Properties.Settings.Default.ProxyUserName;
+            ProxyPasswordTextBox.Text = Properties.Settings.Default.ProxyPassword;
+            useDefaultSystemProxyCheckBox.Checked = Properties.Settings.Default.UseDefaultSystemProxy;
+            useProxyCheckBox_CheckedChanged(this, EventArgs.Empty);
+            if (useDefaultSystemProxyCheckBox.Checked)
+                DisableManualProxyControls(true);
+
+            serverComboBox.SelectedItem = "SOAP API";
+
+            usersList = new SortableBindingList<UserLogin>(Properties.Settings.Default.UserLogins.Values.ToList());
+            PopulateUsersDataGrid();
+
+            updateButton.Visible = ThisAddIn.CurrentUpdateStatus == ThisAddIn.UpdateStatus.Pending;
+        }
+
         public static string HttpGet(string URI, string Parameters)
         {
             try
@@ -73,7 +100,7 @@ namespace SalesforceDLForExcel
             Properties.Settings.Default.ProxyPort = this.ProxyPortTextBox.Text;
             Properties.Settings.Default.ProxyUserName = this.ProxyUserNameTextBox.Text;
             Properties.Settings.Default.ProxyPassword = this.ProxyPasswordTextBox.Text;
-            Properties.Settings.Default.sForceServiceTimeout = Convert.ToInt32(serviceTimeoutNumeric.Value);
+            Properties.Settings.Default.sForceServiceTimeout = Convert.ToInt32(serviceTimeoutNumeric.Value) * 1000;
             Properties.Settings.Default.UseDefaultSystemProxy = useDefaultSystemProxyCheckBox.Checked;
             Properties.Settings.Default.ClearWorksheetsBeforeRefresh = clearWorksheetsCheckBox.Checked;
 
@@ -299,7 +326,7 @@ namespace SalesforceDLForExcel
 
         private void PopulateUsersDataGrid()
         {
-            usersDataGridView.DataSource = typeof(List<UserLogin>);
+            usersDataGridView.DataSource = null;
             usersDataGridView.DataSource = new BindingSource(usersList, null);
 
             usersDataGridView.Columns["Token"].HeaderText = "${Res:Common.AccessToken}";
@@ -580,7 +607,7 @@ namespace SalesforceDLForExcel
             updateStatusLabel.Text = "Update installed";
             updateStatusLabel.ForeColor = Color.Green;
 
-            Updated();
+            Updated?.Invoke();
 
             ThisAddIn.CurrentUpdateStatus = ThisAddIn.UpdateStatus.Installed;
         }

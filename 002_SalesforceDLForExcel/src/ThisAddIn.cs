@@ -89,6 +89,12 @@ namespace SalesforceDLForExcel
 
         #endregion
 
+        public ThisAddIn(Microsoft.Office.Tools.Excel.ApplicationFactory factory, IServiceProvider serviceProvider)
+            : base(factory, serviceProvider, "AddIn", "ThisAddIn")
+        {
+            Globals.Factory = factory;
+        }
+
         internal static string GetLocalDir()
         {
             if (_LocalDir == null)
@@ -132,7 +138,85 @@ namespace SalesforceDLForExcel
             return Globals.ThisAddIn.Application.ActiveWindow.RangeSelection;
         }
 
+        internal static Microsoft.Office.Interop.Excel.Workbook ActiveWorkBook
+        {
+            get { return Globals.ThisAddIn.Application.ActiveWorkbook; }
+        }
+
+        /// <summary>
+        /// The queries and report ids stored in the sheets of the active workbook.
+        /// </summary>
+        internal static List<string> GetQueries()
+        {
+            List<string> queries = new List<string>();
+            if (ActiveWorkBook == null)
+            {
+                return queries;
+            }
+
+            DocumentProperties documentProperties = new DocumentProperties();
+            foreach (Microsoft.Office.Interop.Excel.Worksheet sheet in ActiveWorkBook.Worksheets)
+            {
+                string query = documentProperties.GetReportIdOrQueryForSheet(sheet);
+                if (!string.IsNullOrEmpty(query))
+                {
+                    queries.Add(query);
+                }
+            }
+            return queries;
+        }
+
+        /// <summary>
+        /// Column number as the sheet names it: 1 is A, 27 is AA.
+        /// </summary>
+        internal static string NumberToLetters(int number)
+        {
+            string letters = "";
+            while (number > 0)
+            {
+                int remainder = (number - 1) % 26;
+                letters = (char)('A' + remainder) + letters;
+                number = (number - 1) / 26;
+            }
+            return letters;
+        }
+
+        /// <summary>
+        /// Raised after a successful login so the ribbon shows the logged-in state.
+        /// </summary>
+        internal static void OnLoggedIn()
+        {
+            if (UpdateDynamicRibbonButtons != null)
+            {
+                UpdateDynamicRibbonButtons(true);
+            }
+        }
+
+        /// <summary>
+        /// The updater's argument: the folder it downloads the update into.
+        /// </summary>
+        internal static string GetUpdaterArguments()
+        {
+            return "\"" + GetLocalDir() + "\"";
+        }
+
+        /// <summary>
+        /// Opens the settings, where settings are imported.
+        /// </summary>
+        internal static void h1TJN9eZEIK()
+        {
+            new SettingsDialog().ShowDialog();
+        }
+
         internal static void LockCells()
+        {
+        }
+
+        internal static void PrepareSheetForRefresh()
+        {
+        }
+
+        internal static void Unprotect()
         {
         }
 
@@ -212,7 +296,7 @@ namespace SalesforceDLForExcel
 
         internal static void LoadOrganizationInfo()
         {
-            Salesforce.Query = new REST.Query();
+            Salesforce.Query = new SoqlBuilder.SoqlQuery();
             Salesforce.Query.SetWholeQueryString(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(158960));
             string errorMessage;
             DataTable resultTable = Salesforce.RetrieveData(false, false, out errorMessage, false);
@@ -726,22 +810,22 @@ namespace SalesforceDLForExcel
         {
             try
             {
-                foreach (RibbonControl control in ribbon.GroupLogin.Items)
+                foreach (RibbonControl control in ribbon.groupLogin.Items)
                 {
                     control.Enabled = false;
                 }
-                foreach (RibbonControl control in ribbon.GroupHelp.Items)
+                foreach (RibbonControl control in ribbon.groupTools.Items)
                 {
                     control.Enabled = false;
                 }
-                foreach (RibbonControl control in ribbon.GroupData.Items)
+                foreach (RibbonControl control in ribbon.groupData.Items)
                 {
                     if (control.Name != T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(139418))
                     {
                         control.Enabled = false;
                     }
                 }
-                foreach (RibbonControl control in ribbon.GroupBulk.Items)
+                foreach (RibbonControl control in ribbon.groupMetadata.Items)
                 {
                     control.Enabled = false;
                 }
@@ -757,21 +841,21 @@ namespace SalesforceDLForExcel
         {
             try
             {
-                foreach (RibbonControl control in ribbon.GroupHelp.Items)
+                foreach (RibbonControl control in ribbon.groupTools.Items)
                 {
                     control.Enabled = true;
                 }
-                foreach (RibbonControl control in ribbon.GroupLogin.Items)
+                foreach (RibbonControl control in ribbon.groupLogin.Items)
                 {
                     control.Enabled = true;
                 }
                 if (LoginInProcess)
                 {
-                    foreach (RibbonControl control in ribbon.GroupData.Items)
+                    foreach (RibbonControl control in ribbon.groupData.Items)
                     {
                         control.Enabled = true;
                     }
-                    foreach (RibbonControl control in ribbon.GroupBulk.Items)
+                    foreach (RibbonControl control in ribbon.groupMetadata.Items)
                     {
                         control.Enabled = true;
                     }
@@ -788,28 +872,27 @@ namespace SalesforceDLForExcel
         {
             DocumentProperties documentProperties = new DocumentProperties();
 
-            DocumentProperties.DmlOperation[] dmlOperations = documentProperties.GetDMLOperationsForSheet(ws);
+            DocumentProperties.DMLOperation[] dmlOperations = documentProperties.GetDMLOperationsForSheet(ws);
             HideBulkOperationButtons();
-            foreach (DocumentProperties.DmlOperation dmlOperation in dmlOperations)
+            foreach (DocumentProperties.DMLOperation dmlOperation in dmlOperations)
             {
                 switch (dmlOperation)
                 {
-                    case DocumentProperties.DmlOperation.Delete: ribbon.ButtonBulkDelete.Visible = true; ribbon.ButtonBulkDeleteOptions.Visible = true; break;
-                    case DocumentProperties.DmlOperation.Insert: ribbon.ButtonBulkInsert.Visible = true; ribbon.ButtonBulkInsertOptions.Visible = true; break;
-                    case DocumentProperties.DmlOperation.Upsert: ribbon.ButtonBulkUpsert.Visible = true; ribbon.ButtonBulkUpsertOptions.Visible = true; break;
-                    case DocumentProperties.DmlOperation.UpdatePicklist: ribbon.ButtonBulkUpdatePolicyStatus.Visible = true; ribbon.ButtonBulkUpdatePolicyStatusOptions.Visible = true; break;
-                    case DocumentProperties.DmlOperation.ConvertLeads: ribbon.ButtonBulkConvertLead.Visible = true; ribbon.ButtonBulkConvertLeadOptions.Visible = true; break;
+                    case DocumentProperties.DMLOperation.delete: ribbon.btnCompareSelected.Visible = true; ribbon.btnCompareSelected.Visible = true; break;
+                    case DocumentProperties.DMLOperation.insert: ribbon.btnAbandonResetState.Visible = true; ribbon.btnAbandonResetState.Visible = true; break;
+                    case DocumentProperties.DMLOperation.upsert: ribbon.btnSoqlEditor.Visible = true; ribbon.btnSoqlEditor.Visible = true; break;
+                    case DocumentProperties.DMLOperation.update: ribbon.btnBulkRetrieve.Visible = true; ribbon.btnBulkRetrieve.Visible = true; break;
                 }
             }
         }
 
         private void HideBulkOperationButtons()
         {
-            ribbon.ButtonBulkDelete.Visible = false;
-            ribbon.ButtonBulkInsert.Visible = false;
-            ribbon.ButtonBulkUpsert.Visible = false;
-            ribbon.ButtonBulkUpdatePolicyStatus.Visible = false;
-            ribbon.ButtonBulkConvertLead.Visible = false;
+            ribbon.btnCompareSelected.Visible = false;
+            ribbon.btnAbandonResetState.Visible = false;
+            ribbon.btnSoqlEditor.Visible = false;
+            ribbon.btnBulkRetrieve.Visible = false;
+            ribbon.btnDataChange.Visible = false;
         }
         #endregion
 
@@ -864,6 +947,8 @@ namespace SalesforceDLForExcel
             try
             {
                 EnableRibbonButtons();
+                Wb.BeforeClose -= new Microsoft.Office.Interop.Excel.WorkbookEvents_BeforeCloseEventHandler(Workbook_BeforeClose);
+                Wb.BeforeClose += new Microsoft.Office.Interop.Excel.WorkbookEvents_BeforeCloseEventHandler(Workbook_BeforeClose);
 
                 if (excelEditorModeEventPublisher != null)
                 {
@@ -891,6 +976,48 @@ namespace SalesforceDLForExcel
                 Logger.LogException(e);
             }
 
+        }
+
+        private void ThisAddIn_Startup(object sender, EventArgs e)
+        {
+            try
+            {
+                ribbon = Globals.Ribbons.Ribbon1;
+
+                this.Application.WorkbookActivate += new Microsoft.Office.Interop.Excel.AppEvents_WorkbookActivateEventHandler(ExcelApplication_WorkbookActivate);
+                this.Application.SheetActivate += new Microsoft.Office.Interop.Excel.AppEvents_SheetActivateEventHandler(ExcelApplication_SheetActivate);
+                this.Application.WorkbookBeforeSave += new Microsoft.Office.Interop.Excel.AppEvents_WorkbookBeforeSaveEventHandler(ExcelApplication_WorkbookBeforeSave);
+                this.Application.WorkbookDeactivate += new Microsoft.Office.Interop.Excel.AppEvents_WorkbookDeactivateEventHandler(ExcelApplication_WorkbookDeactivate);
+                this.Application.WorkbookBeforeClose += new Microsoft.Office.Interop.Excel.AppEvents_WorkbookBeforeCloseEventHandler(ExcelApplication_WorkbookBeforeClose);
+
+                new Func<VersionCheckResult>(CheckForNewVersion).BeginInvoke(VersionCheckCompleted, null);
+            }
+            catch (Exception ex)
+            {
+                Logger.LogException(ex);
+            }
+        }
+
+        /// <summary>
+        /// Attaches the worksheet handlers to the activated sheet; detaching first keeps a sheet
+        /// that is activated again from getting them twice.
+        /// </summary>
+        private void RegisterWorksheetEvents(ref Microsoft.Office.Interop.Excel.Worksheet worksheet)
+        {
+            if (selectionChangeHandler == null)
+            {
+                selectionChangeHandler = new Microsoft.Office.Interop.Excel.DocEvents_SelectionChangeEventHandler(Worksheet_SelectionChange);
+                changeHandler = new Microsoft.Office.Interop.Excel.DocEvents_ChangeEventHandler(Worksheet_Change);
+                beforeDoubleClickHandler = new Microsoft.Office.Interop.Excel.DocEvents_BeforeDoubleClickEventHandler(Worksheet_BeforeDoubleClick);
+            }
+
+            worksheet.SelectionChange -= selectionChangeHandler;
+            worksheet.Change -= changeHandler;
+            worksheet.BeforeDoubleClick -= beforeDoubleClickHandler;
+
+            worksheet.SelectionChange += selectionChangeHandler;
+            worksheet.Change += changeHandler;
+            worksheet.BeforeDoubleClick += beforeDoubleClickHandler;
         }
 
         private void ThisAddIn_Shutdown(object sender, EventArgs e)

@@ -9,7 +9,6 @@ using Excel2007 = Microsoft.Office.Interop.Excel;
 using Ionic.Zip;
 using System.Xml.XPath;
 using System.Xml.Serialization;
-using ScintillaNET;
 using System.Management;
 using System.Security.AccessControl;
 using System.Security.Principal;

@@ -251,6 +251,27 @@ namespace SalesforceDLForExcel.Properties
             get { return "User request"; }
         }
 
+        /// <summary>
+        /// Stands where a designer reads its own resource file: images are blank placeholders of the
+        /// large button size and a text is its key.
+        /// </summary>
+        internal class BlankResourceManager : System.ComponentModel.ComponentResourceManager
+        {
+            internal BlankResourceManager(System.Type type) : base(type)
+            {
+            }
+
+            public override object GetObject(string name)
+            {
+                return new System.Drawing.Bitmap(32, 32);
+            }
+
+            public override string GetString(string name)
+            {
+                return name;
+            }
+        }
+
         internal static class StrIds
         {
             internal const string Caption_Com_Help = "Help";

@@ -116,6 +116,11 @@ namespace SalesforceDLForExcel.Properties
             get { return "Please check "; }
         }
 
+        internal static string OperationSuccess
+        {
+            get { return "Operation success"; }
+        }
+
         internal static string PleaseDoMergesLessThanOrEquailTo200Rows
         {
             get { return "Please do merges less than or equal to 200 rows"; }

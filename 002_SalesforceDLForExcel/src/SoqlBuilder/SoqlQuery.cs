@@ -137,6 +137,50 @@ namespace SoqlBuilder {
 			return queryText;
 		}
 
+		// the object the query is on
+		public string GetObjectName()
+		{
+			return MetaDataObject;
+		}
+		public string getQueryOn()
+		{
+			return MetaDataObject;
+		}
+
+		// start a new field list for the object
+		public void resetQFields(string objectName)
+		{
+			fields = new List<SalesforceDLForExcel.Field>();
+			MetaDataObject = objectName;
+		}
+
+		// line breaks and tabs become spaces, so " as " and " from " are found in a query typed on several lines
+		public string NormalizeQueryString(string s)
+		{
+			if (s == null) return s;
+			return s.Replace("\r\n", " ").Replace('\r', ' ').Replace('\n', ' ').Replace('\t', ' ').Trim();
+		}
+
+		// the query as it is run: cell references [Sheet!A1:A5] are replaced with their values
+		public string RebuildQueryString(string s)
+		{
+			string sRebuilt = WipeOutRangeRef(s);
+			// WipeOutRangeRef has told the user what is wrong; the query goes on as it was written
+			if (sRebuilt == null) return s;
+			return sRebuilt;
+		}
+
+		// maps each column of the result (Object.Field, as the records name them) to its column name in the sheet: the alias after " as ", or the field as written in the query
+		public Dictionary<string, string> GetColumnConversions(string s)
+		{
+			Dictionary<string, string> dic = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+			foreach (KeyValuePair<string, string> kvp in WhereClauseDictionary(Regex.Replace(s, " as ", "->", RegexOptions.IgnoreCase)))
+			{
+				dic[GetObjectName() + "." + kvp.Key] = kvp.Value;
+			}
+			return dic;
+		}
+
 
 		/// <summary>
 		/// Replaces each [Sheet!A1:A5] or [A1] reference with the cell values as comma-separated

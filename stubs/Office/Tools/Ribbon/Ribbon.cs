@@ -49,6 +49,8 @@ namespace Microsoft.Office.Tools.Ribbon
         public RibbonMenu CreateRibbonMenu() => new RibbonMenu();
 
         public RibbonSeparator CreateRibbonSeparator() => new RibbonSeparator();
+
+        public RibbonLabel CreateRibbonLabel() => new RibbonLabel();
     }
 
     public class RibbonBase : Component, IRibbonExtension

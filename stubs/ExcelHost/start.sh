@@ -1,0 +1,7 @@
+#!/bin/sh
+# Starts the add-in in the stand-in Excel host on the sample sheets beside this script
+# (needs a display; under a server use: xvfb-run -a stubs/ExcelHost/start.sh).
+set -e
+here=$(cd "$(dirname "$0")" && pwd)
+dotnet build "$here/ExcelHost.csproj" -v q -nologo
+exec mono "$here/bin/Debug/net48/ExcelHost.exe" "$here/Accounts.csv" "$here/Contacts.csv" "$@"
