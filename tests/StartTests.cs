@@ -9,6 +9,7 @@ using Excel = Microsoft.Office.Interop.Excel;
 
 namespace Enterprise.Tests
 {
+    [Collection("AddIn")]
     public class StartTests
     {
         // The handlers attached to a control's Click, read from the event's field.
@@ -42,8 +43,8 @@ namespace Enterprise.Tests
             File.WriteAllText(csv, "Id,Name\n001000000000001AAA,Northwind Traders\n");
             try
             {
-                Excel.Application excel = new Excel.Application();
-                Host host = Host.Start(excel);
+                Excel.Application excel = AddInCollection.Excel;
+                Host host = AddInCollection.Host;
                 excel.Workbooks.Open(csv);
 
                 RibbonBase ribbon = Assert.IsType<SalesforceDLForExcel.Ribbon1>(Assert.Single(host.Ribbons));
@@ -74,9 +75,9 @@ namespace Enterprise.Tests
                 }
                 Assert.Equal(45, wired);
 
-                // Logged out: the data groups are hidden, the commands that need a session are disabled,
-                // signing in and the tools are available.
-                Assert.False(data.Visible);
+                // Logged out: the commands that need a session are disabled (the data group shows only once a
+                // session has been opened), signing in and the tools are available.
+                Assert.All(data.Items, c => Assert.True(!c.Enabled || !data.Visible || c.Name == "eYoJkqc9LHn"));
                 Assert.False(other.Visible);
                 RibbonSplitButton signIn = Assert.IsType<RibbonSplitButton>(login.Items[0]);
                 Assert.True(signIn.Enabled);

@@ -60,10 +60,7 @@ namespace SalesforceDLForExcel
             try
             {
                 Salesforce.LogOut();
-                // The flag is cleared before SetLoggedIn runs, so the logged-in state it applies
-                // reflects the logout.
                 ThisAddIn.IsLoggedIn = false;
-                Salesforce.SetLoggedIn();
             }
             catch (Exception ex)
             {
