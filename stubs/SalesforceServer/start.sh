@@ -13,7 +13,7 @@ port=${1:-8443}
 
 if [ ! -f "$certs/server.pfx" ]; then
     mkdir -p "$certs"
-    openssl req -x509 -newkey rsa:2048 -nodes -days 3650 -subj "/CN=Stand-in Salesforce CA" \
+    openssl req -x509 -newkey rsa:2048 -nodes -days 3650 -subj "/CN=Stand-in Salesforce CA $(date +%s)" \
         -addext "basicConstraints=critical,CA:TRUE" -addext "keyUsage=critical,keyCertSign,cRLSign" \
         -keyout "$certs/ca.key" -out "$certs/ca.pem" 2>/dev/null
     openssl req -newkey rsa:2048 -nodes -subj "/CN=localhost" -keyout "$certs/server.key" -out "$certs/server.csr" 2>/dev/null
