@@ -182,17 +182,6 @@ namespace SalesforceDLForExcel
         }
 
         /// <summary>
-        /// Raised after a successful login so the ribbon shows the logged-in state.
-        /// </summary>
-        internal static void OnLoggedIn()
-        {
-            if (UpdateDynamicRibbonButtons != null)
-            {
-                UpdateDynamicRibbonButtons(true);
-            }
-        }
-
-        /// <summary>
         /// The updater's argument: the folder it downloads the update into.
         /// </summary>
         internal static string GetUpdaterArguments()
