@@ -75,12 +75,13 @@ namespace SalesforceServer
                     Run(operation, header, baseUrl, path);
                     writer.WriteEndElement();
                 }
-                catch (Exception e) when (e is SoapFault || e is XmlException)
+                catch (Exception e)
                 {
-                    // The answer written so far is dropped; the fault is the whole answer.
+                    // The answer written so far is dropped; the fault is the whole answer. A request the
+                    // server can't handle gets the API's catch-all fault instead of ending the server.
                     status = 500;
                     writer = XmlWriter.Create(stream = new MemoryStream(), new XmlWriterSettings { Encoding = new UTF8Encoding(false) });
-                    WriteFault(e as SoapFault ?? new SoapFault(null, null, e.Message));
+                    WriteFault(e as SoapFault ?? (e is XmlException ? new SoapFault(null, null, e.Message) : new SoapFault("UNKNOWN_EXCEPTION", "UnexpectedErrorFault", e.Message)));
                 }
                 writer.WriteEndDocument();
                 writer.Flush();
