@@ -72,7 +72,7 @@ namespace SalesforceServer
                     {
                     }
                 }
-                catch (Exception e) when (e is IOException || e is AuthenticationException || e is SocketException)
+                catch (Exception e) when (e is IOException || e is AuthenticationException || e is SocketException || e is AggregateException)
                 {
                     Console.Error.WriteLine("connection closed: " + e.Message);
                 }
