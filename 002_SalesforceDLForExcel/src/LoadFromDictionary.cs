@@ -172,7 +172,7 @@ namespace SalesforceDLForExcel
             Controls.Add(button1);
             Controls.Add(listBox1);
             DataBindings.Add(new Binding("Location", Properties.Settings.Default, "LoadFromDicDlgLocation", true, DataSourceUpdateMode.OnPropertyChanged));
-            Icon = (Icon)resources.GetObject("$this.Icon");
+            Icon = SystemIcons.Application;
             Location = Properties.Settings.Default.LoadFromDicDlgLocation;
             MinimumSize = new Size(300, 200);
             Name = "LoadFromDictionary";

@@ -23,7 +23,7 @@ namespace SalesforceDLForExcel
             // Set before either delegate starts so Spin's loop does not exit at once.
             CtSJkMybfl6 = true;
             // Background thread
-            var runner = new Func<bool, bool, string>(RunSoqlInternal).BeginInvoke(refreshall, false, null,
+            var runner = new Func<bool, bool, string>(RunSoqlInternal).BeginInvoke(refreshall, false, delegate { CtSJkMybfl6 = false; },
                 null);
             new Action(Spin).BeginInvoke(tPXJXznFWHP, null);
         }
@@ -192,7 +192,7 @@ namespace SalesforceDLForExcel
                             }
                             else
                             {
-                                Salesforce.ClearRowsBelow(sheet, rng.Row, rng.Column, dt.Columns.Count);
+                                Salesforce.ClearRowsBelow(sheet, rng.Row, rng.Column, lastcol - firstCell.Column + 1);
                             }
                         }
                         else if (gWUJkJocF7B)

@@ -138,7 +138,7 @@ namespace SalesforceDLForExcel.Properties
 
         internal static string query1
         {
-            get { return "query"; }
+            get { return "ObjectName"; }
         }
 
         internal static string RefreshedFromWithin

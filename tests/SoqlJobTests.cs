@@ -1,0 +1,347 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Microsoft.Office.Tools.Ribbon;
+using SalesforceDLForExcel;
+using Xunit;
+using Excel = Microsoft.Office.Interop.Excel;
+
+namespace Enterprise.Tests
+{
+    // The SOQL jobs as the ribbon starts them: download into a sheet, refresh, saved queries, copy ids.
+    [Collection("AddIn")]
+    public class SoqlJobTests : IClassFixture<SalesforceServerFixture>, IDisposable
+    {
+        private readonly SalesforceServerFixture server;
+        private readonly List<string> messages = new List<string>();
+        private readonly Dictionary<string, Action<Form>> dialogs = new Dictionary<string, Action<Form>>();
+        private readonly HashSet<Form> answered = new HashSet<Form>();
+        private readonly System.Threading.Timer closer;
+
+        public SoqlJobTests(SalesforceServerFixture server)
+        {
+            this.server = server;
+            // The refresh sweeps the folder named by TEMP, as on Windows; here it is one of its own.
+            string temp = Path.Combine(Path.GetTempPath(), "SoqlJobTests");
+            Directory.CreateDirectory(temp);
+            Environment.SetEnvironmentVariable("TEMP", temp);
+            // The message boxes the jobs show are closed as they come and counted; the dialogs
+            // a test expects are answered by it.
+            dialogs["MessageBoxForm"] = form =>
+            {
+                lock (messages)
+                {
+                    messages.Add(form.Text);
+                }
+                form.Close();
+            };
+            closer = new System.Threading.Timer(_ => AnswerDialogs(), null, 100, 100);
+        }
+
+        public void Dispose()
+        {
+            closer.Dispose();
+            foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+            {
+                form.Close();
+                form.Dispose();
+            }
+            new AddInUtilities().LogOut();
+        }
+
+        private void AnswerDialogs()
+        {
+            try
+            {
+                foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    Action<Form> answer;
+                    lock (dialogs)
+                    {
+                        if (!form.IsHandleCreated || !form.Visible || !dialogs.TryGetValue(form.GetType().Name, out answer) || !answered.Add(form))
+                            continue;
+                    }
+                    form.BeginInvoke(new Action(() => answer(form)));
+                }
+            }
+            catch (InvalidOperationException)
+            {
+            }
+        }
+
+        private void OnDialog(string type, Action<Form> answer)
+        {
+            lock (dialogs)
+            {
+                dialogs[type] = answer;
+            }
+        }
+
+        private static T Get<T>(object owner, string field)
+        {
+            return (T)owner.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
+        }
+
+        private static void Pump(Func<bool> done)
+        {
+            DateTime end = DateTime.Now.AddSeconds(30);
+            while (!done())
+            {
+                Assert.True(DateTime.Now < end, "timed out");
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+        }
+
+        private Ribbon1 LoggedIn()
+        {
+            string error;
+            Assert.True(new AddInUtilities().LogIn("sales@standin.example", "Sales123SALESTOKEN456", server.Host, out error), error);
+            return (Ribbon1)AddInCollection.Host.Ribbons.Single();
+        }
+
+        private static Excel.Worksheet NewSheet()
+        {
+            return (Excel.Worksheet)AddInCollection.Excel.Workbooks.Add().ActiveSheet;
+        }
+
+        private static string Property(Excel.Worksheet sheet, string name)
+        {
+            Excel.CustomProperty property = sheet.CustomProperties.Cast<Excel.CustomProperty>().FirstOrDefault(p => p.Name == name);
+            return property == null ? null : (string)property.Value;
+        }
+
+        [Fact]
+        public void SoqlFormDownloadsThePickedFieldsIntoTheSheet()
+        {
+            Ribbon1 ribbon = LoggedIn();
+            Excel.Worksheet sheet = NewSheet();
+
+            Get<RibbonSplitButton>(ribbon, "splitButtonQuery").PerformClick();
+            Get_SOQL form = Application.OpenForms.OfType<Get_SOQL>().Single();
+            ComboBox objects = Get<ComboBox>(form, "AMjGmhfTFQ");
+            Pump(() => objects.Items.Count > 0);
+            objects.SelectedItem = objects.Items.Cast<DescribeGlobalSObjectResult>().Single(o => o.name == "Account");
+            ListBoxCorrectlyReactingToKeys fields = Get<ListBoxCorrectlyReactingToKeys>(form, "I7wGQB1shY");
+            Pump(() => fields.Items.Count > 0);
+            Get<CheckBox>(form, "ugpGYbJ9QN").Checked = true;
+            foreach (string name in new[] { "Name", "Industry" })
+            {
+                fields.lastSelectedItemIndex = fields.Items.Cast<Field>().ToList().FindIndex(f => f.name == name);
+                fields.SetSelected(fields.lastSelectedItemIndex, true);
+            }
+            string query = Get<ScintillaNET.Scintilla>(form, "lvgGIlvitU").Text;
+            Assert.StartsWith("Select Name,Industry FROM Account", query);
+
+            Get<Button>(form, "M2ZGvvQb8i").PerformClick();
+            Pump(() => form.IsDisposed);
+
+            Assert.Empty(messages);
+            object[,] cells = (object[,])sheet.UsedRange.Value;
+            Assert.Equal(5, cells.GetLength(0));
+            Assert.Equal(query, Property(sheet, "%refresh%"));
+            Assert.Equal("Account", Property(sheet, "%object_name%"));
+        }
+
+        // A sheet of a new workbook as a download leaves it: the header row and the query stored with it.
+        private static Excel.Worksheet QuerySheet(Excel.Workbook book, string query, params string[] header)
+        {
+            Excel.Worksheet sheet = book == null ? NewSheet() : (Excel.Worksheet)book.Worksheets.Add();
+            for (int i = 0; i < header.Length; i++)
+            {
+                sheet.Cells[1, i + 1].Value = header[i];
+            }
+            if (query != null)
+                sheet.CustomProperties.Add("%refresh%", query);
+            return sheet;
+        }
+
+        private static int Rows(Excel.Worksheet sheet)
+        {
+            object[,] cells = sheet.UsedRange.Value as object[,];
+            return cells == null ? 1 : cells.GetLength(0);
+        }
+
+        // A refresh started from the ribbon runs in the background while the batch button spins; it has
+        // ended when the button is back.
+        private static void RefreshFromRibbon(Ribbon1 ribbon, RibbonControl control, Func<bool> done)
+        {
+            RibbonSplitButton batch = Get<RibbonSplitButton>(ribbon, "splitButtonBatch");
+            RibbonButton all = Get<RibbonButton>(ribbon, "btnBatchRetrieve");
+            string label = batch.Label;
+            if (control is RibbonSplitButton split)
+                split.PerformClick();
+            else
+                ((RibbonButton)control).PerformClick();
+            Pump(() => done() && batch.Label == label && all.Enabled);
+        }
+
+        [Fact]
+        public void RibbonRefreshRereadsTheStoredQueryOfTheActiveSheet()
+        {
+            Ribbon1 ribbon = LoggedIn();
+            AddInUtilities api = new AddInUtilities();
+            string error;
+            Excel.Worksheet sheet = QuerySheet(null, "SELECT Id, Name FROM Account WHERE Industry = 'Shipping'", "Id", "Name");
+            string id = api.InsertData(new object[,] { { "Name", "Maersk Line" }, { "Industry", "Shipping" } }, "Account", false, "", out error)[0, 0];
+            RibbonSplitButton refresh = Get<RibbonSplitButton>(ribbon, "splitButtonBatch");
+
+            RefreshFromRibbon(ribbon, refresh, () => Rows(sheet) == 2);
+            Assert.Equal(id, (string)sheet.Cells[2, 1].Value);
+            Assert.Equal("Maersk Line", (string)sheet.Cells[2, 2].Value);
+
+            // Once the record is gone, a second refresh empties the rows below the header.
+            api.DeleteData(new[] { id }, out error);
+            RefreshFromRibbon(ribbon, refresh, () => sheet.Cells[2, 1].Value == null);
+            Assert.Equal("Id", (string)sheet.Cells[1, 1].Value);
+            Assert.Empty(messages);
+        }
+
+        [Fact]
+        public void RibbonRefreshAllRefreshesEverySheetWithAStoredQuery()
+        {
+            Ribbon1 ribbon = LoggedIn();
+            Excel.Worksheet accounts = QuerySheet(null, "SELECT Id, Name FROM Account", "Id", "Name");
+            Excel.Workbook book = AddInCollection.Excel.ActiveWorkbook;
+            Excel.Worksheet plain = QuerySheet(book, null, "Notes");
+            Excel.Worksheet contacts = QuerySheet(book, "SELECT Id, LastName FROM Contact", "Id", "LastName");
+
+            RefreshFromRibbon(ribbon, Get<RibbonButton>(ribbon, "btnBatchRetrieve"), () => Rows(accounts) == 5 && Rows(contacts) == 5);
+            Assert.Equal(1, Rows(plain));
+            Assert.Same(contacts, AddInCollection.Excel.ActiveSheet);
+            Assert.Empty(messages);
+        }
+
+        [Fact]
+        public void ApiRefreshReportsASheetWithoutAStoredQuery()
+        {
+            LoggedIn();
+            Excel.Worksheet sheet = QuerySheet(null, "SELECT Id, Name FROM Account ORDER BY Name", "Id", "Name");
+            Assert.Null(new AddInUtilities().Refresh(false));
+            Assert.Equal(5, Rows(sheet));
+
+            QuerySheet(AddInCollection.Excel.ActiveWorkbook, null, "Notes");
+            Assert.Equal("No listing query or report" + Environment.NewLine, new AddInUtilities().Refresh(false));
+        }
+
+        [Fact]
+        public void SavedQueryIsLoadedBackIntoTheSoqlForm()
+        {
+            Ribbon1 ribbon = LoggedIn();
+            NewSheet();
+            Get<RibbonSplitButton>(ribbon, "splitButtonQuery").PerformClick();
+            Get_SOQL form = Application.OpenForms.OfType<Get_SOQL>().Single();
+            ScintillaNET.Scintilla editor = Get<ScintillaNET.Scintilla>(form, "lvgGIlvitU");
+            Button save = Get<Button>(form, "yfSGTv63eX");
+            Pump(() => save.Enabled);
+            const string query = "SELECT Id, Name FROM Lead WHERE Status = 'Open'";
+            editor.Text = query;
+            try
+            {
+                OnDialog("SaveToDictionary", dialog =>
+                {
+                    Get<ComboBox>(dialog, "nameComboBox").Text = "Open leads";
+                    Get<Button>(dialog, "button1").PerformClick();
+                });
+                save.PerformClick();
+                Assert.Equal(query, SavedQueries()["Open leads"]);
+
+                editor.Text = "SELECT Id FROM Account";
+                OnDialog("LoadFromDictionary", dialog =>
+                {
+                    ListBox list = Get<ListBox>(dialog, "listBox1");
+                    list.SelectedItem = list.Items.Cast<KeyValuePair<string, object>>().Single(p => p.Key == "Open leads");
+                    Get<Button>(dialog, "button1").PerformClick();
+                });
+                Get<Button>(form, "JQbG0fJCOp").PerformClick();
+                Assert.Equal(query, editor.Text);
+
+                // The saved queries are kept in the settings and outlive the session.
+                Settings.Reload();
+                Assert.Equal(query, SavedQueries()["Open leads"]);
+            }
+            finally
+            {
+                SavedQueries().Remove("Open leads");
+                Settings.Save();
+                form.Close();
+            }
+        }
+
+        private static System.Configuration.ApplicationSettingsBase Settings
+        {
+            get { return (System.Configuration.ApplicationSettingsBase)typeof(Ribbon1).Assembly.GetType("SalesforceDLForExcel.Properties.Settings").GetProperty("Default").GetValue(null); }
+        }
+
+        private static Dictionary<string, object> SavedQueries()
+        {
+            return (Dictionary<string, object>)Settings.GetType().GetProperty("Queries").GetValue(Settings);
+        }
+
+        private static Excel.Worksheet SelectedIds(string[,] ids)
+        {
+            Excel.Worksheet sheet = NewSheet();
+            Excel.Range range = sheet.Range[sheet.Cells[1, 1], sheet.Cells[ids.GetLength(0), ids.GetLength(1)]];
+            range.Value = ids;
+            range.Select();
+            return sheet;
+        }
+
+        [Fact]
+        public void CopyIdTurnsShortIdsIntoLongIds()
+        {
+            Ribbon1 ribbon = LoggedIn();
+            Excel.Worksheet sheet = SelectedIds(new[,] { { "00Q5000000AbCdE" }, { "003Ab00000XyZ12" } });
+            Get<RibbonButton>(ribbon, "btnValidate").PerformClick();
+            Assert.Equal("00Q5000000AbCdEEAV", (string)sheet.Cells[1, 1].Value);
+            Assert.Equal("003Ab00000XyZ12IAF", (string)sheet.Cells[2, 1].Value);
+            Assert.Empty(messages);
+        }
+
+        [Fact]
+        public void CopyIdStopsAtWhatIsNotAOneColumnListOfShortIds()
+        {
+            Ribbon1 ribbon = LoggedIn();
+            RibbonButton copyId = Get<RibbonButton>(ribbon, "btnValidate");
+
+            Excel.Worksheet two = SelectedIds(new[,] { { "0013000000AbcDe", "0013000000XyZ12" } });
+            copyId.PerformClick();
+            Pump(() => messages.Count == 1);
+            Assert.Equal("0013000000AbcDe", (string)two.Cells[1, 1].Value);
+
+            // The rows before the first cell that is not a short id are converted, the ones after it are not.
+            Excel.Worksheet list = SelectedIds(new[,] { { "0013000000AbcDe" }, { "0013000000AbcDeAAJ" }, { "0013000000XyZ12" } });
+            copyId.PerformClick();
+            Pump(() => messages.Count == 2);
+            Assert.Equal("0013000000AbcDeAAJ", (string)list.Cells[1, 1].Value);
+            Assert.Equal("0013000000XyZ12", (string)list.Cells[3, 1].Value);
+        }
+
+        [Fact]
+        public void ReportFormListsTheReportCatalogByFolder()
+        {
+            Ribbon1 ribbon = LoggedIn();
+            NewSheet();
+            Get<RibbonButton>(ribbon, "btnRetrieve").PerformClick();
+            GetReports form = Application.OpenForms.OfType<GetReports>().Single();
+            try
+            {
+                ListBox reports = Get<ListBox>(form, "cwET1unn0R");
+                Pump(() => reports.Items.Count == 3 && reports.Enabled);
+                Assert.Equal(new[] { "Leads by Source", "Pipeline by Stage", "Won Deals" }, reports.Items.Cast<object>().Select(r => r.ToString()));
+
+                Get<TextBox>(form, "mFNTuXbjQ0").Text = "sales";
+                Assert.Equal(new[] { "Pipeline by Stage", "Won Deals" }, reports.Items.Cast<object>().Select(r => r.ToString()));
+                Assert.Empty(messages);
+            }
+            finally
+            {
+                form.Close();
+            }
+        }
+    }
+}
