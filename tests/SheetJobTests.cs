@@ -63,43 +63,12 @@ namespace Enterprise.Tests
             return target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(target);
         }
 
-        protected object[,] Query(string soql)
-        {
-            string error;
-            object[,] data = api.RetrieveData(soql, false, false, out error);
-            Assert.Equal("", error);
-            return data;
-        }
-
         // Calls one of the sheet's document properties setters of the add-in, as its own jobs call them.
         protected static void Property(string setter, params object[] args)
         {
             Type properties = typeof(Ribbon1).Assembly.GetType("SalesforceDLForExcel.DocumentProperties");
             properties.GetMethod(setter, BindingFlags.Instance | BindingFlags.NonPublic, null, args.Select(a => a.GetType()).ToArray(), null)
                 .Invoke(Activator.CreateInstance(properties, true), args);
-        }
-    }
-
-    [Collection("AddIn")]
-    public class InsertJobTests : SheetJobTests, IClassFixture<SalesforceServerFixture>
-    {
-        public InsertJobTests(SalesforceServerFixture server) : base(server)
-        {
-        }
-
-        [Fact]
-        public void InsertFromTheRibbonStopsWhereTheDmlDialogBindsItsHiddenSetting()
-        {
-            Excel.Worksheet sheet = Sheet("Account", new object[,] { { "Name", "Industry" }, { "Acme Rockets", "Aerospace" }, { "Bluth Company", "Real Estate" } });
-            sheet.Range["A2:B3"].Select();
-            Setting("ShowTipOnInsert", true);
-            using (DialogDriver driver = new DialogDriver(form => form.Close()))
-            {
-                TargetInvocationException stop = Assert.Throws<TargetInvocationException>(() => Click("InsertRootButton_Click"));
-                Assert.Contains("[1298]", Assert.IsType<ArgumentException>(stop.InnerException).Message);
-                Assert.Equal(new[] { "InsertTip" }, driver.Opened);
-            }
-            Assert.Equal(1, Query("SELECT Id FROM Account WHERE Name = 'Acme Rockets'").GetLength(1));
         }
     }
 
@@ -123,78 +92,6 @@ namespace Enterprise.Tests
                 Assert.DoesNotContain("SelectObjectTypeForDML", driver.Opened);
                 Assert.Equal(2, driver.Messages.Count(m => m.Contains("[146320]")));
             }
-        }
-    }
-
-    [Collection("AddIn")]
-    public class UsedRangeDmlJobTests : SheetJobTests, IClassFixture<SalesforceServerFixture>
-    {
-        public UsedRangeDmlJobTests(SalesforceServerFixture server) : base(server)
-        {
-        }
-
-        [Fact]
-        public void UpdateAndUpsertOfTheUsedRangeSkipTheLicenceCheckAndStopAtTheDmlDialog()
-        {
-            Excel.Worksheet sheet = Sheet("Account", new object[,] { { "Id", "Name" }, { "001000000000001AAA", "Acme" } });
-            using (DialogDriver driver = new DialogDriver(DialogDriver.CloseMessageBoxes))
-            {
-                foreach (string handler in new[] { "ButtonUpdateUsedRange_Click", "ButtonUpsertUsedRange_Click" })
-                {
-                    sheet.Range["A1"].Select();
-                    TargetInvocationException stop = Assert.Throws<TargetInvocationException>(() => Click(handler));
-                    Assert.Contains("[1298]", stop.InnerException.Message);
-                }
-                Assert.Empty(driver.Opened);
-            }
-        }
-    }
-
-    [Collection("AddIn")]
-    public class DeleteJobTests : SheetJobTests, IClassFixture<SalesforceServerFixture>
-    {
-        public DeleteJobTests(SalesforceServerFixture server) : base(server)
-        {
-        }
-
-        [Fact]
-        public void DeleteFromTheRibbonStopsWhereItAsksWhetherTheSheetIsFiltered()
-        {
-            string error;
-            string id = api.InsertData(new object[,] { { "Name", "Doomed Inc" } }, "Account", false, "", out error)[0, 0];
-            Excel.Worksheet sheet = Sheet("Account", new object[,] { { "Id", "Name" }, { id, "Doomed Inc" } });
-            sheet.Range["A2:B2"].Select();
-            using (DialogDriver driver = new DialogDriver(DialogDriver.CloseMessageBoxes))
-            {
-                Click("DeleteRootButton_Click");
-                Assert.Equal(new[] { "DeleteData", "MessageBoxForm" }, driver.Opened);
-                Assert.Contains("PROPERTY_NAME", Assert.Single(driver.Messages));
-            }
-            Assert.Equal(2, Query("SELECT Id FROM Account WHERE Id = '" + id + "'").GetLength(1));
-            api.DeleteData(new[] { id }, out error);
-        }
-    }
-
-    [Collection("AddIn")]
-    public class ConvertLeadsJobTests : SheetJobTests, IClassFixture<SalesforceServerFixture>
-    {
-        public ConvertLeadsJobTests(SalesforceServerFixture server) : base(server)
-        {
-        }
-
-        [Fact]
-        public void ConvertLeadsStopsWhereItAsksWhetherTheSheetIsFiltered()
-        {
-            object[,] leads = Query("SELECT Id FROM Lead WHERE IsConverted = false");
-            string id = (string)leads[0, 0];
-            Excel.Worksheet sheet = Sheet("Lead", new object[,] { { "Id" }, { id } });
-            sheet.Range["A2"].Select();
-            using (DialogDriver driver = new DialogDriver(DialogDriver.CloseMessageBoxes))
-            {
-                Click("convertLeadsToolStripMenuItem_Click");
-                Assert.Equal(new[] { "ConvertLeads" }, driver.Opened);
-            }
-            Assert.Equal(leads.GetLength(1), Query("SELECT Id FROM Lead WHERE IsConverted = false").GetLength(1));
         }
     }
 

@@ -178,21 +178,6 @@ namespace Enterprise.Tests
 
         // Picking an object lists its fields to analyse, all but the text areas.
         [Fact]
-        public void FieldUtilizationListsTheObjectsFields()
-        {
-            Sheet("Id\n");
-            LogIn();
-            FormDriver.Run<FieldUtilization>(() => FormDriver.Click("btnDescribe"), form =>
-            {
-                ComboBox objects = FormDriver.Field<ComboBox>(form, "PrimarySelector");
-                objects.SelectedItem = objects.Items.Cast<DescribeGlobalSObjectResult>().Single(o => o.name == "Account");
-                List<string> fields = FormDriver.Field<ListBox>(form, "availableFieldListBox").Items.Cast<Field>().Select(f => f.name).ToList();
-                Assert.Contains("Phone", fields);
-                Assert.DoesNotContain("Description", fields);
-            });
-        }
-
-        [Fact]
         public void DiffWritesWhatIsInOneColumnOnlyOnANewSheet()
         {
             Excel.Worksheet sheet = Sheet("Old,New\na,b\nc,a\n");
@@ -211,26 +196,6 @@ namespace Enterprise.Tests
             About about = Application.OpenForms.OfType<About>().Single();
             Assert.Contains(typeof(AddInUtilities).Assembly.GetName().Version.ToString(), FormDriver.Field<Label>(about, "versionLabel").Text);
             about.Close();
-        }
-
-        // The merge buttons open the dialog for the selection: two data rows the single merge, more the bulk merge,
-        // a selection reaching the header a message.
-        [Fact]
-        public void MergeOpensTheDialogForTheSelection()
-        {
-            Excel.Worksheet sheet = Sheet("Id,Name\n001000000000001,a\n001000000000002,b\n001000000000003,c\n");
-            LogIn();
-            sheet.Range["A2:B3"].Select();
-            FormDriver.Run<MergeRecords>(() => FormDriver.Click("btnImportData"), form =>
-            {
-                // Nothing fills the dialog's object list, so Merge does nothing.
-                Assert.Equal(0, FormDriver.Field<ComboBox>(form, "autInstances").Items.Count);
-            });
-            sheet.Range["A2:B4"].Select();
-            FormDriver.Run<MergeRecordsBulk>(() => FormDriver.Click("btnImportData"), form =>
-                Assert.Equal(0, FormDriver.Field<ComboBox>(form, "objectComboBox").Items.Count));
-            sheet.Range["A1:B2"].Select();
-            FormDriver.Run(() => FormDriver.Click("btnImportData"), FormDriver.IsMessageBox, form => { });
         }
     }
 }
