@@ -11,8 +11,11 @@ exe="$here/bin/Debug/net48/SalesforceServer.exe"
 port=${1:-8443}
 [ $# -gt 0 ] && shift
 
+mkdir -p "$certs"
+# Starts that run at once make and trust the certificates one after the other.
+exec 9>"$certs/.lock"
+flock 9
 if [ ! -f "$certs/server.pfx" ]; then
-    mkdir -p "$certs"
     openssl req -x509 -newkey rsa:2048 -nodes -days 3650 -subj "/CN=Stand-in Salesforce CA $(date +%s)" \
         -addext "basicConstraints=critical,CA:TRUE" -addext "keyUsage=critical,keyCertSign,cRLSign" \
         -keyout "$certs/ca.key" -out "$certs/ca.pem" 2>/dev/null
@@ -25,6 +28,8 @@ if [ ! -f "$certs/server.pfx" ]; then
         -certpbe PBE-SHA1-3DES -keypbe PBE-SHA1-3DES -macalg sha1
 fi
 cert-sync --quiet --user "$certs/ca.pem" >&2
+flock -u 9
+exec 9>&-
 
 if [ ! -f "$exe" ] || [ -n "$(find "$here" -maxdepth 1 \( -name '*.cs' -o -name '*.csproj' \) -newer "$exe")" ]; then
     dotnet build "$here/SalesforceServer.csproj" -v q -nologo >&2
