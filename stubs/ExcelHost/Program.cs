@@ -56,6 +56,10 @@ namespace ExcelHost
 
         public static Host Start(Excel.Application excel)
         {
+            // The add-in calls Salesforce synchronously from the UI thread. Under Mono such a call finishes through
+            // continuations that a WinForms synchronization context would post back to that waiting thread, so
+            // none is installed.
+            System.Windows.Forms.WindowsFormsSynchronizationContext.AutoInstall = false;
             IEntryPoint addIn = new SalesforceDLForExcel.ThisAddIn(new ApplicationFactory(), new Services(excel));
             addIn.Initialize();
             addIn.InitializeDataBindings();
