@@ -52,7 +52,7 @@ namespace Enterprise.Tests
                 Assert.Equal(5, tab.Groups.Count);
                 RibbonGroup login = tab.Groups[0], metadata = tab.Groups[1], data = tab.Groups[2], tools = tab.Groups[3], other = tab.Groups[4];
 
-                // Every clickable control is wired to a handler of the ribbon, except the sign-in ones (no code signs in).
+                // Every clickable control is wired to a handler of the ribbon.
                 int wired = 0;
                 foreach (RibbonGroup group in tab.Groups)
                 {
@@ -64,16 +64,12 @@ namespace Enterprise.Tests
                             continue;
                         }
                         Delegate[] handlers = ClickHandlers(control);
-                        if (handlers.Length == 0)
-                        {
-                            Assert.Contains(control, WithItems(login.Items));
-                            continue;
-                        }
+                        Assert.NotEmpty(handlers);
                         Assert.All(handlers, h => Assert.Equal(typeof(SalesforceDLForExcel.Ribbon1), h.Method.DeclaringType));
                         wired++;
                     }
                 }
-                Assert.Equal(45, wired);
+                Assert.Equal(47, wired);
 
                 // Logged out: the commands that need a session are disabled (the data group shows only once a
                 // session has been opened), signing in and the tools are available.

@@ -146,6 +146,7 @@ namespace SalesforceDLForExcel
             splitButtonSignIn.Items.Add(btnSignOut);
             splitButtonSignIn.Label = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(141662);
             splitButtonSignIn.Name = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(142268);
+            splitButtonSignIn.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(splitButtonSignIn_Click);
             // 
             // btnSignIn
             // 
@@ -153,6 +154,7 @@ namespace SalesforceDLForExcel
             btnSignIn.Label = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(152826);
             btnSignIn.Name = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(152882);
             btnSignIn.ShowImage = true;
+            btnSignIn.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(splitButtonSignIn_Click);
             // 
             // btnSignOut
             // 

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using Microsoft.Office.Tools.Ribbon;
 using Microsoft.Office.Interop.Excel;
@@ -125,6 +126,21 @@ namespace SalesforceDLForExcel
         private void _logout_Click(object sender, RibbonControlEventArgs e)
         {
             Salesforce.LogOut();
+        }
+
+        private void splitButtonSignIn_Click(object sender, RibbonControlEventArgs e)
+        {
+            UserLogin login;
+            if (!Properties.Settings.Default.UserLogins.TryGetValue(Properties.Settings.Default.AutoLoginUser, out login))
+                login = Properties.Settings.Default.UserLogins.Values.FirstOrDefault();
+            if (login == null)
+            {
+                Logger.ShowError(Properties.Strings.NoLoginSource, Properties.Strings.LoginRequired);
+                return;
+            }
+            string errorText;
+            if (!Salesforce.LogIn(login.UserName, login.Password + login.Token, login.Server, out errorText))
+                Logger.ShowError(errorText, Properties.Strings.LoginRequired);
         }
 
         private void _MultipleExcelMaps_Click(object sender, RibbonControlEventArgs e)
