@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using Microsoft.Office.Tools.Ribbon;
 using SalesforceDLForExcel;
 using Xunit;
+using Excel = Microsoft.Office.Interop.Excel;
 
 namespace Enterprise.Tests
 {
@@ -17,11 +18,14 @@ namespace Enterprise.Tests
         private readonly object settings = typeof(Ribbon1).Assembly.GetType("SalesforceDLForExcel.Properties.Settings").GetProperty("Default").GetValue(null);
         private readonly IDictionary<string, UserLogin> logins;
         private readonly object autoLoginUser;
+        private readonly Excel.Workbook book;
 
         public SignInJobTests(SalesforceServerFixture server)
         {
             this.server = server;
             Assert.NotNull(AddInCollection.Host);
+            // The ribbon's buttons are enabled while a workbook is open.
+            book = AddInCollection.Excel.Workbooks.Add();
             logins = (IDictionary<string, UserLogin>)settings.GetType().GetProperty("UserLogins").GetValue(settings);
             autoLoginUser = settings.GetType().GetProperty("AutoLoginUser").GetValue(settings);
         }
@@ -31,6 +35,7 @@ namespace Enterprise.Tests
             logins.Remove(User);
             settings.GetType().GetProperty("AutoLoginUser").SetValue(settings, autoLoginUser);
             new AddInUtilities().LogOut();
+            book.Close(false);
         }
 
         private static RibbonGroup Group(string name)
