@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
@@ -15,11 +16,6 @@ namespace Enterprise.Tests
         public static T Field<T>(object owner, string name)
         {
             return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(owner);
-        }
-
-        public static void Call(object owner, string method, params object[] args)
-        {
-            owner.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Invoke(owner, args);
         }
 
         public static void Click(string control)
@@ -51,14 +47,50 @@ namespace Enterprise.Tests
             Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => IsMessageBox(f) && f.Visible);
             if (box == null)
                 return null;
-            FieldInfo text = box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-            string message = text == null ? box.Text : (string)text.GetValue(box);
             box.Invoke(new Action(() => box.DialogResult = answer));
-            return message;
+            return MessageOf(box);
         }
+
+        // Runs open and answers each window that it shows meanwhile: a message box with OK, any other window is closed.
+        // Gives the message texts and the other windows' type names, in the order they showed.
+        public static List<string> Shown(Action open)
+        {
+            List<string> shown = new List<string>();
+            HashSet<Form> seen = new HashSet<Form>(Application.OpenForms.Cast<Form>());
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Visible && !awaited(f) && seen.Add(f)).ToList())
+                {
+                    shown.Add(IsMessageBox(form) ? MessageOf(form) : form.GetType().Name);
+                    form.Invoke(new Action(() =>
+                    {
+                        if (IsMessageBox(form))
+                            form.DialogResult = DialogResult.OK;
+                        else
+                            form.Close();
+                    }));
+                }
+            };
+            timer.Start();
+            try
+            {
+                open();
+            }
+            finally
+            {
+                timer.Dispose();
+            }
+            return shown;
+        }
+
+        // The windows that a Run waits for; Shown leaves them to it.
+        private static Func<Form, bool> awaited = f => false;
 
         public static void Run(Action open, Func<Form, bool> match, Action<Form> drive)
         {
+            Func<Form, bool> before = awaited;
+            awaited = f => before(f) || match(f);
             Exception failure = null;
             bool driven = false;
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
@@ -98,6 +130,7 @@ namespace Enterprise.Tests
             finally
             {
                 timer.Dispose();
+                awaited = before;
             }
             if (failure != null)
                 ExceptionDispatchInfo.Capture(failure).Throw();

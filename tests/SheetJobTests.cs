@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using Microsoft.Office.Tools.Ribbon;
 using SalesforceDLForExcel;
@@ -43,24 +42,12 @@ namespace Enterprise.Tests
             return sheet;
         }
 
-        protected static void Click(string handler)
-        {
-            Ribbon1 ribbon = (Ribbon1)AddInCollection.Host.Ribbons[0];
-            typeof(Ribbon1).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(ribbon, new object[] { null, null });
-        }
-
         // Sets one of the add-in's settings (its Settings class is internal).
         protected static void Setting(string name, object value)
         {
             Type settings = typeof(Ribbon1).Assembly.GetType("SalesforceDLForExcel.Properties.Settings");
             object current = settings.GetProperty("Default", BindingFlags.Static | BindingFlags.Public).GetValue(null);
             settings.GetProperty(name).SetValue(current, value);
-        }
-
-        protected static object Field(object target, string name)
-        {
-            return target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(target);
         }
 
         // Calls one of the sheet's document properties setters of the add-in, as its own jobs call them.
@@ -85,13 +72,13 @@ namespace Enterprise.Tests
             Excel.Worksheet sheet = Sheet("Account", new object[,] { { "Id", "Name" }, { "001000000000001AAA", "Acme" } });
             sheet.Range["A2:B2"].Select();
             Setting("ShowTipOnUpdate", false);
-            using (DialogDriver driver = new DialogDriver(DialogDriver.CloseMessageBoxes))
+            List<string> shown = FormDriver.Shown(() =>
             {
-                Click("ButtonUpdate_Click");
-                Click("ButtonUpsert_Click");
-                Assert.DoesNotContain("SelectObjectTypeForDML", driver.Opened);
-                Assert.Equal(2, driver.Messages.Count(m => m.Contains("[146320]")));
-            }
+                FormDriver.Click("splitButtonTasks");
+                FormDriver.Click("splitButtonSoql");
+            });
+            Assert.DoesNotContain("SelectObjectTypeForDML", shown);
+            Assert.Equal(2, shown.Count(m => m == "[146320]"));
         }
     }
 
@@ -109,117 +96,20 @@ namespace Enterprise.Tests
             Property("SetObjectName", "Account");
             Property("SetMapping", "Region", "Account:Region__c");
             Property("SetMapping", "Country", "Account:Country__c");
-            using (DialogDriver driver = new DialogDriver(form =>
+            List<string> shown = FormDriver.Shown(() => FormDriver.Run<ResolveDependentPicklists>(() => FormDriver.Click("btnSchema"), resolve =>
             {
-                if (form is ResolveDependentPicklists resolve)
-                {
-                    ComboBox controlling = (ComboBox)Field(resolve, "a14n1Ftsck"), dependent = (ComboBox)Field(resolve, "WaOnVDlGV1");
-                    if (controlling.Items.Count == 0 || dependent.Items.Count == 0 || controlling.SelectedItem != null)
-                        return;
-                    controlling.SelectedItem = "Region";
-                    dependent.SelectedItem = "Country";
-                    ((Button)Field(resolve, "mlQnFcUf5Q")).PerformClick();
-                }
-                else
-                    DialogDriver.Answer(form, DialogResult.OK);
-            }))
-            {
-                Click("ResolveDependentPicklistsButton_Click");
-                Assert.Equal(new[] { "ResolveDependentPicklists", "MessageBoxForm" }, driver.Opened);
-            }
+                ComboBox controlling = FormDriver.Field<ComboBox>(resolve, "a14n1Ftsck"), dependent = FormDriver.Field<ComboBox>(resolve, "WaOnVDlGV1");
+                FormDriver.Until(() => controlling.Items.Count > 0 && dependent.Items.Count > 0);
+                controlling.SelectedItem = "Region";
+                dependent.SelectedItem = "Country";
+                FormDriver.Field<Button>(resolve, "mlQnFcUf5Q").PerformClick();
+                FormDriver.Until(() => !resolve.Visible);
+            }));
+            Assert.Single(shown);
             int red = System.Drawing.ColorTranslator.ToOle(System.Drawing.Color.Red);
             Func<string, bool> marked = cell => Equals(sheet.Range[cell].Interior.Color, red) || Equals(sheet.Range[cell].Interior.Color, (double)red);
             Assert.Equal(new[] { false, false, false, true, true, false, false, true },
                 new[] { "A2", "B2", "A3", "B3", "A4", "B4", "A5", "B5" }.Select(marked).ToArray());
-        }
-    }
-
-    // Answers the windows that a job opens, as a user would, from a thread of its own: every visible form is handed
-    // to the answer on its own thread until it closes; message boxes are answered with the given result and their
-    // texts kept.
-    internal sealed class DialogDriver : IDisposable
-    {
-        private readonly Action<Form> answer;
-        private readonly Thread thread;
-        private volatile bool stop;
-        private readonly Dictionary<Form, IAsyncResult> pending = new Dictionary<Form, IAsyncResult>();
-
-        public DialogDriver(Action<Form> answer)
-        {
-            this.answer = answer;
-            thread = new Thread(Run) { IsBackground = true };
-            thread.Start();
-        }
-
-        private readonly List<string> messages = new List<string>();
-        private readonly List<string> opened = new List<string>();
-
-        // The texts of the message boxes shown so far.
-        public string[] Messages { get { lock (opened) return messages.ToArray(); } }
-
-        // The type names of the windows opened so far, in order.
-        public string[] Opened { get { lock (opened) return opened.ToArray(); } }
-
-        // Closes a message box (or any dialog) with the result.
-        public static void Answer(Form form, DialogResult result)
-        {
-            form.DialogResult = result;
-        }
-
-        public static void CloseMessageBoxes(Form form)
-        {
-            if (form.GetType().Name == "MessageBoxForm")
-                Answer(form, DialogResult.OK);
-        }
-
-        private void Run()
-        {
-            while (!stop)
-            {
-                Thread.Sleep(100);
-                Form[] forms;
-                try
-                {
-                    forms = Application.OpenForms.Cast<Form>().ToArray();
-                }
-                catch (InvalidOperationException)
-                {
-                    continue;
-                }
-                foreach (Form form in forms)
-                {
-                    IAsyncResult last;
-                    if (!form.IsHandleCreated || !form.Visible || (pending.TryGetValue(form, out last) && !last.IsCompleted))
-                        continue;
-                    lock (opened)
-                    {
-                        if (!pending.ContainsKey(form))
-                        {
-                            opened.Add(form.GetType().Name);
-                            if (form.GetType().Name == "MessageBoxForm")
-                                messages.Add(string.Join(" ", form.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
-                                    .Where(f => f.FieldType == typeof(string)).Select(f => (string)f.GetValue(form))));
-                        }
-                    }
-                    try
-                    {
-                        pending[form] = form.BeginInvoke(new Action(() =>
-                        {
-                            if (form.Visible)
-                                answer(form);
-                        }));
-                    }
-                    catch (InvalidOperationException)
-                    {
-                    }
-                }
-            }
-        }
-
-        public void Dispose()
-        {
-            stop = true;
-            thread.Join();
         }
     }
 }

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using Microsoft.Office.Tools.Ribbon;
 using SalesforceDLForExcel;
@@ -17,10 +15,6 @@ namespace Enterprise.Tests
     public class SoqlJobTests : IClassFixture<SalesforceServerFixture>, IDisposable
     {
         private readonly SalesforceServerFixture server;
-        private readonly List<string> messages = new List<string>();
-        private readonly Dictionary<string, Action<Form>> dialogs = new Dictionary<string, Action<Form>>();
-        private readonly HashSet<Form> answered = new HashSet<Form>();
-        private readonly System.Threading.Timer closer;
 
         public SoqlJobTests(SalesforceServerFixture server)
         {
@@ -29,72 +23,11 @@ namespace Enterprise.Tests
             string temp = Path.Combine(Path.GetTempPath(), "SoqlJobTests");
             Directory.CreateDirectory(temp);
             Environment.SetEnvironmentVariable("TEMP", temp);
-            // The message boxes the jobs show are closed as they come and counted; the dialogs
-            // a test expects are answered by it.
-            dialogs["MessageBoxForm"] = form =>
-            {
-                lock (messages)
-                {
-                    messages.Add(form.Text);
-                }
-                form.Close();
-            };
-            closer = new System.Threading.Timer(_ => AnswerDialogs(), null, 100, 100);
         }
 
         public void Dispose()
         {
-            closer.Dispose();
-            foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
-            {
-                form.Close();
-                form.Dispose();
-            }
             new AddInUtilities().LogOut();
-        }
-
-        private void AnswerDialogs()
-        {
-            try
-            {
-                foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
-                {
-                    Action<Form> answer;
-                    lock (dialogs)
-                    {
-                        if (!form.IsHandleCreated || !form.Visible || !dialogs.TryGetValue(form.GetType().Name, out answer) || !answered.Add(form))
-                            continue;
-                    }
-                    form.BeginInvoke(new Action(() => answer(form)));
-                }
-            }
-            catch (InvalidOperationException)
-            {
-            }
-        }
-
-        private void OnDialog(string type, Action<Form> answer)
-        {
-            lock (dialogs)
-            {
-                dialogs[type] = answer;
-            }
-        }
-
-        private static T Get<T>(object owner, string field)
-        {
-            return (T)owner.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
-        }
-
-        private static void Pump(Func<bool> done)
-        {
-            DateTime end = DateTime.Now.AddSeconds(30);
-            while (!done())
-            {
-                Assert.True(DateTime.Now < end, "timed out");
-                Application.DoEvents();
-                Thread.Sleep(20);
-            }
         }
 
         private Ribbon1 LoggedIn()
@@ -118,29 +51,30 @@ namespace Enterprise.Tests
         [Fact]
         public void SoqlFormDownloadsThePickedFieldsIntoTheSheet()
         {
-            Ribbon1 ribbon = LoggedIn();
+            LoggedIn();
             Excel.Worksheet sheet = NewSheet();
 
-            Get<RibbonSplitButton>(ribbon, "splitButtonQuery").PerformClick();
+            FormDriver.Click("splitButtonQuery");
             Get_SOQL form = Application.OpenForms.OfType<Get_SOQL>().Single();
-            ComboBox objects = Get<ComboBox>(form, "AMjGmhfTFQ");
-            Pump(() => objects.Items.Count > 0);
+            ComboBox objects = FormDriver.Field<ComboBox>(form, "AMjGmhfTFQ");
+            FormDriver.Until(() => objects.Items.Count > 0);
             objects.SelectedItem = objects.Items.Cast<DescribeGlobalSObjectResult>().Single(o => o.name == "Account");
-            ListBoxCorrectlyReactingToKeys fields = Get<ListBoxCorrectlyReactingToKeys>(form, "I7wGQB1shY");
-            Pump(() => fields.Items.Count > 0);
-            Get<CheckBox>(form, "ugpGYbJ9QN").Checked = true;
+            ListBoxCorrectlyReactingToKeys fields = FormDriver.Field<ListBoxCorrectlyReactingToKeys>(form, "I7wGQB1shY");
+            FormDriver.Until(() => fields.Items.Count > 0);
+            FormDriver.Field<CheckBox>(form, "ugpGYbJ9QN").Checked = true;
             foreach (string name in new[] { "Name", "Industry" })
             {
                 fields.lastSelectedItemIndex = fields.Items.Cast<Field>().ToList().FindIndex(f => f.name == name);
                 fields.SetSelected(fields.lastSelectedItemIndex, true);
             }
-            string query = Get<ScintillaNET.Scintilla>(form, "lvgGIlvitU").Text;
+            string query = FormDriver.Field<ScintillaNET.Scintilla>(form, "lvgGIlvitU").Text;
             Assert.StartsWith("Select Name,Industry FROM Account", query);
 
-            Get<Button>(form, "M2ZGvvQb8i").PerformClick();
-            Pump(() => form.IsDisposed);
-
-            Assert.Empty(messages);
+            Assert.Empty(FormDriver.Shown(() =>
+            {
+                FormDriver.Field<Button>(form, "M2ZGvvQb8i").PerformClick();
+                FormDriver.Until(() => form.IsDisposed);
+            }));
             object[,] cells = (object[,])sheet.UsedRange.Value;
             Assert.Equal(5, cells.GetLength(0));
             Assert.Equal(query, Property(sheet, "%refresh%"));
@@ -167,17 +101,17 @@ namespace Enterprise.Tests
         }
 
         // A refresh started from the ribbon runs in the background while the batch button spins; it has
-        // ended when the button is back.
-        private static void RefreshFromRibbon(Ribbon1 ribbon, RibbonControl control, Func<bool> done)
+        // ended when the button is back. Gives the windows it showed.
+        private static List<string> RefreshFromRibbon(Ribbon1 ribbon, string control, Func<bool> done)
         {
-            RibbonSplitButton batch = Get<RibbonSplitButton>(ribbon, "splitButtonBatch");
-            RibbonButton all = Get<RibbonButton>(ribbon, "btnBatchRetrieve");
+            RibbonSplitButton batch = FormDriver.Field<RibbonSplitButton>(ribbon, "splitButtonBatch");
+            RibbonButton all = FormDriver.Field<RibbonButton>(ribbon, "btnBatchRetrieve");
             string label = batch.Label;
-            if (control is RibbonSplitButton split)
-                split.PerformClick();
-            else
-                ((RibbonButton)control).PerformClick();
-            Pump(() => done() && batch.Label == label && all.Enabled);
+            return FormDriver.Shown(() =>
+            {
+                FormDriver.Click(control);
+                FormDriver.Until(() => done() && batch.Label == label && all.Enabled);
+            });
         }
 
         [Fact]
@@ -188,17 +122,15 @@ namespace Enterprise.Tests
             string error;
             Excel.Worksheet sheet = QuerySheet(null, "SELECT Id, Name FROM Account WHERE Industry = 'Shipping'", "Id", "Name");
             string id = api.InsertData(new object[,] { { "Name", "Maersk Line" }, { "Industry", "Shipping" } }, "Account", false, "", out error)[0, 0];
-            RibbonSplitButton refresh = Get<RibbonSplitButton>(ribbon, "splitButtonBatch");
 
-            RefreshFromRibbon(ribbon, refresh, () => Rows(sheet) == 2);
+            Assert.Empty(RefreshFromRibbon(ribbon, "splitButtonBatch", () => Rows(sheet) == 2));
             Assert.Equal(id, (string)sheet.Cells[2, 1].Value);
             Assert.Equal("Maersk Line", (string)sheet.Cells[2, 2].Value);
 
             // Once the record is gone, a second refresh empties the rows below the header.
             api.DeleteData(new[] { id }, out error);
-            RefreshFromRibbon(ribbon, refresh, () => sheet.Cells[2, 1].Value == null);
+            Assert.Empty(RefreshFromRibbon(ribbon, "splitButtonBatch", () => sheet.Cells[2, 1].Value == null));
             Assert.Equal("Id", (string)sheet.Cells[1, 1].Value);
-            Assert.Empty(messages);
         }
 
         [Fact]
@@ -210,10 +142,9 @@ namespace Enterprise.Tests
             Excel.Worksheet plain = QuerySheet(book, null, "Notes");
             Excel.Worksheet contacts = QuerySheet(book, "SELECT Id, LastName FROM Contact", "Id", "LastName");
 
-            RefreshFromRibbon(ribbon, Get<RibbonButton>(ribbon, "btnBatchRetrieve"), () => Rows(accounts) == 5 && Rows(contacts) == 5);
+            Assert.Empty(RefreshFromRibbon(ribbon, "btnBatchRetrieve", () => Rows(accounts) == 5 && Rows(contacts) == 5));
             Assert.Equal(1, Rows(plain));
             Assert.Same(contacts, AddInCollection.Excel.ActiveSheet);
-            Assert.Empty(messages);
         }
 
         [Fact]
@@ -231,33 +162,31 @@ namespace Enterprise.Tests
         [Fact]
         public void SavedQueryIsLoadedBackIntoTheSoqlForm()
         {
-            Ribbon1 ribbon = LoggedIn();
+            LoggedIn();
             NewSheet();
-            Get<RibbonSplitButton>(ribbon, "splitButtonQuery").PerformClick();
+            FormDriver.Click("splitButtonQuery");
             Get_SOQL form = Application.OpenForms.OfType<Get_SOQL>().Single();
-            ScintillaNET.Scintilla editor = Get<ScintillaNET.Scintilla>(form, "lvgGIlvitU");
-            Button save = Get<Button>(form, "yfSGTv63eX");
-            Pump(() => save.Enabled);
+            ScintillaNET.Scintilla editor = FormDriver.Field<ScintillaNET.Scintilla>(form, "lvgGIlvitU");
+            Button save = FormDriver.Field<Button>(form, "yfSGTv63eX");
+            FormDriver.Until(() => save.Enabled);
             const string query = "SELECT Id, Name FROM Lead WHERE Status = 'Open'";
             editor.Text = query;
             try
             {
-                OnDialog("SaveToDictionary", dialog =>
+                FormDriver.Run<SaveToDictionary>(() => save.PerformClick(), dialog =>
                 {
-                    Get<ComboBox>(dialog, "nameComboBox").Text = "Open leads";
-                    Get<Button>(dialog, "button1").PerformClick();
+                    FormDriver.Field<ComboBox>(dialog, "nameComboBox").Text = "Open leads";
+                    FormDriver.Field<Button>(dialog, "button1").PerformClick();
                 });
-                save.PerformClick();
                 Assert.Equal(query, SavedQueries()["Open leads"]);
 
                 editor.Text = "SELECT Id FROM Account";
-                OnDialog("LoadFromDictionary", dialog =>
+                FormDriver.Run<LoadFromDictionary>(() => FormDriver.Field<Button>(form, "JQbG0fJCOp").PerformClick(), dialog =>
                 {
-                    ListBox list = Get<ListBox>(dialog, "listBox1");
+                    ListBox list = FormDriver.Field<ListBox>(dialog, "listBox1");
                     list.SelectedItem = list.Items.Cast<KeyValuePair<string, object>>().Single(p => p.Key == "Open leads");
-                    Get<Button>(dialog, "button1").PerformClick();
+                    FormDriver.Field<Button>(dialog, "button1").PerformClick();
                 });
-                Get<Button>(form, "JQbG0fJCOp").PerformClick();
                 Assert.Equal(query, editor.Text);
 
                 // The saved queries are kept in the settings and outlive the session.
@@ -294,29 +223,24 @@ namespace Enterprise.Tests
         [Fact]
         public void CopyIdTurnsShortIdsIntoLongIds()
         {
-            Ribbon1 ribbon = LoggedIn();
+            LoggedIn();
             Excel.Worksheet sheet = SelectedIds(new[,] { { "00Q5000000AbCdE" }, { "003Ab00000XyZ12" } });
-            Get<RibbonButton>(ribbon, "btnValidate").PerformClick();
+            Assert.Empty(FormDriver.Shown(() => FormDriver.Click("btnValidate")));
             Assert.Equal("00Q5000000AbCdEEAV", (string)sheet.Cells[1, 1].Value);
             Assert.Equal("003Ab00000XyZ12IAF", (string)sheet.Cells[2, 1].Value);
-            Assert.Empty(messages);
         }
 
         [Fact]
         public void CopyIdStopsAtWhatIsNotAOneColumnListOfShortIds()
         {
-            Ribbon1 ribbon = LoggedIn();
-            RibbonButton copyId = Get<RibbonButton>(ribbon, "btnValidate");
-
+            LoggedIn();
             Excel.Worksheet two = SelectedIds(new[,] { { "0013000000AbcDe", "0013000000XyZ12" } });
-            copyId.PerformClick();
-            Pump(() => messages.Count == 1);
+            Assert.Single(FormDriver.Shown(() => FormDriver.Click("btnValidate")));
             Assert.Equal("0013000000AbcDe", (string)two.Cells[1, 1].Value);
 
             // The rows before the first cell that is not a short id are converted, the ones after it are not.
             Excel.Worksheet list = SelectedIds(new[,] { { "0013000000AbcDe" }, { "0013000000AbcDeAAJ" }, { "0013000000XyZ12" } });
-            copyId.PerformClick();
-            Pump(() => messages.Count == 2);
+            Assert.Single(FormDriver.Shown(() => FormDriver.Click("btnValidate")));
             Assert.Equal("0013000000AbcDeAAJ", (string)list.Cells[1, 1].Value);
             Assert.Equal("0013000000XyZ12", (string)list.Cells[3, 1].Value);
         }
@@ -324,19 +248,18 @@ namespace Enterprise.Tests
         [Fact]
         public void ReportFormListsTheReportCatalogByFolder()
         {
-            Ribbon1 ribbon = LoggedIn();
+            LoggedIn();
             NewSheet();
-            Get<RibbonButton>(ribbon, "btnRetrieve").PerformClick();
+            FormDriver.Click("btnRetrieve");
             GetReports form = Application.OpenForms.OfType<GetReports>().Single();
             try
             {
-                ListBox reports = Get<ListBox>(form, "cwET1unn0R");
-                Pump(() => reports.Items.Count == 3 && reports.Enabled);
+                ListBox reports = FormDriver.Field<ListBox>(form, "cwET1unn0R");
+                Assert.Empty(FormDriver.Shown(() => FormDriver.Until(() => reports.Items.Count == 3 && reports.Enabled)));
                 Assert.Equal(new[] { "Leads by Source", "Pipeline by Stage", "Won Deals" }, reports.Items.Cast<object>().Select(r => r.ToString()));
 
-                Get<TextBox>(form, "mFNTuXbjQ0").Text = "sales";
+                FormDriver.Field<TextBox>(form, "mFNTuXbjQ0").Text = "sales";
                 Assert.Equal(new[] { "Pipeline by Stage", "Won Deals" }, reports.Items.Cast<object>().Select(r => r.ToString()));
-                Assert.Empty(messages);
             }
             finally
             {

@@ -2,11 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
-using System.Text;
-using System.Threading;
-using Ionic.Zip;
 using System.Windows.Forms;
 using SalesforceDLForExcel;
 using Xunit;
@@ -63,11 +58,12 @@ namespace Enterprise.Tests
                 ListBox results = FormDriver.Field<ListBox>(form, "lstKeyValues");
                 FormDriver.Until(() => results.Items.Count == 2);
                 results.SelectedIndex = results.Items.Cast<KeyValuePair<string, string>>().ToList().FindIndex(p => p.Value == "Initech Holding");
-                FormDriver.Call(form, "cmdOk_Click", form, EventArgs.Empty);
+                FormDriver.Field<Button>(form, "cmdOk").PerformClick();
             });
             Assert.StartsWith("001000000000004", (string)sheet.Range["A2"].Value);
         }
-            // The add-in's settings (Properties.Settings.Default), read and written by name.
+
+        // The add-in's settings (Properties.Settings.Default), read and written by name.
         private static object Settings
         {
             get { return typeof(AddInUtilities).Assembly.GetType("SalesforceDLForExcel.Properties.Settings").GetProperty("Default").GetValue(null); }
@@ -158,11 +154,7 @@ namespace Enterprise.Tests
 
                     users.ClearSelection();
                     users.Rows.Cast<DataGridViewRow>().Single(r => ((UserLogin)r.DataBoundItem).UserName == "sales@standin.example").Selected = true;
-                    System.Windows.Forms.Timer yes = new System.Windows.Forms.Timer { Interval = 50 };
-                    yes.Tick += (s, e) => FormDriver.Answer(DialogResult.Yes);
-                    yes.Start();
-                    FormDriver.Field<Button>(form, "DeleteLoginButton").PerformClick();
-                    yes.Dispose();
+                    FormDriver.Run(() => FormDriver.Field<Button>(form, "DeleteLoginButton").PerformClick(), FormDriver.IsMessageBox, box => FormDriver.Answer(DialogResult.Yes));
                     Assert.Equal(before, users.Rows.Count);
                 });
                 SettingsCall("Reload");
@@ -176,7 +168,6 @@ namespace Enterprise.Tests
             }
         }
 
-        // Picking an object lists its fields to analyse, all but the text areas.
         [Fact]
         public void DiffWritesWhatIsInOneColumnOnlyOnANewSheet()
         {
