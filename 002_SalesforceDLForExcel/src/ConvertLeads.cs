@@ -687,6 +687,7 @@ namespace SalesforceDLForExcel
 
         private void ConvertLeads_FormClosed(object sender, FormClosedEventArgs e)
         {
+            Salesforce.LongOperation -= deleteForm_LongOperation;
         }
 
         private void ColumnComboBox_SelectedIndexChanged(object sender, EventArgs e)

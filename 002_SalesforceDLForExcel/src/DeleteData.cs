@@ -546,8 +546,9 @@ namespace SalesforceDLForExcel
 
         private void frmDelete_FormClosed(object sender, FormClosedEventArgs e)
         {
-            // The handler is detached on close so that a disposed form is not invoked.
+            // The handlers are detached on close so that a disposed form is not invoked.
             Salesforce.UnCancel -= EvntCancelDelete;
+            Salesforce.LongOperation -= LongOperationStatus;
         }
 
         private void frmDelete_FormClosing(object sender, FormClosingEventArgs e)
@@ -616,8 +617,8 @@ namespace SalesforceDLForExcel
                     dtsht.Activate();
                 }
 
-                // These are rows the server did not know, and they are removed from the sheet only
-                // if the user agrees.
+                // These are the rows of the deleted records, and they are removed from the sheet
+                // only if the user agrees.
                 if (ThisAddIn.ClearIndexList.Count > 0)
                 {
                     DialogResult answer = MessageBox.Show(ExceptionMessages.WarningExtraRows, ExceptionMessages.WarningExtraRows_Title, MessageBoxButtons.YesNo);

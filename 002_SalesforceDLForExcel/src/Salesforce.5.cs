@@ -7,7 +7,7 @@ using System.Windows.Forms;
 
 namespace SalesforceDLForExcel {
     partial class Salesforce {
-        private const string SheetFilterPropertyName = "PROPERTY_NAME";
+        private const string SheetFilterPropertyName = "FilterMode";
 
         internal static object ConvertToDouble(string number)
         {

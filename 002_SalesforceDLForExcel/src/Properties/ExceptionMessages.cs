@@ -17,7 +17,7 @@ namespace SalesforceDLForExcel.Properties
 
         internal static string WarningExtraRows
         {
-            get { return "Some rows were not found on the server. Delete them from the sheet?"; }
+            get { return "The deleted records are still rows of the sheet. Delete those rows from the sheet?"; }
         }
 
         internal static string WarningExtraRows_Title
