@@ -1,0 +1,154 @@
+using System;
+using System.Windows.Forms;
+using SalesforceDLForExcel;
+using Xunit;
+using Excel = Microsoft.Office.Interop.Excel;
+
+namespace Enterprise.Tests
+{
+    [Collection("AddIn")]
+    public class DeleteConvertJobTests : IClassFixture<SalesforceServerFixture>, IDisposable
+    {
+        private readonly AddInUtilities api = new AddInUtilities();
+        private Excel.Workbook book;
+
+        public DeleteConvertJobTests(SalesforceServerFixture server)
+        {
+            Assert.NotNull(AddInCollection.Host);
+            string error;
+            Assert.True(api.LogIn("sales@standin.example", "Sales123SALESTOKEN456", server.Host, out error), error);
+        }
+
+        public void Dispose()
+        {
+            if (book != null)
+                book.Close(false);
+            api.LogOut();
+        }
+
+        // Creates the records (one row per field: name, then a value per record) and returns their ids.
+        private string[] Insert(string type, object[,] fields)
+        {
+            string error;
+            string[,] result = api.InsertData(fields, type, false, "", out error);
+            string[] ids = new string[result.GetLength(1)];
+            for (int i = 0; i < ids.Length; i++)
+                ids[i] = result[0, i];
+            return ids;
+        }
+
+        // A new workbook whose active sheet is named after the object and holds the rows, headers first.
+        private Excel.Worksheet Sheet(string name, object[,] rows)
+        {
+            book = AddInCollection.Excel.Workbooks.Add();
+            Excel.Worksheet sheet = book.ActiveSheet;
+            sheet.Name = name;
+            sheet.Range[sheet.Cells[1, 1], sheet.Cells[rows.GetLength(0), rows.GetLength(1)]].Value = rows;
+            return sheet;
+        }
+
+        private int Count(string soql, bool all = false)
+        {
+            string error;
+            return api.RetrieveData(soql, false, all, out error).GetLength(1) - 1;
+        }
+
+        // Clicks the control; once the dialog has filled its column list (comboBox), fill sets its fields and the button
+        // is clicked; every message box is answered until the dialog has closed. Returns the message boxes' texts.
+        private static string Run<T>(string control, string comboBox, string button, DialogResult answer, Action<T> fill) where T : Form
+        {
+            string seen = "";
+            FormDriver.Run<T>(() => FormDriver.Click(control), form =>
+            {
+                Button run = FormDriver.Field<Button>(form, button);
+                FormDriver.Until(() => run.Enabled && FormDriver.Field<ComboBox>(form, comboBox).Items.Count > 0);
+                fill(form);
+                run.PerformClick();
+                FormDriver.Until(() =>
+                {
+                    string message = FormDriver.Answer(answer);
+                    seen += message;
+                    return message == null && !form.Visible;
+                });
+            });
+            return seen;
+        }
+
+        private static void Choose(Form form, string comboBox, int column)
+        {
+            FormDriver.Field<ComboBox>(form, comboBox).SelectedValue = column;
+        }
+
+        [Fact]
+        public void DeleteRemovesTheSelectedRecords()
+        {
+            string[] ids = Insert("Account", new object[,] { { "Name", "Del One", "Del Two", "Del Three" } });
+            Excel.Worksheet sheet = Sheet("Account", new object[,] { { "Id", "Name" }, { ids[0], "Del One" }, { ids[1], "Del Two" }, { ids[2], "Del Three" } });
+            sheet.Range["A2:B3"].Select();
+            Run<DeleteData>("splitButtonCompare", "cmbIDColumn", "btnOK", DialogResult.No, form => { });
+            string deleted = "SELECT Id FROM Account WHERE Id IN ('" + ids[0] + "','" + ids[1] + "')";
+            Assert.Equal(new[] { 0, 2, 1 }, new[] { Count(deleted), Count(deleted, true), Count("SELECT Id FROM Account WHERE Id = '" + ids[2] + "'") });
+            Assert.Equal("Delete Error", sheet.Range["D1"].Value);
+            Assert.Equal(new object[] { null, null, null }, new object[] { sheet.Range["D2"].Value, sheet.Range["D3"].Value, sheet.Range["D4"].Value });
+            Assert.Equal("Del Three", sheet.Range["B4"].Value);
+        }
+
+        [Fact]
+        public void DeleteReportsTheRowsWithAnEmptyOrUnknownId()
+        {
+            string[] ids = Insert("Account", new object[,] { { "Name", "Gone One", "Gone Two" } });
+            Excel.Worksheet sheet = Sheet("Account", new object[,] { { "Id", "Name" }, { ids[0], "Gone One" }, { null, "No Id" }, { "001000000000000AAA", "Unknown" }, { ids[1], "Gone Two" } });
+            sheet.Range["A2:B5"].Select();
+            Assert.StartsWith("<center><b>2</b> Error(s).", Run<DeleteData>("splitButtonCompare", "cmbIDColumn", "btnOK", DialogResult.Yes, form => { }));
+            string deleted = "SELECT Id FROM Account WHERE Id IN ('" + ids[0] + "','" + ids[1] + "')";
+            Assert.Equal(new[] { 0, 2 }, new[] { Count(deleted), Count(deleted, true) });
+            object[,] rows = sheet.Range["B2:D4"].Value;
+            Assert.Equal(new object[] { "No Id", "Unknown", null }, new[] { rows[1, 1], rows[2, 1], rows[3, 1] });
+            Assert.NotEmpty((string)rows[1, 3]);
+            Assert.NotEmpty((string)rows[2, 3]);
+        }
+        [Fact]
+        public void ConvertLeadsConvertsTheSelectedLeads()
+        {
+            string[] ids = Insert("Lead", new object[,] { { "LastName", "Curie", "Bohr" }, { "Company", "Radium Ltd", "Quantum Ltd" } });
+            Excel.Worksheet sheet = Sheet("Lead", new object[,] { { "Lead", "Deal", "Converted" }, { ids[0], "Radium deal", "Closed - Converted" }, { ids[1], "Quantum deal", "Closed - Converted" } });
+            sheet.Range["A2:C3"].Select();
+            Assert.Equal("", Run<ConvertLeads>("splitButtonExportData", "idColumnComboBox", "convertButton", DialogResult.OK, form =>
+            {
+                Choose(form, "idColumnComboBox", 1);
+                Choose(form, "opportunityNameComboBox", 2);
+                Choose(form, "convertStatusComboBox", 3);
+            }));
+            string error;
+            object[,] leads = api.RetrieveData("SELECT Id, IsConverted, ConvertedAccountId, ConvertedContactId, ConvertedOpportunityId FROM Lead WHERE Id IN ('" + ids[0] + "','" + ids[1] + "') ORDER BY LastName DESC", false, false, out error);
+            Assert.Equal(2, leads.GetLength(1) - 1);
+            for (int i = 1; i <= 2; i++)
+            {
+                Assert.Equal("true", leads[1, i].ToString().ToLower());
+                Assert.Equal("Successfully Converted", sheet.Cells[i + 1, 5].Value);
+                Assert.Equal(leads[4, i], sheet.Cells[i + 1, 6].Value);
+                Assert.Equal(leads[2, i], sheet.Cells[i + 1, 7].Value);
+                Assert.Equal(1, Count("SELECT Id FROM Contact WHERE Id = '" + leads[3, i] + "' AND AccountId = '" + leads[2, i] + "'"));
+            }
+            Assert.Equal(1, Count("SELECT Id FROM Opportunity WHERE Name = 'Quantum deal' AND Id = '" + leads[4, 2] + "'"));
+        }
+
+        // ConvertLeads checks the lead Id column twice; the dialog's own check comes first and leaves the dialog open.
+        [Fact]
+        public void ConvertLeadsWithoutTheLeadIdColumnConvertsNothing()
+        {
+            string[] ids = Insert("Lead", new object[,] { { "LastName", "Noether" }, { "Company", "Algebra Ltd" } });
+            Sheet("Lead", new object[,] { { "Lead", "Converted" }, { ids[0], "Closed - Converted" } }).Range["A2:B2"].Select();
+            FormDriver.Run<ConvertLeads>(() => FormDriver.Click("splitButtonExportData"), form =>
+            {
+                Button convert = FormDriver.Field<Button>(form, "convertButton");
+                FormDriver.Until(() => convert.Enabled && FormDriver.Field<ComboBox>(form, "idColumnComboBox").Items.Count > 0);
+                Choose(form, "convertStatusComboBox", 2);
+                convert.PerformClick();
+                Assert.True(convert.Enabled && form.Visible);
+                Assert.Null(FormDriver.Answer(DialogResult.OK));
+            });
+            Assert.Equal(0, Count("SELECT Id FROM Lead WHERE IsConverted = true AND Id = '" + ids[0] + "'"));
+        }
+    }
+}
