@@ -111,12 +111,15 @@ namespace SalesforceServer
             }
         }
 
-        /// <summary>True when the multi-select value holds every item of any of the given ';'-joined sets.</summary>
+        /// <summary>
+        /// True when the multi-select value holds every item of any of the given ';'-joined sets; an empty
+        /// value is included in (null), so NOT INCLUDES (null) tests that the field holds a value.
+        /// </summary>
         bool Includes(string value)
         {
             if (value == null)
             {
-                return false;
+                return Values.Contains(null);
             }
             string[] selected = value.Split(';').Select(s => s.Trim()).ToArray();
             return Values.Any(v => v != null && v.Split(';').All(item => selected.Contains(item.Trim(), StringComparer.OrdinalIgnoreCase)));
@@ -463,9 +466,9 @@ namespace SalesforceServer
                 comparison.Operator = op.Text;
                 next++;
             }
-            else if (IsWord("NOT") && IsWord("IN", 1))
+            else if (IsWord("NOT") && (IsWord("IN", 1) || IsWord("INCLUDES", 1)))
             {
-                comparison.Operator = "NOT IN";
+                comparison.Operator = "NOT " + tokens[next + 1].Text.ToUpperInvariant();
                 next += 2;
             }
             else if (IsWord("LIKE") || IsWord("IN") || IsWord("INCLUDES") || IsWord("EXCLUDES"))
@@ -476,7 +479,7 @@ namespace SalesforceServer
             {
                 throw Unexpected();
             }
-            bool isList = comparison.Operator == "IN" || comparison.Operator == "NOT IN" || comparison.Operator == "INCLUDES" || comparison.Operator == "EXCLUDES";
+            bool isList = comparison.Operator == "IN" || comparison.Operator == "NOT IN" || comparison.Operator == "INCLUDES" || comparison.Operator == "NOT INCLUDES" || comparison.Operator == "EXCLUDES";
             if (isList)
             {
                 Expect("(");
