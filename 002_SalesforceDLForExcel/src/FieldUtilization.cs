@@ -244,7 +244,7 @@ namespace SalesforceDLForExcel
                         ws.Cells[1, 1] = @"Field Utilization for " + Salesforce.Query.getQueryOn() + " as of " + total.ToString() + (String.IsNullOrEmpty(uniqueVal.Text) ? "" :  " " + uniqueVal.Text);
                         ws.Cells[1, 1].Font.Bold = true;
 
-                        Salesforce.UpdateExcel(ws, ws.Cells[2, 1], dt, true, true, false);
+                        Salesforce.UpdateExcel(ws, ws.Cells[2, 1], dt, true, false, false);
                     }
                     catch (Exception ex)
                     {

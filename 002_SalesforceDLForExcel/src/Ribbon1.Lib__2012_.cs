@@ -434,12 +434,13 @@ namespace SalesforceDLForExcel {
             List<Dictionary<string, object>> returnValue = new List<Dictionary<string, object>>();
 
             foreach (Dictionary<string, object> dict in data_rows) {
-                Dictionary<string, object> d = new Dictionary<string, object>();
+                Dictionary<string, object> d = queryFields.Count == 0 ? new Dictionary<string, object>(dict) : new Dictionary<string, object>();
 
                 // For each renamed column of the query, each record field is checked: a field not
                 // in the map is copied as is, a matching field (ignoring case) is stored under its
                 // new name, and a non-matching one leaves the new name set to null until a later
-                // match fills it.
+                // match fills it. With an empty map (a query of COUNT(Id) alone) every field is
+                // copied as is.
                 foreach (KeyValuePair<string,string> kvp_query in queryFields) {
 
                     foreach (KeyValuePair<string, object> kvp_dict in dict) {
