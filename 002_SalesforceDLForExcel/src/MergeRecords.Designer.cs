@@ -75,6 +75,7 @@ namespace SalesforceDLForExcel
             this.autInstances.Name = "autInstances";
             this.autInstances.Size = new System.Drawing.Size(290, 21);
             this.autInstances.TabIndex = 2;
+            this.autInstances.SelectedIndexChanged += new System.EventHandler(this.autInstances_SelectedIndexChanged);
             // 
             // lblMergeRecords
             // 
@@ -200,6 +201,7 @@ namespace SalesforceDLForExcel
             this.Location = global::SalesforceDLForExcel.Properties.Settings.Default.MergeDialogLocation;
             this.Name = "MergeRecords";
             this.Text = "Merge Records";
+            this.Load += new System.EventHandler(this.MergeRecords_Load);
             this.statusStrip1.ResumeLayout(false);
             this.statusStrip1.PerformLayout();
             this.ResumeLayout(false);

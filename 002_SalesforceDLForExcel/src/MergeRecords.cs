@@ -79,9 +79,25 @@ namespace SalesforceDLForExcel
             lambda();
         }
 
+        private void MergeRecords_Load(object sender, EventArgs e)
+        {
+            DocumentProperties d = new DocumentProperties();
+            chkExcelHeadings.Checked = d.GetAlreadyMapped();
+            chkDelete.Checked = d.GetDeleteRowAfterMerge();
+            foreach (DescribeGlobalSObjectResult o in Salesforce.AllObjects.sobjects)
+                autInstances.Items.Add(o.name);
+        }
+
+        private void autInstances_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            lbxValues.Items.Clear();
+            foreach (Field f in Salesforce.GetObjectFields(autInstances.SelectedItem.ToString()).fields)
+                lbxValues.Items.Add(f.name);
+        }
+
         private void btnCancel_Click(object sender, EventArgs e)
         {
-            
+            Close();
         }
 
         private void btnSave_Click(object sender, EventArgs e)

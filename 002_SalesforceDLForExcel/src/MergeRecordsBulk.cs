@@ -119,8 +119,28 @@ namespace SalesforceDLForExcel
                 documentProperties.SetObjectName(objectComboBox.SelectedItem.ToString());
         }
 
+        private void MergeRecordsBulk_Load(object sender, EventArgs e)
+        {
+            DocumentProperties documentProperties = new DocumentProperties();
+            foreach (DescribeGlobalSObjectResult o in Salesforce.AllObjects.sobjects)
+                objectComboBox.Items.Add(o.name);
+
+            Microsoft.Office.Interop.Excel.Range columnRange;
+            ExcelClass.GetLastAndStartColumns(Globals.ThisAddIn.Application.ActiveSheet, out columnRange);
+            foreach (string columnName in ExcelClass.GetColumnNames(columnRange).Keys)
+            {
+                masterIdsComboBox.Items.Add(columnName);
+                losingIdsComboBox.Items.Add(columnName);
+            }
+
+            objectComboBox.SelectedItem = documentProperties.GetObjectName();
+            masterIdsComboBox.SelectedItem = documentProperties.GetMasterIDsColName();
+            losingIdsComboBox.SelectedItem = documentProperties.GetLosingIDsColName();
+        }
+
         private void Close_Button_Click(object sender, EventArgs e)
         {
+            Close();
         }
 
         private void mergeButton_Click(object sender, EventArgs e)
@@ -527,6 +547,7 @@ namespace SalesforceDLForExcel
             this.Name = "MergeRecordsBulk";
             this.Text = "Merge Records";
             this.FormClosing += new FormClosingEventHandler(this.MergeRecordsBulk_FormClosing);
+            this.Load += new EventHandler(this.MergeRecordsBulk_Load);
             this.statusStrip.ResumeLayout(false);
             this.statusStrip.PerformLayout();
             this.ResumeLayout(false);
