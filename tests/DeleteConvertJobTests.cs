@@ -7,50 +7,10 @@ using Excel = Microsoft.Office.Interop.Excel;
 namespace Enterprise.Tests
 {
     [Collection("AddIn")]
-    public class DeleteConvertJobTests : IClassFixture<SalesforceServerFixture>, IDisposable
+    public class DeleteConvertJobTests : SheetJobTests, IClassFixture<SalesforceServerFixture>
     {
-        private readonly AddInUtilities api = new AddInUtilities();
-        private Excel.Workbook book;
-
-        public DeleteConvertJobTests(SalesforceServerFixture server)
+        public DeleteConvertJobTests(SalesforceServerFixture server) : base(server)
         {
-            Assert.NotNull(AddInCollection.Host);
-            string error;
-            Assert.True(api.LogIn("sales@standin.example", "Sales123SALESTOKEN456", server.Host, out error), error);
-        }
-
-        public void Dispose()
-        {
-            if (book != null)
-                book.Close(false);
-            api.LogOut();
-        }
-
-        // Creates the records (one row per field: name, then a value per record) and returns their ids.
-        private string[] Insert(string type, object[,] fields)
-        {
-            string error;
-            string[,] result = api.InsertData(fields, type, false, "", out error);
-            string[] ids = new string[result.GetLength(1)];
-            for (int i = 0; i < ids.Length; i++)
-                ids[i] = result[0, i];
-            return ids;
-        }
-
-        // A new workbook whose active sheet is named after the object and holds the rows, headers first.
-        private Excel.Worksheet Sheet(string name, object[,] rows)
-        {
-            book = AddInCollection.Excel.Workbooks.Add();
-            Excel.Worksheet sheet = book.ActiveSheet;
-            sheet.Name = name;
-            sheet.Range[sheet.Cells[1, 1], sheet.Cells[rows.GetLength(0), rows.GetLength(1)]].Value = rows;
-            return sheet;
-        }
-
-        private int Count(string soql, bool all = false)
-        {
-            string error;
-            return api.RetrieveData(soql, false, all, out error).GetLength(1) - 1;
         }
 
         // Clicks the control; once the dialog has filled its column list (comboBox), fill sets its fields and the button

@@ -13,13 +13,11 @@ namespace Enterprise.Tests
     // The jobs that work on a sheet, started from the ribbon as a user starts them; each job class has a server of its own.
     public abstract class SheetJobTests : IDisposable
     {
-        private readonly SalesforceServerFixture server;
         protected readonly AddInUtilities api = new AddInUtilities();
         private Excel.Workbook book;
 
         protected SheetJobTests(SalesforceServerFixture server)
         {
-            this.server = server;
             Assert.NotNull(AddInCollection.Host);
             string error;
             Assert.True(api.LogIn("sales@standin.example", "Sales123SALESTOKEN456", server.Host, out error), error);
@@ -30,6 +28,21 @@ namespace Enterprise.Tests
             if (book != null)
                 book.Close(false);
             api.LogOut();
+        }
+
+        // Creates the records (one row per field: name, then a value per record) and returns their ids.
+        protected string[] Insert(string type, object[,] fields)
+        {
+            string error;
+            string[,] result = api.InsertData(fields, type, false, "", out error);
+            return Enumerable.Range(0, result.GetLength(1)).Select(i => result[0, i]).ToArray();
+        }
+
+        // The number of records that the query finds; all counts the deleted ones too.
+        protected int Count(string soql, bool all = false)
+        {
+            string error;
+            return api.RetrieveData(soql, false, all, out error).GetLength(1) - 1;
         }
 
         // A new workbook whose active sheet is named after the object and holds the rows, the first one the headers.
