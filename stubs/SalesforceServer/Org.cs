@@ -56,6 +56,7 @@ namespace SalesforceServer
         public bool Createable, Updateable, Deletable, Queryable, Mergeable, Custom;
         public List<FieldDef> Fields = new List<FieldDef>();
         public List<Record> Records = new List<Record>();
+        public List<LayoutDef> Layouts = new List<LayoutDef>();
 
         public FieldDef Field(string name)
         {
@@ -245,6 +246,10 @@ namespace SalesforceServer
             type.Fields.Add(SystemField("LastModifiedDate", "Last Modified Date", "datetime", null, null));
             type.Fields.Add(SystemField("LastModifiedById", "Last Modified By ID", "reference", "User", "LastModifiedBy"));
             type.Fields.Add(SystemField("SystemModstamp", "System Modstamp", "datetime", null, null));
+            foreach (JObject l in (JArray)o["layouts"] ?? new JArray())
+            {
+                type.Layouts.Add(LayoutDef.Load(l, type));
+            }
             return type;
         }
 

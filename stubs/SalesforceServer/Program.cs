@@ -1,5 +1,5 @@
 // Stands in for Salesforce's HTTPS endpoint: serves the partner SOAP API of an org read from org.json on
-// https://localhost:<port>/services/Soap/u/<version>.
+// https://localhost:<port>/services/Soap/u/<version>, and the Metadata API's retrieve on .../services/Soap/m/<version>.
 //   SalesforceServer.exe <port> [--org org.json] [--cert server.pfx] [--cert-password pw] [--batch n]
 // Port 0 takes a free port; the server prints "listening on <port>" once it accepts connections.
 using System;
@@ -19,6 +19,7 @@ namespace SalesforceServer
     {
         static X509Certificate2 certificate;
         static SoapService service;
+        static MetadataService metadata;
         static int port;
 
         static int Main(string[] args)
@@ -47,6 +48,7 @@ namespace SalesforceServer
             }
             certificate = new X509Certificate2(options["--cert"], options["--cert-password"]);
             service = new SoapService(org);
+            metadata = new MetadataService(org);
 
             TcpListener listener = new TcpListener(IPAddress.Loopback, port);
             listener.Start();
@@ -114,6 +116,10 @@ namespace SalesforceServer
             {
                 string host = headers.TryGetValue("Host", out value) ? value : "localhost:" + port;
                 answer = service.Handle(Encoding.UTF8.GetString(body), "https://" + host, path, out status);
+            }
+            else if (method == "POST" && path.StartsWith("/services/Soap/m/", StringComparison.Ordinal))
+            {
+                answer = metadata.Handle(Encoding.UTF8.GetString(body), path, out status);
             }
             else
             {

@@ -1,5 +1,6 @@
 #!/bin/sh
-# Starts the stand-in Salesforce server (stands in for Salesforce's partner SOAP API on https://localhost).
+# Starts the stand-in Salesforce server (stands in for Salesforce's partner SOAP API and the Metadata API's retrieve on
+# https://localhost).
 # Makes a local CA and a certificate for the DNS name localhost if they are missing, lets Mono trust the CA
 # for this user (cert-sync --user), builds the server if needed and runs it under Mono.
 #   start.sh [port] [--org file.json] [--batch n]
