@@ -340,12 +340,12 @@ namespace SalesforceDLForExcel
                         if (fields[i].name == x.InnerText)
                         {
                             // Appends two lines to the field's inlineHelpText: "Y"/"N" when the
-                            // first child of the field's parent element reads "true", then "Y"/"N"
+                            // first child of the field's parent element reads "readonly", then "Y"/"N"
                             // when it reads "required". This changes the shared Field object, so a
                             // field on three layouts gains three pairs. The help column shows only
                             // the text before the first line feed, so these extra lines never
                             // reach the sheet.
-                            fields[i].inlineHelpText += "\x000a" + (x.ParentNode.ChildNodes[0].InnerText.ToLower() == "true" ? "Y" : "N") +
+                            fields[i].inlineHelpText += "\x000a" + (x.ParentNode.ChildNodes[0].InnerText.ToLower() == "readonly" ? "Y" : "N") +
                                 "\x000a" + (x.ParentNode.ChildNodes[0].InnerText.ToLower() == "required" ? "Y" : "N");
                             var arr = new object[2];
                             arr[1] = fields[i];

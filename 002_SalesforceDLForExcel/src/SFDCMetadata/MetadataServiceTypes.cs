@@ -5,11 +5,13 @@ namespace SalesforceDLForExcel.SFDCMetadata {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://soap.sforce.com/2006/04/metadata")]
     public class SessionHeader : object, System.ComponentModel.INotifyPropertyChanged {
         
         private string sessionIdField;
         
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public string sessionId {
             get {
                 return this.sessionIdField;
