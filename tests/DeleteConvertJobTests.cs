@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Windows.Forms;
 using SalesforceDLForExcel;
 using Xunit;
@@ -14,24 +15,22 @@ namespace Enterprise.Tests
         }
 
         // Clicks the control; once the dialog has filled its column list (comboBox), fill sets its fields and the button
-        // is clicked; every message box is answered until the dialog has closed. Returns the message boxes' texts.
-        private static string Run<T>(string control, string comboBox, string button, DialogResult answer, Action<T> fill) where T : Form
+        // is clicked; every message box is answered until the dialog has closed. Gives the windows shown.
+        private static List<string> Run<T>(string control, string comboBox, string button, DialogResult answer, Action<T> fill) where T : Form
         {
-            string seen = "";
+            List<string> shown = null;
             FormDriver.Run<T>(() => FormDriver.Click(control), form =>
             {
                 Button run = FormDriver.Field<Button>(form, button);
                 FormDriver.Until(() => run.Enabled && FormDriver.Field<ComboBox>(form, comboBox).Items.Count > 0);
                 fill(form);
-                run.PerformClick();
-                FormDriver.Until(() =>
+                shown = FormDriver.Shown(() =>
                 {
-                    string message = FormDriver.Answer(answer);
-                    seen += message;
-                    return message == null && !form.Visible;
-                });
+                    run.PerformClick();
+                    FormDriver.Until(() => !form.Visible);
+                }, answer);
             });
-            return seen;
+            return shown;
         }
 
         private static void Choose(Form form, string comboBox, int column)
@@ -59,7 +58,7 @@ namespace Enterprise.Tests
             string[] ids = Insert("Account", new object[,] { { "Name", "Gone One", "Gone Two" } });
             Excel.Worksheet sheet = Sheet("Account", new object[,] { { "Id", "Name" }, { ids[0], "Gone One" }, { null, "No Id" }, { "001000000000000AAA", "Unknown" }, { ids[1], "Gone Two" } });
             sheet.Range["A2:B5"].Select();
-            Assert.StartsWith("<center><b>2</b> Error(s).", Run<DeleteData>("splitButtonCompare", "cmbIDColumn", "btnOK", DialogResult.Yes, form => { }));
+            Assert.StartsWith("<center><b>2</b> Error(s).", Run<DeleteData>("splitButtonCompare", "cmbIDColumn", "btnOK", DialogResult.Yes, form => { })[0]);
             string deleted = "SELECT Id FROM Account WHERE Id IN ('" + ids[0] + "','" + ids[1] + "')";
             Assert.Equal(new[] { 0, 2 }, new[] { Count(deleted), Count(deleted, true) });
             object[,] rows = sheet.Range["B2:D4"].Value;
@@ -67,13 +66,14 @@ namespace Enterprise.Tests
             Assert.NotEmpty((string)rows[1, 3]);
             Assert.NotEmpty((string)rows[2, 3]);
         }
+
         [Fact]
         public void ConvertLeadsConvertsTheSelectedLeads()
         {
             string[] ids = Insert("Lead", new object[,] { { "LastName", "Curie", "Bohr" }, { "Company", "Radium Ltd", "Quantum Ltd" } });
             Excel.Worksheet sheet = Sheet("Lead", new object[,] { { "Lead", "Deal", "Converted" }, { ids[0], "Radium deal", "Closed - Converted" }, { ids[1], "Quantum deal", "Closed - Converted" } });
             sheet.Range["A2:C3"].Select();
-            Assert.Equal("", Run<ConvertLeads>("splitButtonExportData", "idColumnComboBox", "convertButton", DialogResult.OK, form =>
+            Assert.Empty(Run<ConvertLeads>("splitButtonExportData", "idColumnComboBox", "convertButton", DialogResult.OK, form =>
             {
                 Choose(form, "idColumnComboBox", 1);
                 Choose(form, "opportunityNameComboBox", 2);

@@ -20,8 +20,8 @@ namespace Enterprise.Tests
 
         public static void Click(string control)
         {
-            Field<RibbonControl>(Assert.Single(AddInCollection.Host.Ribbons), control).GetType().GetMethod("PerformClick")
-                .Invoke(Field<RibbonControl>(Assert.Single(AddInCollection.Host.Ribbons), control), null);
+            RibbonControl target = Field<RibbonControl>(Assert.Single(AddInCollection.Host.Ribbons), control);
+            target.GetType().GetMethod("PerformClick").Invoke(target, null);
         }
 
         // Runs open (e.g. a ribbon click that shows a dialog) and, once a visible T is open, drive on it; then closes it.
@@ -51,9 +51,9 @@ namespace Enterprise.Tests
             return MessageOf(box);
         }
 
-        // Runs open and answers each window that it shows meanwhile: a message box with OK, any other window is closed.
-        // Gives the message texts and the other windows' type names, in the order they showed.
-        public static List<string> Shown(Action open)
+        // Runs open and answers each window that it shows meanwhile: a message box with the answer, any other window is
+        // closed. Gives the message texts and the other windows' type names, in the order they showed.
+        public static List<string> Shown(Action open, DialogResult answer = DialogResult.OK)
         {
             List<string> shown = new List<string>();
             HashSet<Form> seen = new HashSet<Form>(Application.OpenForms.Cast<Form>());
@@ -66,7 +66,7 @@ namespace Enterprise.Tests
                     form.Invoke(new Action(() =>
                     {
                         if (IsMessageBox(form))
-                            form.DialogResult = DialogResult.OK;
+                            form.DialogResult = answer;
                         else
                             form.Close();
                     }));
