@@ -70,7 +70,6 @@ namespace SalesforceServer
     {
         public const string Metadata = "http://soap.sforce.com/2006/04/metadata";
         const string Envelope = "http://schemas.xmlsoap.org/soap/envelope/";
-        const string Xsi = "http://www.w3.org/2001/XMLSchema-instance";
 
         readonly Org org;
         /// <summary>The zip of each retrieve, by its async process id.</summary>
@@ -99,13 +98,13 @@ namespace SalesforceServer
                     XmlDocument request = new XmlDocument();
                     request.LoadXml(body);
                     XmlElement root = request.DocumentElement;
-                    XmlElement operation = Children(Child(root, "Body")).FirstOrDefault();
+                    XmlElement operation = SoapService.Children(SoapService.Child(root, "Body")).FirstOrDefault();
                     if (operation == null)
                     {
                         throw new SoapFault(null, null, "No operation found in the request body");
                     }
                     // The session id is read whatever namespace the client writes it in.
-                    if (org.FindSession(Child(Child(Child(root, "Header"), "SessionHeader"), "sessionId")?.InnerText) == null)
+                    if (org.FindSession(SoapService.Child(SoapService.Child(SoapService.Child(root, "Header"), "SessionHeader"), "sessionId")?.InnerText) == null)
                     {
                         throw new SoapFault("INVALID_SESSION_ID", "UnexpectedErrorFault", "Invalid Session ID found in SessionHeader: Illegal Session");
                     }
@@ -115,12 +114,12 @@ namespace SalesforceServer
                     {
                         case "retrieve":
                             string id = Org.ToId18("09S" + (retrieves.Count + 1).ToString().PadLeft(12, '0'));
-                            retrieves[id] = Retrieve(Child(operation, "retrieveRequest"), path.Split('/')[4]);
+                            retrieves[id] = Retrieve(SoapService.Child(operation, "retrieveRequest"), path.Split('/')[4]);
                             writer.WriteElementString("done", Metadata, "false");
                             writer.WriteElementString("id", Metadata, id);
                             break;
                         case "checkRetrieveStatus":
-                            string asyncProcessId = Child(operation, "asyncProcessId")?.InnerText;
+                            string asyncProcessId = SoapService.Child(operation, "asyncProcessId")?.InnerText;
                             if (asyncProcessId == null || !retrieves.ContainsKey(asyncProcessId))
                             {
                                 throw new SoapFault("INVALID_ID_FIELD", "UnexpectedErrorFault", "Retrieve result has been deleted.");
@@ -141,7 +140,7 @@ namespace SalesforceServer
                 {
                     status = 500;
                     writer = XmlWriter.Create(stream = new MemoryStream(), new XmlWriterSettings { Encoding = new UTF8Encoding(false) });
-                    WriteFault(e as SoapFault ?? (e is XmlException ? new SoapFault(null, null, e.Message) : new SoapFault("UNKNOWN_EXCEPTION", "UnexpectedErrorFault", e.Message)));
+                    SoapService.WriteFault(writer, e as SoapFault ?? (e is XmlException ? new SoapFault(null, null, e.Message) : new SoapFault("UNKNOWN_EXCEPTION", "UnexpectedErrorFault", e.Message)), Metadata);
                 }
                 writer.WriteEndDocument();
                 writer.Flush();
@@ -155,8 +154,8 @@ namespace SalesforceServer
         /// </summary>
         byte[] Retrieve(XmlElement retrieveRequest, string version)
         {
-            List<string> asked = Children(Child(retrieveRequest, "unpackaged"), "types").Where(t => Child(t, "name")?.InnerText == "Layout")
-                .SelectMany(t => Children(t, "members")).Select(m => m.InnerText).ToList();
+            List<string> asked = SoapService.Children(SoapService.Child(retrieveRequest, "unpackaged"), "types").Where(t => SoapService.Child(t, "name")?.InnerText == "Layout")
+                .SelectMany(t => SoapService.Children(t, "members")).Select(m => m.InnerText).ToList();
             var layouts = org.Types.SelectMany(t => t.Layouts.Select(l => new { FullName = t.Name + "-" + l.Name, Layout = l }))
                 .Where(l => asked.Contains("*") || asked.Contains(l.FullName)).ToList();
             MemoryStream zip = new MemoryStream();
@@ -183,38 +182,6 @@ namespace SalesforceServer
             {
                 entry.Write(content, 0, content.Length);
             }
-        }
-
-        void WriteFault(SoapFault fault)
-        {
-            writer.WriteStartDocument();
-            writer.WriteStartElement("soapenv", "Envelope", Envelope);
-            writer.WriteAttributeString("xmlns", "sf", null, Metadata);
-            writer.WriteAttributeString("xmlns", "xsi", null, Xsi);
-            writer.WriteStartElement("Body", Envelope);
-            writer.WriteStartElement("Fault", Envelope);
-            writer.WriteElementString("faultcode", fault.Code == null ? "soapenv:Client" : "sf:" + fault.Code);
-            writer.WriteElementString("faultstring", fault.Code == null ? fault.Message : fault.Code + ": " + fault.Message);
-            if (fault.Code != null)
-            {
-                writer.WriteStartElement("detail");
-                writer.WriteStartElement(fault.FaultType, Metadata);
-                writer.WriteAttributeString("type", Xsi, "sf:" + fault.FaultType);
-                writer.WriteElementString("exceptionCode", Metadata, fault.Code);
-                writer.WriteElementString("exceptionMessage", Metadata, fault.Message);
-                writer.WriteEndElement();
-                writer.WriteEndElement();
-            }
-        }
-
-        static XmlElement Child(XmlElement parent, string name)
-        {
-            return Children(parent, name).FirstOrDefault();
-        }
-
-        static IEnumerable<XmlElement> Children(XmlElement parent, string name = null)
-        {
-            return parent == null ? Enumerable.Empty<XmlElement>() : parent.ChildNodes.OfType<XmlElement>().Where(e => name == null || e.LocalName == name);
         }
     }
 }

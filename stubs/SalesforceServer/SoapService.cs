@@ -81,7 +81,7 @@ namespace SalesforceServer
                     // server can't handle gets the API's catch-all fault instead of ending the server.
                     status = 500;
                     writer = XmlWriter.Create(stream = new MemoryStream(), new XmlWriterSettings { Encoding = new UTF8Encoding(false) });
-                    WriteFault(e as SoapFault ?? (e is XmlException ? new SoapFault(null, null, e.Message) : new SoapFault("UNKNOWN_EXCEPTION", "UnexpectedErrorFault", e.Message)));
+                    WriteFault(writer, e as SoapFault ?? (e is XmlException ? new SoapFault(null, null, e.Message) : new SoapFault("UNKNOWN_EXCEPTION", "UnexpectedErrorFault", e.Message)), Faults);
                 }
                 writer.WriteEndDocument();
                 writer.Flush();
@@ -89,11 +89,12 @@ namespace SalesforceServer
             }
         }
 
-        void WriteFault(SoapFault fault)
+        /// <summary>Writes the fault as the whole answer; faults is the namespace of its detail.</summary>
+        internal static void WriteFault(XmlWriter writer, SoapFault fault, string faults)
         {
             writer.WriteStartDocument();
             writer.WriteStartElement("soapenv", "Envelope", Envelope);
-            writer.WriteAttributeString("xmlns", "sf", null, Faults);
+            writer.WriteAttributeString("xmlns", "sf", null, faults);
             writer.WriteAttributeString("xmlns", "xsi", null, Xsi);
             writer.WriteStartElement("Body", Envelope);
             writer.WriteStartElement("Fault", Envelope);
@@ -102,14 +103,14 @@ namespace SalesforceServer
             if (fault.Code != null)
             {
                 writer.WriteStartElement("detail");
-                writer.WriteStartElement(fault.FaultType, Faults);
+                writer.WriteStartElement(fault.FaultType, faults);
                 writer.WriteAttributeString("type", Xsi, "sf:" + fault.FaultType);
-                writer.WriteElementString("exceptionCode", Faults, fault.Code);
-                writer.WriteElementString("exceptionMessage", Faults, fault.Message);
+                writer.WriteElementString("exceptionCode", faults, fault.Code);
+                writer.WriteElementString("exceptionMessage", faults, fault.Message);
                 if (fault.Row > 0)
                 {
-                    writer.WriteElementString("row", Faults, fault.Row.ToString());
-                    writer.WriteElementString("column", Faults, fault.Column.ToString());
+                    writer.WriteElementString("row", faults, fault.Row.ToString());
+                    writer.WriteElementString("column", faults, fault.Column.ToString());
                 }
                 writer.WriteEndElement();
                 writer.WriteEndElement();
@@ -575,12 +576,12 @@ namespace SalesforceServer
 
         #region Reading the request
 
-        static XmlElement Child(XmlElement parent, string name)
+        internal static XmlElement Child(XmlElement parent, string name)
         {
             return parent == null ? null : Children(parent, name).FirstOrDefault();
         }
 
-        static IEnumerable<XmlElement> Children(XmlElement parent, string name = null)
+        internal static IEnumerable<XmlElement> Children(XmlElement parent, string name = null)
         {
             return parent == null ? Enumerable.Empty<XmlElement>() : parent.ChildNodes.OfType<XmlElement>().Where(e => name == null || e.LocalName == name);
         }
