@@ -98,10 +98,15 @@ namespace ExcelHost
                     items.Controls.Add(shown);
                 }
             }
-            Size size = items.GetPreferredSize(new Size(600, 0));
-            items.Size = new Size(Math.Min(size.Width, 600), size.Height);
-            box.Size = new Size(items.Width + 8, items.Height + 24);
-            refreshers.Add(() => box.Visible = group.Visible);
+            // The group grows and shrinks with its controls, as a label's text or a control's visibility changes.
+            Action layout = () =>
+            {
+                Size size = items.GetPreferredSize(new Size(600, 0));
+                items.Size = new Size(Math.Min(size.Width, 600), size.Height);
+                box.Size = new Size(items.Width + 8, items.Height + 24);
+            };
+            layout();
+            refreshers.Add(() => { box.Visible = group.Visible; layout(); });
             ribbonPanel.Controls.Add(box);
         }
 
