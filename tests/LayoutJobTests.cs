@@ -72,7 +72,7 @@ namespace Enterprise.Tests
                     layouts.lstItems.SetSelected(1, true);
                     FormDriver.Field<Button>(layouts, "btnOK").PerformClick();
                 });
-                FormDriver.Field<Button>(form, "btnOK").PerformClick();
+                Assert.Empty(FormDriver.Shown(() => FormDriver.Field<Button>(form, "btnOK").PerformClick()));
             });
             object[,] placed = (object[,])((Excel.Worksheet)book.Worksheets["LayoutAccount"]).UsedRange.Value;
             Assert.Equal(new[] { "Field Name", "ReadOnly", "Required", "Layouts" }, new[] { placed[1, 4], placed[1, 16], placed[1, 17], placed[1, 18] });

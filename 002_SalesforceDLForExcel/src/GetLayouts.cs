@@ -43,6 +43,8 @@ namespace SalesforceDLForExcel
 
             this.Invoke(new Action(() =>
            {
+               // The object is selected without its handler: the callback starts the one fetch.
+               cmbObjects.SelectedIndexChanged -= cmbObjects_SelectedIndexChanged;
                foreach (DescribeGlobalSObjectResult item in res)
                {
                    cmbObjects.Items.Add(item);
@@ -50,6 +52,7 @@ namespace SalesforceDLForExcel
                        cmbObjects.SelectedItem = item;
                }
                cmbObjects.Refresh();
+               cmbObjects.SelectedIndexChanged += cmbObjects_SelectedIndexChanged;
            }
             ));
 
