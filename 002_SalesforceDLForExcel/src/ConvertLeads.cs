@@ -747,7 +747,7 @@ namespace SalesforceDLForExcel
             progressBar = new System.Windows.Forms.ToolStripProgressBar();
             springLabel = new SpringLabel();
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.ConvertLeads_FormClosed);
-            this.Load += new System.EventHandler(this.ConvertLeads_Load);
+            this.Shown += new System.EventHandler(this.ConvertLeads_Load);
             this.statusStrip.SuspendLayout();
             this.SuspendLayout();
             // 

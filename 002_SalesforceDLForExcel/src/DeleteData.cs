@@ -869,7 +869,7 @@ namespace SalesforceDLForExcel
             this.Text = "Delete";
             this.FormClosing += new FormClosingEventHandler(this.frmDelete_FormClosing);
             this.FormClosed += new FormClosedEventHandler(this.frmDelete_FormClosed);
-            this.Load += new EventHandler(this.frmDelete_Load);
+            this.Shown += new EventHandler(this.frmDelete_Load);
             this.statusStrip.ResumeLayout(false);
             this.statusStrip.PerformLayout();
             this.ResumeLayout(false);

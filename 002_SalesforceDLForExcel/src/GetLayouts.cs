@@ -32,7 +32,7 @@ namespace SalesforceDLForExcel
             chkUseLabel_CheckedChanged(this, EventArgs.Empty);
 
             string selectItemName = selectedObject == null ? null : selectedObject.name;
-            this.Load += (sender, e) => new Func<string, bool>(LoadObjects).BeginInvoke(selectItemName, new AsyncCallback(LoadObjectsCallback), null);
+            this.Shown += (sender, e) => new Func<string, bool>(LoadObjects).BeginInvoke(selectItemName, new AsyncCallback(LoadObjectsCallback), null);
         }
 
         private bool LoadObjects(string selectItemName)
