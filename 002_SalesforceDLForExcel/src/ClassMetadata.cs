@@ -96,6 +96,7 @@ namespace SalesforceDLForExcel
                 sb.AppendLine("\t</records>");
             }
             sb.AppendLine("<version>36.0</version>");
+            sb.AppendLine("</objects>");
             string xmlTempFile = Path.Combine(Environment.GetEnvironmentVariable("TEMP"),"ReceivedObject.xml");
             File.WriteAllText(xmlTempFile, sb.ToString());
             string zipTempFile = Path.Combine(Environment.GetEnvironmentVariable("TEMP"),"ReceivedObject.txt");
