@@ -695,7 +695,7 @@ namespace SalesforceDLForExcel
         /// </summary>
         internal void DeleteAllSettingsForActiveSheet()
         {
-            foreach (CustomProperty p in Globals.ThisAddIn.Application.ActiveSheet.CustomProperties)
+            foreach (CustomProperty p in ((CustomProperties)Globals.ThisAddIn.Application.ActiveSheet.CustomProperties).Cast<CustomProperty>().ToList())
             {
                 p.Delete();
             }
