@@ -160,9 +160,9 @@ namespace SalesforceDLForExcel
                             // Each selected field costs one more count query, which keeps the same
                             // filter and adds the non-null test joined with AND.
                             if (String.IsNullOrEmpty(uniqueVal.Text))
-                                Salesforce.Query.SetWholeQueryString("SELECT COUNT(Id) FROM " + getSelectedObject().name + " WHERE " + field.name + " NOT INCLUDES (null)");
+                                Salesforce.Query.SetWholeQueryString("SELECT COUNT(Id) FROM " + getSelectedObject().name + " WHERE " + field.name + (field.type == fieldType.multipicklist ? " NOT INCLUDES (null)" : " != null"));
                             else
-                                Salesforce.Query.SetWholeQueryString("SELECT COUNT(Id) FROM " + getSelectedObject().name + " WHERE " + uniqueVal.Text + " AND " + field.name + " NOT INCLUDES (null)");
+                                Salesforce.Query.SetWholeQueryString("SELECT COUNT(Id) FROM " + getSelectedObject().name + " WHERE " + uniqueVal.Text + " AND " + field.name + (field.type == fieldType.multipicklist ? " NOT INCLUDES (null)" : " != null"));
 
                             table = Salesforce.RetrieveData(AllRecordsCbox.Checked, false, out msg, false);
                             if (msg != "")
