@@ -79,6 +79,7 @@ namespace SalesforceDLForExcel {
             }
             catch (Exception ex)
             {
+                loadingChanged(false);
                 // An expired token is recognised only by a resource text inside the exception
                 // message; the user is then logged out instead of seeing the raw error.
                 if (ex.Message.Contains(SalesforceDLForExcel.Properties.Resources.tokenRefresh))
