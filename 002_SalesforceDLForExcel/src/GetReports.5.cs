@@ -52,8 +52,8 @@ namespace SalesforceDLForExcel
                 }
                 // Every field is prefixed with a comma, so the only comma that could be stray sits
                 // right after SELECT. With fields A and B the string is "SELECT ,A ,B ".
-                // TrimEnd(',') only strips trailing commas, and this string ends in a space.
-                query = query.TrimEnd(',') + " FROM Report LIMIT 3000";
+                // TrimStart(',') on the text after SELECT removes that leading comma.
+                query = "SELECT " + query.Substring(7).TrimStart(',') + " FROM Report LIMIT 3000";
                 Salesforce.Query.SetWholeQueryString(query);
                 var reports = Salesforce.RetrieveData(false, false, out error, false);
                 if (reports == null)
@@ -197,7 +197,7 @@ namespace SalesforceDLForExcel
                 {
                     soql = soql + "," + (string)item.ApiName + " ";
                 }
-                soql = soql.TrimEnd(',') + " FROM Report LIMIT 3000";
+                soql = "SELECT " + soql.Substring(7).TrimStart(',') + " FROM Report LIMIT 3000";
 
                 // The copy runs on a thread-pool thread, and OnCopyCompleted handles the result.
                 // Returning here keeps the grid path from running as well.
