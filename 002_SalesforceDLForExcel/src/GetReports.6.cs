@@ -12,12 +12,12 @@ namespace SalesforceDLForExcel
         {
             // Comparing the sheet's row and column counts with the selection's skips a whole
             // selected row or column, so only an ordinary selection fills the text box.
-            if (Globals.ThisAddIn.Application.ActiveSheet.Cells.Row != cell.Rows.Count
-                && Globals.ThisAddIn.Application.ActiveSheet.Columns.Row != cell.Columns.Count)
+            if (Globals.ThisAddIn.Application.ActiveSheet.Rows.Count != cell.Rows.Count
+                && Globals.ThisAddIn.Application.ActiveSheet.Columns.Count != cell.Columns.Count)
             {
                 // The top-left cell of the selection supplies the text, with every apostrophe
                 // stripped out.
-                this.ywvTtGbE9T.Text = cell[1, 1].Value.Replace("'", "");
+                this.ywvTtGbE9T.Text = Convert.ToString((object)cell[1, 1].Value).Replace("'", "");
             }
         }
 
