@@ -70,11 +70,10 @@ namespace SalesforceDLForExcel
                     jrLGEQqHw7.Visible = false;
                     rcCGaV1ac8.Visible = false;
                     ResetWhereValueCheckBoxCombo(true);
-                    // This branch adds each entry's label, not its value, and does no Contains
-                    // check.
+                    // This branch adds each entry's value and does no Contains check.
                     foreach (PicklistEntry entry in current.picklistValues)
                     {
-                        fZeGqL18qO.Items.Add(entry.label);
+                        fZeGqL18qO.Items.Add(entry.value);
                     }
                 }
                 else
@@ -84,7 +83,7 @@ namespace SalesforceDLForExcel
                     ResetWhereValueCheckBoxCombo(false);
                     foreach (PicklistEntry entry in current.picklistValues)
                     {
-                        rcCGaV1ac8.Items.Add(entry.label);
+                        rcCGaV1ac8.Items.Add(entry.value);
                     }
 
                     njsGCChpIP.Visible = false;
