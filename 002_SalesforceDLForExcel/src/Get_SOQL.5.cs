@@ -35,9 +35,9 @@ namespace SalesforceDLForExcel
             {
                 s = s + f.name + ", ";
             }
-            // TrimEnd(',') does not remove the trailing ", " because the string ends in a space.
-            // For fields A and B the result is "A, B, ".
-            s = s.TrimEnd(',');
+            // TrimEnd removes the trailing ", " after the last field.
+            // For fields A and B the result is "A, B".
+            s = s.TrimEnd(',', ' ');
 
             // A non-empty selection in the editor is replaced by the field list. With no
             // selection, the list is inserted at the caret.
@@ -123,9 +123,9 @@ namespace SalesforceDLForExcel
                     name = field.name.ToLower();
                 }
 
-                // Only the field's label or name is lower-cased, never the filter text. A filter
-                // containing capitals matches nothing, and an empty filter matches every field.
-                if (name.Contains(oMqG9Uwq4C.Text))
+                // Both the field's label or name and the filter text are lower-cased, and an
+                // empty filter matches every field.
+                if (name.Contains(oMqG9Uwq4C.Text.ToLower()))
                 {
                     yhCEzwTLak.Add(field);
                 }
