@@ -185,7 +185,7 @@ namespace SalesforceDLForExcel
                 //performed the DML, insert/update, id of the new entry, status, sometimes create and errors
                 results[r, 0] = DateTime.Now;
                 results[r, 1] = objectName;
-                results[r, 2] = "Delete";
+                results[r, 2] = "Convert";
                 // The lead id is followed by "; " and then the account and contact ids.
                 results[r, 3] = endRes[r].leadId + "; " + endRes[r].accountId + endRes[r].contactId;
                 results[r, 4] = endRes[r].success ? "Success" : "Failed";
