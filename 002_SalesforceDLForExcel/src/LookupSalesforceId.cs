@@ -111,6 +111,7 @@ namespace SalesforceDLForExcel
         private void Picklist_SelectedIndexChanged(object sender, EventArgs e)
         {
             url = BuildLookupQuery().BuildQuery();
+            RefreshResults();
         }
 
         private void lookupField_SelectedIndexChanged(object sender, EventArgs e)
@@ -269,7 +270,7 @@ namespace SalesforceDLForExcel
                     ResetMultiPicklist(true);
                     foreach (PicklistEntry entry in f.picklistValues)
                     {
-                        multiPicklist.Items.Add(entry.label);
+                        multiPicklist.Items.Add(entry.value);
                     }
                 }
                 else
@@ -279,7 +280,7 @@ namespace SalesforceDLForExcel
                     ResetMultiPicklist(false);
                     foreach (PicklistEntry entry in f.picklistValues)
                     {
-                        Picklist.Items.Add(entry.label);
+                        Picklist.Items.Add(entry.value);
                     }
                     dateValue.Visible = false;
                     idValue.Visible = false;
@@ -366,10 +367,9 @@ namespace SalesforceDLForExcel
                     }
                     break;
                 case fieldType.datetime:
-                    dateAndTime = dateValue.Value;
-                    // The literal "Z" marks the value as UTC, but dateValue.Value is not
-                    // converted, so the local clock time the user picked is sent unchanged as if
-                    // it were UTC.
+                    dateAndTime = dateValue.Value.ToUniversalTime();
+                    // The literal "Z" marks the value as UTC, so the local clock time the user
+                    // picked is converted to UTC first.
                     query.Value = dateAndTime.Year.ToString() + "-" + TwoDigits(dateAndTime.Month) + "-" + TwoDigits(dateAndTime.Day)
                         + "T" + TwoDigits(dateAndTime.Hour) + ":" + TwoDigits(dateAndTime.Minute) + ":" + TwoDigits(dateAndTime.Second) + "Z";
                     break;
@@ -484,7 +484,7 @@ namespace SalesforceDLForExcel
 
         /// <summary>
         /// Each change to a value control starts a new background load. Loads are not cancelled or
-        /// ordered, and all of them share resultsDictionary.
+        /// ordered; each builds its own results and hands them to the UI thread.
         /// </summary>
         private void RefreshResults()
         {
@@ -702,7 +702,7 @@ namespace SalesforceDLForExcel
             string error;
             // Runs on a thread-pool thread. The query is built on the UI thread through Invoke,
             // because it reads the state of the controls.
-            resultsDictionary.Clear();
+            Dictionary<string, string> results = new Dictionary<string, string>();
             this.Invoke(new Action(SetQuery));
             DataTable table = Salesforce.RetrieveData(false, false, out error, true);
             // A reported error or a missing table clears the list, so results from an earlier
@@ -718,10 +718,10 @@ namespace SalesforceDLForExcel
                 // value seen.
                 if (row.ItemArray.Length > 1)
                 {
-                    resultsDictionary[row.ItemArray[0].ToString()] = row.ItemArray[1].ToString();
+                    results[row.ItemArray[0].ToString()] = row.ItemArray[1].ToString();
                 }
             }
-            this.Invoke(new Action(ShowResults));
+            this.Invoke(new Action(() => { resultsDictionary = results; ShowResults(); }));
         }
 
         private void SetQuery()
