@@ -55,10 +55,10 @@ namespace SalesforceDLForExcel
                 }
 
                 var count = 0;
-                var rows = workSheet.UsedRange.Rows.Count;
+                var rows = workSheet.UsedRange.Row + workSheet.UsedRange.Rows.Count - 1;
                 var progress = 1;
                 // The header is on startCell.Row, so data rows run from the row after it up to the
-                // used-range row count. This assumes the used range begins at row 1.
+                // last row of the used range.
                 var totalRows = rows - startCell.Row;
 
                 // Highlight missing controlling values
@@ -129,25 +129,28 @@ namespace SalesforceDLForExcel
                         if (workSheet.Cells[irow, dependentCol].Value != null)
                         {
                             string dependentValue = workSheet.Cells[irow, dependentCol].Value.ToString().ToLower();
-                            // Membership is checked against values, not labels. A dependent cell
-                            // holding only a label that differs from its value is marked red here.
-                            if (!dependentPicklistValues.Values.Contains((string)workSheet.Cells[irow, dependentCol].Value.ToString().ToLower()))
+                            // Membership is checked against labels and values. A dependent cell
+                            // matching neither is marked red here.
+                            if (!dependentPicklistValues.ContainsKey(dependentValue) &&
+                                !dependentPicklistValues.Values.Contains((string)workSheet.Cells[irow, dependentCol].Value.ToString().ToLower()))
                             {
                                 workSheet.Cells[irow, dependentCol].Interior.Color = ColorTranslator.ToOle(Color.Red);
                                 count++;
                                 continue;
                             }
 
-                            // The value is a picklist value but not a label. It is cleared without
-                            // the validFor check, because dependentPicklistMaping is keyed by
-                            // label only.
-                            if (!dependentPicklistValues.ContainsKey(dependentValue))
+                            // A value that is neither a label nor a picklist value has its fill
+                            // cleared. A picklist value that is not a label is looked up by value.
+                            if (!dependentPicklistValues.ContainsKey(dependentValue) &&
+                                !dependentPicklistValues.Values.Contains(dependentValue))
                             {
                                 workSheet.Cells[irow, dependentCol].Interior.ColorIndex = 0;
                             }
                             else
                             {
-                                var curValue = dependentPicklistMaping[dependentValue];
+                                var curValue = dependentPicklistMaping.ContainsKey(dependentValue)
+                                    ? dependentPicklistMaping[dependentValue]
+                                    : possibleValues.First(p => p.value.ToLower() == dependentValue);
                                 var base64Decoding = new BitArray(curValue.validFor);
                                 Excel.Range controllingCell = workSheet.Cells[irow, colCol];
                                 // An empty controlling cell gives no entry to test against, so the
@@ -158,7 +161,8 @@ namespace SalesforceDLForExcel
                                 string controllingValue = controllingCell.Value.ToString().ToLower();
                                 for (var i = 0; i < controllingValues.Length; i++)
                                 {
-                                    if (controllingValues[i].label.ToLower() != controllingValue) continue;
+                                    if (controllingValues[i].label.ToLower() != controllingValue &&
+                                        controllingValues[i].value.ToLower() != controllingValue) continue;
 
                                     // Bit i of validFor answers for controlling entry i, so the
                                     // loop index must follow the order of controllingValues
