@@ -51,6 +51,10 @@ namespace SalesforceDLForExcel
             int lastRow;
             Excel.Range lastCell;
             lastRow = ExcelClass.GetLastAndStartColumns(activeSheet, out lastCell);
+            if (rangeCheckMM == null)
+            {
+                return;
+            }
             // Both tests must pass, and the one message covers either failure, including a
             // selection that reaches the header.
             if (rangeCheckMM.Rows.Count == 2 && rangeCheckMM.Row > lastCell.Row)
@@ -69,6 +73,10 @@ namespace SalesforceDLForExcel
             int lastRow;
             Excel.Range lastCell;
             lastRow = ExcelClass.GetLastAndStartColumns(activeSheet, out lastCell);
+            if (rangeCheckMM == null)
+            {
+                return;
+            }
             // There is no row-count test here, so a two-row selection also opens the bulk dialog.
             if (rangeCheckMM.Row > lastCell.Row)
             {
