@@ -37,10 +37,12 @@ namespace SalesforceDLForExcel {
                 while (currCell.Value != null)
                 {
                     CompleteFieldInfo fieldInfo = props.GetFieldInformation(sheet, index);
-                    // Columns without field info are skipped. Their positions then no longer line
-                    // up with this list's indexes.
+                    // Columns without field info get a null placeholder so their positions keep
+                    // lining up with this list's indexes.
                     if (fieldInfo != null)
                         copyOfWorkFieldNames.Add(fieldInfo.Field.name);
+                    else
+                        copyOfWorkFieldNames.Add(null);
                     index++;
                     currCell = sheet.Cells[firstCell.Row, index];
                 }
@@ -51,9 +53,7 @@ namespace SalesforceDLForExcel {
                     // controller that is not loaded gives no entry.
                     if (field != null && field.Field.dependentPicklist && copyOfWorkFieldNames.Contains(field.Field.controllerName))
                     {
-                        // The controlling column is assumed to be the list index plus the start
-                        // column. This holds only when every header up to the controller has field
-                        // info.
+                        // The controlling column is the list index plus the start column.
                         if (controllingToDependentFieldDic.ContainsKey(copyOfWorkFieldNames.IndexOf(field.Field.controllerName) + firstCell.Column))
                         {
                             controllingToDependentFieldDic[copyOfWorkFieldNames.IndexOf(field.Field.controllerName) + firstCell.Column].Add(i);
