@@ -113,6 +113,7 @@ namespace SalesforceDLForExcel
                     Globals.ThisAddIn.Application.DisplayAlerts = true;
                 }
             }
+            newWorkSheet.Name = name;
             Range startCell = (Range)newWorkSheet.Cells[1, 1];
 
             // The textbox goes at cell A1 of the new sheet.
