@@ -43,7 +43,7 @@ namespace SalesforceDLForExcel {
             System.TimeSpan delta = idst.Delta;
             // Both bounds are exclusive: a time exactly at the start or end of daylight saving
             // gets no shift.
-            if(time>idst.Start && time<idst.End)
+            if(idst.Start <= idst.End ? (time>idst.Start && time<idst.End) : (time>idst.Start || time<idst.End))
             {
                 timediff += delta.Hours;
                 timediffmin += delta.Minutes;
