@@ -135,13 +135,13 @@ namespace SalesforceDLForExcel
                                     
                                     if (f.name.ToLower() == InTheCoolSpotBetweenFuckedUpAndAwesome.he.ayg)
                                     {
-                                        // The lookup key is built from the raw InnerText, while
-                                        // the query was built from text with newlines and tabs
-                                        // stripped. A name that held those characters will
-                                        // therefore not match and stays unchanged.
-                                        if (dictQuery.ContainsKey(sobjEntry.Key.ToLower() + el.InnerText.ToLower()))
+                                        // The lookup key is built from the InnerText with newlines
+                                        // and tabs stripped and surrounding spaces trimmed, the
+                                        // same way the query and the dictionary keys were built.
+                                        string lookupName = el.InnerText.Replace("\n", "").Replace("\t", "").Replace("\r", "").ToLower().Trim();
+                                        if (dictQuery.ContainsKey(sobjEntry.Key.ToLower() + lookupName))
                                         {
-                                            el.InnerText = dictQuery[sobjEntry.Key.ToLower() + el.InnerText.ToLower()];
+                                            el.InnerText = dictQuery[sobjEntry.Key.ToLower() + lookupName];
                                         }
                                         continue;
                                     }
@@ -152,9 +152,10 @@ namespace SalesforceDLForExcel
                                     // effect.
                                     foreach (string lookedUpSobject in f.referenceTo)
                                     {
-                                        if (dictQuery.ContainsKey(lookedUpSobject.ToLower() + el.InnerText.ToLower()))
+                                        string refName = el.InnerText.Replace("\n", "").Replace("\t", "").Replace("\r", "").ToLower().Trim();
+                                        if (dictQuery.ContainsKey(lookedUpSobject.ToLower() + refName))
                                         {
-                                            el.InnerText = dictQuery[lookedUpSobject.ToLower() + el.InnerText.ToLower()];
+                                            el.InnerText = dictQuery[lookedUpSobject.ToLower() + refName];
                                         }
                                     }
                                 }
@@ -271,20 +272,18 @@ namespace SalesforceDLForExcel
                     int actualj = skipTimeConversion ? j : j + 1;
 
                     // In upsert mode a field written as "a/b/c" is sent as a relationship column
-                    // "a__r.c". Empty cells are skipped entirely, so that row has fewer columns
-                    // than the header.
+                    // "a__r.c". Empty cells are sent as empty values, so every row keeps the
+                    // header's columns.
                     if (wwDpVma0Uq == ExcelClass.DMLType.Upsert && mappedTable.Rows[j]["FieldName"].ToString().Contains('/'))
                     {
-                        if (valuesFromExcel[i, actualj] == null)
-                            continue;
+                        string relationValue = valuesFromExcel[i, actualj] == null ? "" : valuesFromExcel[i, actualj].ToString();
 
                         string[] relationParts = mappedTable.Rows[j]["FieldName"].ToString().Split('/');
                         string relationHeader = relationParts[0].Replace("__c", "__r") + "." + relationParts[2];
-                        // Headers are gathered only while i == 1. In 0-based mode row 0 is
-                        // processed first, but its columns never add headers.
-                        if (i == 1)
+                        // Headers are gathered only while the first row is processed.
+                        if (i == firstRow)
                             headerFields.Add(relationHeader);
-                        thisRowFields.Add(valuesFromExcel[i, actualj].ToString());
+                        thisRowFields.Add(relationValue);
                         continue;
                     }
 
@@ -340,7 +339,7 @@ namespace SalesforceDLForExcel
                     if (currentText == "")
                         currentText = "#N/A";
 
-                    if (i == 1)
+                    if (i == firstRow)
                         headerFields.Add(fieldName);
 
                     thisRowFields.Add(currentText);
@@ -349,8 +348,7 @@ namespace SalesforceDLForExcel
             }
 
             string objectName = GetSelectedObject();
-            // Every row is sized by the first row's column count, so rows with skipped
-            // relationship cells could go out of bounds or leave gaps.
+            // Every row is sized by the first row's column count.
             contentArray = new string[finalisedRows.Count + 1, finalisedRows[0].Length];
 
             for (int col = 0; col < headerFields.Count; col++)
