@@ -65,12 +65,14 @@ namespace SalesforceDLForExcel
                 requestStream.Write(bytes, 0, bytes.Length);
                 requestStream.Close();
 
-                WebResponse response = request.GetResponse();
-                if (response == null)
-                    return null;
+                using (WebResponse response = request.GetResponse())
+                {
+                    if (response == null)
+                        return null;
 
-                StreamReader reader = new StreamReader(response.GetResponseStream());
-                return reader.ReadToEnd().Trim();
+                    using (StreamReader reader = new StreamReader(response.GetResponseStream()))
+                        return reader.ReadToEnd().Trim();
+                }
             }
             catch (Exception ex)
             {
@@ -338,7 +340,15 @@ namespace SalesforceDLForExcel
 
         private bool ValidateCredentials()
         {
-            Properties.Settings.Default.CurrentServerHost = serverTextBox.Text;
+            string serverHost = null, userName = null, passwordWithToken = null;
+            Invoke(new Action(() =>
+            {
+                serverHost = serverTextBox.Text;
+                userName = loginNameTextBox.Text;
+                passwordWithToken = passwordTextBox.Text + securityTokenTextBox.Text;
+            }));
+
+            Properties.Settings.Default.CurrentServerHost = serverHost;
 
             ShowOperation("Validating credentials...", 1, 100, true);
 
@@ -347,7 +357,7 @@ namespace SalesforceDLForExcel
                 SforceService service = new SforceService();
                 service.Proxy = HttpHelper.GetProxy();
 
-                LoginResult lr = service.login(loginNameTextBox.Text, passwordTextBox.Text + securityTokenTextBox.Text);
+                LoginResult lr = service.login(userName, passwordWithToken);
                 Logger.ShowError("${Res:Common.ValidSFLoginMessage}", "");
 
                 service.Url = lr.serverUrl;
@@ -582,6 +592,16 @@ namespace SalesforceDLForExcel
 
         private void OnUpdaterExited(IAsyncResult result)
         {
+            try
+            {
+                ((Action)((AsyncResult)result).AsyncDelegate).EndInvoke(result);
+            }
+            catch (Exception ex)
+            {
+                Logger.ShowError(ex.Message, "");
+                SetOperationInProgress(false);
+                return;
+            }
             this.Invoke(new Action(OnUpdateCompleted));
         }
 
