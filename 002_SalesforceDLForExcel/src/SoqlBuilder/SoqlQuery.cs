@@ -229,7 +229,7 @@ namespace SoqlBuilder {
 								// is a single row.
 								if (wksTemp == r.Worksheet)	// all the cells in the range are in this worksheet
 								{
-										if (r.Rows.Count == 1) { stemp = r.Value; }
+										if (r.Rows.Count == 1) { stemp = stemp + r.Cells[i, j].Value + ","; continue; }
 										//columns to CSV
 										else if (r.Columns.Count == 1) { stemp = stemp + r.Cells[i, j].Value + ","; break; }
 										else { stemp = "#REF!"; break; }
@@ -237,7 +237,7 @@ namespace SoqlBuilder {
 								}
 								else // not all on the same worksheet
 								{
-									if (r.Rows.Count == 1) { stemp = r.Value; }
+									if (r.Rows.Count == 1) { stemp = stemp + r.Cells[i, j].Value + ","; continue; }
 									else if (r.Columns.Count == 1) { stemp = stemp + r.Cells[i, j].Value + ","; break; }
 									else { stemp = "#REF!"; break; }
 									break;
@@ -245,9 +245,9 @@ namespace SoqlBuilder {
 								break;
 							}
 						}
-						// A trailing comma is always appended, so a single-cell value like "ACME"
-						// becomes "ACME," in the query text.
-						stemp = stemp.TrimEnd(',') + ",";
+						// The trailing comma is removed, so a single-cell value like "ACME"
+						// stays "ACME" in the query text.
+						stemp = stemp.TrimEnd(',');
 					}
 					catch
 					{
