@@ -1271,7 +1271,12 @@ namespace SalesforceDLForExcel
                                 commaSeparator = ",";
                             }
 
-                            string valuesAddedinDropdown = String.Join(commaSeparator, newValidColumnData[dependentField.Field.name].ToArray());
+                            List<string> validValues;
+                            if (!newValidColumnData.TryGetValue(dependentField.Field.name, out validValues))
+                            {
+                                continue;
+                            }
+                            string valuesAddedinDropdown = String.Join(commaSeparator, validValues.ToArray());
 
                             if (newValidColumnData.Count > 0 && dependentField.Field.type != fieldType.multipicklist)
                             {
