@@ -145,11 +145,13 @@ namespace SalesforceDLForExcel.Http
         Stream requestStream = webRequest.GetRequestStream();
         requestStream.Write(bytes, 0, bytes.Length);
         requestStream.Close();
-        WebResponse response = webRequest.GetResponse();
-        if (response == null)
-          return null;
-        StreamReader streamReader = new StreamReader(response.GetResponseStream());
-        return streamReader.ReadToEnd().Trim();
+        using (WebResponse response = webRequest.GetResponse())
+        {
+          if (response == null)
+            return null;
+          using (StreamReader streamReader = new StreamReader(response.GetResponseStream()))
+            return streamReader.ReadToEnd().Trim();
+        }
       }
       catch (WebException ex)
       {
@@ -199,17 +201,19 @@ namespace SalesforceDLForExcel.Http
         byte[] bytes = new UTF8Encoding().GetBytes(body);
         using (Stream requestStream = httpWebRequest.GetRequestStream())
           requestStream.Write(bytes, 0, bytes.Length);
-        Stream responseStream = ((HttpWebResponse) httpWebRequest.GetResponse()).GetResponseStream();
-        StreamReader streamReader = new StreamReader(responseStream);
-        char[] chArray = new char[256];
-        int length = streamReader.Read(chArray, 0, 256);
-        StringBuilder stringBuilder = new StringBuilder();
-        while (length > 0)
+        using (Stream responseStream = ((HttpWebResponse) httpWebRequest.GetResponse()).GetResponseStream())
         {
-          stringBuilder.Append(new string(chArray, 0, length));
-          length = streamReader.Read(chArray, 0, 256);
+          StreamReader streamReader = new StreamReader(responseStream);
+          char[] chArray = new char[256];
+          int length = streamReader.Read(chArray, 0, 256);
+          StringBuilder stringBuilder = new StringBuilder();
+          while (length > 0)
+          {
+            stringBuilder.Append(new string(chArray, 0, length));
+            length = streamReader.Read(chArray, 0, 256);
+          }
+          return stringBuilder.ToString();
         }
-        return stringBuilder.ToString();
       }
       catch (Exception ex)
       {
@@ -234,17 +238,19 @@ namespace SalesforceDLForExcel.Http
         HttpWebRequest httpWebRequest = (HttpWebRequest) WebRequest.Create(url);
         httpWebRequest.Proxy = HttpHelper.GetProxy();
         HttpWebResponse webResponse = (HttpWebResponse) httpWebRequest.GetResponse();
-        Stream responseStream = webResponse.GetResponseStream();
-        StreamReader streamReader = new StreamReader(responseStream);
-        char[] chArray = new char[256];
-        int length = streamReader.Read(chArray, 0, 256);
-        StringBuilder stringBuilder = new StringBuilder();
-        while (length > 0)
+        using (Stream responseStream = webResponse.GetResponseStream())
         {
-          stringBuilder.Append(new string(chArray, 0, length));
-          length = streamReader.Read(chArray, 0, 256);
+          StreamReader streamReader = new StreamReader(responseStream);
+          char[] chArray = new char[256];
+          int length = streamReader.Read(chArray, 0, 256);
+          StringBuilder stringBuilder = new StringBuilder();
+          while (length > 0)
+          {
+            stringBuilder.Append(new string(chArray, 0, length));
+            length = streamReader.Read(chArray, 0, 256);
+          }
+          return stringBuilder;
         }
-        return stringBuilder;
       }
       catch (WebException ex)
       {
