@@ -20,7 +20,7 @@ namespace SalesforceDLForExcel
             {
                 if (aieEdu9wW0)
                 {
-                    gIPG670cDf.Text = (string)a[1, 1].Value.Replace("\n", "");
+                    gIPG670cDf.Text = Convert.ToString((object)a[1, 1].Value).Replace("\n", "");
                     return;
                 }
 
