@@ -480,6 +480,10 @@ namespace SalesforceServer
                 throw Unexpected();
             }
             bool isList = comparison.Operator == "IN" || comparison.Operator == "NOT IN" || comparison.Operator == "INCLUDES" || comparison.Operator == "NOT INCLUDES" || comparison.Operator == "EXCLUDES";
+            if ((comparison.Operator.EndsWith("INCLUDES") || comparison.Operator == "EXCLUDES") && comparison.Path.Field.Type != "multipicklist")
+            {
+                throw Fault("INVALID_QUERY_FILTER_OPERATOR", "InvalidQueryFilterOperatorFault", op.Position, "includes and excludes are only valid on a multi-select picklist field");
+            }
             if (isList)
             {
                 Expect("(");
