@@ -61,6 +61,11 @@ namespace Enterprise.Tests
             objects.SelectedItem = objects.Items.Cast<DescribeGlobalSObjectResult>().Single(o => o.name == "Account");
             ListBoxCorrectlyReactingToKeys fields = FormDriver.Field<ListBoxCorrectlyReactingToKeys>(form, "I7wGQB1shY");
             FormDriver.Until(() => fields.Items.Count > 0);
+            // The field filter ignores case.
+            TextBox filter = FormDriver.Field<TextBox>(form, "oMqG9Uwq4C");
+            filter.Text = "INDUS";
+            Assert.Equal(new[] { "Industry" }, fields.Items.Cast<Field>().Select(f => f.name));
+            filter.Text = "";
             FormDriver.Field<CheckBox>(form, "ugpGYbJ9QN").Checked = true;
             foreach (string name in new[] { "Name", "Industry" })
             {
@@ -131,6 +136,17 @@ namespace Enterprise.Tests
             api.DeleteData(new[] { id }, out error);
             Assert.Empty(RefreshFromRibbon(ribbon, "splitButtonBatch", () => sheet.Cells[2, 1].Value == null));
             Assert.Equal("Id", (string)sheet.Cells[1, 1].Value);
+        }
+
+        [Fact]
+        public void RibbonRefreshPutsTheReferencedCellIntoTheStoredQuery()
+        {
+            Ribbon1 ribbon = LoggedIn();
+            Excel.Worksheet inputs = QuerySheet(null, null, "Banking");
+            inputs.Name = "Inputs";
+            Excel.Worksheet sheet = QuerySheet(AddInCollection.Excel.ActiveWorkbook, "SELECT Id, Name FROM Account WHERE Industry = '[Inputs!A1]'", "Id", "Name");
+
+            Assert.Empty(RefreshFromRibbon(ribbon, "splitButtonBatch", () => Rows(sheet) == 3));
         }
 
         [Fact]

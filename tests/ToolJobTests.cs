@@ -63,6 +63,26 @@ namespace Enterprise.Tests
             Assert.StartsWith("001000000000004", (string)sheet.Range["A2"].Value);
         }
 
+        [Fact]
+        public void LookupOnAPicklistListsTheRecordsWithThePickedValue()
+        {
+            Sheet("AccountId,Name\n,x\n").Range["A2"].Select();
+            LogIn();
+            FormDriver.Run<LookupSalesforceId>(() => FormDriver.Click("btnPackageExport"), form =>
+            {
+                ComboBox objects = FormDriver.Field<ComboBox>(form, "salesforceObjects");
+                FormDriver.Until(() => objects.Items.Count > 0 && objects.Enabled);
+                objects.SelectedItem = objects.Items.Cast<DescribeGlobalSObjectResult>().Single(o => o.name == "Account");
+                ComboBox field = FormDriver.Field<ComboBox>(form, "lookupField");
+                FormDriver.Until(() => field.Items.Cast<Field>().Any(f => f.name == "Industry") && objects.Enabled);
+                field.SelectedItem = field.Items.Cast<Field>().Single(f => f.name == "Industry");
+                FormDriver.Field<ComboBox>(form, "operatorList").SelectedItem = "equals";
+                FormDriver.Field<ComboBox>(form, "Picklist").SelectedItem = "Banking";
+                ListBox results = FormDriver.Field<ListBox>(form, "lstKeyValues");
+                FormDriver.Until(() => results.Items.Count == 2);
+            });
+        }
+
         // The add-in's settings (Properties.Settings.Default), read and written by name.
         private static object Settings
         {
