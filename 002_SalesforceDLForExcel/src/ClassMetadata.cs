@@ -106,10 +106,7 @@ namespace SalesforceDLForExcel
             ZipFile zip = new ZipFile(zipTempFile);
             zip.AddFile(xmlTempFile, "unpackaged");
             zip.Save();
-            // The Base64 round trip returns exactly the bytes read from the file.
-            string str1 = Convert.ToBase64String(File.ReadAllBytes(zipTempFile));
-            byte[] str2 = Convert.FromBase64String(str1);
-            return str2;
+            return File.ReadAllBytes(zipTempFile);
         }
 
         internal string[] RetrieveMetadata(object[] xmlType, string savefolder, object[] files)

@@ -113,12 +113,12 @@ namespace SalesforceDLForExcel
                 }
 
                 Field storedFieldProps = Salesforce.GetField(objName, fieldName);
-                if ((storedFieldProps != null))
+                if (storedFieldProps != null)
                 {
                     // The field description is stored under "Mapping" plus object and field names
                     // so later code can find it without another lookup.
-                    mappedTable.ExtendedProperties["Mapping" + objName + fieldName] = (object)storedFieldProps;
-                    fieldtype = ((object)storedFieldProps.type).ToString();
+                    mappedTable.ExtendedProperties["Mapping" + objName + fieldName] = storedFieldProps;
+                    fieldtype = storedFieldProps.type.ToString();
                 }
                 mappedTable.Rows.Add(use, columnName, fieldName, fieldtype, objName);
             }
