@@ -21,11 +21,11 @@ namespace SalesforceDLForExcel
         private void RunSoql(bool refreshall)
         {
             // Set before either delegate starts so Spin's loop does not exit at once.
-            CtSJkMybfl6 = true;
+            firstState = true;
             // Background thread
-            var runner = new Func<bool, bool, string>(RunSoqlInternal).BeginInvoke(refreshall, false, delegate { CtSJkMybfl6 = false; },
+            var runner = new Func<bool, bool, string>(RunSoqlInternal).BeginInvoke(refreshall, false, delegate { firstState = false; },
                 null);
-            new Action(Spin).BeginInvoke(tPXJXznFWHP, null);
+            new Action(Spin).BeginInvoke(SpinCompleted, null);
         }
 
         private void SetWorkButtonSuperTip(string superTip, string text, double left, double top, bool firstFlag,
@@ -44,42 +44,42 @@ namespace SalesforceDLForExcel
             {
                 splitButtonBatch.Label = Strings.Stop;
                 btnBatchRetrieve.Enabled = false;
-                // CtSJkMybfl6 is re-checked after every frame so the spinner stops within about
+                // firstState is re-checked after every frame so the spinner stops within about
                 // 100 ms of the flag clearing, not only at the end of the eleven-frame cycle.
-                while (CtSJkMybfl6)
+                while (firstState)
                 {
                     splitButtonBatch.Image = Resources.SpinFrame01;
-                    if (!CtSJkMybfl6) break;
+                    if (!firstState) break;
                     Thread.Sleep(100);
                     splitButtonBatch.Image = Resources.SpinFrame02;
-                    if (!CtSJkMybfl6) break;
+                    if (!firstState) break;
                     Thread.Sleep(100);
                     splitButtonBatch.Image = Resources.SpinFrame03;
-                    if (!CtSJkMybfl6) break;
+                    if (!firstState) break;
                     Thread.Sleep(100);
                     splitButtonBatch.Image = Resources.SpinFrame04;
-                    if (!CtSJkMybfl6) break;
+                    if (!firstState) break;
                     Thread.Sleep(100);
                     splitButtonBatch.Image = Resources.SpinFrame05;
-                    if (!CtSJkMybfl6) break;
+                    if (!firstState) break;
                     Thread.Sleep(100);
                     splitButtonBatch.Image = Resources.SpinFrame06;
-                    if (!CtSJkMybfl6) break;
+                    if (!firstState) break;
                     Thread.Sleep(100);
                     splitButtonBatch.Image = Resources.SpinFrame07;
-                    if (!CtSJkMybfl6) break;
+                    if (!firstState) break;
                     Thread.Sleep(100);
                     splitButtonBatch.Image = Resources.SpinFrame08;
-                    if (!CtSJkMybfl6) break;
+                    if (!firstState) break;
                     Thread.Sleep(100);
                     splitButtonBatch.Image = Resources.SpinFrame09;
-                    if (!CtSJkMybfl6) break;
+                    if (!firstState) break;
                     Thread.Sleep(100);
                     splitButtonBatch.Image = Resources.SpinFrame10;
-                    if (!CtSJkMybfl6) break;
+                    if (!firstState) break;
                     Thread.Sleep(100);
                     splitButtonBatch.Image = Resources.SpinFrame11;
-                    if (!CtSJkMybfl6) break;
+                    if (!firstState) break;
                     Thread.Sleep(100);
                 }
             }
@@ -171,16 +171,16 @@ namespace SalesforceDLForExcel
                                 }
                         }
 
-                        // Waits while G68Jk4t6iBS is set, polling every 100 ms; if it never
+                        // Waits while secondState is set, polling every 100 ms; if it never
                         // clears, this background call never returns.
-                        while (G68Jk4t6iBS)
+                        while (secondState)
                             Thread.Sleep(100);
 
-                        // A set gWUJkJocF7B takes priority over the data: the sheet is left
+                        // A set thirdState takes priority over the data: the sheet is left
                         // unwritten, the flag is cleared for the next run and "ABORTED" is
                         // returned, skipping later sheets, the return to the user's sheet and the
                         // pivot refresh.
-                        if (dt != null && !gWUJkJocF7B)
+                        if (dt != null && !thirdState)
                         {
                             Range rng = sheet.Cells[firstCell.Row + 1, firstCell.Column];
                             // An empty result clears the existing rows below the header instead of
@@ -195,9 +195,9 @@ namespace SalesforceDLForExcel
                                 Salesforce.ClearRowsBelow(sheet, rng.Row, rng.Column, lastcol - firstCell.Column + 1);
                             }
                         }
-                        else if (gWUJkJocF7B)
+                        else if (thirdState)
                         {
-                            gWUJkJocF7B = false;
+                            thirdState = false;
                             log = log + "ABORTED";
                             return log;
                         }

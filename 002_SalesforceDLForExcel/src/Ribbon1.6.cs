@@ -27,7 +27,7 @@ namespace SalesforceDLForExcel
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private void tPXJXznFWHP(IAsyncResult result)
+        private void SpinCompleted(IAsyncResult result)
         {
             // Unsubscribe first so a late progress callback cannot overwrite the caption reset
             // below once the operation has ended.

@@ -4,9 +4,9 @@ namespace SalesforceDLForExcel
 {
     public partial class Ribbon1 : Microsoft.Office.Tools.Ribbon.RibbonBase
     {
-        private bool CtSJkMybfl6;
-        private bool G68Jk4t6iBS;
-        private bool gWUJkJocF7B;
+        private bool firstState;
+        private bool secondState;
+        private bool thirdState;
         private System.ComponentModel.IContainer components;
         internal Microsoft.Office.Tools.Ribbon.RibbonTab tabMain;
         internal Microsoft.Office.Tools.Ribbon.RibbonGroup groupData;

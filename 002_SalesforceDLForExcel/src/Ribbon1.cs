@@ -153,31 +153,31 @@ namespace SalesforceDLForExcel
         private void _enlargeMap_Click(object sender, RibbonControlEventArgs e)
         {
             DialogResult result;
-            // While CtSJkMybfl6 is set, the map size is only reset if the user answers Yes.
-            // Answering No leaves everything running and only toggles G68Jk4t6iBS around the
+            // While firstState is set, the map size is only reset if the user answers Yes.
+            // Answering No leaves everything running and only toggles secondState around the
             // prompt.
-            if (CtSJkMybfl6)
+            if (firstState)
             {
-                G68Jk4t6iBS = true;
+                secondState = true;
                 result = MessageBox.Show("Reset map size?", "Map Calculation Completed", MessageBoxButtons.YesNo);
                 if (result == DialogResult.Yes)
                 {
-                    CtSJkMybfl6 = false;
+                    firstState = false;
                     Salesforce.DataReceivingCancelled = true;
                     Salesforce.DataReceivingCancelled = true;
-                    gWUJkJocF7B = true;
+                    thirdState = true;
                     // The handler is removed only on Yes, so it is not left attached after the
                     // cancel flags are set.
                     Salesforce.LongOperation -= SetWorkButtonSuperTip;
                 }
-                G68Jk4t6iBS = false;
+                secondState = false;
             }
             else
             {
                 Salesforce.DataReceivingCancelled = false;
                 Salesforce.DataReceivingCancelled = false;
-                gWUJkJocF7B = false;
-                G68Jk4t6iBS = false;
+                thirdState = false;
+                secondState = false;
                 // Each call from this branch, or from resetBarMap_Click, adds SetWorkButtonSuperTip again.
                 // Repeated clicks can therefore attach it more than once.
                 Salesforce.LongOperation += SetWorkButtonSuperTip;
@@ -191,7 +191,7 @@ namespace SalesforceDLForExcel
             // operation is not seen as cancelled.
             Salesforce.DataReceivingCancelled = false;
             Salesforce.DataReceivingCancelled = false;
-            gWUJkJocF7B = false;
+            thirdState = false;
             Salesforce.LongOperation += SetWorkButtonSuperTip;
             RunSoql(true);
         }
