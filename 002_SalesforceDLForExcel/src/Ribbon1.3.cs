@@ -27,7 +27,7 @@ namespace SalesforceDLForExcel {
 
             SalesforceDLForExcel.Properties.Settings.Default.KeepOperationsLog = enable;
             SalesforceDLForExcel.Properties.Settings.Default.Save();
-            K7YJXD7DpPu(enable);
+            SetDebugButtonImage(enable);
 
 		}
 

@@ -6,7 +6,7 @@ namespace SalesforceDLForExcel
     public partial class Ribbon1 : Microsoft.Office.Tools.Ribbon.RibbonBase
     {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private void K7YJXD7DpPu(bool active)
+        private void SetDebugButtonImage(bool active)
         {
             try
             {
