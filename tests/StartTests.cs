@@ -73,7 +73,7 @@ namespace Enterprise.Tests
 
                 // Logged out: the commands that need a session are disabled (the data group shows only once a
                 // session has been opened), signing in and the tools are available.
-                Assert.All(data.Items, c => Assert.True(!c.Enabled || !data.Visible || c.Name == "eYoJkqc9LHn"));
+                Assert.All(data.Items, c => Assert.True(!c.Enabled || !data.Visible || c.Name == "btnRetrieve"));
                 Assert.False(other.Visible);
                 RibbonSplitButton signIn = Assert.IsType<RibbonSplitButton>(login.Items[0]);
                 Assert.True(signIn.Enabled);

@@ -105,14 +105,14 @@ namespace SalesforceDLForExcel
             }
             foreach (Microsoft.Office.Tools.Ribbon.RibbonControl ribbonControl2 in groupData.Items)
             {
-                if (ribbonControl2.Name == "eYoJkqc9LHn") {
+                if (ribbonControl2.Name == "btnRetrieve") {
                     continue;
                 }
                 ribbonControl2.Enabled = false;
             }
             foreach (Microsoft.Office.Tools.Ribbon.RibbonControl ribbonControl in groupMetadata.Items)
             {
-                if (ribbonControl.Name == "M7lJknFoJTm")
+                if (ribbonControl.Name == "btnQueryAll")
                 {
                     continue;
                 }
