@@ -51,7 +51,7 @@ namespace SalesforceDLForExcel {
         }
 
         private void ImportSettingsButton_Click(object sender, System.EventArgs e) {
-            SalesforceDLForExcel.ThisAddIn.h1TJN9eZEIK();
+            SalesforceDLForExcel.ThisAddIn.ShowSettingsDialog();
         }
 
         protected override void Dispose(bool disposing) {

@@ -192,7 +192,7 @@ namespace SalesforceDLForExcel
         /// <summary>
         /// Opens the settings, where settings are imported.
         /// </summary>
-        internal static void h1TJN9eZEIK()
+        internal static void ShowSettingsDialog()
         {
             new SettingsDialog().ShowDialog();
         }
