@@ -51,20 +51,20 @@ namespace SalesforceDLForExcel
 					case ExcelClass.DMLType.Insert:
 						if (describeGlobalSObjectResult.createable)
 						{
-							this.Dv4pxXwBl2.Items.Add(describeGlobalSObjectResult);
+							this.objectsListBox.Items.Add(describeGlobalSObjectResult);
 						}
 						break;
 					case ExcelClass.DMLType.Update:
 						if (describeGlobalSObjectResult.updateable)
 						{
-							this.Dv4pxXwBl2.Items.Add(describeGlobalSObjectResult);
+							this.objectsListBox.Items.Add(describeGlobalSObjectResult);
 						}
 						break;
 					case ExcelClass.DMLType.Upsert:
 						// Upsert can create or update a row, so the type must allow both.
 						if (describeGlobalSObjectResult.updateable && describeGlobalSObjectResult.createable)
 						{
-							this.Dv4pxXwBl2.Items.Add(describeGlobalSObjectResult);
+							this.objectsListBox.Items.Add(describeGlobalSObjectResult);
 						}
 						break;
 					}
@@ -74,47 +74,47 @@ namespace SalesforceDLForExcel
 					{
 						if (text2.ToLower() == describeGlobalSObjectResult.name.ToLower())
 						{
-							this.Dv4pxXwBl2.SelectedItem = describeGlobalSObjectResult;
+							this.objectsListBox.SelectedItem = describeGlobalSObjectResult;
 						}
 					}
 					else if (Globals.ThisAddIn.Application.ActiveSheet.Name.ToLower() == describeGlobalSObjectResult.name.ToLower())
 					{
-						this.Dv4pxXwBl2.SelectedItem = describeGlobalSObjectResult;
+						this.objectsListBox.SelectedItem = describeGlobalSObjectResult;
 						text2 = describeGlobalSObjectResult.name;
 					}
 					else if (Globals.ThisAddIn.Application.ActiveSheet.Name.ToLower() == describeGlobalSObjectResult.label.ToLower())
 					{
-						this.Dv4pxXwBl2.SelectedItem = describeGlobalSObjectResult;
+						this.objectsListBox.SelectedItem = describeGlobalSObjectResult;
 						text2 = describeGlobalSObjectResult.name;
 					}
 					else if (Globals.ThisAddIn.Application.ActiveSheet.Name.ToLower().Contains(describeGlobalSObjectResult.name.ToLower()))
 					{
-						this.Dv4pxXwBl2.SelectedItem = describeGlobalSObjectResult;
+						this.objectsListBox.SelectedItem = describeGlobalSObjectResult;
 					}
 					else if (Globals.ThisAddIn.Application.ActiveSheet.Name.ToLower().Contains(describeGlobalSObjectResult.label.ToLower()))
 					{
-						this.Dv4pxXwBl2.SelectedItem = describeGlobalSObjectResult;
+						this.objectsListBox.SelectedItem = describeGlobalSObjectResult;
 					}
 				}
-				if (this.qsEpoYegWp.Checked)
+				if (this.checkBox1.Checked)
 				{
-					this.Dv4pxXwBl2.DisplayMember = "Label";
+					this.objectsListBox.DisplayMember = "Label";
 				}
 				else
 				{
-					this.Dv4pxXwBl2.DisplayMember = "Name";
+					this.objectsListBox.DisplayMember = "Name";
 				}
 				this.WriteOperationStatusDelegatedText(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15("Salesforce.SelectObjectTypeForDML.ExceptionsInSync") + T1aQJD6uqv2L0r6gQfF.DJlJUxakP15("Salesforce.SelectObjectTypeForDML.YouNoNetwork"), "", 100.0, 100.0, true, false);
-				this.Dv4pxXwBl2.Focus();
+				this.objectsListBox.Focus();
 				// If no type matched, the first item is selected so that the automatic
 				// continuation below has a selection.
-				if (this.Dv4pxXwBl2.SelectedItem == null && this.Dv4pxXwBl2.Items.Count > 0 && this.Dv4pxXwBl2.Items[0] != null)
+				if (this.objectsListBox.SelectedItem == null && this.objectsListBox.Items.Count > 0 && this.objectsListBox.Items[0] != null)
 				{
-					this.Dv4pxXwBl2.SelectedItem = this.Dv4pxXwBl2.Items[0];
+					this.objectsListBox.SelectedItem = this.objectsListBox.Items[0];
 				}
 				if (this.l85p1pQPf7)
 				{
-					this.Object_CH(this.ja6pgfTCD7, new EventArgs());
+					this.Object_CH(this.button1, new EventArgs());
 				}
 			}
 			catch (Exception ex)

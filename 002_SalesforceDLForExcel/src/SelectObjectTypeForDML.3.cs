@@ -19,18 +19,18 @@ namespace SalesforceDLForExcel
         {
             try
             {              
-                DescribeGlobalSObjectResult o = (DescribeGlobalSObjectResult)Dv4pxXwBl2.SelectedItem;
-                if (Dv4pxXwBl2.SelectedItem == null) return;
+                DescribeGlobalSObjectResult o = (DescribeGlobalSObjectResult)objectsListBox.SelectedItem;
+                if (objectsListBox.SelectedItem == null) return;
                 oW7pKLOw02.SetObjectName(o.name);
-                if (wwDpVma0Uq == ExcelClass.DMLType.Upsert && r3pp8iVG9I.SelectedItem == null) return;
+                if (wwDpVma0Uq == ExcelClass.DMLType.Upsert && comboBox1.SelectedItem == null) return;
                 EnabledDisabledOperationControls(true);
                 WriteOperationStatusDelegatedText("Loading Fields..", "From Loading Screen", 0, 100, false, true);
                 // The background callback checks this state to learn whether the dialog was closed
                 // while the description was loading.
                 Salesforce.CurrentDMLDialogState = Salesforce.DMLDialogState.SelectObject;
-                if (CdQyJSNBq4.SelectedItem != null)
+                if (comboBox2.SelectedItem != null)
                 {
-                    oW7pKLOw02.SetMapping((string)r3pp8iVG9I.SelectedItem, ((Field)CdQyJSNBq4.SelectedItem).name);
+                    oW7pKLOw02.SetMapping((string)comboBox1.SelectedItem, ((Field)comboBox2.SelectedItem).name);
                 }
                 // The describe call runs on a thread pool thread through BeginInvoke, so the UI
                 // stays responsive. ObjectDescribed then runs on that worker thread, not the UI
@@ -82,10 +82,10 @@ namespace SalesforceDLForExcel
                     ClearLast();
                     return;
                 }
-                oW7pKLOw02.SetIsUseActiveRule(Ip6pzVfOIj.Checked);
-                oW7pKLOw02.SetIsBulkAPI(krGyMnXtRT.Checked);
-                oW7pKLOw02.SetIsUseActiveRule(Ip6pzVfOIj.Checked);
-                oW7pKLOw02.SetAssRuleId(i2GpHXohol.Text);
+                oW7pKLOw02.SetIsUseActiveRule(checkBox2.Checked);
+                oW7pKLOw02.SetIsBulkAPI(checkBox3.Checked);
+                oW7pKLOw02.SetIsUseActiveRule(checkBox2.Checked);
+                oW7pKLOw02.SetAssRuleId(textBox1.Text);
                 if (wwDpVma0Uq == ExcelClass.DMLType.Upsert)
                 {
                     // Control values are read through Invoke because this code runs off the UI

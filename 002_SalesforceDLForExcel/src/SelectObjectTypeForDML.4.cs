@@ -31,7 +31,7 @@ namespace SalesforceDLForExcel
             string externalIdFieldName = "";
             // The combo box is read through Invoke because this method may run off the UI thread;
             // touching the control directly from a worker thread would throw.
-            string extid_mapping = oW7pKLOw02.GetMapping((string)this.Invoke(new Func<string>(() => { return r3pp8iVG9I.Text; })));
+            string extid_mapping = oW7pKLOw02.GetMapping((string)this.Invoke(new Func<string>(() => { return comboBox1.Text; })));
             if (extid_mapping != null)
             {
                 // A mapping of the form "a:b" yields "b" as the external id field, a single token
@@ -94,7 +94,7 @@ namespace SalesforceDLForExcel
 
             // With the bulk option, batching, progress and results are left to DoBulkDML, and
             // nothing below runs.
-            if (krGyMnXtRT.Checked)
+            if (checkBox3.Checked)
             {
                 bool filtered = activeSheet.FilterMode;
                 PrepareContentForBulkAPI(mappingTable, data, filtered);
@@ -217,7 +217,7 @@ namespace SalesforceDLForExcel
                 {
                     #region update
                     case ExcelClass.DMLType.Update:
-                        List<SaveResult[]> sra = Salesforce.UpdateDataMultiObject(sfo_array, Ip6pzVfOIj.Checked, i2GpHXohol.Text, out err);
+                        List<SaveResult[]> sra = Salesforce.UpdateDataMultiObject(sfo_array, checkBox2.Checked, textBox1.Text, out err);
                         if (sra == null)
                         {
                             // no results at all - perhaps due to general connectivity/configuration error
@@ -234,7 +234,7 @@ namespace SalesforceDLForExcel
 
                     #region insert
                     case ExcelClass.DMLType.Insert:
-                        SaveResult[] isr = Salesforce.InsertData(sfo_array[objectType], Ip6pzVfOIj.Checked, i2GpHXohol.Text, out err);
+                        SaveResult[] isr = Salesforce.InsertData(sfo_array[objectType], checkBox2.Checked, textBox1.Text, out err);
                         if (isr == null)
                         {
                             // no results at all - perhaps due to general connectivity/configuration error
@@ -248,7 +248,7 @@ namespace SalesforceDLForExcel
 
                     #region upsert
                     case ExcelClass.DMLType.Upsert:
-                        UpsertResult[] ua = Salesforce.UpsertData(externalIdFieldName, sfo_array[objectType], Ip6pzVfOIj.Checked, i2GpHXohol.Text, out err);
+                        UpsertResult[] ua = Salesforce.UpsertData(externalIdFieldName, sfo_array[objectType], checkBox2.Checked, textBox1.Text, out err);
                         if (ua == null)
                         {
                             // no results at all - perhaps due to general connectivity/configuration error

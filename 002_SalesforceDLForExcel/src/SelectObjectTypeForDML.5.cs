@@ -384,7 +384,7 @@ namespace SalesforceDLForExcel
             }
             else
             {
-                return ((DescribeGlobalSObjectResult)Dv4pxXwBl2.SelectedItem).name;
+                return ((DescribeGlobalSObjectResult)objectsListBox.SelectedItem).name;
             }
         }
 

@@ -35,12 +35,12 @@ namespace SalesforceDLForExcel
                 Invoke(new Action(() => ShowOperationStatus(text, percent, indefinite)));
                 return;
             }
-            cyOyTAXV7e.Style = indefinite ? ProgressBarStyle.Marquee : ProgressBarStyle.Continuous;
+            progressBar.Style = indefinite ? ProgressBarStyle.Marquee : ProgressBarStyle.Continuous;
             if (percent <= 100)
             {
-                cyOyTAXV7e.Value = percent;
+                progressBar.Value = percent;
             }
-            W9eyal1DGu.Text = text;
+            statusLabel.Text = text;
         }
 
         private void LstObjects_SelectedIndexChanged(object sender, EventArgs e)
@@ -49,7 +49,7 @@ namespace SalesforceDLForExcel
             if(wwDpVma0Uq == ExcelClass.DMLType.Upsert && !HandlingLstObjectsOnChange)
             {
                 HandlingLstObjectsOnChange = true;
-                var sObj = (DescribeGlobalSObjectResult) Dv4pxXwBl2.SelectedItem;
+                var sObj = (DescribeGlobalSObjectResult) objectsListBox.SelectedItem;
                 EnabledDisabledOperationControls(true);
                 if (sObj != null)
                 {
@@ -57,7 +57,7 @@ namespace SalesforceDLForExcel
                     operation = () =>
                     {
                         var dscsObj = Salesforce.GetObjectFields(sObj.name);
-                        UpdateUIFieldsPerIdLabelChoice(CdQyJSNBq4.SelectedItem, dscsObj.fields);
+                        UpdateUIFieldsPerIdLabelChoice(comboBox2.SelectedItem, dscsObj.fields);
                     };
                     operation.BeginInvoke(OnAsyncCompleted, null);
                 }
@@ -72,15 +72,15 @@ namespace SalesforceDLForExcel
                 Invoke(new Action(() => EnabledDisabledOperationControls(operationGoing)));
                 return;
             }
-            ja6pgfTCD7.Visible = !operationGoing;
-            j1apd67NTS.Visible = !operationGoing;
+            button1.Visible = !operationGoing;
+            button2.Visible = !operationGoing;
             if (!l85p1pQPf7)
             {
-                Dv4pxXwBl2.Enabled = !operationGoing;
+                objectsListBox.Enabled = !operationGoing;
             }
-            Qnmp3EIDvj.Visible = operationGoing;
-            cyOyTAXV7e.Visible = operationGoing;
-            W9eyal1DGu.Visible = operationGoing;
+            button3.Visible = operationGoing;
+            progressBar.Visible = operationGoing;
+            statusLabel.Visible = operationGoing;
         }
 
         private void BttClose_Click(object sender, EventArgs e)
@@ -104,13 +104,13 @@ namespace SalesforceDLForExcel
             else
             {
                 Salesforce.CurrentDMLDialogState = Salesforce.DMLDialogState.AbortingInProgress;
-                Qnmp3EIDvj.Text = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(19892);
+                button3.Text = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(19892);
             }
         }
 
         private void SelectObjectType1_FormClosing(object sender, FormClosingEventArgs e)
         {
-            if (Qnmp3EIDvj.Visible)
+            if (button3.Visible)
             {
                 e.Cancel = true;
                 return;
@@ -121,38 +121,38 @@ namespace SalesforceDLForExcel
 
         private void ChkBxLabel_CheckedChanged(object sender, EventArgs e)
         {
-            SalesforceDLForExcel.Properties.Settings.Default.UpsertDlgLabelCheckbox = qsEpoYegWp.Checked;
+            SalesforceDLForExcel.Properties.Settings.Default.UpsertDlgLabelCheckbox = checkBox1.Checked;
             SalesforceDLForExcel.Properties.Settings.Default.Save();
-            var selectedItem = Dv4pxXwBl2.SelectedItem;
-            if (qsEpoYegWp.Checked)
+            var selectedItem = objectsListBox.SelectedItem;
+            if (checkBox1.Checked)
             {
-                Dv4pxXwBl2.DisplayMember = CdQyJSNBq4.DisplayMember = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(3804);
+                objectsListBox.DisplayMember = comboBox2.DisplayMember = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(3804);
             }
             else
             {
-                Dv4pxXwBl2.DisplayMember = CdQyJSNBq4.DisplayMember = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(3818);
+                objectsListBox.DisplayMember = comboBox2.DisplayMember = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(3818);
             }
-            Dv4pxXwBl2.SelectedItem = selectedItem;
+            objectsListBox.SelectedItem = selectedItem;
         }
 
         private void CtrlExternalID_CheckedChanged(object sender, EventArgs e)
         {
-            if(string.IsNullOrEmpty(i2GpHXohol.Text))
+            if(string.IsNullOrEmpty(textBox1.Text))
             {
-                Ip6pzVfOIj.Enabled = true;
+                checkBox2.Enabled = true;
             }
             else
             {
-                Ip6pzVfOIj.Enabled = false;
-                Ip6pzVfOIj.Checked = false;
+                checkBox2.Enabled = false;
+                checkBox2.Checked = false;
             }
         }
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing && x8mpS9WaIi != null)
+            if (disposing && components != null)
             {
-                x8mpS9WaIi.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }

@@ -15,24 +15,24 @@ namespace SalesforceDLForExcel
         private bool l85p1pQPf7 = false;
         private MapColumns gt3pFfFjki;
 
-        private IContainer x8mpS9WaIi;
-        private ListBoxCorrectlyReactingToKeys Dv4pxXwBl2;
-        private Button ja6pgfTCD7;
-        private Button j1apd67NTS;
-        private Button Qnmp3EIDvj;
-        private CheckBox qsEpoYegWp;
-        private ComboBox r3pp8iVG9I;
-        private Label U2ApWan4EF;
-        private Label sy3pt45qKH;
-        private TextBox i2GpHXohol;
-        private ToolTip HCmpD6eA2u;
-        private CheckBox Ip6pzVfOIj;
-        private CheckBox krGyMnXtRT;
-        private ComboBox CdQyJSNBq4;
-        private Label BDby4db6GC;
-        private StatusStrip zvRyv7038y;
-        private ToolStripProgressBar cyOyTAXV7e;
-        private SpringLabel W9eyal1DGu;
+        private IContainer components;
+        private ListBoxCorrectlyReactingToKeys objectsListBox;
+        private Button button1;
+        private Button button2;
+        private Button button3;
+        private CheckBox checkBox1;
+        private ComboBox comboBox1;
+        private Label label1;
+        private Label label2;
+        private TextBox textBox1;
+        private ToolTip toolTip;
+        private CheckBox checkBox2;
+        private CheckBox checkBox3;
+        private ComboBox comboBox2;
+        private Label label3;
+        private StatusStrip statusStrip;
+        private ToolStripProgressBar progressBar;
+        private SpringLabel statusLabel;
         private bool qydyq1b12p;
         private bool useSelectedRange;
         private int N3FpuTygrI;
@@ -93,19 +93,19 @@ namespace SalesforceDLForExcel
                 Invoke(new Action(() => UpdateUIFieldsPerIdLabelChoice(selected, fields)));
                 return;
             }
-            CdQyJSNBq4.Items.Clear();
+            comboBox2.Items.Clear();
             foreach (Field field in fields)
             {
                 if (field.externalId || field.name.ToLower() == "id")
-                    CdQyJSNBq4.Items.Add(field);
+                    comboBox2.Items.Add(field);
             }
-            CdQyJSNBq4.DisplayMember = qsEpoYegWp.Checked ? "label" : "name";
-            foreach (Field field in CdQyJSNBq4.Items)
+            comboBox2.DisplayMember = checkBox1.Checked ? "label" : "name";
+            foreach (Field field in comboBox2.Items)
             {
                 if (selected != null && field.name == ((Field)selected).name)
-                    CdQyJSNBq4.SelectedItem = field;
+                    comboBox2.SelectedItem = field;
             }
-            CdQyJSNBq4.Visible = BDby4db6GC.Visible = true;
+            comboBox2.Visible = label3.Visible = true;
         }
     }
 }
