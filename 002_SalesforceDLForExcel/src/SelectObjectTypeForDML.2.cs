@@ -46,7 +46,7 @@ namespace SalesforceDLForExcel
 				for (int i = 0; i < sobjects.Length; i++)
 				{
 					DescribeGlobalSObjectResult describeGlobalSObjectResult = sobjects[i];
-					switch (this.wwDpVma0Uq)
+					switch (this.dmlType)
 					{
 					case ExcelClass.DMLType.Insert:
 						if (describeGlobalSObjectResult.createable)
@@ -112,7 +112,7 @@ namespace SalesforceDLForExcel
 				{
 					this.objectsListBox.SelectedItem = this.objectsListBox.Items[0];
 				}
-				if (this.l85p1pQPf7)
+				if (this.forIntegrations)
 				{
 					this.Object_CH(this.button1, new EventArgs());
 				}

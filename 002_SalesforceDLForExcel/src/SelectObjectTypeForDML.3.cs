@@ -21,8 +21,8 @@ namespace SalesforceDLForExcel
             {              
                 DescribeGlobalSObjectResult o = (DescribeGlobalSObjectResult)objectsListBox.SelectedItem;
                 if (objectsListBox.SelectedItem == null) return;
-                oW7pKLOw02.SetObjectName(o.name);
-                if (wwDpVma0Uq == ExcelClass.DMLType.Upsert && comboBox1.SelectedItem == null) return;
+                employeeDocumentProperty.SetObjectName(o.name);
+                if (dmlType == ExcelClass.DMLType.Upsert && comboBox1.SelectedItem == null) return;
                 EnabledDisabledOperationControls(true);
                 WriteOperationStatusDelegatedText("Loading Fields..", "From Loading Screen", 0, 100, false, true);
                 // The background callback checks this state to learn whether the dialog was closed
@@ -30,7 +30,7 @@ namespace SalesforceDLForExcel
                 Salesforce.CurrentDMLDialogState = Salesforce.DMLDialogState.SelectObject;
                 if (comboBox2.SelectedItem != null)
                 {
-                    oW7pKLOw02.SetMapping((string)comboBox1.SelectedItem, ((Field)comboBox2.SelectedItem).name);
+                    employeeDocumentProperty.SetMapping((string)comboBox1.SelectedItem, ((Field)comboBox2.SelectedItem).name);
                 }
                 // The describe call runs on a thread pool thread through BeginInvoke, so the UI
                 // stays responsive. ObjectDescribed then runs on that worker thread, not the UI
@@ -82,16 +82,16 @@ namespace SalesforceDLForExcel
                     ClearLast();
                     return;
                 }
-                oW7pKLOw02.SetIsUseActiveRule(checkBox2.Checked);
-                oW7pKLOw02.SetIsBulkAPI(checkBox3.Checked);
-                oW7pKLOw02.SetIsUseActiveRule(checkBox2.Checked);
-                oW7pKLOw02.SetAssRuleId(textBox1.Text);
-                if (wwDpVma0Uq == ExcelClass.DMLType.Upsert)
+                employeeDocumentProperty.SetIsUseActiveRule(checkBox2.Checked);
+                employeeDocumentProperty.SetIsBulkAPI(checkBox3.Checked);
+                employeeDocumentProperty.SetIsUseActiveRule(checkBox2.Checked);
+                employeeDocumentProperty.SetAssRuleId(textBox1.Text);
+                if (dmlType == ExcelClass.DMLType.Upsert)
                 {
                     // Control values are read through Invoke because this code runs off the UI
                     // thread.
                     string exidfield = this.Invoke(new Func<string>(GetSelectedOperation)).ToString();
-                    oW7pKLOw02.SetExtIdColumn(exidfield);
+                    employeeDocumentProperty.SetExtIdColumn(exidfield);
                 }
                 // EndInvoke on the original delegate returns the description that
                 // FetchObjectDescription produced.
@@ -105,7 +105,7 @@ namespace SalesforceDLForExcel
                 }
                 // When saved mappings are reused, the mapping dialog is skipped and the tip is
                 // turned off.
-                if (l85p1pQPf7)
+                if (forIntegrations)
                 {
                     Properties.Settings.Default.ShowTipOnMapping = false;
                 }
@@ -115,18 +115,18 @@ namespace SalesforceDLForExcel
                 // cancels.
                 while (true)
                 {
-                    switch (wwDpVma0Uq)
+                    switch (dmlType)
                     {
                         // Each DML type tags rows differently. Upsert also passes the relational
                         // fields found on the object.
-                        case ExcelClass.DMLType.Insert: gt3pFfFjki = new MapColumns(key, ExcelClass.DMLTagInRow, null); break;
-                        case ExcelClass.DMLType.Update: gt3pFfFjki = new MapColumns(key, ExcelClass.IdTagInRow, null); break;
+                        case ExcelClass.DMLType.Insert: mapColumnsForm = new MapColumns(key, ExcelClass.DMLTagInRow, null); break;
+                        case ExcelClass.DMLType.Update: mapColumnsForm = new MapColumns(key, ExcelClass.IdTagInRow, null); break;
                         case ExcelClass.DMLType.Upsert:
                             Salesforce.FigureOutRelationalFields(key, out objects);
-                            gt3pFfFjki = new MapColumns(key, ExcelClass.IdRefTagInRow, objects);
+                            mapColumnsForm = new MapColumns(key, ExcelClass.IdRefTagInRow, objects);
                             break;
                     }
-                    if (l85p1pQPf7)
+                    if (forIntegrations)
                     {
                         dt = GetFieldsTable(key.name);
                         break;
@@ -141,13 +141,13 @@ namespace SalesforceDLForExcel
                     // The state reads FieldsMapping only while mappings are saved, then returns to
                     // SelectObject.
                     Salesforce.CurrentDMLDialogState = Salesforce.DMLDialogState.FieldsMapping;
-                    bool succ = gt3pFfFjki.SaveMappings();
+                    bool succ = mapColumnsForm.SaveMappings();
                     Salesforce.CurrentDMLDialogState = Salesforce.DMLDialogState.SelectObject;
                     MapColumns.progressChanged -= new Action<string, string, double, double, bool, bool>(WriteOperationStatusDelegatedText);
                     if (succ)
                     {
-                        dt = (DataTable)gt3pFfFjki.DataMappedColumns.DataSource;
-                        DataTable dtRef = (DataTable)gt3pFfFjki.DataGridSalesforceColumns.DataSource;
+                        dt = (DataTable)mapColumnsForm.DataMappedColumns.DataSource;
+                        DataTable dtRef = (DataTable)mapColumnsForm.DataGridSalesforceColumns.DataSource;
                         break;
                     }
                 }

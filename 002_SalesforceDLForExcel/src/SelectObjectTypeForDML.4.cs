@@ -31,7 +31,7 @@ namespace SalesforceDLForExcel
             string externalIdFieldName = "";
             // The combo box is read through Invoke because this method may run off the UI thread;
             // touching the control directly from a worker thread would throw.
-            string extid_mapping = oW7pKLOw02.GetMapping((string)this.Invoke(new Func<string>(() => { return comboBox1.Text; })));
+            string extid_mapping = employeeDocumentProperty.GetMapping((string)this.Invoke(new Func<string>(() => { return comboBox1.Text; })));
             if (extid_mapping != null)
             {
                 // A mapping of the form "a:b" yields "b" as the external id field, a single token
@@ -66,7 +66,7 @@ namespace SalesforceDLForExcel
             }
 
             string dmlVerb = "";
-            switch (wwDpVma0Uq)
+            switch (dmlType)
             {
                 case ExcelClass.DMLType.Insert:
                     dmlVerb = "inserted";
@@ -105,7 +105,7 @@ namespace SalesforceDLForExcel
             // 200 stays in use only for a DML type the switch does not list. Upsert shares the
             // insert batch size.
             int maxRows = 200;
-            switch (wwDpVma0Uq)
+            switch (dmlType)
             {
                 case ExcelClass.DMLType.Insert:
                     maxRows = Settings.Default.BatchSizeForInsert;
@@ -161,13 +161,13 @@ namespace SalesforceDLForExcel
                     try
                     {
                         Dictionary<string, sObject> sobjects;
-                        if (wwDpVma0Uq == ExcelClass.DMLType.Update)
+                        if (dmlType == ExcelClass.DMLType.Update)
                         {
                             sobjects = ExcelClass.CreateSobjectsForUpdate(mappingTable, filtered_row, objectType);
                         }
                         else
                         {
-                            sObject sfo = ExcelClass.CreateSobject(mappingTable, filtered_row, wwDpVma0Uq, objectType, externalIdFieldName);
+                            sObject sfo = ExcelClass.CreateSobject(mappingTable, filtered_row, dmlType, objectType, externalIdFieldName);
                             sobjects = new Dictionary<string, sObject>();
                             // Non-update types make one record per row, keyed by its type, so
                             // insert and upsert below can index by objectType.
@@ -213,7 +213,7 @@ namespace SalesforceDLForExcel
                 string err = null;
                 int processed = 0;
 
-                switch (wwDpVma0Uq)
+                switch (dmlType)
                 {
                     #region update
                     case ExcelClass.DMLType.Update:
@@ -283,7 +283,7 @@ namespace SalesforceDLForExcel
             }
 
             // at this point all rows have been processed and completed results are available
-            if (wwDpVma0Uq == ExcelClass.DMLType.Upsert)
+            if (dmlType == ExcelClass.DMLType.Upsert)
                 PopulateStatusResults(upsert_results, l.Count);
             else
                 PopulateStatusResults(results, l.Count);

@@ -274,7 +274,7 @@ namespace SalesforceDLForExcel
                     // In upsert mode a field written as "a/b/c" is sent as a relationship column
                     // "a__r.c". Empty cells are sent as empty values, so every row keeps the
                     // header's columns.
-                    if (wwDpVma0Uq == ExcelClass.DMLType.Upsert && mappedTable.Rows[j]["FieldName"].ToString().Contains('/'))
+                    if (dmlType == ExcelClass.DMLType.Upsert && mappedTable.Rows[j]["FieldName"].ToString().Contains('/'))
                     {
                         string relationValue = valuesFromExcel[i, actualj] == null ? "" : valuesFromExcel[i, actualj].ToString();
 
@@ -289,7 +289,7 @@ namespace SalesforceDLForExcel
 
                     // Replaces the external id name with the mapped field name whose seventh
                     // column matches. This has to happen before the value is added to the row.
-                    if (wwDpVma0Uq == ExcelClass.DMLType.Upsert && mappedTable.Rows[j][6].ToString() == externalIdField)
+                    if (dmlType == ExcelClass.DMLType.Upsert && mappedTable.Rows[j][6].ToString() == externalIdField)
                         externalIdField = mappedTable.Rows[j]["FieldName"].ToString();
 
                     string fieldName = mappedTable.Rows[j]["FieldName"].ToString();
@@ -299,7 +299,7 @@ namespace SalesforceDLForExcel
                         continue;
 
                     //since we do not send ID to SF on insert
-                    if (wwDpVma0Uq != ExcelClass.DMLType.Update && fieldName.ToLower() == "id")
+                    if (dmlType != ExcelClass.DMLType.Update && fieldName.ToLower() == "id")
                         continue;
 
                     XmlDocument fieldNameCheck = new XmlDocument();
@@ -360,7 +360,7 @@ namespace SalesforceDLForExcel
                     contentArray[row + 1, col] = finalisedRows[row][col];
             }
 
-            switch (wwDpVma0Uq)
+            switch (dmlType)
             {
                 case ExcelClass.DMLType.Upsert:
                     Salesforce.RunDMLBulkAPI(InTheCoolSpotBetweenFuckedUpAndAwesome.he.em, objectName, contentArray, Properties.Settings.Default.BatchSizeForInsertBulk, externalIdField);
@@ -394,8 +394,8 @@ namespace SalesforceDLForExcel
         /// </summary>
         private void PopulateStatusResults(object resu, int count)
         {
-            N3FpuTygrI = count;
-            if (wwDpVma0Uq == ExcelClass.DMLType.Insert || wwDpVma0Uq == ExcelClass.DMLType.Update)
+            batchCount = count;
+            if (dmlType == ExcelClass.DMLType.Insert || dmlType == ExcelClass.DMLType.Update)
             {
                 List<SaveResult> saveResults = (List<SaveResult>)resu;
                 if (saveResults == null)
@@ -403,7 +403,7 @@ namespace SalesforceDLForExcel
                 PopulateStatusResults(saveResults);
                 return;
             }
-            if (wwDpVma0Uq == ExcelClass.DMLType.Upsert)
+            if (dmlType == ExcelClass.DMLType.Upsert)
             {
                 List<UpsertResult> upsertResults = (List<UpsertResult>)resu;
                 if (upsertResults == null)
@@ -415,7 +415,7 @@ namespace SalesforceDLForExcel
 
         private void PopulateStatusResults(object res)
         {
-            Salesforce.PopulateErrors(res, wwDpVma0Uq, N3FpuTygrI);
+            Salesforce.PopulateErrors(res, dmlType, batchCount);
 
             if (!Properties.Settings.Default.KeepOperationsLog)
                 return;
@@ -426,9 +426,9 @@ namespace SalesforceDLForExcel
             Excel.Worksheet sheet = (Excel.Worksheet)Globals.ThisAddIn.Application.ActiveSheet;
             string objectName = GetSelectedObject();
 
-            if (wwDpVma0Uq == ExcelClass.DMLType.Insert)
+            if (dmlType == ExcelClass.DMLType.Insert)
                 lts.LogRange(lts.CreateResultsArray(objectName, (List<SaveResult>)res, true));
-            else if (wwDpVma0Uq == ExcelClass.DMLType.Update)
+            else if (dmlType == ExcelClass.DMLType.Update)
                 lts.LogRange(lts.CreateResultsArray(objectName, (List<SaveResult>)res, false));
             else
                 lts.LogRange(lts.CreateResultsArray(objectName, (List<UpsertResult>)res));

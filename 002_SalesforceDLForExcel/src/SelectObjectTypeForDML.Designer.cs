@@ -14,8 +14,8 @@ namespace SalesforceDLForExcel
     {
         public bool HandlingLstObjectsOnChange
         {
-            get { return qydyq1b12p; }
-            set { qydyq1b12p = value; }
+            get { return loadingObjects; }
+            set { loadingObjects = value; }
         }
 
         private void WriteOperationStatusDelegatedText(string text, string detail, double done, double total, bool finished, bool indefinite)
@@ -46,7 +46,7 @@ namespace SalesforceDLForExcel
         private void LstObjects_SelectedIndexChanged(object sender, EventArgs e)
         {
             Action operation = null;
-            if(wwDpVma0Uq == ExcelClass.DMLType.Upsert && !HandlingLstObjectsOnChange)
+            if(dmlType == ExcelClass.DMLType.Upsert && !HandlingLstObjectsOnChange)
             {
                 HandlingLstObjectsOnChange = true;
                 var sObj = (DescribeGlobalSObjectResult) objectsListBox.SelectedItem;
@@ -74,7 +74,7 @@ namespace SalesforceDLForExcel
             }
             button1.Visible = !operationGoing;
             button2.Visible = !operationGoing;
-            if (!l85p1pQPf7)
+            if (!forIntegrations)
             {
                 objectsListBox.Enabled = !operationGoing;
             }
@@ -92,7 +92,7 @@ namespace SalesforceDLForExcel
         {
             if (Salesforce.CurrentDMLDialogState == Salesforce.DMLDialogState.InExecuteState)
             {
-                gt3pFfFjki.cancelMapping = true;
+                mapColumnsForm.cancelMapping = true;
                 return;
             }
             WriteOperationStatusDelegatedText(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(56356), "", 1d, 1d, false, true);

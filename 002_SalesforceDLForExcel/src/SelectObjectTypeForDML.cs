@@ -8,12 +8,12 @@ namespace SalesforceDLForExcel
 {
     public partial class SelectObjectTypeForDML : Form
     {
-        private DocumentProperties oW7pKLOw02;
-        private ExcelClass.DMLType wwDpVma0Uq;
+        private DocumentProperties employeeDocumentProperty;
+        private ExcelClass.DMLType dmlType;
 
         private bool isCSVField = false;
-        private bool l85p1pQPf7 = false;
-        private MapColumns gt3pFfFjki;
+        private bool forIntegrations = false;
+        private MapColumns mapColumnsForm;
 
         private IContainer components;
         private ListBoxCorrectlyReactingToKeys objectsListBox;
@@ -33,17 +33,17 @@ namespace SalesforceDLForExcel
         private StatusStrip statusStrip;
         private ToolStripProgressBar progressBar;
         private SpringLabel statusLabel;
-        private bool qydyq1b12p;
+        private bool loadingObjects;
         private bool useSelectedRange;
-        private int N3FpuTygrI;
+        private int batchCount;
 
         public SelectObjectTypeForDML(ExcelClass.DMLType dmlType, bool useSelectedRange, bool forIntegrations)
         {
             this.InitializeComponent();
-            this.oW7pKLOw02 = new DocumentProperties();
-            this.wwDpVma0Uq = dmlType;
+            this.employeeDocumentProperty = new DocumentProperties();
+            this.dmlType = dmlType;
             this.useSelectedRange = useSelectedRange;
-            this.l85p1pQPf7 = forIntegrations;
+            this.forIntegrations = forIntegrations;
 
             // Turns off the cross-thread check for every Form, because LoadObjectData runs on a
             // thread-pool thread and may touch controls without marshaling.

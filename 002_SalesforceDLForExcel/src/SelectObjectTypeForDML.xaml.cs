@@ -237,7 +237,7 @@ namespace SalesforceDLForExcel
 
         private DialogResult ShowMapColumnsDialog()
         {
-            return gt3pFfFjki.ShowDialog();
+            return mapColumnsForm.ShowDialog();
         }
 
         private string GetSelectedOperation()
