@@ -114,7 +114,7 @@ namespace SalesforceDLForExcel
 				}
 				if (this.forIntegrations)
 				{
-					this.Object_CH(this.button1, new EventArgs());
+					this.button1_Click(this.button1, new EventArgs());
 				}
 			}
 			catch (Exception ex)

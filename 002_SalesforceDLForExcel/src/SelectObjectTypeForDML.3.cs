@@ -12,10 +12,10 @@ namespace SalesforceDLForExcel
     public partial class SelectObjectTypeForDML : Form
     {
         /// <summary>
-        /// Runs when the record type selection changes. Upsert cannot load until an external id
+        /// Runs the DML on the selected record type. Upsert cannot load until an external id
         /// field is picked, so it returns early in that case.
         /// </summary>
-        void Object_CH(object sender, EventArgs e)
+        void button1_Click(object sender, EventArgs e)
         {
             try
             {              
@@ -90,7 +90,7 @@ namespace SalesforceDLForExcel
                 {
                     // Control values are read through Invoke because this code runs off the UI
                     // thread.
-                    string exidfield = this.Invoke(new Func<string>(GetSelectedOperation)).ToString();
+                    string exidfield = this.Invoke(new Func<string>(GetSelectedExternalIdColumn)).ToString();
                     employeeDocumentProperty.SetExtIdColumn(exidfield);
                 }
                 // EndInvoke on the original delegate returns the description that

@@ -257,7 +257,7 @@ namespace SalesforceDLForExcel
 
             int firstRow = skipTimeConversion ? 0 : 1;
 
-            string externalIdField = (string)Invoke(new Func<string>(GetSelectedOperation));
+            string externalIdField = (string)Invoke(new Func<string>(GetSelectedExternalIdColumn));
 
             // The loop runs to GetLength(0) inclusive, which is the last index of a 1-based array.
             // In 0-based mode that extra index is skipped by the check below.

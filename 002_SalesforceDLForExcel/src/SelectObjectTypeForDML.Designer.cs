@@ -88,7 +88,7 @@ namespace SalesforceDLForExcel
             Close();
         }
 
-        private void BttSelectObjectType_Click(object sender, EventArgs e)
+        private void button3_Click(object sender, EventArgs e)
         {
             if (Salesforce.CurrentDMLDialogState == Salesforce.DMLDialogState.InExecuteState)
             {
@@ -135,7 +135,7 @@ namespace SalesforceDLForExcel
             objectsListBox.SelectedItem = selectedItem;
         }
 
-        private void CtrlExternalID_CheckedChanged(object sender, EventArgs e)
+        private void textBox1_TextChanged(object sender, EventArgs e)
         {
             if(string.IsNullOrEmpty(textBox1.Text))
             {

@@ -40,7 +40,7 @@ namespace SalesforceDLForExcel
             this.button1.TabIndex = 1;
             this.button1.Text = VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(1440);
             this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.Object_CH);
+            this.button1.Click += new System.EventHandler(this.button1_Click);
             // 
             // button2
             // 
@@ -64,7 +64,7 @@ namespace SalesforceDLForExcel
             this.button3.Text = VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(5746);
             this.button3.UseVisualStyleBackColor = true;
             this.button3.Visible = false;
-            this.button3.Click += new System.EventHandler(this.BttSelectObjectType_Click);
+            this.button3.Click += new System.EventHandler(this.button3_Click);
             // 
             // checkBox1
             // 
@@ -115,7 +115,7 @@ namespace SalesforceDLForExcel
             this.textBox1.Size = new System.Drawing.Size(190, 20);
             this.textBox1.TabIndex = 10;
             this.toolTip.SetToolTip(this.textBox1, VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(56594));
-            this.textBox1.TextChanged += new System.EventHandler(this.CtrlExternalID_CheckedChanged);
+            this.textBox1.TextChanged += new System.EventHandler(this.textBox1_TextChanged);
             // 
             // checkBox2
             // 
@@ -229,9 +229,9 @@ namespace SalesforceDLForExcel
             button3.Enabled = true;
         }
 
-        private string GetSelectedOperationText()
+        private string GetSelectedExternalIdColumnText()
         {
-            // Throws if no operation is selected, because SelectedItem is then null.
+            // Throws if no column is selected, because SelectedItem is then null.
             return comboBox1.SelectedItem.ToString();
         }
 
@@ -240,14 +240,14 @@ namespace SalesforceDLForExcel
             return mapColumnsForm.ShowDialog();
         }
 
-        private string GetSelectedOperation()
+        private string GetSelectedExternalIdColumn()
         {
             // Returns null when nothing is selected, and throws if the selected item is not a
             // string.
             return (string)comboBox1.SelectedItem;
         }
 
-        private string ReadSelectedOperation()
+        private string ReadSelectedExternalIdColumn()
         {
             return (string)comboBox1.SelectedItem;
         }
