@@ -9,15 +9,15 @@ namespace SalesforceDLForExcel
         /// table, the field whose names are resolved against the row's own object, the key of the
         /// name column's information in a query result, the date separator, and the bulk operations.
         /// </summary>
-        internal static class he
+        internal static class Names
         {
-            internal const string At = "Field.";
-            internal const string ayg = "id";
-            internal static readonly string byr = Strings.field + "Name";
-            internal const string ayd = "-";
-            internal const string em = "upsert";
-            internal const string AB = "update";
-            internal const string yO = "insert";
+            internal const string FieldInfoKeyPrefix = "Field.";
+            internal const string IdFieldName = "id";
+            internal static readonly string NameColumnInfoKey = Strings.field + "Name";
+            internal const string DateSeparator = "-";
+            internal const string UpsertOperation = "upsert";
+            internal const string UpdateOperation = "update";
+            internal const string InsertOperation = "insert";
         }
     }
 }

@@ -222,7 +222,7 @@ namespace SalesforceDLForExcel
                 {
                     // The key joins object and field with no separator. For example, Account and
                     // Name give "Field.AccountName".
-                    dt.ExtendedProperties["Field." + objectName + sfName] = field;
+                    dt.ExtendedProperties[InTheCoolSpotBetweenFuckedUpAndAwesome.Names.FieldInfoKeyPrefix + objectName + sfName] = field;
                     // Action shows the field type when the field is known. Otherwise it stays
                     // "Map".
                     action = field.type.ToString();

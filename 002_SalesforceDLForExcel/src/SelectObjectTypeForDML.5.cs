@@ -40,13 +40,13 @@ namespace SalesforceDLForExcel
                         // Field metadata is read from the table's extended properties, keyed by a
                         // prefix plus the object name plus the mapped field name. Rows with no
                         // stored metadata are skipped.
-                        Field f = (Field)mappedTable.ExtendedProperties[InTheCoolSpotBetweenFuckedUpAndAwesome.he.At + sobjEntry.Key + mappedTable.Rows[j]["FieldName"]];
+                        Field f = (Field)mappedTable.ExtendedProperties[InTheCoolSpotBetweenFuckedUpAndAwesome.Names.FieldInfoKeyPrefix + sobjEntry.Key + mappedTable.Rows[j]["FieldName"]];
                         if(f != null)
                         {
-                            // Only reference fields, and the field named by he.ayg, are collected.
-                            // The he.ayg field is resolved against the group's own object, not
-                            // through referenceTo.
-                            if(f.referenceTo != null || f.name.ToLower() == InTheCoolSpotBetweenFuckedUpAndAwesome.he.ayg)
+                            // Only reference fields, and the field named by Names.IdFieldName, are
+                            // collected. The Names.IdFieldName field is resolved against the group's
+                            // own object, not through referenceTo.
+                            if(f.referenceTo != null || f.name.ToLower() == InTheCoolSpotBetweenFuckedUpAndAwesome.Names.IdFieldName)
                             {
                                 mappedLookupIdFields[f.name.ToLower()] = f;
                             }
@@ -68,7 +68,7 @@ namespace SalesforceDLForExcel
                                     // with wrapping still forms one name in the query.
                                     string colValue = el.InnerText.Replace("\n", "").Replace("\t", "").Replace("\r", "");
 
-                                    if (f.name.ToLower() == InTheCoolSpotBetweenFuckedUpAndAwesome.he.ayg)
+                                    if (f.name.ToLower() == InTheCoolSpotBetweenFuckedUpAndAwesome.Names.IdFieldName)
                                     {
                                         if (toRetrieve.ContainsKey(sobjEntry.Key.ToLower()))
                                         {
@@ -112,7 +112,7 @@ namespace SalesforceDLForExcel
                         {
                             for (int rows = 0; rows < dt.Rows.Count; rows++)
                             {
-                                CompleteFieldInfo cfi = (CompleteFieldInfo)dt.ExtendedProperties[InTheCoolSpotBetweenFuckedUpAndAwesome.he.byr];
+                                CompleteFieldInfo cfi = (CompleteFieldInfo)dt.ExtendedProperties[InTheCoolSpotBetweenFuckedUpAndAwesome.Names.NameColumnInfoKey];
                                 // Keys are the lowercased object name plus the lowercased, trimmed
                                 // first column; the second column holds the id. For example,
                                 // object "Account" and name "Acme " give the key "accountacme".
@@ -133,7 +133,7 @@ namespace SalesforceDLForExcel
                                 {
                                     Field f = mappedLookupIdFields[el.LocalName.ToLower()];
                                     
-                                    if (f.name.ToLower() == InTheCoolSpotBetweenFuckedUpAndAwesome.he.ayg)
+                                    if (f.name.ToLower() == InTheCoolSpotBetweenFuckedUpAndAwesome.Names.IdFieldName)
                                     {
                                         // The lookup key is built from the InnerText with newlines
                                         // and tabs stripped and surrounding spaces trimmed, the
@@ -314,8 +314,8 @@ namespace SalesforceDLForExcel
                         // Text with the separator at positions 4 and 7, or a "T" at position 10,
                         // is treated as already in the "yyyy-MM-dd" or "yyyy-MM-ddTHH..." form and
                         // is not converted.
-                        bool alreadyFormatted = currentText.IndexOf(InTheCoolSpotBetweenFuckedUpAndAwesome.he.ayd) == 4 &&
-                                                (currentText.LastIndexOf(InTheCoolSpotBetweenFuckedUpAndAwesome.he.ayd) == 7 ||
+                        bool alreadyFormatted = currentText.IndexOf(InTheCoolSpotBetweenFuckedUpAndAwesome.Names.DateSeparator) == 4 &&
+                                                (currentText.LastIndexOf(InTheCoolSpotBetweenFuckedUpAndAwesome.Names.DateSeparator) == 7 ||
                                                  currentText.LastIndexOf("T") == 10);
                         if (!alreadyFormatted)
                         {
@@ -363,13 +363,13 @@ namespace SalesforceDLForExcel
             switch (dmlType)
             {
                 case ExcelClass.DMLType.Upsert:
-                    Salesforce.RunDMLBulkAPI(InTheCoolSpotBetweenFuckedUpAndAwesome.he.em, objectName, contentArray, Properties.Settings.Default.BatchSizeForInsertBulk, externalIdField);
+                    Salesforce.RunDMLBulkAPI(InTheCoolSpotBetweenFuckedUpAndAwesome.Names.UpsertOperation, objectName, contentArray, Properties.Settings.Default.BatchSizeForInsertBulk, externalIdField);
                     return;
                 case ExcelClass.DMLType.Update:
-                    Salesforce.RunDMLBulkAPI(InTheCoolSpotBetweenFuckedUpAndAwesome.he.AB, objectName, contentArray, Properties.Settings.Default.BatchSizeForUpdateBulk, "");
+                    Salesforce.RunDMLBulkAPI(InTheCoolSpotBetweenFuckedUpAndAwesome.Names.UpdateOperation, objectName, contentArray, Properties.Settings.Default.BatchSizeForUpdateBulk, "");
                     return;
                 case ExcelClass.DMLType.Insert:
-                    Salesforce.RunDMLBulkAPI(InTheCoolSpotBetweenFuckedUpAndAwesome.he.yO, objectName, contentArray, Properties.Settings.Default.BatchSizeForInsertBulk, "");
+                    Salesforce.RunDMLBulkAPI(InTheCoolSpotBetweenFuckedUpAndAwesome.Names.InsertOperation, objectName, contentArray, Properties.Settings.Default.BatchSizeForInsertBulk, "");
                     return;
             }
         }
