@@ -40,13 +40,13 @@ namespace SalesforceDLForExcel
                         // Field metadata is read from the table's extended properties, keyed by a
                         // prefix plus the object name plus the mapped field name. Rows with no
                         // stored metadata are skipped.
-                        Field f = (Field)mappedTable.ExtendedProperties[InTheCoolSpotBetweenFuckedUpAndAwesome.he.At + sobjEntry.Key + mappedTable.Rows[j]["FieldName"]];
+                        Field f = (Field)mappedTable.ExtendedProperties[InTheCoolSpotBetweenFuckedUpAndAwesome.Names.FieldInfoKeyPrefix + sobjEntry.Key + mappedTable.Rows[j]["FieldName"]];
                         if(f != null)
                         {
-                            // Only reference fields, and the field named by he.ayg, are collected.
-                            // The he.ayg field is resolved against the group's own object, not
-                            // through referenceTo.
-                            if(f.referenceTo != null || f.name.ToLower() == InTheCoolSpotBetweenFuckedUpAndAwesome.he.ayg)
+                            // Only reference fields, and the field named by Names.IdFieldName, are
+                            // collected. The Names.IdFieldName field is resolved against the group's
+                            // own object, not through referenceTo.
+                            if(f.referenceTo != null || f.name.ToLower() == InTheCoolSpotBetweenFuckedUpAndAwesome.Names.IdFieldName)
                             {
                                 mappedLookupIdFields[f.name.ToLower()] = f;
                             }
@@ -68,7 +68,7 @@ namespace SalesforceDLForExcel
                                     // with wrapping still forms one name in the query.
                                     string colValue = el.InnerText.Replace("\n", "").Replace("\t", "").Replace("\r", "");
 
-                                    if (f.name.ToLower() == InTheCoolSpotBetweenFuckedUpAndAwesome.he.ayg)
+                                    if (f.name.ToLower() == InTheCoolSpotBetweenFuckedUpAndAwesome.Names.IdFieldName)
                                     {
                                         if (toRetrieve.ContainsKey(sobjEntry.Key.ToLower()))
                                         {
@@ -112,7 +112,7 @@ namespace SalesforceDLForExcel
                         {
                             for (int rows = 0; rows < dt.Rows.Count; rows++)
                             {
-                                CompleteFieldInfo cfi = (CompleteFieldInfo)dt.ExtendedProperties[InTheCoolSpotBetweenFuckedUpAndAwesome.he.byr];
+                                CompleteFieldInfo cfi = (CompleteFieldInfo)dt.ExtendedProperties[InTheCoolSpotBetweenFuckedUpAndAwesome.Names.NameColumnInfoKey];
                                 // Keys are the lowercased object name plus the lowercased, trimmed
                                 // first column; the second column holds the id. For example,
                                 // object "Account" and name "Acme " give the key "accountacme".
@@ -133,7 +133,7 @@ namespace SalesforceDLForExcel
                                 {
                                     Field f = mappedLookupIdFields[el.LocalName.ToLower()];
                                     
-                                    if (f.name.ToLower() == InTheCoolSpotBetweenFuckedUpAndAwesome.he.ayg)
+                                    if (f.name.ToLower() == InTheCoolSpotBetweenFuckedUpAndAwesome.Names.IdFieldName)
                                     {
                                         // The lookup key is built from the InnerText with newlines
                                         // and tabs stripped and surrounding spaces trimmed, the
@@ -257,7 +257,7 @@ namespace SalesforceDLForExcel
 
             int firstRow = skipTimeConversion ? 0 : 1;
 
-            string externalIdField = (string)Invoke(new Func<string>(GetSelectedOperation));
+            string externalIdField = (string)Invoke(new Func<string>(GetSelectedExternalIdColumn));
 
             // The loop runs to GetLength(0) inclusive, which is the last index of a 1-based array.
             // In 0-based mode that extra index is skipped by the check below.
@@ -274,7 +274,7 @@ namespace SalesforceDLForExcel
                     // In upsert mode a field written as "a/b/c" is sent as a relationship column
                     // "a__r.c". Empty cells are sent as empty values, so every row keeps the
                     // header's columns.
-                    if (wwDpVma0Uq == ExcelClass.DMLType.Upsert && mappedTable.Rows[j]["FieldName"].ToString().Contains('/'))
+                    if (dmlType == ExcelClass.DMLType.Upsert && mappedTable.Rows[j]["FieldName"].ToString().Contains('/'))
                     {
                         string relationValue = valuesFromExcel[i, actualj] == null ? "" : valuesFromExcel[i, actualj].ToString();
 
@@ -289,7 +289,7 @@ namespace SalesforceDLForExcel
 
                     // Replaces the external id name with the mapped field name whose seventh
                     // column matches. This has to happen before the value is added to the row.
-                    if (wwDpVma0Uq == ExcelClass.DMLType.Upsert && mappedTable.Rows[j][6].ToString() == externalIdField)
+                    if (dmlType == ExcelClass.DMLType.Upsert && mappedTable.Rows[j][6].ToString() == externalIdField)
                         externalIdField = mappedTable.Rows[j]["FieldName"].ToString();
 
                     string fieldName = mappedTable.Rows[j]["FieldName"].ToString();
@@ -299,7 +299,7 @@ namespace SalesforceDLForExcel
                         continue;
 
                     //since we do not send ID to SF on insert
-                    if (wwDpVma0Uq != ExcelClass.DMLType.Update && fieldName.ToLower() == "id")
+                    if (dmlType != ExcelClass.DMLType.Update && fieldName.ToLower() == "id")
                         continue;
 
                     XmlDocument fieldNameCheck = new XmlDocument();
@@ -314,8 +314,8 @@ namespace SalesforceDLForExcel
                         // Text with the separator at positions 4 and 7, or a "T" at position 10,
                         // is treated as already in the "yyyy-MM-dd" or "yyyy-MM-ddTHH..." form and
                         // is not converted.
-                        bool alreadyFormatted = currentText.IndexOf(InTheCoolSpotBetweenFuckedUpAndAwesome.he.ayd) == 4 &&
-                                                (currentText.LastIndexOf(InTheCoolSpotBetweenFuckedUpAndAwesome.he.ayd) == 7 ||
+                        bool alreadyFormatted = currentText.IndexOf(InTheCoolSpotBetweenFuckedUpAndAwesome.Names.DateSeparator) == 4 &&
+                                                (currentText.LastIndexOf(InTheCoolSpotBetweenFuckedUpAndAwesome.Names.DateSeparator) == 7 ||
                                                  currentText.LastIndexOf("T") == 10);
                         if (!alreadyFormatted)
                         {
@@ -360,16 +360,16 @@ namespace SalesforceDLForExcel
                     contentArray[row + 1, col] = finalisedRows[row][col];
             }
 
-            switch (wwDpVma0Uq)
+            switch (dmlType)
             {
                 case ExcelClass.DMLType.Upsert:
-                    Salesforce.RunDMLBulkAPI(InTheCoolSpotBetweenFuckedUpAndAwesome.he.em, objectName, contentArray, Properties.Settings.Default.BatchSizeForInsertBulk, externalIdField);
+                    Salesforce.RunDMLBulkAPI(InTheCoolSpotBetweenFuckedUpAndAwesome.Names.UpsertOperation, objectName, contentArray, Properties.Settings.Default.BatchSizeForInsertBulk, externalIdField);
                     return;
                 case ExcelClass.DMLType.Update:
-                    Salesforce.RunDMLBulkAPI(InTheCoolSpotBetweenFuckedUpAndAwesome.he.AB, objectName, contentArray, Properties.Settings.Default.BatchSizeForUpdateBulk, "");
+                    Salesforce.RunDMLBulkAPI(InTheCoolSpotBetweenFuckedUpAndAwesome.Names.UpdateOperation, objectName, contentArray, Properties.Settings.Default.BatchSizeForUpdateBulk, "");
                     return;
                 case ExcelClass.DMLType.Insert:
-                    Salesforce.RunDMLBulkAPI(InTheCoolSpotBetweenFuckedUpAndAwesome.he.yO, objectName, contentArray, Properties.Settings.Default.BatchSizeForInsertBulk, "");
+                    Salesforce.RunDMLBulkAPI(InTheCoolSpotBetweenFuckedUpAndAwesome.Names.InsertOperation, objectName, contentArray, Properties.Settings.Default.BatchSizeForInsertBulk, "");
                     return;
             }
         }
@@ -384,7 +384,7 @@ namespace SalesforceDLForExcel
             }
             else
             {
-                return ((DescribeGlobalSObjectResult)Dv4pxXwBl2.SelectedItem).name;
+                return ((DescribeGlobalSObjectResult)objectsListBox.SelectedItem).name;
             }
         }
 
@@ -394,8 +394,8 @@ namespace SalesforceDLForExcel
         /// </summary>
         private void PopulateStatusResults(object resu, int count)
         {
-            N3FpuTygrI = count;
-            if (wwDpVma0Uq == ExcelClass.DMLType.Insert || wwDpVma0Uq == ExcelClass.DMLType.Update)
+            batchCount = count;
+            if (dmlType == ExcelClass.DMLType.Insert || dmlType == ExcelClass.DMLType.Update)
             {
                 List<SaveResult> saveResults = (List<SaveResult>)resu;
                 if (saveResults == null)
@@ -403,7 +403,7 @@ namespace SalesforceDLForExcel
                 PopulateStatusResults(saveResults);
                 return;
             }
-            if (wwDpVma0Uq == ExcelClass.DMLType.Upsert)
+            if (dmlType == ExcelClass.DMLType.Upsert)
             {
                 List<UpsertResult> upsertResults = (List<UpsertResult>)resu;
                 if (upsertResults == null)
@@ -415,7 +415,7 @@ namespace SalesforceDLForExcel
 
         private void PopulateStatusResults(object res)
         {
-            Salesforce.PopulateErrors(res, wwDpVma0Uq, N3FpuTygrI);
+            Salesforce.PopulateErrors(res, dmlType, batchCount);
 
             if (!Properties.Settings.Default.KeepOperationsLog)
                 return;
@@ -426,9 +426,9 @@ namespace SalesforceDLForExcel
             Excel.Worksheet sheet = (Excel.Worksheet)Globals.ThisAddIn.Application.ActiveSheet;
             string objectName = GetSelectedObject();
 
-            if (wwDpVma0Uq == ExcelClass.DMLType.Insert)
+            if (dmlType == ExcelClass.DMLType.Insert)
                 lts.LogRange(lts.CreateResultsArray(objectName, (List<SaveResult>)res, true));
-            else if (wwDpVma0Uq == ExcelClass.DMLType.Update)
+            else if (dmlType == ExcelClass.DMLType.Update)
                 lts.LogRange(lts.CreateResultsArray(objectName, (List<SaveResult>)res, false));
             else
                 lts.LogRange(lts.CreateResultsArray(objectName, (List<UpsertResult>)res));

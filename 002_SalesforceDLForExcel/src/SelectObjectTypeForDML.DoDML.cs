@@ -31,7 +31,7 @@ namespace SalesforceDLForExcel
             string externalIdFieldName = "";
             // The combo box is read through Invoke because this method may run off the UI thread;
             // touching the control directly from a worker thread would throw.
-            string extid_mapping = oW7pKLOw02.GetMapping((string)this.Invoke(new Func<string>(() => { return r3pp8iVG9I.Text; })));
+            string extid_mapping = employeeDocumentProperty.GetMapping((string)this.Invoke(new Func<string>(() => { return comboBox1.Text; })));
             if (extid_mapping != null)
             {
                 // A mapping of the form "a:b" yields "b" as the external id field, a single token
@@ -66,7 +66,7 @@ namespace SalesforceDLForExcel
             }
 
             string dmlVerb = "";
-            switch (wwDpVma0Uq)
+            switch (dmlType)
             {
                 case ExcelClass.DMLType.Insert:
                     dmlVerb = "inserted";
@@ -94,7 +94,7 @@ namespace SalesforceDLForExcel
 
             // With the bulk option, batching, progress and results are left to DoBulkDML, and
             // nothing below runs.
-            if (krGyMnXtRT.Checked)
+            if (checkBox3.Checked)
             {
                 bool filtered = activeSheet.FilterMode;
                 PrepareContentForBulkAPI(mappingTable, data, filtered);
@@ -105,7 +105,7 @@ namespace SalesforceDLForExcel
             // 200 stays in use only for a DML type the switch does not list. Upsert shares the
             // insert batch size.
             int maxRows = 200;
-            switch (wwDpVma0Uq)
+            switch (dmlType)
             {
                 case ExcelClass.DMLType.Insert:
                     maxRows = Settings.Default.BatchSizeForInsert;
@@ -161,13 +161,13 @@ namespace SalesforceDLForExcel
                     try
                     {
                         Dictionary<string, sObject> sobjects;
-                        if (wwDpVma0Uq == ExcelClass.DMLType.Update)
+                        if (dmlType == ExcelClass.DMLType.Update)
                         {
                             sobjects = ExcelClass.CreateSobjectsForUpdate(mappingTable, filtered_row, objectType);
                         }
                         else
                         {
-                            sObject sfo = ExcelClass.CreateSobject(mappingTable, filtered_row, wwDpVma0Uq, objectType, externalIdFieldName);
+                            sObject sfo = ExcelClass.CreateSobject(mappingTable, filtered_row, dmlType, objectType, externalIdFieldName);
                             sobjects = new Dictionary<string, sObject>();
                             // Non-update types make one record per row, keyed by its type, so
                             // insert and upsert below can index by objectType.
@@ -213,11 +213,11 @@ namespace SalesforceDLForExcel
                 string err = null;
                 int processed = 0;
 
-                switch (wwDpVma0Uq)
+                switch (dmlType)
                 {
                     #region update
                     case ExcelClass.DMLType.Update:
-                        List<SaveResult[]> sra = Salesforce.UpdateDataMultiObject(sfo_array, Ip6pzVfOIj.Checked, i2GpHXohol.Text, out err);
+                        List<SaveResult[]> sra = Salesforce.UpdateDataMultiObject(sfo_array, checkBox2.Checked, textBox1.Text, out err);
                         if (sra == null)
                         {
                             // no results at all - perhaps due to general connectivity/configuration error
@@ -234,7 +234,7 @@ namespace SalesforceDLForExcel
 
                     #region insert
                     case ExcelClass.DMLType.Insert:
-                        SaveResult[] isr = Salesforce.InsertData(sfo_array[objectType], Ip6pzVfOIj.Checked, i2GpHXohol.Text, out err);
+                        SaveResult[] isr = Salesforce.InsertData(sfo_array[objectType], checkBox2.Checked, textBox1.Text, out err);
                         if (isr == null)
                         {
                             // no results at all - perhaps due to general connectivity/configuration error
@@ -248,7 +248,7 @@ namespace SalesforceDLForExcel
 
                     #region upsert
                     case ExcelClass.DMLType.Upsert:
-                        UpsertResult[] ua = Salesforce.UpsertData(externalIdFieldName, sfo_array[objectType], Ip6pzVfOIj.Checked, i2GpHXohol.Text, out err);
+                        UpsertResult[] ua = Salesforce.UpsertData(externalIdFieldName, sfo_array[objectType], checkBox2.Checked, textBox1.Text, out err);
                         if (ua == null)
                         {
                             // no results at all - perhaps due to general connectivity/configuration error
@@ -283,7 +283,7 @@ namespace SalesforceDLForExcel
             }
 
             // at this point all rows have been processed and completed results are available
-            if (wwDpVma0Uq == ExcelClass.DMLType.Upsert)
+            if (dmlType == ExcelClass.DMLType.Upsert)
                 PopulateStatusResults(upsert_results, l.Count);
             else
                 PopulateStatusResults(results, l.Count);
