@@ -56,13 +56,13 @@ namespace Enterprise.Tests
 
             FormDriver.Click("splitButtonQuery");
             Get_SOQL form = Application.OpenForms.OfType<Get_SOQL>().Single();
-            ComboBox objects = FormDriver.Field<ComboBox>(form, "AMjGmhfTFQ");
+            ComboBox objects = FormDriver.Field<ComboBox>(form, "comboBoxObject");
             FormDriver.Until(() => objects.Items.Count > 0);
             objects.SelectedItem = objects.Items.Cast<DescribeGlobalSObjectResult>().Single(o => o.name == "Account");
-            ListBoxCorrectlyReactingToKeys fields = FormDriver.Field<ListBoxCorrectlyReactingToKeys>(form, "I7wGQB1shY");
+            ListBoxCorrectlyReactingToKeys fields = FormDriver.Field<ListBoxCorrectlyReactingToKeys>(form, "listBoxFields");
             FormDriver.Until(() => fields.Items.Count > 0);
             // The field filter ignores case.
-            TextBox filter = FormDriver.Field<TextBox>(form, "oMqG9Uwq4C");
+            TextBox filter = FormDriver.Field<TextBox>(form, "textBoxSearch");
             filter.Text = "INDUS";
             Assert.Equal(new[] { "Industry" }, fields.Items.Cast<Field>().Select(f => f.name));
             filter.Text = "";
@@ -72,12 +72,12 @@ namespace Enterprise.Tests
                 fields.lastSelectedItemIndex = fields.Items.Cast<Field>().ToList().FindIndex(f => f.name == name);
                 fields.SetSelected(fields.lastSelectedItemIndex, true);
             }
-            string query = FormDriver.Field<ScintillaNET.Scintilla>(form, "lvgGIlvitU").Text;
+            string query = FormDriver.Field<ScintillaNET.Scintilla>(form, "queryEditor").Text;
             Assert.StartsWith("Select Name,Industry FROM Account", query);
 
             Assert.Empty(FormDriver.Shown(() =>
             {
-                FormDriver.Field<Button>(form, "M2ZGvvQb8i").PerformClick();
+                FormDriver.Field<Button>(form, "buttonRun").PerformClick();
                 FormDriver.Until(() => form.IsDisposed);
             }));
             object[,] cells = (object[,])sheet.UsedRange.Value;
@@ -182,8 +182,8 @@ namespace Enterprise.Tests
             NewSheet();
             FormDriver.Click("splitButtonQuery");
             Get_SOQL form = Application.OpenForms.OfType<Get_SOQL>().Single();
-            ScintillaNET.Scintilla editor = FormDriver.Field<ScintillaNET.Scintilla>(form, "lvgGIlvitU");
-            Button save = FormDriver.Field<Button>(form, "yfSGTv63eX");
+            ScintillaNET.Scintilla editor = FormDriver.Field<ScintillaNET.Scintilla>(form, "queryEditor");
+            Button save = FormDriver.Field<Button>(form, "buttonSave");
             FormDriver.Until(() => save.Enabled);
             const string query = "SELECT Id, Name FROM Lead WHERE Status = 'Open'";
             editor.Text = query;
@@ -197,7 +197,7 @@ namespace Enterprise.Tests
                 Assert.Equal(query, SavedQueries()["Open leads"]);
 
                 editor.Text = "SELECT Id FROM Account";
-                FormDriver.Run<LoadFromDictionary>(() => FormDriver.Field<Button>(form, "JQbG0fJCOp").PerformClick(), dialog =>
+                FormDriver.Run<LoadFromDictionary>(() => FormDriver.Field<Button>(form, "buttonLoad").PerformClick(), dialog =>
                 {
                     ListBox list = FormDriver.Field<ListBox>(dialog, "listBox1");
                     list.SelectedItem = list.Items.Cast<KeyValuePair<string, object>>().Single(p => p.Key == "Open leads");

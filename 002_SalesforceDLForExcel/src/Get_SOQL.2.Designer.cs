@@ -17,48 +17,48 @@ namespace SalesforceDLForExcel
             var checkBoxProperties = new PresentationControls.CheckBoxProperties();
             var componentResourceManager = new ComponentResourceManager(typeof(Get_SOQL));
             this.jrLGEQqHw7 = new TextBox();
-            this.M2ZGvvQb8i = new Button();
+            this.buttonRun = new Button();
             this.cancelBtn = new Button();
             this.fZeGqL18qO = new PresentationControls.CheckBoxComboBox();
-            this.rcCGaV1ac8 = new ComboBox();
+            this.comboBoxFilterValue = new ComboBox();
             this.label1 = new Label();
             this.label7 = new Label();
             this.label6 = new Label();
-            this.AMjGmhfTFQ = new ComboBox();
-            this.wbsGnSj56F = new ComboBox();
-            this.fmDGiSX1Aj = new ComboBox();
-            this.njsGCChpIP = new DateTimePicker();
-            this.HdNG4L4yUu = new TextBox();
-            this.zfCGGo7ys1 = new Button();
+            this.comboBoxObject = new ComboBox();
+            this.comboBoxFilterField = new ComboBox();
+            this.comboBoxOperator = new ComboBox();
+            this.dateTimePickerFilter = new DateTimePicker();
+            this.textBoxFilterValue = new TextBox();
+            this.buttonCancel = new Button();
             this.lKMGhYwHee = new CheckBox();
             this.Use_Api_Names = new CheckBox();
             this.toolTip = new ToolTip(this.components);
-            this.yfSGTv63eX = new Button();
+            this.buttonSave = new Button();
             this.CR9GfevIQC = new Button();
             this.wBAGs4D7t9 = new Button();
-            this.JQbG0fJCOp = new Button();
+            this.buttonLoad = new Button();
             this.GHaGySx4sa = new Button();
             this.ct3GZmG93W = new Button();
             this.playButton = new Button();
             this.limitToNFromFrom = new CheckBox();
             this.execSqlReadControlsButton = new Button();
             this.ugpGYbJ9QN = new CheckBox();
-            this.lvgGIlvitU = new ScintillaNET.Scintilla();
+            this.queryEditor = new ScintillaNET.Scintilla();
             this.aNYGRRoWha = new TextBox();
             this.O3fG5yEZqm = new Button();
             this.gIPG670cDf = new TextBox();
             this.label11 = new Label();
             this.chkRefreshLargeOnly = new CheckBox();
             this.statusBar = new StatusStrip();
-            this.g7bGjscpur = new ToolStripProgressBar();
-            this.JA5GlDS0VG = new SpringLabel();
+            this.progressBar = new ToolStripProgressBar();
+            this.statusLabel = new SpringLabel();
             this.splitContainer1 = new SplitContainer();
-            this.oMqG9Uwq4C = new TextBox();
-            this.I7wGQB1shY = new ListBoxCorrectlyReactingToKeys();
-            this.mLmGXwkmhF = new TextBox();
+            this.textBoxSearch = new TextBox();
+            this.listBoxFields = new ListBoxCorrectlyReactingToKeys();
+            this.textBoxStartCell = new TextBox();
             this.label2 = new Label();
             this.geaGU6EBxa = new CheckBox();
-            this.kkhGwReiOs = new CheckBox();
+            this.checkBoxEnforcePicklists = new CheckBox();
             this.buttonHelp = new Button();
             this.statusBar.SuspendLayout();
             ((ISupportInitialize) this.splitContainer1).BeginInit();
@@ -77,14 +77,14 @@ namespace SalesforceDLForExcel
             // 
             // okButton
             // 
-            this.M2ZGvvQb8i.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
-            this.M2ZGvvQb8i.Location = new System.Drawing.Point(808, 371);
-            this.M2ZGvvQb8i.Name = "okButton";
-            this.M2ZGvvQb8i.Size = new System.Drawing.Size(75, 23);
-            this.M2ZGvvQb8i.TabIndex = 4;
-            this.M2ZGvvQb8i.Text = "OK";
-            this.M2ZGvvQb8i.UseVisualStyleBackColor = true;
-            this.M2ZGvvQb8i.Click += new System.EventHandler(this.button3_Click);
+            this.buttonRun.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
+            this.buttonRun.Location = new System.Drawing.Point(808, 371);
+            this.buttonRun.Name = "okButton";
+            this.buttonRun.Size = new System.Drawing.Size(75, 23);
+            this.buttonRun.TabIndex = 4;
+            this.buttonRun.Text = "OK";
+            this.buttonRun.UseVisualStyleBackColor = true;
+            this.buttonRun.Click += new System.EventHandler(this.button3_Click);
             // 
             // cancelBtn
             // 
@@ -117,13 +117,13 @@ namespace SalesforceDLForExcel
             // 
             // templateComboBox
             // 
-            this.rcCGaV1ac8.FormattingEnabled = true;
-            this.rcCGaV1ac8.Location = new System.Drawing.Point(632, 33);
-            this.rcCGaV1ac8.Name = "templateComboBox";
-            this.rcCGaV1ac8.Size = new System.Drawing.Size(167, 21);
-            this.rcCGaV1ac8.TabIndex = 5;
-            this.rcCGaV1ac8.Visible = false;
-            this.rcCGaV1ac8.SelectedIndexChanged +=
+            this.comboBoxFilterValue.FormattingEnabled = true;
+            this.comboBoxFilterValue.Location = new System.Drawing.Point(632, 33);
+            this.comboBoxFilterValue.Name = "templateComboBox";
+            this.comboBoxFilterValue.Size = new System.Drawing.Size(167, 21);
+            this.comboBoxFilterValue.TabIndex = 5;
+            this.comboBoxFilterValue.Visible = false;
+            this.comboBoxFilterValue.SelectedIndexChanged +=
                 new System.EventHandler(this.RefreshQuery_ValueChanged);
             // 
             // label1
@@ -156,66 +156,66 @@ namespace SalesforceDLForExcel
             // 
             // templatesBox
             // 
-            this.AMjGmhfTFQ.FormattingEnabled = true;
-            this.AMjGmhfTFQ.Location = new System.Drawing.Point(6, 32);
-            this.AMjGmhfTFQ.Name = "templatesBox";
-            this.AMjGmhfTFQ.Size = new System.Drawing.Size(241, 21);
-            this.AMjGmhfTFQ.Sorted = true;
-            this.AMjGmhfTFQ.TabIndex = 2;
-            this.AMjGmhfTFQ.SelectedIndexChanged +=
+            this.comboBoxObject.FormattingEnabled = true;
+            this.comboBoxObject.Location = new System.Drawing.Point(6, 32);
+            this.comboBoxObject.Name = "templatesBox";
+            this.comboBoxObject.Size = new System.Drawing.Size(241, 21);
+            this.comboBoxObject.Sorted = true;
+            this.comboBoxObject.TabIndex = 2;
+            this.comboBoxObject.SelectedIndexChanged +=
                 new System.EventHandler(this.cmbObject_SelectedIndexChanged);
             // 
             // soapSobjectsBox
             // 
-            this.wbsGnSj56F.FormattingEnabled = true;
-            this.wbsGnSj56F.Location = new System.Drawing.Point(253, 32);
-            this.wbsGnSj56F.Name = "soapSobjectsBox";
-            this.wbsGnSj56F.Size = new System.Drawing.Size(239, 21);
-            this.wbsGnSj56F.TabIndex = 3;
-            this.wbsGnSj56F.SelectedIndexChanged +=
+            this.comboBoxFilterField.FormattingEnabled = true;
+            this.comboBoxFilterField.Location = new System.Drawing.Point(253, 32);
+            this.comboBoxFilterField.Name = "soapSobjectsBox";
+            this.comboBoxFilterField.Size = new System.Drawing.Size(239, 21);
+            this.comboBoxFilterField.TabIndex = 3;
+            this.comboBoxFilterField.SelectedIndexChanged +=
                 new System.EventHandler(this.comboBoxWhereField_SelectedIndexChanged);
             // 
             // popListDifferenceFormatCode
             // 
-            this.fmDGiSX1Aj.FormattingEnabled = true;
-            this.fmDGiSX1Aj.Location = new System.Drawing.Point(498, 32);
-            this.fmDGiSX1Aj.Name = "popListDifferenceFormatCode";
-            this.fmDGiSX1Aj.Size = new System.Drawing.Size(128, 21);
-            this.fmDGiSX1Aj.TabIndex = 4;
-            this.fmDGiSX1Aj.SelectedIndexChanged +=
+            this.comboBoxOperator.FormattingEnabled = true;
+            this.comboBoxOperator.Location = new System.Drawing.Point(498, 32);
+            this.comboBoxOperator.Name = "popListDifferenceFormatCode";
+            this.comboBoxOperator.Size = new System.Drawing.Size(128, 21);
+            this.comboBoxOperator.TabIndex = 4;
+            this.comboBoxOperator.SelectedIndexChanged +=
                 new System.EventHandler(this.UpdateFieldsSelector);
             // 
             // valueDateTimePicker
             // 
-            this.njsGCChpIP.CustomFormat = "";
-            this.njsGCChpIP.Format = DateTimePickerFormat.Short;
-            this.njsGCChpIP.Location = new System.Drawing.Point(632, 33);
-            this.njsGCChpIP.Name = "valueDateTimePicker";
-            this.njsGCChpIP.Size = new System.Drawing.Size(167, 20);
-            this.njsGCChpIP.TabIndex = 6;
-            this.njsGCChpIP.ValueChanged +=
+            this.dateTimePickerFilter.CustomFormat = "";
+            this.dateTimePickerFilter.Format = DateTimePickerFormat.Short;
+            this.dateTimePickerFilter.Location = new System.Drawing.Point(632, 33);
+            this.dateTimePickerFilter.Name = "valueDateTimePicker";
+            this.dateTimePickerFilter.Size = new System.Drawing.Size(167, 20);
+            this.dateTimePickerFilter.TabIndex = 6;
+            this.dateTimePickerFilter.ValueChanged +=
                 new System.EventHandler(this.RefreshQuery_ValueChanged);
             // 
             // templateNameTextBox
             // 
-            this.HdNG4L4yUu.Location = new System.Drawing.Point(632, 33);
-            this.HdNG4L4yUu.Name = "templateNameTextBox";
-            this.HdNG4L4yUu.Size = new System.Drawing.Size(167, 20);
-            this.HdNG4L4yUu.TabIndex = 8;
-            this.HdNG4L4yUu.Visible = false;
-            this.HdNG4L4yUu.TextChanged += new System.EventHandler(this.RefreshQuery_TextChanged);
+            this.textBoxFilterValue.Location = new System.Drawing.Point(632, 33);
+            this.textBoxFilterValue.Name = "templateNameTextBox";
+            this.textBoxFilterValue.Size = new System.Drawing.Size(167, 20);
+            this.textBoxFilterValue.TabIndex = 8;
+            this.textBoxFilterValue.Visible = false;
+            this.textBoxFilterValue.TextChanged += new System.EventHandler(this.RefreshQuery_TextChanged);
             // 
             // clearSearchableFieldsButton
             // 
-            this.zfCGGo7ys1.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
-            this.zfCGGo7ys1.Location = new System.Drawing.Point(889, 371);
-            this.zfCGGo7ys1.Name = "clearSearchableFieldsButton";
-            this.zfCGGo7ys1.Size = new System.Drawing.Size(75, 23);
-            this.zfCGGo7ys1.TabIndex = 11;
-            this.zfCGGo7ys1.Text = "Cancel";
-            this.zfCGGo7ys1.UseVisualStyleBackColor = true;
-            this.zfCGGo7ys1.Visible = false;
-            this.zfCGGo7ys1.Click += new System.EventHandler(this.CancelRetrieveButton_Click);
+            this.buttonCancel.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
+            this.buttonCancel.Location = new System.Drawing.Point(889, 371);
+            this.buttonCancel.Name = "clearSearchableFieldsButton";
+            this.buttonCancel.Size = new System.Drawing.Size(75, 23);
+            this.buttonCancel.TabIndex = 11;
+            this.buttonCancel.Text = "Cancel";
+            this.buttonCancel.UseVisualStyleBackColor = true;
+            this.buttonCancel.Visible = false;
+            this.buttonCancel.Click += new System.EventHandler(this.CancelRetrieveButton_Click);
             // 
             // labelsCheckBox
             // 
@@ -247,14 +247,14 @@ namespace SalesforceDLForExcel
             // 
             // saveSoqlToListBox
             // 
-            this.yfSGTv63eX.Image = global::SalesforceDLForExcel.Properties.Resources.AddImage;
-            this.yfSGTv63eX.Location = new System.Drawing.Point(125, 55);
-            this.yfSGTv63eX.Name = "saveSoqlToListBox";
-            this.yfSGTv63eX.Size = new System.Drawing.Size(25, 25);
-            this.yfSGTv63eX.TabIndex = 10;
-            this.toolTip.SetToolTip(this.yfSGTv63eX, "Save statement to list");
-            this.yfSGTv63eX.UseVisualStyleBackColor = true;
-            this.yfSGTv63eX.Click += new System.EventHandler(this.SaveQueryButton_Click);
+            this.buttonSave.Image = global::SalesforceDLForExcel.Properties.Resources.AddImage;
+            this.buttonSave.Location = new System.Drawing.Point(125, 55);
+            this.buttonSave.Name = "saveSoqlToListBox";
+            this.buttonSave.Size = new System.Drawing.Size(25, 25);
+            this.buttonSave.TabIndex = 10;
+            this.toolTip.SetToolTip(this.buttonSave, "Save statement to list");
+            this.buttonSave.UseVisualStyleBackColor = true;
+            this.buttonSave.Click += new System.EventHandler(this.SaveQueryButton_Click);
             // 
             // deleteSoqlStatement
             // 
@@ -280,14 +280,14 @@ namespace SalesforceDLForExcel
             // 
             // btn_Play
             // 
-            this.JQbG0fJCOp.Image = global::SalesforceDLForExcel.Properties.Resources.SelectImage;
-            this.JQbG0fJCOp.Location = new System.Drawing.Point(95, 55);
-            this.JQbG0fJCOp.Name = "btn_Play";
-            this.JQbG0fJCOp.Size = new System.Drawing.Size(25, 25);
-            this.JQbG0fJCOp.TabIndex = 9;
-            this.toolTip.SetToolTip(this.JQbG0fJCOp, "Select Statement: With Highlight");
-            this.JQbG0fJCOp.UseVisualStyleBackColor = true;
-            this.JQbG0fJCOp.Click += new System.EventHandler(this.LoadQueryButton_Click);
+            this.buttonLoad.Image = global::SalesforceDLForExcel.Properties.Resources.SelectImage;
+            this.buttonLoad.Location = new System.Drawing.Point(95, 55);
+            this.buttonLoad.Name = "btn_Play";
+            this.buttonLoad.Size = new System.Drawing.Size(25, 25);
+            this.buttonLoad.TabIndex = 9;
+            this.toolTip.SetToolTip(this.buttonLoad, "Select Statement: With Highlight");
+            this.buttonLoad.UseVisualStyleBackColor = true;
+            this.buttonLoad.Click += new System.EventHandler(this.LoadQueryButton_Click);
             // 
             // btn_Clear
             // 
@@ -362,13 +362,13 @@ namespace SalesforceDLForExcel
             // 
             // scintilla1
             // 
-            this.lvgGIlvitU.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
-            this.lvgGIlvitU.Location = new System.Drawing.Point(8, 133);
-            this.lvgGIlvitU.Name = "Scintilla1";
-            this.lvgGIlvitU.Size = new System.Drawing.Size(791, 222);
-            this.lvgGIlvitU.TabIndex = 26;
-            this.lvgGIlvitU.UseTabs = false;
-            this.lvgGIlvitU.Click +=
+            this.queryEditor.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
+            this.queryEditor.Location = new System.Drawing.Point(8, 133);
+            this.queryEditor.Name = "Scintilla1";
+            this.queryEditor.Size = new System.Drawing.Size(791, 222);
+            this.queryEditor.TabIndex = 26;
+            this.queryEditor.UseTabs = false;
+            this.queryEditor.Click +=
                 new System.EventHandler(this.IgnoredEvent);
             // 
             // hiddenTextBox
@@ -421,8 +421,8 @@ namespace SalesforceDLForExcel
             // statusBar
             // 
             this.statusBar.Items.AddRange(new ToolStripItem[] {
-                this.g7bGjscpur,
-                this.JA5GlDS0VG
+                this.progressBar,
+                this.statusLabel
             });
             this.statusBar.Location = new System.Drawing.Point(0, 401);
             this.statusBar.Name = "statusBar";
@@ -432,15 +432,15 @@ namespace SalesforceDLForExcel
             // 
             // progressBar
             // 
-            this.g7bGjscpur.Name = "progressBar";
-            this.g7bGjscpur.Size = new System.Drawing.Size(100, 16);
-            this.g7bGjscpur.Visible = false;
+            this.progressBar.Name = "progressBar";
+            this.progressBar.Size = new System.Drawing.Size(100, 16);
+            this.progressBar.Visible = false;
             // 
             // statusBarLabel
             // 
-            this.JA5GlDS0VG.Name = "statusBarLabel";
-            this.JA5GlDS0VG.Size = new System.Drawing.Size(963, 17);
-            this.JA5GlDS0VG.Spring = true;
+            this.statusLabel.Name = "statusBarLabel";
+            this.statusLabel.Size = new System.Drawing.Size(963, 17);
+            this.statusLabel.Spring = true;
             // 
             // splitContainer1
             // 
@@ -450,37 +450,37 @@ namespace SalesforceDLForExcel
             // 
             // splitContainer1.Panel1
             // 
-            this.splitContainer1.Panel1.Controls.Add(this.oMqG9Uwq4C);
+            this.splitContainer1.Panel1.Controls.Add(this.textBoxSearch);
             this.splitContainer1.Panel1.Controls.Add(this.label1);
-            this.splitContainer1.Panel1.Controls.Add(this.I7wGQB1shY);
+            this.splitContainer1.Panel1.Controls.Add(this.listBoxFields);
             // 
             // splitContainer1.Panel2
             // 
-            this.splitContainer1.Panel2.Controls.Add(this.lvgGIlvitU);
+            this.splitContainer1.Panel2.Controls.Add(this.queryEditor);
             this.splitContainer1.Panel2.Controls.Add(this.label7);
             this.splitContainer1.Panel2.Controls.Add(this.label6);
-            this.splitContainer1.Panel2.Controls.Add(this.AMjGmhfTFQ);
-            this.splitContainer1.Panel2.Controls.Add(this.wbsGnSj56F);
-            this.splitContainer1.Panel2.Controls.Add(this.fmDGiSX1Aj);
+            this.splitContainer1.Panel2.Controls.Add(this.comboBoxObject);
+            this.splitContainer1.Panel2.Controls.Add(this.comboBoxFilterField);
+            this.splitContainer1.Panel2.Controls.Add(this.comboBoxOperator);
             this.splitContainer1.Panel2.Controls.Add(this.lKMGhYwHee);
             this.splitContainer1.Panel2.Controls.Add(this.Use_Api_Names);
             this.splitContainer1.Panel2.Controls.Add(this.ct3GZmG93W);
             this.splitContainer1.Panel2.Controls.Add(this.GHaGySx4sa);
-            this.splitContainer1.Panel2.Controls.Add(this.JQbG0fJCOp);
+            this.splitContainer1.Panel2.Controls.Add(this.buttonLoad);
             this.splitContainer1.Panel2.Controls.Add(this.wBAGs4D7t9);
             this.splitContainer1.Panel2.Controls.Add(this.CR9GfevIQC);
             this.splitContainer1.Panel2.Controls.Add(this.ugpGYbJ9QN);
-            this.splitContainer1.Panel2.Controls.Add(this.yfSGTv63eX);
+            this.splitContainer1.Panel2.Controls.Add(this.buttonSave);
             this.splitContainer1.Panel2.Controls.Add(this.O3fG5yEZqm);
             this.splitContainer1.Panel2.Controls.Add(this.gIPG670cDf);
             this.splitContainer1.Panel2.Controls.Add(this.label11);
             this.splitContainer1.Panel2.Controls.Add(this.playButton);
             this.splitContainer1.Panel2.Controls.Add(this.chkRefreshLargeOnly);
             this.splitContainer1.Panel2.Controls.Add(this.limitToNFromFrom);
-            this.splitContainer1.Panel2.Controls.Add(this.HdNG4L4yUu);
-            this.splitContainer1.Panel2.Controls.Add(this.njsGCChpIP);
+            this.splitContainer1.Panel2.Controls.Add(this.textBoxFilterValue);
+            this.splitContainer1.Panel2.Controls.Add(this.dateTimePickerFilter);
             this.splitContainer1.Panel2.Controls.Add(this.fZeGqL18qO);
-            this.splitContainer1.Panel2.Controls.Add(this.rcCGaV1ac8);
+            this.splitContainer1.Panel2.Controls.Add(this.comboBoxFilterValue);
             this.splitContainer1.Panel2.Controls.Add(this.jrLGEQqHw7);
             this.splitContainer1.Size = new System.Drawing.Size(976, 362);
             this.splitContainer1.SplitterDistance = 168;
@@ -488,34 +488,34 @@ namespace SalesforceDLForExcel
             // 
             // soapSobjectsFilter
             // 
-            this.oMqG9Uwq4C.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
-            this.oMqG9Uwq4C.Location = new System.Drawing.Point(6, 33);
-            this.oMqG9Uwq4C.Name = "soapSobjectsFilter";
-            this.oMqG9Uwq4C.Size = new System.Drawing.Size(161, 20);
-            this.oMqG9Uwq4C.TabIndex = 27;
-            this.oMqG9Uwq4C.TextChanged += new System.EventHandler(this.comboBox1_SelectedIndexChanged);
+            this.textBoxSearch.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
+            this.textBoxSearch.Location = new System.Drawing.Point(6, 33);
+            this.textBoxSearch.Name = "soapSobjectsFilter";
+            this.textBoxSearch.Size = new System.Drawing.Size(161, 20);
+            this.textBoxSearch.TabIndex = 27;
+            this.textBoxSearch.TextChanged += new System.EventHandler(this.comboBox1_SelectedIndexChanged);
             // 
             // soapSobjectsList
             // 
-            this.I7wGQB1shY.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
-            this.I7wGQB1shY.FormattingEnabled = true;
-            this.I7wGQB1shY.Location = new System.Drawing.Point(6, 55);
-            this.I7wGQB1shY.Name = "soapSobjectsList";
-            this.I7wGQB1shY.SelectionMode = SelectionMode.MultiSimple;
-            this.I7wGQB1shY.Size = new System.Drawing.Size(161, 303);
-            this.I7wGQB1shY.TabIndex = 26;
-            this.I7wGQB1shY.TimerRunning = false;
-            this.I7wGQB1shY.SelectedIndexChanged +=
+            this.listBoxFields.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
+            this.listBoxFields.FormattingEnabled = true;
+            this.listBoxFields.Location = new System.Drawing.Point(6, 55);
+            this.listBoxFields.Name = "soapSobjectsList";
+            this.listBoxFields.SelectionMode = SelectionMode.MultiSimple;
+            this.listBoxFields.Size = new System.Drawing.Size(161, 303);
+            this.listBoxFields.TabIndex = 26;
+            this.listBoxFields.TimerRunning = false;
+            this.listBoxFields.SelectedIndexChanged +=
                 new System.EventHandler(this.lstFields_SelectedIndexChanged);
             // 
             // textBox1
             // 
-            this.mLmGXwkmhF.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
-            this.mLmGXwkmhF.Location = new System.Drawing.Point(70, 373);
-            this.mLmGXwkmhF.Name = "textBox1";
-            this.mLmGXwkmhF.Size = new System.Drawing.Size(69, 20);
-            this.mLmGXwkmhF.TabIndex = 28;
-            this.mLmGXwkmhF.TextChanged += new System.EventHandler(this.IgnoredEvent);
+            this.textBoxStartCell.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
+            this.textBoxStartCell.Location = new System.Drawing.Point(70, 373);
+            this.textBoxStartCell.Name = "textBox1";
+            this.textBoxStartCell.Size = new System.Drawing.Size(69, 20);
+            this.textBoxStartCell.TabIndex = 28;
+            this.textBoxStartCell.TextChanged += new System.EventHandler(this.IgnoredEvent);
             // 
             // label2
             // 
@@ -541,14 +541,14 @@ namespace SalesforceDLForExcel
             // 
             // kkhGwReiOs
             // 
-            this.kkhGwReiOs.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
-            this.kkhGwReiOs.AutoSize = true;
-            this.kkhGwReiOs.Location = new System.Drawing.Point(240, 375);
-            this.kkhGwReiOs.Name = "kkhGwReiOs";
-            this.kkhGwReiOs.Size = new System.Drawing.Size(107, 17);
-            this.kkhGwReiOs.TabIndex = 32;
-            this.kkhGwReiOs.Text = "Enforce picklists";
-            this.kkhGwReiOs.UseVisualStyleBackColor = true;
+            this.checkBoxEnforcePicklists.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
+            this.checkBoxEnforcePicklists.AutoSize = true;
+            this.checkBoxEnforcePicklists.Location = new System.Drawing.Point(240, 375);
+            this.checkBoxEnforcePicklists.Name = "kkhGwReiOs";
+            this.checkBoxEnforcePicklists.Size = new System.Drawing.Size(107, 17);
+            this.checkBoxEnforcePicklists.TabIndex = 32;
+            this.checkBoxEnforcePicklists.Text = "Enforce picklists";
+            this.checkBoxEnforcePicklists.UseVisualStyleBackColor = true;
             // 
             // buttonHelp
             // 
@@ -567,17 +567,17 @@ namespace SalesforceDLForExcel
             this.AutoScaleMode = AutoScaleMode.Font;
             this.CancelButton = this.cancelBtn;
             this.ClientSize = new System.Drawing.Size(978, 423);
-            this.Controls.Add(this.zfCGGo7ys1);
+            this.Controls.Add(this.buttonCancel);
             this.Controls.Add(this.execSqlReadControlsButton);
             this.Controls.Add(this.splitContainer1);
             this.Controls.Add(this.statusBar);
             this.Controls.Add(this.cancelBtn);
-            this.Controls.Add(this.M2ZGvvQb8i);
+            this.Controls.Add(this.buttonRun);
             this.Controls.Add(this.aNYGRRoWha);
             this.Controls.Add(this.label2);
-            this.Controls.Add(this.mLmGXwkmhF);
+            this.Controls.Add(this.textBoxStartCell);
             this.Controls.Add(this.geaGU6EBxa);
-            this.Controls.Add(this.kkhGwReiOs);
+            this.Controls.Add(this.checkBoxEnforcePicklists);
             this.Controls.Add(this.buttonHelp);
             this.DataBindings.Add(new System.Windows.Forms.Binding("Location", global::SalesforceDLForExcel.Properties.Settings.Default, "GetDataDlgLocation", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.Icon = System.Drawing.SystemIcons.Application;

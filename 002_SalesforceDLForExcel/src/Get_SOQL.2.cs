@@ -26,18 +26,18 @@ namespace SalesforceDLForExcel
 			string objName = docProps.GetObjectName();
 			foreach (DescribeGlobalSObjectResult sObject in Object.sobjects)
 			{
-				AMjGmhfTFQ.Items.Add(sObject);
+				comboBoxObject.Items.Add(sObject);
 				if (sObject.name == objName)
 					itemToSelect = sObject;
 			}
 
 			if (lKMGhYwHee.Checked)
 			{
-				AMjGmhfTFQ.DisplayMember = I7wGQB1shY.DisplayMember = wbsGnSj56F.DisplayMember = "label";
+				comboBoxObject.DisplayMember = listBoxFields.DisplayMember = comboBoxFilterField.DisplayMember = "label";
 			}
 			else
 			{
-				AMjGmhfTFQ.DisplayMember = I7wGQB1shY.DisplayMember = wbsGnSj56F.DisplayMember = "name";
+				comboBoxObject.DisplayMember = listBoxFields.DisplayMember = comboBoxFilterField.DisplayMember = "name";
 			}
 
 			// No record type matches the name stored in the document properties, so nothing is
@@ -50,7 +50,7 @@ namespace SalesforceDLForExcel
 				// Set before selecting so the field callback does not overwrite the kept query
 				// text with a generated one.
 				DoNotRefreshQuery = true;
-				AMjGmhfTFQ.SelectedItem = itemToSelect;
+				comboBoxObject.SelectedItem = itemToSelect;
 
 				// The one-second one-shot timer defers OnRefreshTimerElapsed until after the
 				// selection change starts its field retrieval; AutoReset false makes it fire once
@@ -64,7 +64,7 @@ namespace SalesforceDLForExcel
 			{
 				Action method = delegate
 				{
-					AMjGmhfTFQ.SelectedItem = itemToSelect;
+					comboBoxObject.SelectedItem = itemToSelect;
 				};
 				// Selecting through Invoke raises the selection-changed handler on the UI thread,
 				// which starts field retrieval.
@@ -75,9 +75,9 @@ namespace SalesforceDLForExcel
 		[MethodImplAttribute(MethodImplOptions.NoInlining)]
 		private void cmbObject_SelectedIndexChanged(object sender, EventArgs e)
         {
-			I7wGQB1shY.ListBoxSelections.Clear();
-			I7wGQB1shY.lastSelectedItemIndex = 0;
-			oMqG9Uwq4C.Text = "";
+			listBoxFields.ListBoxSelections.Clear();
+			listBoxFields.lastSelectedItemIndex = 0;
+			textBoxSearch.Text = "";
 
 			try
             {
@@ -91,7 +91,7 @@ namespace SalesforceDLForExcel
                         Q6LEWMTvlm = false;
                         aXGE8HxPv7 = false;
                     }
-                    DescribeGlobalSObjectResult dgsor = (DescribeGlobalSObjectResult)AMjGmhfTFQ.SelectedItem;
+                    DescribeGlobalSObjectResult dgsor = (DescribeGlobalSObjectResult)comboBoxObject.SelectedItem;
                     DisplayProgress("-------------------Retrieving fields from object " + dgsor.name + "-------------------", "", 0, 100, false, true);
 
                     Func<string, DescribeSObjectResult> GetObjectFields = Salesforce.GetObjectFields;
@@ -104,13 +104,13 @@ namespace SalesforceDLForExcel
                 {
                     aXGE8HxPv7 = false;
                     if (H0YEtQ5yCv == null)
-                        H0YEtQ5yCv = (DescribeGlobalSObjectResult)AMjGmhfTFQ.SelectedItem;
+                        H0YEtQ5yCv = (DescribeGlobalSObjectResult)comboBoxObject.SelectedItem;
 
-                    foreach (DescribeGlobalSObjectResult dgsor in AMjGmhfTFQ.Items)
+                    foreach (DescribeGlobalSObjectResult dgsor in comboBoxObject.Items)
                     {
                         if (dgsor.name == H0YEtQ5yCv.name)
                         {
-                            AMjGmhfTFQ.SelectedItem = dgsor;
+                            comboBoxObject.SelectedItem = dgsor;
                             break;
                         }
                     }
@@ -151,7 +151,7 @@ namespace SalesforceDLForExcel
 
             yhCEzwTLak.Clear();
 
-            fmDGiSX1Aj.Items.Clear();
+            comboBoxOperator.Items.Clear();
 
             Field[] fields = DSOR.fields;
 
@@ -161,9 +161,9 @@ namespace SalesforceDLForExcel
                 yhCEzwTLak.Add(field);
             }
 
-            // wbsGnSj56F is bound to the list before it is sorted; the sort below assigns a new
+            // comboBoxFilterField is bound to the list before it is sorted; the sort below assigns a new
             // list to YWoEDrwfDj, so that control keeps the original order.
-            wbsGnSj56F.DataSource = YWoEDrwfDj;
+            comboBoxFilterField.DataSource = YWoEDrwfDj;
 
             if (lKMGhYwHee.Checked)
             {
@@ -171,27 +171,27 @@ namespace SalesforceDLForExcel
                 // only the display member differs.
                 YWoEDrwfDj = YWoEDrwfDj.OrderBy(x => (x.label == null) ? x.name : x.label).ToList();
                 yhCEzwTLak = new BindingList<Field>(yhCEzwTLak.OrderBy(x => x.label == null ? x.name : x.label).ToList());
-                wbsGnSj56F.DisplayMember = I7wGQB1shY.DisplayMember = "label";
+                comboBoxFilterField.DisplayMember = listBoxFields.DisplayMember = "label";
             }
             else
             {
                 YWoEDrwfDj = YWoEDrwfDj.OrderBy(x => (x.label == null) ? x.name : x.label).ToList();
                 yhCEzwTLak = new BindingList<Field>(yhCEzwTLak.OrderBy(x => x.label == null ? x.name : x.label).ToList());
-                wbsGnSj56F.DisplayMember = I7wGQB1shY.DisplayMember = "name";
+                comboBoxFilterField.DisplayMember = listBoxFields.DisplayMember = "name";
             }
 
-            I7wGQB1shY.DataSource = yhCEzwTLak;
+            listBoxFields.DataSource = yhCEzwTLak;
 
             // The query is regenerated only when auto-generation is checked and a kept query is
             // not being preserved.
             if (ugpGYbJ9QN.Checked && !DoNotRefreshQuery)
-                lvgGIlvitU.Text = BuildQuery().ToString();
+                queryEditor.Text = BuildQuery().ToString();
 
             // The selection is cleared after binding because a newly bound list box selects its
             // first item.
-            I7wGQB1shY.SelectedItem = null;
+            listBoxFields.SelectedItem = null;
 
-            wbsGnSj56F.SelectedItem = null;
+            comboBoxFilterField.SelectedItem = null;
 
             DisplayProgress("-------------------Retrieving fields from object " + DSOR.name + "-------------------", "", 100, 100, true, false);
 		}
@@ -207,31 +207,31 @@ namespace SalesforceDLForExcel
                 }));
                 return;
             }
-            fmDGiSX1Aj.Enabled = !going;
+            comboBoxOperator.Enabled = !going;
             lKMGhYwHee.Enabled = !going;
             Use_Api_Names.Enabled = !going;
             ugpGYbJ9QN.Enabled = !going;
-            AMjGmhfTFQ.Enabled = !going;
-            wbsGnSj56F.Enabled = !going;
-            rcCGaV1ac8.Enabled = !going;
-            I7wGQB1shY.Enabled = !going;
-            M2ZGvvQb8i.Enabled = !going;
-            yfSGTv63eX.Enabled = !going;
-            JQbG0fJCOp.Enabled = !going;
+            comboBoxObject.Enabled = !going;
+            comboBoxFilterField.Enabled = !going;
+            comboBoxFilterValue.Enabled = !going;
+            listBoxFields.Enabled = !going;
+            buttonRun.Enabled = !going;
+            buttonSave.Enabled = !going;
+            buttonLoad.Enabled = !going;
             O3fG5yEZqm.Enabled = !going;
             ct3GZmG93W.Enabled = !going;
             GHaGySx4sa.Enabled = !going;
             wBAGs4D7t9.Enabled = !going;
             CR9GfevIQC.Enabled = !going;
-            njsGCChpIP.Enabled = !going;
-            lvgGIlvitU.Enabled = !going;
+            dateTimePickerFilter.Enabled = !going;
+            queryEditor.Enabled = !going;
             // While running, the normal buttons are hidden and the progress controls are shown;
             // J1oESyrFjr records the running state.
-            HdNG4L4yUu.Visible = !going;
+            textBoxFilterValue.Visible = !going;
             jrLGEQqHw7.Visible = !going;
-            g7bGjscpur.Visible = going;
-            JA5GlDS0VG.Visible = going;
-            zfCGGo7ys1.Visible = going;
+            progressBar.Visible = going;
+            statusLabel.Visible = going;
+            buttonCancel.Visible = going;
             J1oESyrFjr = going;
 		}
 
@@ -243,18 +243,18 @@ namespace SalesforceDLForExcel
                 // Toggles the most recently clicked field in ListBoxSelections: it is removed if
                 // the list box no longer has it selected or if it was already recorded, and added
                 // otherwise.
-                if (!I7wGQB1shY.SelectedItems.Contains((Field)I7wGQB1shY.Items[I7wGQB1shY.lastSelectedItemIndex])
-                    || I7wGQB1shY.ListBoxSelections.Contains((Field)I7wGQB1shY.Items[I7wGQB1shY.lastSelectedItemIndex]))
+                if (!listBoxFields.SelectedItems.Contains((Field)listBoxFields.Items[listBoxFields.lastSelectedItemIndex])
+                    || listBoxFields.ListBoxSelections.Contains((Field)listBoxFields.Items[listBoxFields.lastSelectedItemIndex]))
                 {
-                    I7wGQB1shY.ListBoxSelections.Remove((Field)I7wGQB1shY.Items[I7wGQB1shY.lastSelectedItemIndex]);
+                    listBoxFields.ListBoxSelections.Remove((Field)listBoxFields.Items[listBoxFields.lastSelectedItemIndex]);
                 }
                 else
                 {
-                    I7wGQB1shY.ListBoxSelections.Add((Field)I7wGQB1shY.Items[I7wGQB1shY.lastSelectedItemIndex]);
+                    listBoxFields.ListBoxSelections.Add((Field)listBoxFields.Items[listBoxFields.lastSelectedItemIndex]);
                 }
 
                 if (ugpGYbJ9QN.Checked && !DoNotRefreshQuery)
-                    lvgGIlvitU.Text = BuildQuery().ToString();
+                    queryEditor.Text = BuildQuery().ToString();
             }
         }
 
@@ -263,11 +263,11 @@ namespace SalesforceDLForExcel
         {
 			// When the button reads "Cancel", the query, start cell and picklist setting are kept
 			// and the dialog closes without running a retrieval.
-			if (M2ZGvvQb8i.Text == "Cancel")
+			if (buttonRun.Text == "Cancel")
             {
-                QueryText = lvgGIlvitU.Text;
-                StartCellAddress = mLmGXwkmhF.Text;
-                EnforcePicklists = kkhGwReiOs.Checked;
+                QueryText = queryEditor.Text;
+                StartCellAddress = textBoxStartCell.Text;
+                EnforcePicklists = checkBoxEnforcePicklists.Checked;
                 Close();
                 return;
             }
@@ -280,14 +280,14 @@ namespace SalesforceDLForExcel
                 // Controls are locked before validation, so every early return below has to unlock
                 // them again.
                 ToggleActive(true);
-                if (lvgGIlvitU.Text == null)
+                if (queryEditor.Text == null)
                 {
                     ToggleActive(false);
                     return;
                 }
                 try
                 {
-                    Salesforce.Query.SetWholeQueryString(lvgGIlvitU.Text);
+                    Salesforce.Query.SetWholeQueryString(queryEditor.Text);
                 }
                 catch
                 {

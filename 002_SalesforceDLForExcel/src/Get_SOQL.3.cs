@@ -193,13 +193,13 @@ namespace SalesforceDLForExcel
                 return;
             }
             if (indefinite)
-                this.g7bGjscpur.Style = ProgressBarStyle.Marquee;
+                this.progressBar.Style = ProgressBarStyle.Marquee;
             else
-                this.g7bGjscpur.Style = ProgressBarStyle.Continuous;
+                this.progressBar.Style = ProgressBarStyle.Continuous;
             // Values above 100 are skipped because ProgressBar.Value throws outside its range.
             if (!this.pUmEKYeUhZ && nb_progress <= 100)
-                this.g7bGjscpur.Value = nb_progress;
-            this.JA5GlDS0VG.Text = text;
+                this.progressBar.Value = nb_progress;
+            this.statusLabel.Text = text;
         }
 
         /// <summary>
@@ -209,12 +209,12 @@ namespace SalesforceDLForExcel
         /// </summary>
         private void comboBoxWhereField_SelectedIndexChanged(object sender, EventArgs e)
         {
-            Field field = (Field)this.wbsGnSj56F.SelectedItem;
-            this.fmDGiSX1Aj.Items.Clear();
-            this.rcCGaV1ac8.Items.Clear();
+            Field field = (Field)this.comboBoxFilterField.SelectedItem;
+            this.comboBoxOperator.Items.Clear();
+            this.comboBoxFilterValue.Items.Clear();
             this.fZeGqL18qO.Clear();
-            this.fmDGiSX1Aj.Text = (string)null;
-            this.rcCGaV1ac8.Text = (string)null;
+            this.comboBoxOperator.Text = (string)null;
+            this.comboBoxFilterValue.Text = (string)null;
             if (field != null)
             {
                 switch (field.type)
@@ -225,84 +225,84 @@ namespace SalesforceDLForExcel
                     case fieldType.@int:
                     case fieldType.@double:
                     case fieldType.percent:
-                        this.rcCGaV1ac8.Visible = false;
-                        this.njsGCChpIP.Visible = false;
+                        this.comboBoxFilterValue.Visible = false;
+                        this.dateTimePickerFilter.Visible = false;
                         ((Control)this.fZeGqL18qO).Visible = false;
-                        this.HdNG4L4yUu.Visible = false;
+                        this.textBoxFilterValue.Visible = false;
                         this.jrLGEQqHw7.Visible = true;
-                        this.fmDGiSX1Aj.Items.Add((object)"=");
-                        this.fmDGiSX1Aj.Items.Add((object)"!=");
-                        this.fmDGiSX1Aj.Items.Add((object)"<");
-                        this.fmDGiSX1Aj.Items.Add((object)"<=");
-                        this.fmDGiSX1Aj.Items.Add((object)">");
-                        this.fmDGiSX1Aj.Items.Add((object)">=");
-                        this.fmDGiSX1Aj.Items.Add((object)"like");
-                        this.fmDGiSX1Aj.Items.Add((object)"operator_8");
-                        this.fmDGiSX1Aj.Items.Add((object)"operator_9");
-                        this.fmDGiSX1Aj.Items.Add((object)"in");
-                        this.fmDGiSX1Aj.Items.Add((object)"not in");
+                        this.comboBoxOperator.Items.Add((object)"=");
+                        this.comboBoxOperator.Items.Add((object)"!=");
+                        this.comboBoxOperator.Items.Add((object)"<");
+                        this.comboBoxOperator.Items.Add((object)"<=");
+                        this.comboBoxOperator.Items.Add((object)">");
+                        this.comboBoxOperator.Items.Add((object)">=");
+                        this.comboBoxOperator.Items.Add((object)"like");
+                        this.comboBoxOperator.Items.Add((object)"operator_8");
+                        this.comboBoxOperator.Items.Add((object)"operator_9");
+                        this.comboBoxOperator.Items.Add((object)"in");
+                        this.comboBoxOperator.Items.Add((object)"not in");
                         break;
                     // Booleans allow only equality, and their value is picked from a fixed
                     // TRUE/FALSE list.
                     case fieldType.boolean:
-                        this.rcCGaV1ac8.Visible = true;
-                        this.njsGCChpIP.Visible = false;
+                        this.comboBoxFilterValue.Visible = true;
+                        this.dateTimePickerFilter.Visible = false;
                         ((Control)this.fZeGqL18qO).Visible = false;
-                        this.HdNG4L4yUu.Visible = false;
+                        this.textBoxFilterValue.Visible = false;
                         this.jrLGEQqHw7.Visible = false;
-                        this.rcCGaV1ac8.Items.Add((object)"TRUE");
-                        this.rcCGaV1ac8.Items.Add((object)"FALSE");
-                        this.fmDGiSX1Aj.Items.Add((object)"=");
-                        this.fmDGiSX1Aj.Items.Add((object)"!=");
+                        this.comboBoxFilterValue.Items.Add((object)"TRUE");
+                        this.comboBoxFilterValue.Items.Add((object)"FALSE");
+                        this.comboBoxOperator.Items.Add((object)"=");
+                        this.comboBoxOperator.Items.Add((object)"!=");
                         break;
                     // The picklist and multipicklist cases change only the operator list, so the
                     // input visibility left by the previous field stays as it was.
                     case fieldType.picklist:
-                        this.fmDGiSX1Aj.Items.Add((object)"=");
-                        this.fmDGiSX1Aj.Items.Add((object)"!=");
-                        this.fmDGiSX1Aj.Items.Add((object)"in");
-                        this.fmDGiSX1Aj.Items.Add((object)"not in");
+                        this.comboBoxOperator.Items.Add((object)"=");
+                        this.comboBoxOperator.Items.Add((object)"!=");
+                        this.comboBoxOperator.Items.Add((object)"in");
+                        this.comboBoxOperator.Items.Add((object)"not in");
                         break;
                     case fieldType.multipicklist:
-                        this.fmDGiSX1Aj.Items.Add((object)"=");
-                        this.fmDGiSX1Aj.Items.Add((object)"!=");
+                        this.comboBoxOperator.Items.Add((object)"=");
+                        this.comboBoxOperator.Items.Add((object)"!=");
                         // Multi-select picklists use includes/excludes rather than in/not in.
-                        this.fmDGiSX1Aj.Items.Add((object)"includes");
-                        this.fmDGiSX1Aj.Items.Add((object)"excludes");
+                        this.comboBoxOperator.Items.Add((object)"includes");
+                        this.comboBoxOperator.Items.Add((object)"excludes");
                         break;
                     case fieldType.datetime:
                     case fieldType.date:
-                        this.rcCGaV1ac8.Visible = false;
+                        this.comboBoxFilterValue.Visible = false;
                         this.ResetWhereValueCheckBoxCombo(false);
                         this.jrLGEQqHw7.Visible = false;
-                        this.njsGCChpIP.Visible = true;
-                        this.HdNG4L4yUu.Visible = false;
-                        this.fmDGiSX1Aj.Items.Add((object)"=");
-                        this.fmDGiSX1Aj.Items.Add((object)"!=");
-                        this.fmDGiSX1Aj.Items.Add((object)"<");
-                        this.fmDGiSX1Aj.Items.Add((object)"<=");
-                        this.fmDGiSX1Aj.Items.Add((object)">");
-                        this.fmDGiSX1Aj.Items.Add((object)">=");
-                        this.fmDGiSX1Aj.Items.Add((object)"in");
-                        this.fmDGiSX1Aj.Items.Add((object)"not in");
+                        this.dateTimePickerFilter.Visible = true;
+                        this.textBoxFilterValue.Visible = false;
+                        this.comboBoxOperator.Items.Add((object)"=");
+                        this.comboBoxOperator.Items.Add((object)"!=");
+                        this.comboBoxOperator.Items.Add((object)"<");
+                        this.comboBoxOperator.Items.Add((object)"<=");
+                        this.comboBoxOperator.Items.Add((object)">");
+                        this.comboBoxOperator.Items.Add((object)">=");
+                        this.comboBoxOperator.Items.Add((object)"in");
+                        this.comboBoxOperator.Items.Add((object)"not in");
                         // Date fields default to today at midnight. Datetime fields keep the
                         // picker's current value.
                         if (field.type == fieldType.date)
-                            this.njsGCChpIP.Value = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, 0, 0, 0);
+                            this.dateTimePickerFilter.Value = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, 0, 0, 0);
                         break;
                     default:
-                        this.rcCGaV1ac8.Visible = false;
+                        this.comboBoxFilterValue.Visible = false;
                         this.jrLGEQqHw7.Visible = false;
-                        this.njsGCChpIP.Visible = false;
-                        this.HdNG4L4yUu.Visible = true;
+                        this.dateTimePickerFilter.Visible = false;
+                        this.textBoxFilterValue.Visible = true;
                         this.ResetWhereValueCheckBoxCombo(false);
-                        this.fmDGiSX1Aj.Items.Add((object)"=");
-                        this.fmDGiSX1Aj.Items.Add((object)"!=");
-                        this.fmDGiSX1Aj.Items.Add((object)"like");
-                        this.fmDGiSX1Aj.Items.Add((object)"operator_8");
-                        this.fmDGiSX1Aj.Items.Add((object)"operator_9");
-                        this.fmDGiSX1Aj.Items.Add((object)"in");
-                        this.fmDGiSX1Aj.Items.Add((object)"not in");
+                        this.comboBoxOperator.Items.Add((object)"=");
+                        this.comboBoxOperator.Items.Add((object)"!=");
+                        this.comboBoxOperator.Items.Add((object)"like");
+                        this.comboBoxOperator.Items.Add((object)"operator_8");
+                        this.comboBoxOperator.Items.Add((object)"operator_9");
+                        this.comboBoxOperator.Items.Add((object)"in");
+                        this.comboBoxOperator.Items.Add((object)"not in");
                         break;
                 }
             }
@@ -311,7 +311,7 @@ namespace SalesforceDLForExcel
             if (!this.ugpGYbJ9QN.Checked)
                 return;
             if (!this.DoNotRefreshQuery)
-                this.lvgGIlvitU.Text = this.BuildQuery().ToString();
+                this.queryEditor.Text = this.BuildQuery().ToString();
         }
 
         /// <summary>

@@ -14,7 +14,7 @@ namespace SalesforceDLForExcel
         {
             // SelectedItem is null when no field is chosen. The handler then returns before
             // touching any control or the query text.
-            Field current = (Field) wbsGnSj56F.SelectedItem;
+            Field current = (Field) comboBoxFilterField.SelectedItem;
             if (current == null)
             {
                 return;
@@ -23,15 +23,15 @@ namespace SalesforceDLForExcel
             if (current.type == fieldType.picklist)
             {
                 // For a picklist, two particular operator texts show fZeGqL18qO and fill it with
-                // value strings. Any other operator fills rcCGaV1ac8 instead. In both branches
-                // njsGCChpIP, HdNG4L4yUu and jrLGEQqHw7 are hidden.
-                if (fmDGiSX1Aj.Text == VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(21078)
-                    || fmDGiSX1Aj.Text == VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(21094))
+                // value strings. Any other operator fills comboBoxFilterValue instead. In both branches
+                // dateTimePickerFilter, textBoxFilterValue and jrLGEQqHw7 are hidden.
+                if (comboBoxOperator.Text == VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(21078)
+                    || comboBoxOperator.Text == VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(21094))
                 {
-                    njsGCChpIP.Visible = false;
-                    HdNG4L4yUu.Visible = false;
+                    dateTimePickerFilter.Visible = false;
+                    textBoxFilterValue.Visible = false;
                     jrLGEQqHw7.Visible = false;
-                    rcCGaV1ac8.Visible = false;
+                    comboBoxFilterValue.Visible = false;
                     ResetWhereValueCheckBoxCombo(true);
                     // The Contains check means selecting the same field again does not add its
                     // entries a second time.
@@ -45,30 +45,30 @@ namespace SalesforceDLForExcel
                 }
                 else
                 {
-                    rcCGaV1ac8.Visible = true;
+                    comboBoxFilterValue.Visible = true;
                     fZeGqL18qO.Visible = false;
                     ResetWhereValueCheckBoxCombo(false);
                     foreach (PicklistEntry entry in current.picklistValues)
                     {
-                        if (!rcCGaV1ac8.Items.Contains(entry.value))
+                        if (!comboBoxFilterValue.Items.Contains(entry.value))
                         {
-                            rcCGaV1ac8.Items.Add(entry.value);
+                            comboBoxFilterValue.Items.Add(entry.value);
                         }
                     }
 
-                    njsGCChpIP.Visible = false;
-                    HdNG4L4yUu.Visible = false;
+                    dateTimePickerFilter.Visible = false;
+                    textBoxFilterValue.Visible = false;
                     jrLGEQqHw7.Visible = false;
                 }
             }
             else if (current.type == fieldType.multipicklist)
             {
-                if (fmDGiSX1Aj.Text == VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(21126) || fmDGiSX1Aj.Text == VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(21166))
+                if (comboBoxOperator.Text == VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(21126) || comboBoxOperator.Text == VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(21166))
                 {
-                    njsGCChpIP.Visible = false;
-                    HdNG4L4yUu.Visible = false;
+                    dateTimePickerFilter.Visible = false;
+                    textBoxFilterValue.Visible = false;
                     jrLGEQqHw7.Visible = false;
-                    rcCGaV1ac8.Visible = false;
+                    comboBoxFilterValue.Visible = false;
                     ResetWhereValueCheckBoxCombo(true);
                     // This branch adds each entry's value and does no Contains check.
                     foreach (PicklistEntry entry in current.picklistValues)
@@ -78,16 +78,16 @@ namespace SalesforceDLForExcel
                 }
                 else
                 {
-                    rcCGaV1ac8.Visible = true;
+                    comboBoxFilterValue.Visible = true;
                     fZeGqL18qO.Visible = false;
                     ResetWhereValueCheckBoxCombo(false);
                     foreach (PicklistEntry entry in current.picklistValues)
                     {
-                        rcCGaV1ac8.Items.Add(entry.value);
+                        comboBoxFilterValue.Items.Add(entry.value);
                     }
 
-                    njsGCChpIP.Visible = false;
-                    HdNG4L4yUu.Visible = false;
+                    dateTimePickerFilter.Visible = false;
+                    textBoxFilterValue.Visible = false;
                     jrLGEQqHw7.Visible = false;
                 }
             }
@@ -98,7 +98,7 @@ namespace SalesforceDLForExcel
             {
                 if (!DoNotRefreshQuery)
                 {
-                    lvgGIlvitU.Text = BuildQuery().ToString();
+                    queryEditor.Text = BuildQuery().ToString();
                 }
             }
         }
@@ -109,7 +109,7 @@ namespace SalesforceDLForExcel
             {
                 if (!DoNotRefreshQuery)
                 {
-                    lvgGIlvitU.Text = BuildQuery().ToString();
+                    queryEditor.Text = BuildQuery().ToString();
                 }
             }
         }
@@ -120,7 +120,7 @@ namespace SalesforceDLForExcel
             {
                 if (!DoNotRefreshQuery)
                 {
-                    lvgGIlvitU.Text = BuildQuery().ToString();
+                    queryEditor.Text = BuildQuery().ToString();
                 }
             }
         }
@@ -131,7 +131,7 @@ namespace SalesforceDLForExcel
             {
                 if (!DoNotRefreshQuery)
                 {
-                    lvgGIlvitU.Text = BuildQuery().ToString();
+                    queryEditor.Text = BuildQuery().ToString();
                 }
             }
         }
@@ -142,7 +142,7 @@ namespace SalesforceDLForExcel
             {
                 if (!DoNotRefreshQuery)
                 {
-                    lvgGIlvitU.Text = BuildQuery().ToString();
+                    queryEditor.Text = BuildQuery().ToString();
                 }
             }
         }
@@ -153,7 +153,7 @@ namespace SalesforceDLForExcel
             {
                 if (!DoNotRefreshQuery)
                 {
-                    lvgGIlvitU.Text = BuildQuery().ToString();
+                    queryEditor.Text = BuildQuery().ToString();
                 }
             }
         }
@@ -192,7 +192,7 @@ namespace SalesforceDLForExcel
             // be sent twice.
             Salesforce.DataReceivingCancelled = true;
             pUmEKYeUhZ = true;
-            zfCGGo7ys1.Enabled = false;
+            buttonCancel.Enabled = false;
             DisplayProgress(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(36048), VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(9516), 100, 100, false, true);
         }
 
@@ -200,32 +200,32 @@ namespace SalesforceDLForExcel
         {
             aXGE8HxPv7 = true;
             // The selected object is captured before the lists are re-sorted and rebound.
-            H0YEtQ5yCv = (DescribeGlobalSObjectResult) AMjGmhfTFQ.SelectedItem;
+            H0YEtQ5yCv = (DescribeGlobalSObjectResult) comboBoxObject.SelectedItem;
             Settings.Default.GetDlgLabelCheckbox = lKMGhYwHee.Checked;
             List<Field> copy;
             if (lKMGhYwHee.Checked)
             {
                 // Sorting builds new lists, not in-place ones. DataSource must be set again, or
-                // I7wGQB1shY would keep showing the old, unsorted BindingList.
+                // listBoxFields would keep showing the old, unsorted BindingList.
                 YWoEDrwfDj = YWoEDrwfDj.OrderBy(SelectFieldLabel).ToList();
                 copy = yhCEzwTLak.OrderBy(SelectFieldLabel2).ToList();
                 yhCEzwTLak = new BindingList<Field>(copy);
-                I7wGQB1shY.DataSource = yhCEzwTLak;
+                listBoxFields.DataSource = yhCEzwTLak;
                 // All three controls get the same DisplayMember, so the display property matches
                 // the chosen sort in every list.
-                I7wGQB1shY.DisplayMember = VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(3804);
-                AMjGmhfTFQ.DisplayMember = VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(3804);
-                wbsGnSj56F.DisplayMember = VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(3804);
+                listBoxFields.DisplayMember = VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(3804);
+                comboBoxObject.DisplayMember = VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(3804);
+                comboBoxFilterField.DisplayMember = VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(3804);
             }
             else
             {
                 YWoEDrwfDj = YWoEDrwfDj.OrderBy(SelectFieldName).ToList();
                 copy = yhCEzwTLak.OrderBy(SelectFieldName2).ToList();
                 yhCEzwTLak = new BindingList<Field>(copy);
-                I7wGQB1shY.DataSource = yhCEzwTLak;
-                I7wGQB1shY.DisplayMember = VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(3818);
-                wbsGnSj56F.DisplayMember = VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(3818);
-                AMjGmhfTFQ.DisplayMember = VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(3818);
+                listBoxFields.DataSource = yhCEzwTLak;
+                listBoxFields.DisplayMember = VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(3818);
+                comboBoxFilterField.DisplayMember = VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(3818);
+                comboBoxObject.DisplayMember = VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(3818);
             }
 
             Settings.Default.Save();
@@ -259,11 +259,11 @@ namespace SalesforceDLForExcel
                 // Otherwise the selected value itself is used as the query text.
                 if (dialog.Dic.ContainsKey(dialog.SelectedValue.ToString()))
                 {
-                    lvgGIlvitU.Text = dialog.Dic[dialog.SelectedValue.ToString()].ToString();
+                    queryEditor.Text = dialog.Dic[dialog.SelectedValue.ToString()].ToString();
                 }
                 else
                 {
-                    lvgGIlvitU.Text = dialog.SelectedValue.ToString();
+                    queryEditor.Text = dialog.SelectedValue.ToString();
                 }
             }
 
@@ -275,7 +275,7 @@ namespace SalesforceDLForExcel
 
         void SaveQueryButton_Click(object sender, EventArgs e)
         {
-            SaveToDictionary dialog = new SaveToDictionary(lvgGIlvitU.Text, Settings.Default.Queries);
+            SaveToDictionary dialog = new SaveToDictionary(queryEditor.Text, Settings.Default.Queries);
             dialog.Text = VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(36222);
             dialog.Icon = Resources.AnA2g6NQZd();
             dialog.ShowDialog();
@@ -303,7 +303,7 @@ namespace SalesforceDLForExcel
         void RefreshQueryButton_Click(object sender, EventArgs e)
         {
             // This refresh ignores both the auto-refresh box and DoNotRefreshQuery.
-            lvgGIlvitU.Text = BuildQuery().ToString();
+            queryEditor.Text = BuildQuery().ToString();
         }
     }
 }

@@ -31,7 +31,7 @@ namespace SalesforceDLForExcel
 
             s = "";
 
-            foreach (Field f in I7wGQB1shY.SelectedItems)
+            foreach (Field f in listBoxFields.SelectedItems)
             {
                 s = s + f.name + ", ";
             }
@@ -41,15 +41,15 @@ namespace SalesforceDLForExcel
 
             // A non-empty selection in the editor is replaced by the field list. With no
             // selection, the list is inserted at the caret.
-            if (lvgGIlvitU.SelectionEnd - lvgGIlvitU.SelectionStart != 0)
+            if (queryEditor.SelectionEnd - queryEditor.SelectionStart != 0)
             {
-                pos = lvgGIlvitU.SelectionStart;
-                lvgGIlvitU.Text = lvgGIlvitU.Text.Remove(lvgGIlvitU.SelectionStart, lvgGIlvitU.SelectionEnd - lvgGIlvitU.SelectionStart);
-                lvgGIlvitU.Text = lvgGIlvitU.Text.Insert(pos, s);
+                pos = queryEditor.SelectionStart;
+                queryEditor.Text = queryEditor.Text.Remove(queryEditor.SelectionStart, queryEditor.SelectionEnd - queryEditor.SelectionStart);
+                queryEditor.Text = queryEditor.Text.Insert(pos, s);
             }
             else
             {
-                lvgGIlvitU.Text = lvgGIlvitU.Text.Insert(lvgGIlvitU.CurrentPosition, s);
+                queryEditor.Text = queryEditor.Text.Insert(queryEditor.CurrentPosition, s);
             }
 
         }
@@ -77,7 +77,7 @@ namespace SalesforceDLForExcel
             // DoNotRefreshQuery is false. Either one keeps the user's manual edits.
             if (ugpGYbJ9QN.Checked && !DoNotRefreshQuery)
             {
-                lvgGIlvitU.Text = BuildQuery().ToString();
+                queryEditor.Text = BuildQuery().ToString();
             }
         }
 
@@ -100,7 +100,7 @@ namespace SalesforceDLForExcel
             string name;
             List<Field> fields;
 
-            if (AMjGmhfTFQ.SelectedItem == null)
+            if (comboBoxObject.SelectedItem == null)
             {
                 return;
             }
@@ -109,7 +109,7 @@ namespace SalesforceDLForExcel
             // of this handler. An exception thrown by GetObjectFields leaves it set.
             wq9Eg1HcJa = true;
 
-            sObject = (DescribeGlobalSObjectResult)AMjGmhfTFQ.SelectedItem;
+            sObject = (DescribeGlobalSObjectResult)comboBoxObject.SelectedItem;
             yhCEzwTLak.Clear();
 
             foreach (Field field in Salesforce.GetObjectFields(sObject.name).fields)
@@ -125,7 +125,7 @@ namespace SalesforceDLForExcel
 
                 // Both the field's label or name and the filter text are lower-cased, and an
                 // empty filter matches every field.
-                if (name.Contains(oMqG9Uwq4C.Text.ToLower()))
+                if (name.Contains(textBoxSearch.Text.ToLower()))
                 {
                     yhCEzwTLak.Add(field);
                 }
@@ -135,18 +135,18 @@ namespace SalesforceDLForExcel
             fields = yhCEzwTLak.OrderBy(x => x.name).ToList();
 
             yhCEzwTLak = new BindingList<Field>(fields);
-            I7wGQB1shY.DataSource = yhCEzwTLak;
+            listBoxFields.DataSource = yhCEzwTLak;
 
-            I7wGQB1shY.SelectedIndices.Clear();
-            I7wGQB1shY.SelectedItems.Clear();
+            listBoxFields.SelectedIndices.Clear();
+            listBoxFields.SelectedItems.Clear();
 
             // Re-select the items that ListBoxSelections holds, so a selection made before the
             // list was rebound and refiltered comes back wherever it is still visible.
-            for (int i = 0; i < I7wGQB1shY.Items.Count; i++)
+            for (int i = 0; i < listBoxFields.Items.Count; i++)
             {
-                if (I7wGQB1shY.ListBoxSelections.Contains<object>(I7wGQB1shY.Items[i]))
+                if (listBoxFields.ListBoxSelections.Contains<object>(listBoxFields.Items[i]))
                 {
-                    I7wGQB1shY.SelectedIndices.Add(i);
+                    listBoxFields.SelectedIndices.Add(i);
                 }
             }
             wq9Eg1HcJa = false;

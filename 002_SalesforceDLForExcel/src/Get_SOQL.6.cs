@@ -38,7 +38,7 @@ namespace SalesforceDLForExcel
 		}
 		void EnableQueryButton()
 		{
-			zfCGGo7ys1.Enabled = true;
+			buttonCancel.Enabled = true;
 		}
 		bool IsSecondOptionChecked()
 		{
@@ -46,19 +46,19 @@ namespace SalesforceDLForExcel
 		}
 		bool IsThirdOptionChecked()
 		{
-			return kkhGwReiOs.Checked;
+			return checkBoxEnforcePicklists.Checked;
 		}
 		string GetQueryText()
 		{
-			return lvgGIlvitU.Text;
+			return queryEditor.Text;
 		}
 		string GetQueryText2()
 		{
-			return lvgGIlvitU.Text;
+			return queryEditor.Text;
 		}
 		string GetTextBoxText()
 		{
-			return mLmGXwkmhF.Text;
+			return textBoxStartCell.Text;
 		}
 		void InvokeRefresh()
 		{

@@ -31,27 +31,27 @@ namespace SalesforceDLForExcel
 		private IContainer components;
 		private TextBox textBoxQuery;
 		private Button buttonOk;
-		private Button zfCGGo7ys1;
-		private ComboBox AMjGmhfTFQ;
+		private Button buttonCancel;
+		private ComboBox comboBoxObject;
 		private CheckBoxComboBox fZeGqL18qO;
 		private Label label7;
 		private Label label1;
 		private Label label6;
-		private ComboBox wbsGnSj56F;
-		private ComboBox fmDGiSX1Aj;
-		private ComboBox rcCGaV1ac8;
-		private DateTimePicker njsGCChpIP;
-		private TextBox HdNG4L4yUu;
+		private ComboBox comboBoxFilterField;
+		private ComboBox comboBoxOperator;
+		private ComboBox comboBoxFilterValue;
+		private DateTimePicker dateTimePickerFilter;
+		private TextBox textBoxFilterValue;
 		private Button buttonAddFilter;
 		private CheckBox lKMGhYwHee;
-		private CheckBox kkhGwReiOs;
+		private CheckBox checkBoxEnforcePicklists;
 		private ToolTip toolTip;
 		private Button buttonSelectAll;
 		private Button buttonClearFields;
-		private TextBox mLmGXwkmhF;
-		private Button yfSGTv63eX;
-		private Button JQbG0fJCOp;
-		private Button M2ZGvvQb8i;
+		private TextBox textBoxStartCell;
+		private Button buttonSave;
+		private Button buttonLoad;
+		private Button buttonRun;
 		private CheckBox checkBoxIncludeDeleted;
 		private Button buttonCount;
 		private Button buttonValidate;
@@ -60,14 +60,14 @@ namespace SalesforceDLForExcel
 		private Button buttonHelp;
 		private CheckBox checkBoxAddOrderBy;
 		private CheckBox checkBoxHeaders;
-		private ListBoxCorrectlyReactingToKeys I7wGQB1shY;
+		private ListBoxCorrectlyReactingToKeys listBoxFields;
 		private StatusStrip statusBar;
-		private ToolStripProgressBar g7bGjscpur;
-		private SpringLabel JA5GlDS0VG;
+		private ToolStripProgressBar progressBar;
+		private SpringLabel statusLabel;
 		private SplitContainer splitContainer1;
-		private TextBox oMqG9Uwq4C;
+		private TextBox textBoxSearch;
 		private Button buttonFormat;
-		private ScintillaNET.Scintilla lvgGIlvitU;
+		private ScintillaNET.Scintilla queryEditor;
 		private TextBox textBoxStatus;
 		private bool aieEdu9wW0;
 		private bool FKJGKdTu99;
@@ -140,7 +140,7 @@ namespace SalesforceDLForExcel
 			InitializeComponent();
 			if (selectOnly)
 			{
-				M2ZGvvQb8i.Text = "Cancel";
+				buttonRun.Text = "Cancel";
 			}
 		}
 
@@ -181,30 +181,30 @@ namespace SalesforceDLForExcel
 		[System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
 		private void ConfigureQueryEditor()
 		{
-			lvgGIlvitU.StyleResetDefault();
-			lvgGIlvitU.Styles[32].Font = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(33624);
-			lvgGIlvitU.Styles[32].Size = 10;
-			lvgGIlvitU.StyleClearAll();
-			lvgGIlvitU.Styles[0].ForeColor = System.Drawing.Color.Silver;
-			lvgGIlvitU.Styles[5].ForeColor = System.Drawing.Color.Blue;
-			lvgGIlvitU.Styles[5].Bold = true;
-			lvgGIlvitU.Styles[10].ForeColor = System.Drawing.Color.Purple;
-			lvgGIlvitU.Styles[10].Bold = true;
-			lvgGIlvitU.Styles[1].ForeColor = System.Drawing.Color.FromArgb(0, 128, 0);
-			lvgGIlvitU.Styles[2].ForeColor = System.Drawing.Color.FromArgb(0, 128, 0);
-			lvgGIlvitU.Styles[6].ForeColor = System.Drawing.Color.FromArgb(163, 21, 21);
-			lvgGIlvitU.Styles[7].ForeColor = System.Drawing.Color.FromArgb(163, 21, 21);
-			lvgGIlvitU.Lexer = ScintillaNET.Lexer.Sql;
-			lvgGIlvitU.ScrollWidth = ((Control)lvgGIlvitU).Width;
-			lvgGIlvitU.ScrollWidthTracking = true;
-			lvgGIlvitU.WrapMode = ScintillaNET.WrapMode.Word;
-			lvgGIlvitU.SetKeywords(0, T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(33644));
-			lvgGIlvitU.AutoCAutoHide = true;
-			lvgGIlvitU.AutoCChooseSingle = true;
-			lvgGIlvitU.AutoCIgnoreCase = true;
-			lvgGIlvitU.AutoCMaxHeight = 10;
-			lvgGIlvitU.AutoCOrder = ScintillaNET.Order.Presorted;
-			lvgGIlvitU.AutoCSetFillUps(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(2686));
+			queryEditor.StyleResetDefault();
+			queryEditor.Styles[32].Font = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(33624);
+			queryEditor.Styles[32].Size = 10;
+			queryEditor.StyleClearAll();
+			queryEditor.Styles[0].ForeColor = System.Drawing.Color.Silver;
+			queryEditor.Styles[5].ForeColor = System.Drawing.Color.Blue;
+			queryEditor.Styles[5].Bold = true;
+			queryEditor.Styles[10].ForeColor = System.Drawing.Color.Purple;
+			queryEditor.Styles[10].Bold = true;
+			queryEditor.Styles[1].ForeColor = System.Drawing.Color.FromArgb(0, 128, 0);
+			queryEditor.Styles[2].ForeColor = System.Drawing.Color.FromArgb(0, 128, 0);
+			queryEditor.Styles[6].ForeColor = System.Drawing.Color.FromArgb(163, 21, 21);
+			queryEditor.Styles[7].ForeColor = System.Drawing.Color.FromArgb(163, 21, 21);
+			queryEditor.Lexer = ScintillaNET.Lexer.Sql;
+			queryEditor.ScrollWidth = ((Control)queryEditor).Width;
+			queryEditor.ScrollWidthTracking = true;
+			queryEditor.WrapMode = ScintillaNET.WrapMode.Word;
+			queryEditor.SetKeywords(0, T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(33644));
+			queryEditor.AutoCAutoHide = true;
+			queryEditor.AutoCChooseSingle = true;
+			queryEditor.AutoCIgnoreCase = true;
+			queryEditor.AutoCMaxHeight = 10;
+			queryEditor.AutoCOrder = ScintillaNET.Order.Presorted;
+			queryEditor.AutoCSetFillUps(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(2686));
 		}
 
 		private void Get_SOQL_Load(object sender, EventArgs e)
@@ -213,21 +213,21 @@ namespace SalesforceDLForExcel
 			AutoRefreshCheckBox_CheckedChanged(sender, e);
 			// The query and picklist choice stored with the active sheet by the last run come back.
 			DocumentProperties documentProperties = new DocumentProperties();
-			lvgGIlvitU.Text = documentProperties.GetReportIdOrQuery();
-			kkhGwReiOs.Checked = documentProperties.GetIsEnforcePicklists() == true;
+			queryEditor.Text = documentProperties.GetReportIdOrQuery();
+			checkBoxEnforcePicklists.Checked = documentProperties.GetIsEnforcePicklists() == true;
 			DescribeButton_Click(sender, e);
 		}
 
 		private bool HasSavedQuery()
 		{
-			return lvgGIlvitU.Text.Trim() != "";
+			return queryEditor.Text.Trim() != "";
 		}
 
 		private void FieldsRetrievalFailed()
 		{
 			YWoEDrwfDj.Clear();
 			yhCEzwTLak.Clear();
-			wbsGnSj56F.DataSource = null;
+			comboBoxFilterField.DataSource = null;
 		}
 
 		private void Get_SOQL_CleanUp()
@@ -239,7 +239,7 @@ namespace SalesforceDLForExcel
 
 		private void Get_SOQL_Size_Changed()
 		{
-			lvgGIlvitU.ScrollWidth = lvgGIlvitU.Width;
+			queryEditor.ScrollWidth = queryEditor.Width;
 		}
 
 		/// <summary>
@@ -249,17 +249,17 @@ namespace SalesforceDLForExcel
 		private SoqlBuilder.SoqlQuery BuildQuery()
 		{
 			SoqlBuilder.SoqlQuery query = new SoqlBuilder.SoqlQuery();
-			DescribeGlobalSObjectResult sObject = (DescribeGlobalSObjectResult)AMjGmhfTFQ.SelectedItem;
+			DescribeGlobalSObjectResult sObject = (DescribeGlobalSObjectResult)comboBoxObject.SelectedItem;
 			query.MetaDataObject = sObject == null ? "" : sObject.name;
-			query.DLFields = new List<Field>(I7wGQB1shY.ListBoxSelections);
+			query.DLFields = new List<Field>(listBoxFields.ListBoxSelections);
 			query.WhereClauseString = BuildWhereClause();
 			return query;
 		}
 
 		private string BuildWhereClause()
 		{
-			Field field = (Field)wbsGnSj56F.SelectedItem;
-			string op = fmDGiSX1Aj.Text;
+			Field field = (Field)comboBoxFilterField.SelectedItem;
+			string op = comboBoxOperator.Text;
 			if (field == null || string.IsNullOrEmpty(op))
 			{
 				return "";
@@ -275,13 +275,13 @@ namespace SalesforceDLForExcel
 					}
 				}
 			}
-			else if (rcCGaV1ac8.Visible)
+			else if (comboBoxFilterValue.Visible)
 			{
-				values.Add(rcCGaV1ac8.Text);
+				values.Add(comboBoxFilterValue.Text);
 			}
-			else if (njsGCChpIP.Visible)
+			else if (dateTimePickerFilter.Visible)
 			{
-				values.Add(field.type == fieldType.date ? njsGCChpIP.Value.ToString("yyyy-MM-dd") : njsGCChpIP.Value.ToUniversalTime().ToString("yyyy-MM-dd'T'HH:mm:ss'Z'"));
+				values.Add(field.type == fieldType.date ? dateTimePickerFilter.Value.ToString("yyyy-MM-dd") : dateTimePickerFilter.Value.ToUniversalTime().ToString("yyyy-MM-dd'T'HH:mm:ss'Z'"));
 			}
 			else if (jrLGEQqHw7.Visible)
 			{
@@ -289,7 +289,7 @@ namespace SalesforceDLForExcel
 			}
 			else
 			{
-				values.Add(HdNG4L4yUu.Text);
+				values.Add(textBoxFilterValue.Text);
 			}
 			// Numbers, booleans and dates are SOQL literals; every other value is a quoted, escaped string.
 			bool literal = field.type == fieldType.@int || field.type == fieldType.@double || field.type == fieldType.currency
