@@ -66,7 +66,7 @@ namespace Enterprise.Tests
             filter.Text = "INDUS";
             Assert.Equal(new[] { "Industry" }, fields.Items.Cast<Field>().Select(f => f.name));
             filter.Text = "";
-            FormDriver.Field<CheckBox>(form, "ugpGYbJ9QN").Checked = true;
+            FormDriver.Field<CheckBox>(form, "genSOQLCheckbox").Checked = true;
             foreach (string name in new[] { "Name", "Industry" })
             {
                 fields.lastSelectedItemIndex = fields.Items.Cast<Field>().ToList().FindIndex(f => f.name == name);

@@ -16,10 +16,10 @@ namespace SalesforceDLForExcel
             this.components = new System.ComponentModel.Container();
             var checkBoxProperties = new PresentationControls.CheckBoxProperties();
             var componentResourceManager = new ComponentResourceManager(typeof(Get_SOQL));
-            this.jrLGEQqHw7 = new TextBox();
+            this.textBoxFilterNumber = new TextBox();
             this.buttonRun = new Button();
             this.cancelBtn = new Button();
-            this.fZeGqL18qO = new PresentationControls.CheckBoxComboBox();
+            this.valueCheckBoxComboBox = new PresentationControls.CheckBoxComboBox();
             this.comboBoxFilterValue = new ComboBox();
             this.label1 = new Label();
             this.label7 = new Label();
@@ -30,23 +30,23 @@ namespace SalesforceDLForExcel
             this.dateTimePickerFilter = new DateTimePicker();
             this.textBoxFilterValue = new TextBox();
             this.buttonCancel = new Button();
-            this.lKMGhYwHee = new CheckBox();
-            this.Use_Api_Names = new CheckBox();
+            this.labelsCheckBox = new CheckBox();
+            this.includeDeletedCheckBox = new CheckBox();
             this.toolTip = new ToolTip(this.components);
             this.buttonSave = new Button();
-            this.CR9GfevIQC = new Button();
-            this.wBAGs4D7t9 = new Button();
+            this.deleteSoqlStatement = new Button();
+            this.updateSoqlStatement = new Button();
             this.buttonLoad = new Button();
-            this.GHaGySx4sa = new Button();
-            this.ct3GZmG93W = new Button();
+            this.clearStatementButton = new Button();
+            this.describeButton = new Button();
             this.playButton = new Button();
             this.limitToNFromFrom = new CheckBox();
             this.execSqlReadControlsButton = new Button();
-            this.ugpGYbJ9QN = new CheckBox();
+            this.genSOQLCheckbox = new CheckBox();
             this.queryEditor = new ScintillaNET.Scintilla();
-            this.aNYGRRoWha = new TextBox();
-            this.O3fG5yEZqm = new Button();
-            this.gIPG670cDf = new TextBox();
+            this.hiddenTextBox = new TextBox();
+            this.addFieldButton = new Button();
+            this.clauseTextBox = new TextBox();
             this.label11 = new Label();
             this.chkRefreshLargeOnly = new CheckBox();
             this.statusBar = new StatusStrip();
@@ -57,7 +57,7 @@ namespace SalesforceDLForExcel
             this.listBoxFields = new ListBoxCorrectlyReactingToKeys();
             this.textBoxStartCell = new TextBox();
             this.label2 = new Label();
-            this.geaGU6EBxa = new CheckBox();
+            this.checkBoxNewSheet = new CheckBox();
             this.checkBoxEnforcePicklists = new CheckBox();
             this.buttonHelp = new Button();
             this.statusBar.SuspendLayout();
@@ -69,11 +69,11 @@ namespace SalesforceDLForExcel
             // 
             // textBox7
             // 
-            this.jrLGEQqHw7.Location = new System.Drawing.Point(632, 33);
-            this.jrLGEQqHw7.Name = "textBox7";
-            this.jrLGEQqHw7.Size = new System.Drawing.Size(167, 20);
-            this.jrLGEQqHw7.TabIndex = 5;
-            this.jrLGEQqHw7.TextChanged += new System.EventHandler(this.RefreshQuery_TextChanged);
+            this.textBoxFilterNumber.Location = new System.Drawing.Point(632, 33);
+            this.textBoxFilterNumber.Name = "textBox7";
+            this.textBoxFilterNumber.Size = new System.Drawing.Size(167, 20);
+            this.textBoxFilterNumber.TabIndex = 5;
+            this.textBoxFilterNumber.TextChanged += new System.EventHandler(this.RefreshQuery_TextChanged);
             // 
             // okButton
             // 
@@ -101,18 +101,18 @@ namespace SalesforceDLForExcel
             // valueCheckBoxComboBox
             // 
             checkBoxProperties.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.fZeGqL18qO.CheckBoxProperties = checkBoxProperties;
-            this.fZeGqL18qO.DisplayMemberSingleItem = "";
-            this.fZeGqL18qO.ForeColor = Color.Black;
-            this.fZeGqL18qO.FormattingEnabled = true;
-            this.fZeGqL18qO.Location = new System.Drawing.Point(632, 33);
-            this.fZeGqL18qO.Name = "valueCheckBoxComboBox";
-            this.fZeGqL18qO.Size = new System.Drawing.Size(167, 21);
-            this.fZeGqL18qO.TabIndex = 5;
-            this.fZeGqL18qO.Visible = false;
-            this.fZeGqL18qO.CheckBoxCheckedChanged +=
+            this.valueCheckBoxComboBox.CheckBoxProperties = checkBoxProperties;
+            this.valueCheckBoxComboBox.DisplayMemberSingleItem = "";
+            this.valueCheckBoxComboBox.ForeColor = Color.Black;
+            this.valueCheckBoxComboBox.FormattingEnabled = true;
+            this.valueCheckBoxComboBox.Location = new System.Drawing.Point(632, 33);
+            this.valueCheckBoxComboBox.Name = "valueCheckBoxComboBox";
+            this.valueCheckBoxComboBox.Size = new System.Drawing.Size(167, 21);
+            this.valueCheckBoxComboBox.TabIndex = 5;
+            this.valueCheckBoxComboBox.Visible = false;
+            this.valueCheckBoxComboBox.CheckBoxCheckedChanged +=
                 new System.EventHandler(this.RefreshQuery_ValueChanged);
-            this.fZeGqL18qO.SelectedIndexChanged +=
+            this.valueCheckBoxComboBox.SelectedIndexChanged +=
                 new System.EventHandler(this.IgnoredEvent);
             // 
             // templateComboBox
@@ -219,26 +219,26 @@ namespace SalesforceDLForExcel
             // 
             // labelsCheckBox
             // 
-            this.lKMGhYwHee.AutoSize = true;
-            this.lKMGhYwHee.Checked = global::SalesforceDLForExcel.Properties.Settings.Default.GetDlgLabelCheckbox;
-            this.lKMGhYwHee.Location = new System.Drawing.Point(673, 5);
-            this.lKMGhYwHee.Name = "labelsCheckBox";
-            this.lKMGhYwHee.Size = new System.Drawing.Size(52, 17);
-            this.lKMGhYwHee.TabIndex = 15;
-            this.lKMGhYwHee.Text = "Labels";
-            this.lKMGhYwHee.UseVisualStyleBackColor = true;
-            this.lKMGhYwHee.CheckedChanged += new System.EventHandler(this.SortByLabelCheckBox_CheckedChanged);
+            this.labelsCheckBox.AutoSize = true;
+            this.labelsCheckBox.Checked = global::SalesforceDLForExcel.Properties.Settings.Default.GetDlgLabelCheckbox;
+            this.labelsCheckBox.Location = new System.Drawing.Point(673, 5);
+            this.labelsCheckBox.Name = "labelsCheckBox";
+            this.labelsCheckBox.Size = new System.Drawing.Size(52, 17);
+            this.labelsCheckBox.TabIndex = 15;
+            this.labelsCheckBox.Text = "Labels";
+            this.labelsCheckBox.UseVisualStyleBackColor = true;
+            this.labelsCheckBox.CheckedChanged += new System.EventHandler(this.SortByLabelCheckBox_CheckedChanged);
             // 
             // renderJSONNamespacesCheckbox
             // 
-            this.Use_Api_Names.AutoSize = true;
-            this.Use_Api_Names.Location = new System.Drawing.Point(731, 5);
-            this.Use_Api_Names.Name = "renderJSONNamespacesCheckbox";
-            this.Use_Api_Names.Size = new System.Drawing.Size(68, 17);
-            this.Use_Api_Names.TabIndex = 16;
-            this.Use_Api_Names.Text = "Include deleted";
-            this.toolTip.SetToolTip(this.Use_Api_Names, "Also query deleted and archived records");
-            this.Use_Api_Names.UseVisualStyleBackColor = true;
+            this.includeDeletedCheckBox.AutoSize = true;
+            this.includeDeletedCheckBox.Location = new System.Drawing.Point(731, 5);
+            this.includeDeletedCheckBox.Name = "renderJSONNamespacesCheckbox";
+            this.includeDeletedCheckBox.Size = new System.Drawing.Size(68, 17);
+            this.includeDeletedCheckBox.TabIndex = 16;
+            this.includeDeletedCheckBox.Text = "Include deleted";
+            this.toolTip.SetToolTip(this.includeDeletedCheckBox, "Also query deleted and archived records");
+            this.includeDeletedCheckBox.UseVisualStyleBackColor = true;
             // 
             // toolTip
             // 
@@ -258,25 +258,25 @@ namespace SalesforceDLForExcel
             // 
             // deleteSoqlStatement
             // 
-            this.CR9GfevIQC.Image = global::SalesforceDLForExcel.Properties.Resources.DeleteImage;
-            this.CR9GfevIQC.Location = new System.Drawing.Point(166, 55);
-            this.CR9GfevIQC.Name = "deleteSoqlStatement";
-            this.CR9GfevIQC.Size = new System.Drawing.Size(25, 25);
-            this.CR9GfevIQC.TabIndex = 11;
-            this.toolTip.SetToolTip(this.CR9GfevIQC, "Remove selected statement from list");
-            this.CR9GfevIQC.UseVisualStyleBackColor = true;
-            this.CR9GfevIQC.Click += new System.EventHandler(this.IgnoredEvent);
+            this.deleteSoqlStatement.Image = global::SalesforceDLForExcel.Properties.Resources.DeleteImage;
+            this.deleteSoqlStatement.Location = new System.Drawing.Point(166, 55);
+            this.deleteSoqlStatement.Name = "deleteSoqlStatement";
+            this.deleteSoqlStatement.Size = new System.Drawing.Size(25, 25);
+            this.deleteSoqlStatement.TabIndex = 11;
+            this.toolTip.SetToolTip(this.deleteSoqlStatement, "Remove selected statement from list");
+            this.deleteSoqlStatement.UseVisualStyleBackColor = true;
+            this.deleteSoqlStatement.Click += new System.EventHandler(this.IgnoredEvent);
             // 
             // updateSoqlStatement
             // 
-            this.wBAGs4D7t9.Image = global::SalesforceDLForExcel.Properties.Resources.UpdateImage;
-            this.wBAGs4D7t9.Location = new System.Drawing.Point(65, 55);
-            this.wBAGs4D7t9.Name = "updateSoqlStatement";
-            this.wBAGs4D7t9.Size = new System.Drawing.Size(25, 25);
-            this.wBAGs4D7t9.TabIndex = 8;
-            this.toolTip.SetToolTip(this.wBAGs4D7t9, "Update Statement");
-            this.wBAGs4D7t9.UseVisualStyleBackColor = true;
-            this.wBAGs4D7t9.Click += new System.EventHandler(this.RefreshQueryButton_Click);
+            this.updateSoqlStatement.Image = global::SalesforceDLForExcel.Properties.Resources.UpdateImage;
+            this.updateSoqlStatement.Location = new System.Drawing.Point(65, 55);
+            this.updateSoqlStatement.Name = "updateSoqlStatement";
+            this.updateSoqlStatement.Size = new System.Drawing.Size(25, 25);
+            this.updateSoqlStatement.TabIndex = 8;
+            this.toolTip.SetToolTip(this.updateSoqlStatement, "Update Statement");
+            this.updateSoqlStatement.UseVisualStyleBackColor = true;
+            this.updateSoqlStatement.Click += new System.EventHandler(this.RefreshQueryButton_Click);
             // 
             // btn_Play
             // 
@@ -291,25 +291,25 @@ namespace SalesforceDLForExcel
             // 
             // btn_Clear
             // 
-            this.GHaGySx4sa.Image = global::SalesforceDLForExcel.Properties.Resources.ClearImage;
-            this.GHaGySx4sa.Location = new System.Drawing.Point(35, 55);
-            this.GHaGySx4sa.Name = "btn_Clear";
-            this.GHaGySx4sa.Size = new System.Drawing.Size(25, 25);
-            this.GHaGySx4sa.TabIndex = 7;
-            this.toolTip.SetToolTip(this.GHaGySx4sa, "Clear Statement");
-            this.GHaGySx4sa.UseVisualStyleBackColor = true;
-            this.GHaGySx4sa.Click += new System.EventHandler(this.IgnoredEvent);
+            this.clearStatementButton.Image = global::SalesforceDLForExcel.Properties.Resources.ClearImage;
+            this.clearStatementButton.Location = new System.Drawing.Point(35, 55);
+            this.clearStatementButton.Name = "btn_Clear";
+            this.clearStatementButton.Size = new System.Drawing.Size(25, 25);
+            this.clearStatementButton.TabIndex = 7;
+            this.toolTip.SetToolTip(this.clearStatementButton, "Clear Statement");
+            this.clearStatementButton.UseVisualStyleBackColor = true;
+            this.clearStatementButton.Click += new System.EventHandler(this.IgnoredEvent);
             // 
             // statementButton
             // 
-            this.ct3GZmG93W.Image = global::SalesforceDLForExcel.Properties.Resources.StatementImage;
-            this.ct3GZmG93W.Location = new System.Drawing.Point(5, 55);
-            this.ct3GZmG93W.Name = "statementButton";
-            this.ct3GZmG93W.Size = new System.Drawing.Size(25, 25);
-            this.ct3GZmG93W.TabIndex = 6;
-            this.toolTip.SetToolTip(this.ct3GZmG93W, "");
-            this.ct3GZmG93W.UseVisualStyleBackColor = true;
-            this.ct3GZmG93W.Click += new System.EventHandler(this.DescribeButton_Click);
+            this.describeButton.Image = global::SalesforceDLForExcel.Properties.Resources.StatementImage;
+            this.describeButton.Location = new System.Drawing.Point(5, 55);
+            this.describeButton.Name = "statementButton";
+            this.describeButton.Size = new System.Drawing.Size(25, 25);
+            this.describeButton.TabIndex = 6;
+            this.toolTip.SetToolTip(this.describeButton, "");
+            this.describeButton.UseVisualStyleBackColor = true;
+            this.describeButton.Click += new System.EventHandler(this.DescribeButton_Click);
             // 
             // playButton
             // 
@@ -349,16 +349,16 @@ namespace SalesforceDLForExcel
             // 
             // genSOQLCheckbox
             // 
-            this.ugpGYbJ9QN.AutoSize = true;
-            this.ugpGYbJ9QN.Checked = global::SalesforceDLForExcel.Properties.Settings.Default.GetData_AutoRefreshQuery;
-            this.ugpGYbJ9QN.Location = new System.Drawing.Point(197, 60);
-            this.ugpGYbJ9QN.Name = "genSOQLCheckbox";
-            this.ugpGYbJ9QN.Size = new System.Drawing.Size(112, 17);
-            this.ugpGYbJ9QN.TabIndex = 12;
-            this.ugpGYbJ9QN.Text = "Autogen SOQL";
-            this.toolTip.SetToolTip(this.ugpGYbJ9QN, "Build soql code based on the UI");
-            this.ugpGYbJ9QN.UseVisualStyleBackColor = true;
-            this.ugpGYbJ9QN.CheckedChanged += new System.EventHandler(this.AutoRefreshCheckBox_CheckedChanged);
+            this.genSOQLCheckbox.AutoSize = true;
+            this.genSOQLCheckbox.Checked = global::SalesforceDLForExcel.Properties.Settings.Default.GetData_AutoRefreshQuery;
+            this.genSOQLCheckbox.Location = new System.Drawing.Point(197, 60);
+            this.genSOQLCheckbox.Name = "genSOQLCheckbox";
+            this.genSOQLCheckbox.Size = new System.Drawing.Size(112, 17);
+            this.genSOQLCheckbox.TabIndex = 12;
+            this.genSOQLCheckbox.Text = "Autogen SOQL";
+            this.toolTip.SetToolTip(this.genSOQLCheckbox, "Build soql code based on the UI");
+            this.genSOQLCheckbox.UseVisualStyleBackColor = true;
+            this.genSOQLCheckbox.CheckedChanged += new System.EventHandler(this.AutoRefreshCheckBox_CheckedChanged);
             // 
             // scintilla1
             // 
@@ -373,31 +373,31 @@ namespace SalesforceDLForExcel
             // 
             // hiddenTextBox
             // 
-            this.aNYGRRoWha.Location = new System.Drawing.Point(0, 0);
-            this.aNYGRRoWha.Margin = new Padding(0);
-            this.aNYGRRoWha.Multiline = true;
-            this.aNYGRRoWha.Name = "hiddenTextBox";
-            this.aNYGRRoWha.Size = new System.Drawing.Size(266, 155);
-            this.aNYGRRoWha.TabIndex = 18;
-            this.aNYGRRoWha.Visible = false;
+            this.hiddenTextBox.Location = new System.Drawing.Point(0, 0);
+            this.hiddenTextBox.Margin = new Padding(0);
+            this.hiddenTextBox.Multiline = true;
+            this.hiddenTextBox.Name = "hiddenTextBox";
+            this.hiddenTextBox.Size = new System.Drawing.Size(266, 155);
+            this.hiddenTextBox.TabIndex = 18;
+            this.hiddenTextBox.Visible = false;
             // 
             // addFieldButton
             // 
-            this.O3fG5yEZqm.Location = new System.Drawing.Point(5, 103);
-            this.O3fG5yEZqm.Name = "addFieldButton";
-            this.O3fG5yEZqm.Size = new System.Drawing.Size(16, 23);
-            this.O3fG5yEZqm.TabIndex = 19;
-            this.O3fG5yEZqm.Text = "+";
-            this.O3fG5yEZqm.UseVisualStyleBackColor = true;
-            this.O3fG5yEZqm.Click += new System.EventHandler(this.button2_Click);
+            this.addFieldButton.Location = new System.Drawing.Point(5, 103);
+            this.addFieldButton.Name = "addFieldButton";
+            this.addFieldButton.Size = new System.Drawing.Size(16, 23);
+            this.addFieldButton.TabIndex = 19;
+            this.addFieldButton.Text = "+";
+            this.addFieldButton.UseVisualStyleBackColor = true;
+            this.addFieldButton.Click += new System.EventHandler(this.button2_Click);
             // 
             // clauseTextBox
             // 
-            this.gIPG670cDf.Location = new System.Drawing.Point(105, 83);
-            this.gIPG670cDf.Name = "clauseTextBox";
-            this.gIPG670cDf.Size = new System.Drawing.Size(69, 20);
-            this.gIPG670cDf.TabIndex = 20;
-            this.gIPG670cDf.TextChanged += new System.EventHandler(this.IgnoredEvent);
+            this.clauseTextBox.Location = new System.Drawing.Point(105, 83);
+            this.clauseTextBox.Name = "clauseTextBox";
+            this.clauseTextBox.Size = new System.Drawing.Size(69, 20);
+            this.clauseTextBox.TabIndex = 20;
+            this.clauseTextBox.TextChanged += new System.EventHandler(this.IgnoredEvent);
             // 
             // label11
             // 
@@ -462,26 +462,26 @@ namespace SalesforceDLForExcel
             this.splitContainer1.Panel2.Controls.Add(this.comboBoxObject);
             this.splitContainer1.Panel2.Controls.Add(this.comboBoxFilterField);
             this.splitContainer1.Panel2.Controls.Add(this.comboBoxOperator);
-            this.splitContainer1.Panel2.Controls.Add(this.lKMGhYwHee);
-            this.splitContainer1.Panel2.Controls.Add(this.Use_Api_Names);
-            this.splitContainer1.Panel2.Controls.Add(this.ct3GZmG93W);
-            this.splitContainer1.Panel2.Controls.Add(this.GHaGySx4sa);
+            this.splitContainer1.Panel2.Controls.Add(this.labelsCheckBox);
+            this.splitContainer1.Panel2.Controls.Add(this.includeDeletedCheckBox);
+            this.splitContainer1.Panel2.Controls.Add(this.describeButton);
+            this.splitContainer1.Panel2.Controls.Add(this.clearStatementButton);
             this.splitContainer1.Panel2.Controls.Add(this.buttonLoad);
-            this.splitContainer1.Panel2.Controls.Add(this.wBAGs4D7t9);
-            this.splitContainer1.Panel2.Controls.Add(this.CR9GfevIQC);
-            this.splitContainer1.Panel2.Controls.Add(this.ugpGYbJ9QN);
+            this.splitContainer1.Panel2.Controls.Add(this.updateSoqlStatement);
+            this.splitContainer1.Panel2.Controls.Add(this.deleteSoqlStatement);
+            this.splitContainer1.Panel2.Controls.Add(this.genSOQLCheckbox);
             this.splitContainer1.Panel2.Controls.Add(this.buttonSave);
-            this.splitContainer1.Panel2.Controls.Add(this.O3fG5yEZqm);
-            this.splitContainer1.Panel2.Controls.Add(this.gIPG670cDf);
+            this.splitContainer1.Panel2.Controls.Add(this.addFieldButton);
+            this.splitContainer1.Panel2.Controls.Add(this.clauseTextBox);
             this.splitContainer1.Panel2.Controls.Add(this.label11);
             this.splitContainer1.Panel2.Controls.Add(this.playButton);
             this.splitContainer1.Panel2.Controls.Add(this.chkRefreshLargeOnly);
             this.splitContainer1.Panel2.Controls.Add(this.limitToNFromFrom);
             this.splitContainer1.Panel2.Controls.Add(this.textBoxFilterValue);
             this.splitContainer1.Panel2.Controls.Add(this.dateTimePickerFilter);
-            this.splitContainer1.Panel2.Controls.Add(this.fZeGqL18qO);
+            this.splitContainer1.Panel2.Controls.Add(this.valueCheckBoxComboBox);
             this.splitContainer1.Panel2.Controls.Add(this.comboBoxFilterValue);
-            this.splitContainer1.Panel2.Controls.Add(this.jrLGEQqHw7);
+            this.splitContainer1.Panel2.Controls.Add(this.textBoxFilterNumber);
             this.splitContainer1.Size = new System.Drawing.Size(976, 362);
             this.splitContainer1.SplitterDistance = 168;
             this.splitContainer1.TabIndex = 29;
@@ -529,15 +529,15 @@ namespace SalesforceDLForExcel
             // 
             // geaGU6EBxa
             // 
-            this.geaGU6EBxa.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
-            this.geaGU6EBxa.AutoSize = true;
-            this.geaGU6EBxa.Checked = global::SalesforceDLForExcel.Properties.Settings.Default.SOQL_CreateNewSheet;
-            this.geaGU6EBxa.Location = new System.Drawing.Point(150, 375);
-            this.geaGU6EBxa.Name = "geaGU6EBxa";
-            this.geaGU6EBxa.Size = new System.Drawing.Size(76, 17);
-            this.geaGU6EBxa.TabIndex = 31;
-            this.geaGU6EBxa.Text = "New sheet";
-            this.geaGU6EBxa.UseVisualStyleBackColor = true;
+            this.checkBoxNewSheet.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
+            this.checkBoxNewSheet.AutoSize = true;
+            this.checkBoxNewSheet.Checked = global::SalesforceDLForExcel.Properties.Settings.Default.SOQL_CreateNewSheet;
+            this.checkBoxNewSheet.Location = new System.Drawing.Point(150, 375);
+            this.checkBoxNewSheet.Name = "geaGU6EBxa";
+            this.checkBoxNewSheet.Size = new System.Drawing.Size(76, 17);
+            this.checkBoxNewSheet.TabIndex = 31;
+            this.checkBoxNewSheet.Text = "New sheet";
+            this.checkBoxNewSheet.UseVisualStyleBackColor = true;
             // 
             // kkhGwReiOs
             // 
@@ -573,10 +573,10 @@ namespace SalesforceDLForExcel
             this.Controls.Add(this.statusBar);
             this.Controls.Add(this.cancelBtn);
             this.Controls.Add(this.buttonRun);
-            this.Controls.Add(this.aNYGRRoWha);
+            this.Controls.Add(this.hiddenTextBox);
             this.Controls.Add(this.label2);
             this.Controls.Add(this.textBoxStartCell);
-            this.Controls.Add(this.geaGU6EBxa);
+            this.Controls.Add(this.checkBoxNewSheet);
             this.Controls.Add(this.checkBoxEnforcePicklists);
             this.Controls.Add(this.buttonHelp);
             this.DataBindings.Add(new System.Windows.Forms.Binding("Location", global::SalesforceDLForExcel.Properties.Settings.Default, "GetDataDlgLocation", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));

@@ -13,7 +13,7 @@ namespace SalesforceDLForExcel
 {
     public partial class Get_SOQL : Form
     {
-        private System.Windows.Forms.CheckBox Use_Api_Names;
+        private System.Windows.Forms.CheckBox includeDeletedCheckBox;
 
 		[MethodImplAttribute(MethodImplOptions.NoInlining)]
 		private void GetObjectsComplete(DescribeGlobalResult Object)
@@ -31,7 +31,7 @@ namespace SalesforceDLForExcel
 					itemToSelect = sObject;
 			}
 
-			if (lKMGhYwHee.Checked)
+			if (labelsCheckBox.Checked)
 			{
 				comboBoxObject.DisplayMember = listBoxFields.DisplayMember = comboBoxFilterField.DisplayMember = "label";
 			}
@@ -165,7 +165,7 @@ namespace SalesforceDLForExcel
             // list to YWoEDrwfDj, so that control keeps the original order.
             comboBoxFilterField.DataSource = YWoEDrwfDj;
 
-            if (lKMGhYwHee.Checked)
+            if (labelsCheckBox.Checked)
             {
                 // Both branches sort by label and fall back to the name when the label is null;
                 // only the display member differs.
@@ -184,7 +184,7 @@ namespace SalesforceDLForExcel
 
             // The query is regenerated only when auto-generation is checked and a kept query is
             // not being preserved.
-            if (ugpGYbJ9QN.Checked && !DoNotRefreshQuery)
+            if (genSOQLCheckbox.Checked && !DoNotRefreshQuery)
                 queryEditor.Text = BuildQuery().ToString();
 
             // The selection is cleared after binding because a newly bound list box selects its
@@ -208,9 +208,9 @@ namespace SalesforceDLForExcel
                 return;
             }
             comboBoxOperator.Enabled = !going;
-            lKMGhYwHee.Enabled = !going;
-            Use_Api_Names.Enabled = !going;
-            ugpGYbJ9QN.Enabled = !going;
+            labelsCheckBox.Enabled = !going;
+            includeDeletedCheckBox.Enabled = !going;
+            genSOQLCheckbox.Enabled = !going;
             comboBoxObject.Enabled = !going;
             comboBoxFilterField.Enabled = !going;
             comboBoxFilterValue.Enabled = !going;
@@ -218,17 +218,17 @@ namespace SalesforceDLForExcel
             buttonRun.Enabled = !going;
             buttonSave.Enabled = !going;
             buttonLoad.Enabled = !going;
-            O3fG5yEZqm.Enabled = !going;
-            ct3GZmG93W.Enabled = !going;
-            GHaGySx4sa.Enabled = !going;
-            wBAGs4D7t9.Enabled = !going;
-            CR9GfevIQC.Enabled = !going;
+            addFieldButton.Enabled = !going;
+            describeButton.Enabled = !going;
+            clearStatementButton.Enabled = !going;
+            updateSoqlStatement.Enabled = !going;
+            deleteSoqlStatement.Enabled = !going;
             dateTimePickerFilter.Enabled = !going;
             queryEditor.Enabled = !going;
             // While running, the normal buttons are hidden and the progress controls are shown;
             // J1oESyrFjr records the running state.
             textBoxFilterValue.Visible = !going;
-            jrLGEQqHw7.Visible = !going;
+            textBoxFilterNumber.Visible = !going;
             progressBar.Visible = going;
             statusLabel.Visible = going;
             buttonCancel.Visible = going;
@@ -253,7 +253,7 @@ namespace SalesforceDLForExcel
                     listBoxFields.ListBoxSelections.Add((Field)listBoxFields.Items[listBoxFields.lastSelectedItemIndex]);
                 }
 
-                if (ugpGYbJ9QN.Checked && !DoNotRefreshQuery)
+                if (genSOQLCheckbox.Checked && !DoNotRefreshQuery)
                     queryEditor.Text = BuildQuery().ToString();
             }
         }
@@ -298,7 +298,7 @@ namespace SalesforceDLForExcel
                 Salesforce.DownloadDelegate func = new Salesforce.DownloadDelegate(Salesforce.RetrieveData);
                 // The retrieval runs asynchronously, and cb_AfterLoad handles its completion; err
                 // is only filled in by EndInvoke, not by this call.
-                func.BeginInvoke(lKMGhYwHee.Checked, Use_Api_Names.Checked, out string err, false, new AsyncCallback(AsyncCallback), null);
+                func.BeginInvoke(labelsCheckBox.Checked, includeDeletedCheckBox.Checked, out string err, false, new AsyncCallback(AsyncCallback), null);
             }
             catch (Exception ex)
             {

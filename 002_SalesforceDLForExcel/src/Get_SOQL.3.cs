@@ -212,7 +212,7 @@ namespace SalesforceDLForExcel
             Field field = (Field)this.comboBoxFilterField.SelectedItem;
             this.comboBoxOperator.Items.Clear();
             this.comboBoxFilterValue.Items.Clear();
-            this.fZeGqL18qO.Clear();
+            this.valueCheckBoxComboBox.Clear();
             this.comboBoxOperator.Text = (string)null;
             this.comboBoxFilterValue.Text = (string)null;
             if (field != null)
@@ -227,9 +227,9 @@ namespace SalesforceDLForExcel
                     case fieldType.percent:
                         this.comboBoxFilterValue.Visible = false;
                         this.dateTimePickerFilter.Visible = false;
-                        ((Control)this.fZeGqL18qO).Visible = false;
+                        ((Control)this.valueCheckBoxComboBox).Visible = false;
                         this.textBoxFilterValue.Visible = false;
-                        this.jrLGEQqHw7.Visible = true;
+                        this.textBoxFilterNumber.Visible = true;
                         this.comboBoxOperator.Items.Add((object)"=");
                         this.comboBoxOperator.Items.Add((object)"!=");
                         this.comboBoxOperator.Items.Add((object)"<");
@@ -247,9 +247,9 @@ namespace SalesforceDLForExcel
                     case fieldType.boolean:
                         this.comboBoxFilterValue.Visible = true;
                         this.dateTimePickerFilter.Visible = false;
-                        ((Control)this.fZeGqL18qO).Visible = false;
+                        ((Control)this.valueCheckBoxComboBox).Visible = false;
                         this.textBoxFilterValue.Visible = false;
-                        this.jrLGEQqHw7.Visible = false;
+                        this.textBoxFilterNumber.Visible = false;
                         this.comboBoxFilterValue.Items.Add((object)"TRUE");
                         this.comboBoxFilterValue.Items.Add((object)"FALSE");
                         this.comboBoxOperator.Items.Add((object)"=");
@@ -274,7 +274,7 @@ namespace SalesforceDLForExcel
                     case fieldType.date:
                         this.comboBoxFilterValue.Visible = false;
                         this.ResetWhereValueCheckBoxCombo(false);
-                        this.jrLGEQqHw7.Visible = false;
+                        this.textBoxFilterNumber.Visible = false;
                         this.dateTimePickerFilter.Visible = true;
                         this.textBoxFilterValue.Visible = false;
                         this.comboBoxOperator.Items.Add((object)"=");
@@ -292,7 +292,7 @@ namespace SalesforceDLForExcel
                         break;
                     default:
                         this.comboBoxFilterValue.Visible = false;
-                        this.jrLGEQqHw7.Visible = false;
+                        this.textBoxFilterNumber.Visible = false;
                         this.dateTimePickerFilter.Visible = false;
                         this.textBoxFilterValue.Visible = true;
                         this.ResetWhereValueCheckBoxCombo(false);
@@ -308,7 +308,7 @@ namespace SalesforceDLForExcel
             }
             // The query text is rebuilt only when live refresh is checked and refreshing is not
             // suppressed, so programmatic field changes do not overwrite it.
-            if (!this.ugpGYbJ9QN.Checked)
+            if (!this.genSOQLCheckbox.Checked)
                 return;
             if (!this.DoNotRefreshQuery)
                 this.queryEditor.Text = this.BuildQuery().ToString();
@@ -320,8 +320,8 @@ namespace SalesforceDLForExcel
         /// </summary>
         private void ResetWhereValueCheckBoxCombo(bool visible)
         {
-            this.fZeGqL18qO.Items.Clear();
-            ((Control)this.fZeGqL18qO).Visible = visible;
+            this.valueCheckBoxComboBox.Items.Clear();
+            ((Control)this.valueCheckBoxComboBox).Visible = visible;
         }
 
         private void comboBoxCancel_Click(object sender, EventArgs e)

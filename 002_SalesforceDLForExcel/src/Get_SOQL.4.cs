@@ -22,31 +22,31 @@ namespace SalesforceDLForExcel
 
             if (current.type == fieldType.picklist)
             {
-                // For a picklist, two particular operator texts show fZeGqL18qO and fill it with
+                // For a picklist, two particular operator texts show valueCheckBoxComboBox and fill it with
                 // value strings. Any other operator fills comboBoxFilterValue instead. In both branches
-                // dateTimePickerFilter, textBoxFilterValue and jrLGEQqHw7 are hidden.
+                // dateTimePickerFilter, textBoxFilterValue and textBoxFilterNumber are hidden.
                 if (comboBoxOperator.Text == VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(21078)
                     || comboBoxOperator.Text == VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(21094))
                 {
                     dateTimePickerFilter.Visible = false;
                     textBoxFilterValue.Visible = false;
-                    jrLGEQqHw7.Visible = false;
+                    textBoxFilterNumber.Visible = false;
                     comboBoxFilterValue.Visible = false;
                     ResetWhereValueCheckBoxCombo(true);
                     // The Contains check means selecting the same field again does not add its
                     // entries a second time.
                     foreach (PicklistEntry entry in current.picklistValues)
                     {
-                        if (!fZeGqL18qO.Items.Contains(entry.value))
+                        if (!valueCheckBoxComboBox.Items.Contains(entry.value))
                         {
-                            fZeGqL18qO.Items.Add(entry.value);
+                            valueCheckBoxComboBox.Items.Add(entry.value);
                         }
                     }
                 }
                 else
                 {
                     comboBoxFilterValue.Visible = true;
-                    fZeGqL18qO.Visible = false;
+                    valueCheckBoxComboBox.Visible = false;
                     ResetWhereValueCheckBoxCombo(false);
                     foreach (PicklistEntry entry in current.picklistValues)
                     {
@@ -58,7 +58,7 @@ namespace SalesforceDLForExcel
 
                     dateTimePickerFilter.Visible = false;
                     textBoxFilterValue.Visible = false;
-                    jrLGEQqHw7.Visible = false;
+                    textBoxFilterNumber.Visible = false;
                 }
             }
             else if (current.type == fieldType.multipicklist)
@@ -67,19 +67,19 @@ namespace SalesforceDLForExcel
                 {
                     dateTimePickerFilter.Visible = false;
                     textBoxFilterValue.Visible = false;
-                    jrLGEQqHw7.Visible = false;
+                    textBoxFilterNumber.Visible = false;
                     comboBoxFilterValue.Visible = false;
                     ResetWhereValueCheckBoxCombo(true);
                     // This branch adds each entry's value and does no Contains check.
                     foreach (PicklistEntry entry in current.picklistValues)
                     {
-                        fZeGqL18qO.Items.Add(entry.value);
+                        valueCheckBoxComboBox.Items.Add(entry.value);
                     }
                 }
                 else
                 {
                     comboBoxFilterValue.Visible = true;
-                    fZeGqL18qO.Visible = false;
+                    valueCheckBoxComboBox.Visible = false;
                     ResetWhereValueCheckBoxCombo(false);
                     foreach (PicklistEntry entry in current.picklistValues)
                     {
@@ -88,13 +88,13 @@ namespace SalesforceDLForExcel
 
                     dateTimePickerFilter.Visible = false;
                     textBoxFilterValue.Visible = false;
-                    jrLGEQqHw7.Visible = false;
+                    textBoxFilterNumber.Visible = false;
                 }
             }
 
-            // The query text is rebuilt only when ugpGYbJ9QN is checked and DoNotRefreshQuery is
+            // The query text is rebuilt only when genSOQLCheckbox is checked and DoNotRefreshQuery is
             // false. Batch updates can set that flag to stop a rebuild on every control change.
-            if (ugpGYbJ9QN.Checked)
+            if (genSOQLCheckbox.Checked)
             {
                 if (!DoNotRefreshQuery)
                 {
@@ -105,7 +105,7 @@ namespace SalesforceDLForExcel
 
         void RefreshQuery_ValueChanged(object sender, EventArgs e)
         {
-            if (ugpGYbJ9QN.Checked)
+            if (genSOQLCheckbox.Checked)
             {
                 if (!DoNotRefreshQuery)
                 {
@@ -116,7 +116,7 @@ namespace SalesforceDLForExcel
 
         void RefreshQuery_OperatorChanged(object sender, EventArgs e)
         {
-            if (ugpGYbJ9QN.Checked)
+            if (genSOQLCheckbox.Checked)
             {
                 if (!DoNotRefreshQuery)
                 {
@@ -127,7 +127,7 @@ namespace SalesforceDLForExcel
 
         void RefreshQuery_TextChanged(object sender, EventArgs e)
         {
-            if (ugpGYbJ9QN.Checked)
+            if (genSOQLCheckbox.Checked)
             {
                 if (!DoNotRefreshQuery)
                 {
@@ -138,7 +138,7 @@ namespace SalesforceDLForExcel
 
         void RefreshQuery_LimitChanged(object sender, EventArgs e)
         {
-            if (ugpGYbJ9QN.Checked)
+            if (genSOQLCheckbox.Checked)
             {
                 if (!DoNotRefreshQuery)
                 {
@@ -149,7 +149,7 @@ namespace SalesforceDLForExcel
 
         void RefreshQuery_OrderChanged(object sender, EventArgs e)
         {
-            if (ugpGYbJ9QN.Checked)
+            if (genSOQLCheckbox.Checked)
             {
                 if (!DoNotRefreshQuery)
                 {
@@ -178,8 +178,8 @@ namespace SalesforceDLForExcel
 
             // Settings are saved only once the form will really close.
             instance = null;
-            Settings.Default.GetData_AutoRefreshQuery = ugpGYbJ9QN.Checked;
-            Settings.Default.SOQL_CreateNewSheet = geaGU6EBxa.Checked;
+            Settings.Default.GetData_AutoRefreshQuery = genSOQLCheckbox.Checked;
+            Settings.Default.SOQL_CreateNewSheet = checkBoxNewSheet.Checked;
             // DataReceivingCancelled is a static flag on Salesforce. It is reset here so the next
             // retrieval does not start already cancelled.
             Salesforce.DataReceivingCancelled = false;
@@ -201,9 +201,9 @@ namespace SalesforceDLForExcel
             aXGE8HxPv7 = true;
             // The selected object is captured before the lists are re-sorted and rebound.
             H0YEtQ5yCv = (DescribeGlobalSObjectResult) comboBoxObject.SelectedItem;
-            Settings.Default.GetDlgLabelCheckbox = lKMGhYwHee.Checked;
+            Settings.Default.GetDlgLabelCheckbox = labelsCheckBox.Checked;
             List<Field> copy;
-            if (lKMGhYwHee.Checked)
+            if (labelsCheckBox.Checked)
             {
                 // Sorting builds new lists, not in-place ones. DataSource must be set again, or
                 // listBoxFields would keep showing the old, unsorted BindingList.
@@ -297,7 +297,7 @@ namespace SalesforceDLForExcel
         void AutoRefreshCheckBox_CheckedChanged(object sender, EventArgs e)
         {
             // The manual refresh button is enabled only while auto-refresh is off.
-            wBAGs4D7t9.Enabled = !ugpGYbJ9QN.Checked;
+            updateSoqlStatement.Enabled = !genSOQLCheckbox.Checked;
         }
 
         void RefreshQueryButton_Click(object sender, EventArgs e)

@@ -75,7 +75,7 @@ namespace SalesforceDLForExcel
         {
             // The query text is regenerated only while auto-refresh is checked and
             // DoNotRefreshQuery is false. Either one keeps the user's manual edits.
-            if (ugpGYbJ9QN.Checked && !DoNotRefreshQuery)
+            if (genSOQLCheckbox.Checked && !DoNotRefreshQuery)
             {
                 queryEditor.Text = BuildQuery().ToString();
             }
@@ -114,7 +114,7 @@ namespace SalesforceDLForExcel
 
             foreach (Field field in Salesforce.GetObjectFields(sObject.name).fields)
             {
-                if (lKMGhYwHee.Checked)
+                if (labelsCheckBox.Checked)
                 {
                     name = field.label.ToLower();
                 }

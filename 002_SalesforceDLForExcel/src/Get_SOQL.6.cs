@@ -7,7 +7,7 @@ namespace SalesforceDLForExcel
     {
 		bool IsFirstOptionChecked()
 		{
-			return ugpGYbJ9QN.Checked;
+			return genSOQLCheckbox.Checked;
 		}
 		/// <summary>
 		/// Timer callback; System.Timers may raise it on a thread-pool thread, so this only clears
@@ -42,7 +42,7 @@ namespace SalesforceDLForExcel
 		}
 		bool IsSecondOptionChecked()
 		{
-			return geaGU6EBxa.Checked;
+			return checkBoxNewSheet.Checked;
 		}
 		bool IsThirdOptionChecked()
 		{

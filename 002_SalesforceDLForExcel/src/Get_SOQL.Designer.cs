@@ -33,7 +33,7 @@ namespace SalesforceDLForExcel
 		private Button buttonOk;
 		private Button buttonCancel;
 		private ComboBox comboBoxObject;
-		private CheckBoxComboBox fZeGqL18qO;
+		private CheckBoxComboBox valueCheckBoxComboBox;
 		private Label label7;
 		private Label label1;
 		private Label label6;
@@ -43,7 +43,7 @@ namespace SalesforceDLForExcel
 		private DateTimePicker dateTimePickerFilter;
 		private TextBox textBoxFilterValue;
 		private Button buttonAddFilter;
-		private CheckBox lKMGhYwHee;
+		private CheckBox labelsCheckBox;
 		private CheckBox checkBoxEnforcePicklists;
 		private ToolTip toolTip;
 		private Button buttonSelectAll;
@@ -55,7 +55,7 @@ namespace SalesforceDLForExcel
 		private CheckBox checkBoxIncludeDeleted;
 		private Button buttonCount;
 		private Button buttonValidate;
-		private TextBox jrLGEQqHw7;
+		private TextBox textBoxFilterNumber;
 		private Label labelLimit;
 		private Button buttonHelp;
 		private CheckBox checkBoxAddOrderBy;
@@ -75,19 +75,19 @@ namespace SalesforceDLForExcel
 		private bool Q6LEWMTvlm;
 		private bool QF5ExpbE7B;
 		private Button cancelBtn;
-		private Button O3fG5yEZqm;
-		private Button ct3GZmG93W;
-		private Button GHaGySx4sa;
-		private Button CR9GfevIQC;
-		private Button wBAGs4D7t9;
+		private Button addFieldButton;
+		private Button describeButton;
+		private Button clearStatementButton;
+		private Button deleteSoqlStatement;
+		private Button updateSoqlStatement;
 		private Button playButton;
 		private Button execSqlReadControlsButton;
-		private CheckBox ugpGYbJ9QN;
-		private CheckBox geaGU6EBxa;
+		private CheckBox genSOQLCheckbox;
+		private CheckBox checkBoxNewSheet;
 		private CheckBox limitToNFromFrom;
 		private CheckBox chkRefreshLargeOnly;
-		private TextBox gIPG670cDf;
-		private TextBox aNYGRRoWha;
+		private TextBox clauseTextBox;
+		private TextBox hiddenTextBox;
 		private Label label11;
 		private Label label2;
 		private string queryText;
@@ -265,9 +265,9 @@ namespace SalesforceDLForExcel
 				return "";
 			}
 			List<string> values = new List<string>();
-			if (fZeGqL18qO.Visible)
+			if (valueCheckBoxComboBox.Visible)
 			{
-				foreach (CheckBoxComboBoxItem item in fZeGqL18qO.CheckBoxItems)
+				foreach (CheckBoxComboBoxItem item in valueCheckBoxComboBox.CheckBoxItems)
 				{
 					if (item.Checked)
 					{
@@ -283,9 +283,9 @@ namespace SalesforceDLForExcel
 			{
 				values.Add(field.type == fieldType.date ? dateTimePickerFilter.Value.ToString("yyyy-MM-dd") : dateTimePickerFilter.Value.ToUniversalTime().ToString("yyyy-MM-dd'T'HH:mm:ss'Z'"));
 			}
-			else if (jrLGEQqHw7.Visible)
+			else if (textBoxFilterNumber.Visible)
 			{
-				values.Add(jrLGEQqHw7.Text);
+				values.Add(textBoxFilterNumber.Text);
 			}
 			else
 			{

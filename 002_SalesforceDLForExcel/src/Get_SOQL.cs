@@ -20,7 +20,7 @@ namespace SalesforceDLForExcel
             {
                 if (aieEdu9wW0)
                 {
-                    gIPG670cDf.Text = Convert.ToString((object)a[1, 1].Value).Replace("\n", "");
+                    clauseTextBox.Text = Convert.ToString((object)a[1, 1].Value).Replace("\n", "");
                     return;
                 }
 
@@ -54,11 +54,11 @@ namespace SalesforceDLForExcel
 
                 if (columns != "")
                 {
-                    aNYGRRoWha.Text = columns;
+                    hiddenTextBox.Text = columns;
                 }
                 else
                 {
-                    aNYGRRoWha.Text = "";
+                    hiddenTextBox.Text = "";
                 }
             }
         }
