@@ -81,15 +81,15 @@ namespace SalesforceDLForExcel
 
 			try
             {
-                // A new field retrieval starts unless aXGE8HxPv7 is set without Q6LEWMTvlm; in
-                // that case the earlier selection H0YEtQ5yCv is restored by name instead.
-                if (!aXGE8HxPv7 || Q6LEWMTvlm)
+                // A new field retrieval starts unless restoreSelectedObject is set without forceFieldRetrieval; in
+                // that case the earlier selection selectedObject is restored by name instead.
+                if (!restoreSelectedObject || forceFieldRetrieval)
                 {
-                    // Q6LEWMTvlm clears both flags, so it forces a single retrieval.
-                    if (Q6LEWMTvlm)
+                    // forceFieldRetrieval clears both flags, so it forces a single retrieval.
+                    if (forceFieldRetrieval)
                     {
-                        Q6LEWMTvlm = false;
-                        aXGE8HxPv7 = false;
+                        forceFieldRetrieval = false;
+                        restoreSelectedObject = false;
                     }
                     DescribeGlobalSObjectResult dgsor = (DescribeGlobalSObjectResult)comboBoxObject.SelectedItem;
                     DisplayProgress("-------------------Retrieving fields from object " + dgsor.name + "-------------------", "", 0, 100, false, true);
@@ -102,13 +102,13 @@ namespace SalesforceDLForExcel
                 }
                 else
                 {
-                    aXGE8HxPv7 = false;
-                    if (H0YEtQ5yCv == null)
-                        H0YEtQ5yCv = (DescribeGlobalSObjectResult)comboBoxObject.SelectedItem;
+                    restoreSelectedObject = false;
+                    if (selectedObject == null)
+                        selectedObject = (DescribeGlobalSObjectResult)comboBoxObject.SelectedItem;
 
                     foreach (DescribeGlobalSObjectResult dgsor in comboBoxObject.Items)
                     {
-                        if (dgsor.name == H0YEtQ5yCv.name)
+                        if (dgsor.name == selectedObject.name)
                         {
                             comboBoxObject.SelectedItem = dgsor;
                             break;
@@ -147,9 +147,9 @@ namespace SalesforceDLForExcel
                 return;
             }
 
-            YWoEDrwfDj.Clear();
+            objectFields.Clear();
 
-            yhCEzwTLak.Clear();
+            fieldBindingList.Clear();
 
             comboBoxOperator.Items.Clear();
 
@@ -157,30 +157,30 @@ namespace SalesforceDLForExcel
 
             foreach (Field field in fields)
             {
-                YWoEDrwfDj.Add(field);
-                yhCEzwTLak.Add(field);
+                objectFields.Add(field);
+                fieldBindingList.Add(field);
             }
 
             // comboBoxFilterField is bound to the list before it is sorted; the sort below assigns a new
-            // list to YWoEDrwfDj, so that control keeps the original order.
-            comboBoxFilterField.DataSource = YWoEDrwfDj;
+            // list to objectFields, so that control keeps the original order.
+            comboBoxFilterField.DataSource = objectFields;
 
             if (labelsCheckBox.Checked)
             {
                 // Both branches sort by label and fall back to the name when the label is null;
                 // only the display member differs.
-                YWoEDrwfDj = YWoEDrwfDj.OrderBy(x => (x.label == null) ? x.name : x.label).ToList();
-                yhCEzwTLak = new BindingList<Field>(yhCEzwTLak.OrderBy(x => x.label == null ? x.name : x.label).ToList());
+                objectFields = objectFields.OrderBy(x => (x.label == null) ? x.name : x.label).ToList();
+                fieldBindingList = new BindingList<Field>(fieldBindingList.OrderBy(x => x.label == null ? x.name : x.label).ToList());
                 comboBoxFilterField.DisplayMember = listBoxFields.DisplayMember = "label";
             }
             else
             {
-                YWoEDrwfDj = YWoEDrwfDj.OrderBy(x => (x.label == null) ? x.name : x.label).ToList();
-                yhCEzwTLak = new BindingList<Field>(yhCEzwTLak.OrderBy(x => x.label == null ? x.name : x.label).ToList());
+                objectFields = objectFields.OrderBy(x => (x.label == null) ? x.name : x.label).ToList();
+                fieldBindingList = new BindingList<Field>(fieldBindingList.OrderBy(x => x.label == null ? x.name : x.label).ToList());
                 comboBoxFilterField.DisplayMember = listBoxFields.DisplayMember = "name";
             }
 
-            listBoxFields.DataSource = yhCEzwTLak;
+            listBoxFields.DataSource = fieldBindingList;
 
             // The query is regenerated only when auto-generation is checked and a kept query is
             // not being preserved.
@@ -226,19 +226,19 @@ namespace SalesforceDLForExcel
             dateTimePickerFilter.Enabled = !going;
             queryEditor.Enabled = !going;
             // While running, the normal buttons are hidden and the progress controls are shown;
-            // J1oESyrFjr records the running state.
+            // isQueryRunning records the running state.
             textBoxFilterValue.Visible = !going;
             textBoxFilterNumber.Visible = !going;
             progressBar.Visible = going;
             statusLabel.Visible = going;
             buttonCancel.Visible = going;
-            J1oESyrFjr = going;
+            isQueryRunning = going;
 		}
 
 		[MethodImplAttribute(MethodImplOptions.NoInlining)]
         private void lstFields_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (!wq9Eg1HcJa)
+            if (!suppressEvents)
             {
                 // Toggles the most recently clicked field in ListBoxSelections: it is removed if
                 // the list box no longer has it selected or if it was already recorded, and added
@@ -276,7 +276,7 @@ namespace SalesforceDLForExcel
             {               
                 // Cancellation flags in the sheet writer, this form and the Salesforce layer are
                 // all reset before a new run.
-                pUmEKYeUhZ = Salesforce.DataReceivingCancelled = false;
+                cancelRequested = Salesforce.DataReceivingCancelled = false;
                 // Controls are locked before validation, so every early return below has to unlock
                 // them again.
                 ToggleActive(true);

@@ -24,10 +24,10 @@ namespace SalesforceDLForExcel
                 // When this flag is set the run is abandoned: the result is never ended or
                 // written, the flag is cleared so the next run starts fresh, and cleanup runs on
                 // the UI thread.
-                if (this.pUmEKYeUhZ)
+                if (this.cancelRequested)
                 {
                     this.ToggleActive(false);
-                    this.pUmEKYeUhZ = false;
+                    this.cancelRequested = false;
                     this.Invoke(new Action(this.Get_SOQL_CleanUp));
                 }
                 else
@@ -110,7 +110,7 @@ namespace SalesforceDLForExcel
                             }
                             // The flag may have been set while the sheet was being filled. In that
                             // case the form stays open with its controls re-enabled.
-                            if (!this.pUmEKYeUhZ)
+                            if (!this.cancelRequested)
                                 this.CloseAfterQuery();
                             else
                                 this.ToggleActive(false);
@@ -197,7 +197,7 @@ namespace SalesforceDLForExcel
             else
                 this.progressBar.Style = ProgressBarStyle.Continuous;
             // Values above 100 are skipped because ProgressBar.Value throws outside its range.
-            if (!this.pUmEKYeUhZ && nb_progress <= 100)
+            if (!this.cancelRequested && nb_progress <= 100)
                 this.progressBar.Value = nb_progress;
             this.statusLabel.Text = text;
         }

@@ -160,17 +160,17 @@ namespace SalesforceDLForExcel
 
         void Get_SOQL_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // While QF5ExpbE7B is true, closing is refused and the retrieval is cancelled. The user must
+            // While cancelRetrieveOnClose is true, closing is refused and the retrieval is cancelled. The user must
             // close again once it clears.
-            if (QF5ExpbE7B)
+            if (cancelRetrieveOnClose)
             {
                 e.Cancel = true;
                 CancelRetrieveButton_Click(sender, e);
                 return;
             }
 
-            // While J1oESyrFjr is true, closing is refused silently.
-            if (J1oESyrFjr)
+            // While isQueryRunning is true, closing is refused silently.
+            if (isQueryRunning)
             {
                 e.Cancel = true;
                 return;
@@ -191,26 +191,26 @@ namespace SalesforceDLForExcel
             // Retrieval code reads this static flag. The button is disabled so the cancel cannot
             // be sent twice.
             Salesforce.DataReceivingCancelled = true;
-            pUmEKYeUhZ = true;
+            cancelRequested = true;
             buttonCancel.Enabled = false;
             DisplayProgress(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(36048), VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(9516), 100, 100, false, true);
         }
 
         void SortByLabelCheckBox_CheckedChanged(object sender, EventArgs e)
         {
-            aXGE8HxPv7 = true;
+            restoreSelectedObject = true;
             // The selected object is captured before the lists are re-sorted and rebound.
-            H0YEtQ5yCv = (DescribeGlobalSObjectResult) comboBoxObject.SelectedItem;
+            selectedObject = (DescribeGlobalSObjectResult) comboBoxObject.SelectedItem;
             Settings.Default.GetDlgLabelCheckbox = labelsCheckBox.Checked;
             List<Field> copy;
             if (labelsCheckBox.Checked)
             {
                 // Sorting builds new lists, not in-place ones. DataSource must be set again, or
                 // listBoxFields would keep showing the old, unsorted BindingList.
-                YWoEDrwfDj = YWoEDrwfDj.OrderBy(SelectFieldLabel).ToList();
-                copy = yhCEzwTLak.OrderBy(SelectFieldLabel2).ToList();
-                yhCEzwTLak = new BindingList<Field>(copy);
-                listBoxFields.DataSource = yhCEzwTLak;
+                objectFields = objectFields.OrderBy(SelectFieldLabel).ToList();
+                copy = fieldBindingList.OrderBy(SelectFieldLabel2).ToList();
+                fieldBindingList = new BindingList<Field>(copy);
+                listBoxFields.DataSource = fieldBindingList;
                 // All three controls get the same DisplayMember, so the display property matches
                 // the chosen sort in every list.
                 listBoxFields.DisplayMember = VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(3804);
@@ -219,10 +219,10 @@ namespace SalesforceDLForExcel
             }
             else
             {
-                YWoEDrwfDj = YWoEDrwfDj.OrderBy(SelectFieldName).ToList();
-                copy = yhCEzwTLak.OrderBy(SelectFieldName2).ToList();
-                yhCEzwTLak = new BindingList<Field>(copy);
-                listBoxFields.DataSource = yhCEzwTLak;
+                objectFields = objectFields.OrderBy(SelectFieldName).ToList();
+                copy = fieldBindingList.OrderBy(SelectFieldName2).ToList();
+                fieldBindingList = new BindingList<Field>(copy);
+                listBoxFields.DataSource = fieldBindingList;
                 listBoxFields.DisplayMember = VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(3818);
                 comboBoxFilterField.DisplayMember = VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(3818);
                 comboBoxObject.DisplayMember = VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(3818);

@@ -16,11 +16,11 @@ namespace SalesforceDLForExcel
         {
             get
             {
-                return FKJGKdTu99;
+                return doNotRefreshQuery;
             }
             set
             {
-                FKJGKdTu99 = value;
+                doNotRefreshQuery = value;
             }
         }
 
@@ -107,10 +107,10 @@ namespace SalesforceDLForExcel
 
             // The flag stays set while the field list is rebuilt and is cleared again at the end
             // of this handler. An exception thrown by GetObjectFields leaves it set.
-            wq9Eg1HcJa = true;
+            suppressEvents = true;
 
             sObject = (DescribeGlobalSObjectResult)comboBoxObject.SelectedItem;
-            yhCEzwTLak.Clear();
+            fieldBindingList.Clear();
 
             foreach (Field field in Salesforce.GetObjectFields(sObject.name).fields)
             {
@@ -127,15 +127,15 @@ namespace SalesforceDLForExcel
                 // empty filter matches every field.
                 if (name.Contains(textBoxSearch.Text.ToLower()))
                 {
-                    yhCEzwTLak.Add(field);
+                    fieldBindingList.Add(field);
                 }
             }
 
             // The fields are sorted by API name, even when the filter compares labels.
-            fields = yhCEzwTLak.OrderBy(x => x.name).ToList();
+            fields = fieldBindingList.OrderBy(x => x.name).ToList();
 
-            yhCEzwTLak = new BindingList<Field>(fields);
-            listBoxFields.DataSource = yhCEzwTLak;
+            fieldBindingList = new BindingList<Field>(fields);
+            listBoxFields.DataSource = fieldBindingList;
 
             listBoxFields.SelectedIndices.Clear();
             listBoxFields.SelectedItems.Clear();
@@ -149,7 +149,7 @@ namespace SalesforceDLForExcel
                     listBoxFields.SelectedIndices.Add(i);
                 }
             }
-            wq9Eg1HcJa = false;
+            suppressEvents = false;
         }
 
         protected override void Dispose(bool disposing)

@@ -10,7 +10,7 @@ namespace SalesforceDLForExcel
 
 	public partial class Get_SOQL : Form
 	{
-		private bool wq9Eg1HcJa;
+		private bool suppressEvents;
 		private int selectionStart;
 		private int selectionLength;
 		private int caretLine;
@@ -21,12 +21,12 @@ namespace SalesforceDLForExcel
 		private bool isClosing;
 		private static Get_SOQL instance;
 		private System.Timers.Timer searchTimer;
-		private bool J1oESyrFjr;
-		private bool pUmEKYeUhZ;
-		private DescribeGlobalSObjectResult H0YEtQ5yCv;
+		private bool isQueryRunning;
+		private bool cancelRequested;
+		private DescribeGlobalSObjectResult selectedObject;
 		private Dictionary<string, string> fieldLabels;
-		private List<Field> YWoEDrwfDj = new List<Field>();
-		private BindingList<Field> yhCEzwTLak = new BindingList<Field>();
+		private List<Field> objectFields = new List<Field>();
+		private BindingList<Field> fieldBindingList = new BindingList<Field>();
 		private Dictionary<string, string> relationshipNames;
 		private IContainer components;
 		private TextBox textBoxQuery;
@@ -70,10 +70,10 @@ namespace SalesforceDLForExcel
 		private ScintillaNET.Scintilla queryEditor;
 		private TextBox textBoxStatus;
 		private bool aieEdu9wW0;
-		private bool FKJGKdTu99;
-		private bool aXGE8HxPv7;
-		private bool Q6LEWMTvlm;
-		private bool QF5ExpbE7B;
+		private bool doNotRefreshQuery;
+		private bool restoreSelectedObject;
+		private bool forceFieldRetrieval;
+		private bool cancelRetrieveOnClose;
 		private Button cancelBtn;
 		private Button addFieldButton;
 		private Button describeButton;
@@ -225,8 +225,8 @@ namespace SalesforceDLForExcel
 
 		private void FieldsRetrievalFailed()
 		{
-			YWoEDrwfDj.Clear();
-			yhCEzwTLak.Clear();
+			objectFields.Clear();
+			fieldBindingList.Clear();
 			comboBoxFilterField.DataSource = null;
 		}
 

@@ -97,9 +97,9 @@ namespace SalesforceDLForExcel
             {
                 DescribeGlobalResult allObjects = Salesforce.AllObjects;
                 // This flag skips one load and is then cleared.
-                if (pUmEKYeUhZ)
+                if (cancelRequested)
                 {
-                    pUmEKYeUhZ = false;
+                    cancelRequested = false;
                     return;
                 }
                 Salesforce.Query = new SoqlBuilder.SoqlQuery();
