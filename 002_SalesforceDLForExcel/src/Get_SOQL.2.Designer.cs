@@ -84,7 +84,7 @@ namespace SalesforceDLForExcel
             this.buttonRun.TabIndex = 4;
             this.buttonRun.Text = "OK";
             this.buttonRun.UseVisualStyleBackColor = true;
-            this.buttonRun.Click += new System.EventHandler(this.button3_Click);
+            this.buttonRun.Click += new System.EventHandler(this.buttonRun_Click);
             // 
             // cancelBtn
             // 
@@ -96,7 +96,7 @@ namespace SalesforceDLForExcel
             this.cancelBtn.TabIndex = 4;
             this.cancelBtn.Text = "Cancel";
             this.cancelBtn.UseVisualStyleBackColor = true;
-            this.cancelBtn.Click += new System.EventHandler(this.comboBoxCancel_Click);
+            this.cancelBtn.Click += new System.EventHandler(this.cancelBtn_Click);
             // 
             // valueCheckBoxComboBox
             // 
@@ -320,7 +320,7 @@ namespace SalesforceDLForExcel
             this.playButton.TabIndex = 22;
             this.toolTip.SetToolTip(this.playButton, "Run Export");
             this.playButton.UseVisualStyleBackColor = true;
-            this.playButton.Click += new System.EventHandler(this.button3_Click);
+            this.playButton.Click += new System.EventHandler(this.buttonRun_Click);
             // 
             // limitToNFromFrom
             // 
@@ -345,7 +345,7 @@ namespace SalesforceDLForExcel
             this.toolTip.SetToolTip(this.execSqlReadControlsButton, "Run the soql code");
             this.execSqlReadControlsButton.UseVisualStyleBackColor = true;
             this.execSqlReadControlsButton.Visible = false;
-            this.execSqlReadControlsButton.Click += new System.EventHandler(this.button3_Click);
+            this.execSqlReadControlsButton.Click += new System.EventHandler(this.buttonRun_Click);
             // 
             // genSOQLCheckbox
             // 
@@ -389,7 +389,7 @@ namespace SalesforceDLForExcel
             this.addFieldButton.TabIndex = 19;
             this.addFieldButton.Text = "+";
             this.addFieldButton.UseVisualStyleBackColor = true;
-            this.addFieldButton.Click += new System.EventHandler(this.button2_Click);
+            this.addFieldButton.Click += new System.EventHandler(this.addFieldButton_Click);
             // 
             // clauseTextBox
             // 
@@ -493,7 +493,7 @@ namespace SalesforceDLForExcel
             this.textBoxSearch.Name = "soapSobjectsFilter";
             this.textBoxSearch.Size = new System.Drawing.Size(161, 20);
             this.textBoxSearch.TabIndex = 27;
-            this.textBoxSearch.TextChanged += new System.EventHandler(this.comboBox1_SelectedIndexChanged);
+            this.textBoxSearch.TextChanged += new System.EventHandler(this.textBoxSearch_TextChanged);
             // 
             // soapSobjectsList
             // 

@@ -259,7 +259,7 @@ namespace SalesforceDLForExcel
         }
 
 		[MethodImplAttribute(MethodImplOptions.NoInlining)]
-		private void button3_Click(object sender, EventArgs e)
+		private void buttonRun_Click(object sender, EventArgs e)
         {
 			// When the button reads "Cancel", the query, start cell and picklist setting are kept
 			// and the dialog closes without running a retrieval.
@@ -296,7 +296,7 @@ namespace SalesforceDLForExcel
                     return;
                 }
                 Salesforce.DownloadDelegate func = new Salesforce.DownloadDelegate(Salesforce.RetrieveData);
-                // The retrieval runs asynchronously, and cb_AfterLoad handles its completion; err
+                // The retrieval runs asynchronously, and AsyncCallback handles its completion; err
                 // is only filled in by EndInvoke, not by this call.
                 func.BeginInvoke(labelsCheckBox.Checked, includeDeletedCheckBox.Checked, out string err, false, new AsyncCallback(AsyncCallback), null);
             }

@@ -58,8 +58,8 @@ namespace SalesforceDLForExcel
                             // The two form choices are read through Invoke because this callback
                             // is not on the UI thread. A true first value sends the rows to a
                             // newly added sheet.
-                            int num = (bool)this.Invoke(new Func<bool>(this.IsSecondOptionChecked)) ? 1 : 0;
-                            bool flag = (bool)this.Invoke(new Func<bool>(this.IsThirdOptionChecked));
+                            int num = (bool)this.Invoke(new Func<bool>(this.IsNewSheetChecked)) ? 1 : 0;
+                            bool flag = (bool)this.Invoke(new Func<bool>(this.IsEnforcePicklistsChecked));
                             if (num != 0)
                             {
                                 Worksheet worksheet2;
@@ -143,7 +143,7 @@ namespace SalesforceDLForExcel
         /// </summary>
         private Range ComputesStartCell(Worksheet objWorksheet)
         {
-            string strAnchor = (string)this.Invoke(new Func<string>(this.GetTextBoxText));
+            string strAnchor = (string)this.Invoke(new Func<string>(this.GetStartCellText));
             Range objRange = (Range)objWorksheet.Cells[1, 1];
             try
             {
@@ -324,7 +324,7 @@ namespace SalesforceDLForExcel
             ((Control)this.valueCheckBoxComboBox).Visible = visible;
         }
 
-        private void comboBoxCancel_Click(object sender, EventArgs e)
+        private void cancelBtn_Click(object sender, EventArgs e)
         {
             this.Close();
         }

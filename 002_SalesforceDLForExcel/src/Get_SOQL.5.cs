@@ -24,7 +24,7 @@ namespace SalesforceDLForExcel
             }
         }
 
-        private void button2_Click(object sender, EventArgs e)
+        private void addFieldButton_Click(object sender, EventArgs e)
         {
             int pos;
             string s;
@@ -94,7 +94,7 @@ namespace SalesforceDLForExcel
             RefreshQueryButton_Click(sender, e);
         }
 
-        private void comboBox1_SelectedIndexChanged(object sender, EventArgs e)
+        private void textBoxSearch_TextChanged(object sender, EventArgs e)
         {
             DescribeGlobalSObjectResult sObject;
             string name;

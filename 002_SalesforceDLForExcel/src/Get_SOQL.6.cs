@@ -5,7 +5,7 @@ namespace SalesforceDLForExcel
 {
 	public partial class Get_SOQL : Form
     {
-		bool IsFirstOptionChecked()
+		bool IsAutoRefreshChecked()
 		{
 			return genSOQLCheckbox.Checked;
 		}
@@ -36,15 +36,15 @@ namespace SalesforceDLForExcel
 		{
 			return a.name;
 		}
-		void EnableQueryButton()
+		void EnableCancelButton()
 		{
 			buttonCancel.Enabled = true;
 		}
-		bool IsSecondOptionChecked()
+		bool IsNewSheetChecked()
 		{
 			return checkBoxNewSheet.Checked;
 		}
-		bool IsThirdOptionChecked()
+		bool IsEnforcePicklistsChecked()
 		{
 			return checkBoxEnforcePicklists.Checked;
 		}
@@ -56,7 +56,7 @@ namespace SalesforceDLForExcel
 		{
 			return queryEditor.Text;
 		}
-		string GetTextBoxText()
+		string GetStartCellText()
 		{
 			return textBoxStartCell.Text;
 		}

@@ -233,7 +233,7 @@ namespace SalesforceDLForExcel
 		private void Get_SOQL_CleanUp()
 		{
 			ToggleActive(false);
-			EnableQueryButton();
+			EnableCancelButton();
 			WriteProgress("", 0, false);
 		}
 
