@@ -58,9 +58,9 @@ namespace SalesforceDLForExcel
                             // The two form choices are read through Invoke because this callback
                             // is not on the UI thread. A true first value sends the rows to a
                             // newly added sheet.
-                            int num = (bool)this.Invoke(new Func<bool>(this.IsNewSheetChecked)) ? 1 : 0;
+                            bool newSheet = (bool)this.Invoke(new Func<bool>(this.IsNewSheetChecked));
                             bool flag = (bool)this.Invoke(new Func<bool>(this.IsEnforcePicklistsChecked));
-                            if (num != 0)
+                            if (newSheet)
                             {
                                 Worksheet worksheet2;
                                 try
@@ -97,7 +97,7 @@ namespace SalesforceDLForExcel
                                 documentProperties.SetReportIdOrQuery((string)this.Invoke(new Func<string>(this.GetQueryText)));
                                 // The cast is to string, so a missing "ObjectName" entry stores
                                 // null. A value of another type throws and is caught below.
-                                documentProperties.SetObjectName((string)dataTable.ExtendedProperties[(object)"ObjectName"]);
+                                documentProperties.SetObjectName((string)dataTable.ExtendedProperties["ObjectName"]);
                                 documentProperties.SetIsEnforcePicklists(flag);
                             }
                             catch
@@ -213,8 +213,8 @@ namespace SalesforceDLForExcel
             this.comboBoxOperator.Items.Clear();
             this.comboBoxFilterValue.Items.Clear();
             this.valueCheckBoxComboBox.Clear();
-            this.comboBoxOperator.Text = (string)null;
-            this.comboBoxFilterValue.Text = (string)null;
+            this.comboBoxOperator.Text = null;
+            this.comboBoxFilterValue.Text = null;
             if (field != null)
             {
                 switch (field.type)
@@ -230,17 +230,17 @@ namespace SalesforceDLForExcel
                         ((Control)this.valueCheckBoxComboBox).Visible = false;
                         this.textBoxFilterValue.Visible = false;
                         this.textBoxFilterNumber.Visible = true;
-                        this.comboBoxOperator.Items.Add((object)"=");
-                        this.comboBoxOperator.Items.Add((object)"!=");
-                        this.comboBoxOperator.Items.Add((object)"<");
-                        this.comboBoxOperator.Items.Add((object)"<=");
-                        this.comboBoxOperator.Items.Add((object)">");
-                        this.comboBoxOperator.Items.Add((object)">=");
-                        this.comboBoxOperator.Items.Add((object)"like");
-                        this.comboBoxOperator.Items.Add((object)"operator_8");
-                        this.comboBoxOperator.Items.Add((object)"operator_9");
-                        this.comboBoxOperator.Items.Add((object)"in");
-                        this.comboBoxOperator.Items.Add((object)"not in");
+                        this.comboBoxOperator.Items.Add("=");
+                        this.comboBoxOperator.Items.Add("!=");
+                        this.comboBoxOperator.Items.Add("<");
+                        this.comboBoxOperator.Items.Add("<=");
+                        this.comboBoxOperator.Items.Add(">");
+                        this.comboBoxOperator.Items.Add(">=");
+                        this.comboBoxOperator.Items.Add("like");
+                        this.comboBoxOperator.Items.Add("operator_8");
+                        this.comboBoxOperator.Items.Add("operator_9");
+                        this.comboBoxOperator.Items.Add("in");
+                        this.comboBoxOperator.Items.Add("not in");
                         break;
                     // Booleans allow only equality, and their value is picked from a fixed
                     // TRUE/FALSE list.
@@ -250,25 +250,25 @@ namespace SalesforceDLForExcel
                         ((Control)this.valueCheckBoxComboBox).Visible = false;
                         this.textBoxFilterValue.Visible = false;
                         this.textBoxFilterNumber.Visible = false;
-                        this.comboBoxFilterValue.Items.Add((object)"TRUE");
-                        this.comboBoxFilterValue.Items.Add((object)"FALSE");
-                        this.comboBoxOperator.Items.Add((object)"=");
-                        this.comboBoxOperator.Items.Add((object)"!=");
+                        this.comboBoxFilterValue.Items.Add("TRUE");
+                        this.comboBoxFilterValue.Items.Add("FALSE");
+                        this.comboBoxOperator.Items.Add("=");
+                        this.comboBoxOperator.Items.Add("!=");
                         break;
                     // The picklist and multipicklist cases change only the operator list, so the
                     // input visibility left by the previous field stays as it was.
                     case fieldType.picklist:
-                        this.comboBoxOperator.Items.Add((object)"=");
-                        this.comboBoxOperator.Items.Add((object)"!=");
-                        this.comboBoxOperator.Items.Add((object)"in");
-                        this.comboBoxOperator.Items.Add((object)"not in");
+                        this.comboBoxOperator.Items.Add("=");
+                        this.comboBoxOperator.Items.Add("!=");
+                        this.comboBoxOperator.Items.Add("in");
+                        this.comboBoxOperator.Items.Add("not in");
                         break;
                     case fieldType.multipicklist:
-                        this.comboBoxOperator.Items.Add((object)"=");
-                        this.comboBoxOperator.Items.Add((object)"!=");
+                        this.comboBoxOperator.Items.Add("=");
+                        this.comboBoxOperator.Items.Add("!=");
                         // Multi-select picklists use includes/excludes rather than in/not in.
-                        this.comboBoxOperator.Items.Add((object)"includes");
-                        this.comboBoxOperator.Items.Add((object)"excludes");
+                        this.comboBoxOperator.Items.Add("includes");
+                        this.comboBoxOperator.Items.Add("excludes");
                         break;
                     case fieldType.datetime:
                     case fieldType.date:
@@ -277,14 +277,14 @@ namespace SalesforceDLForExcel
                         this.textBoxFilterNumber.Visible = false;
                         this.dateTimePickerFilter.Visible = true;
                         this.textBoxFilterValue.Visible = false;
-                        this.comboBoxOperator.Items.Add((object)"=");
-                        this.comboBoxOperator.Items.Add((object)"!=");
-                        this.comboBoxOperator.Items.Add((object)"<");
-                        this.comboBoxOperator.Items.Add((object)"<=");
-                        this.comboBoxOperator.Items.Add((object)">");
-                        this.comboBoxOperator.Items.Add((object)">=");
-                        this.comboBoxOperator.Items.Add((object)"in");
-                        this.comboBoxOperator.Items.Add((object)"not in");
+                        this.comboBoxOperator.Items.Add("=");
+                        this.comboBoxOperator.Items.Add("!=");
+                        this.comboBoxOperator.Items.Add("<");
+                        this.comboBoxOperator.Items.Add("<=");
+                        this.comboBoxOperator.Items.Add(">");
+                        this.comboBoxOperator.Items.Add(">=");
+                        this.comboBoxOperator.Items.Add("in");
+                        this.comboBoxOperator.Items.Add("not in");
                         // Date fields default to today at midnight. Datetime fields keep the
                         // picker's current value.
                         if (field.type == fieldType.date)
@@ -296,13 +296,13 @@ namespace SalesforceDLForExcel
                         this.dateTimePickerFilter.Visible = false;
                         this.textBoxFilterValue.Visible = true;
                         this.ResetWhereValueCheckBoxCombo(false);
-                        this.comboBoxOperator.Items.Add((object)"=");
-                        this.comboBoxOperator.Items.Add((object)"!=");
-                        this.comboBoxOperator.Items.Add((object)"like");
-                        this.comboBoxOperator.Items.Add((object)"operator_8");
-                        this.comboBoxOperator.Items.Add((object)"operator_9");
-                        this.comboBoxOperator.Items.Add((object)"in");
-                        this.comboBoxOperator.Items.Add((object)"not in");
+                        this.comboBoxOperator.Items.Add("=");
+                        this.comboBoxOperator.Items.Add("!=");
+                        this.comboBoxOperator.Items.Add("like");
+                        this.comboBoxOperator.Items.Add("operator_8");
+                        this.comboBoxOperator.Items.Add("operator_9");
+                        this.comboBoxOperator.Items.Add("in");
+                        this.comboBoxOperator.Items.Add("not in");
                         break;
                 }
             }

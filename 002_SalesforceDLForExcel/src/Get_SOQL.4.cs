@@ -234,8 +234,7 @@ namespace SalesforceDLForExcel
         void DescribeButton_Click(object sender, EventArgs e)
         {
             SalesforceDLForExcel.Logging.Logger.WriteLog(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(36110));
-            ThreadStart describe = null;
-            describe = LoadObjects;
+            ThreadStart describe = LoadObjects;
             DisplayProgress(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(35484), "", 0, 100, false, true);
             // BeginInvoke runs LoadObjects on a thread-pool thread and calls QueryCompleted when it
             // ends. The UI thread is not blocked while the describe runs.
