@@ -20,7 +20,7 @@ namespace SalesforceDLForExcel
             {
                 if (aieEdu9wW0)
                 {
-                    gIPG670cDf.Text = Convert.ToString((object)a[1, 1].Value).Replace("\n", "");
+                    clauseTextBox.Text = Convert.ToString((object)a[1, 1].Value).Replace("\n", "");
                     return;
                 }
 
@@ -54,11 +54,11 @@ namespace SalesforceDLForExcel
 
                 if (columns != "")
                 {
-                    aNYGRRoWha.Text = columns;
+                    hiddenTextBox.Text = columns;
                 }
                 else
                 {
-                    aNYGRRoWha.Text = "";
+                    hiddenTextBox.Text = "";
                 }
             }
         }
@@ -97,9 +97,9 @@ namespace SalesforceDLForExcel
             {
                 DescribeGlobalResult allObjects = Salesforce.AllObjects;
                 // This flag skips one load and is then cleared.
-                if (pUmEKYeUhZ)
+                if (cancelRequested)
                 {
-                    pUmEKYeUhZ = false;
+                    cancelRequested = false;
                     return;
                 }
                 Salesforce.Query = new SoqlBuilder.SoqlQuery();

@@ -24,10 +24,10 @@ namespace SalesforceDLForExcel
                 // When this flag is set the run is abandoned: the result is never ended or
                 // written, the flag is cleared so the next run starts fresh, and cleanup runs on
                 // the UI thread.
-                if (this.pUmEKYeUhZ)
+                if (this.cancelRequested)
                 {
                     this.ToggleActive(false);
-                    this.pUmEKYeUhZ = false;
+                    this.cancelRequested = false;
                     this.Invoke(new Action(this.Get_SOQL_CleanUp));
                 }
                 else
@@ -58,9 +58,9 @@ namespace SalesforceDLForExcel
                             // The two form choices are read through Invoke because this callback
                             // is not on the UI thread. A true first value sends the rows to a
                             // newly added sheet.
-                            int num = (bool)this.Invoke(new Func<bool>(this.IsSecondOptionChecked)) ? 1 : 0;
-                            bool flag = (bool)this.Invoke(new Func<bool>(this.IsThirdOptionChecked));
-                            if (num != 0)
+                            bool newSheet = (bool)this.Invoke(new Func<bool>(this.IsNewSheetChecked));
+                            bool flag = (bool)this.Invoke(new Func<bool>(this.IsEnforcePicklistsChecked));
+                            if (newSheet)
                             {
                                 Worksheet worksheet2;
                                 try
@@ -97,7 +97,7 @@ namespace SalesforceDLForExcel
                                 documentProperties.SetReportIdOrQuery((string)this.Invoke(new Func<string>(this.GetQueryText)));
                                 // The cast is to string, so a missing "ObjectName" entry stores
                                 // null. A value of another type throws and is caught below.
-                                documentProperties.SetObjectName((string)dataTable.ExtendedProperties[(object)"ObjectName"]);
+                                documentProperties.SetObjectName((string)dataTable.ExtendedProperties["ObjectName"]);
                                 documentProperties.SetIsEnforcePicklists(flag);
                             }
                             catch
@@ -110,7 +110,7 @@ namespace SalesforceDLForExcel
                             }
                             // The flag may have been set while the sheet was being filled. In that
                             // case the form stays open with its controls re-enabled.
-                            if (!this.pUmEKYeUhZ)
+                            if (!this.cancelRequested)
                                 this.CloseAfterQuery();
                             else
                                 this.ToggleActive(false);
@@ -143,7 +143,7 @@ namespace SalesforceDLForExcel
         /// </summary>
         private Range ComputesStartCell(Worksheet objWorksheet)
         {
-            string strAnchor = (string)this.Invoke(new Func<string>(this.GetTextBoxText));
+            string strAnchor = (string)this.Invoke(new Func<string>(this.GetStartCellText));
             Range objRange = (Range)objWorksheet.Cells[1, 1];
             try
             {
@@ -193,13 +193,13 @@ namespace SalesforceDLForExcel
                 return;
             }
             if (indefinite)
-                this.g7bGjscpur.Style = ProgressBarStyle.Marquee;
+                this.progressBar.Style = ProgressBarStyle.Marquee;
             else
-                this.g7bGjscpur.Style = ProgressBarStyle.Continuous;
+                this.progressBar.Style = ProgressBarStyle.Continuous;
             // Values above 100 are skipped because ProgressBar.Value throws outside its range.
-            if (!this.pUmEKYeUhZ && nb_progress <= 100)
-                this.g7bGjscpur.Value = nb_progress;
-            this.JA5GlDS0VG.Text = text;
+            if (!this.cancelRequested && nb_progress <= 100)
+                this.progressBar.Value = nb_progress;
+            this.statusLabel.Text = text;
         }
 
         /// <summary>
@@ -209,12 +209,12 @@ namespace SalesforceDLForExcel
         /// </summary>
         private void comboBoxWhereField_SelectedIndexChanged(object sender, EventArgs e)
         {
-            Field field = (Field)this.wbsGnSj56F.SelectedItem;
-            this.fmDGiSX1Aj.Items.Clear();
-            this.rcCGaV1ac8.Items.Clear();
-            this.fZeGqL18qO.Clear();
-            this.fmDGiSX1Aj.Text = (string)null;
-            this.rcCGaV1ac8.Text = (string)null;
+            Field field = (Field)this.comboBoxFilterField.SelectedItem;
+            this.comboBoxOperator.Items.Clear();
+            this.comboBoxFilterValue.Items.Clear();
+            this.valueCheckBoxComboBox.Clear();
+            this.comboBoxOperator.Text = null;
+            this.comboBoxFilterValue.Text = null;
             if (field != null)
             {
                 switch (field.type)
@@ -225,93 +225,93 @@ namespace SalesforceDLForExcel
                     case fieldType.@int:
                     case fieldType.@double:
                     case fieldType.percent:
-                        this.rcCGaV1ac8.Visible = false;
-                        this.njsGCChpIP.Visible = false;
-                        ((Control)this.fZeGqL18qO).Visible = false;
-                        this.HdNG4L4yUu.Visible = false;
-                        this.jrLGEQqHw7.Visible = true;
-                        this.fmDGiSX1Aj.Items.Add((object)"=");
-                        this.fmDGiSX1Aj.Items.Add((object)"!=");
-                        this.fmDGiSX1Aj.Items.Add((object)"<");
-                        this.fmDGiSX1Aj.Items.Add((object)"<=");
-                        this.fmDGiSX1Aj.Items.Add((object)">");
-                        this.fmDGiSX1Aj.Items.Add((object)">=");
-                        this.fmDGiSX1Aj.Items.Add((object)"like");
-                        this.fmDGiSX1Aj.Items.Add((object)"operator_8");
-                        this.fmDGiSX1Aj.Items.Add((object)"operator_9");
-                        this.fmDGiSX1Aj.Items.Add((object)"in");
-                        this.fmDGiSX1Aj.Items.Add((object)"not in");
+                        this.comboBoxFilterValue.Visible = false;
+                        this.dateTimePickerFilter.Visible = false;
+                        ((Control)this.valueCheckBoxComboBox).Visible = false;
+                        this.textBoxFilterValue.Visible = false;
+                        this.textBoxFilterNumber.Visible = true;
+                        this.comboBoxOperator.Items.Add("=");
+                        this.comboBoxOperator.Items.Add("!=");
+                        this.comboBoxOperator.Items.Add("<");
+                        this.comboBoxOperator.Items.Add("<=");
+                        this.comboBoxOperator.Items.Add(">");
+                        this.comboBoxOperator.Items.Add(">=");
+                        this.comboBoxOperator.Items.Add("like");
+                        this.comboBoxOperator.Items.Add("operator_8");
+                        this.comboBoxOperator.Items.Add("operator_9");
+                        this.comboBoxOperator.Items.Add("in");
+                        this.comboBoxOperator.Items.Add("not in");
                         break;
                     // Booleans allow only equality, and their value is picked from a fixed
                     // TRUE/FALSE list.
                     case fieldType.boolean:
-                        this.rcCGaV1ac8.Visible = true;
-                        this.njsGCChpIP.Visible = false;
-                        ((Control)this.fZeGqL18qO).Visible = false;
-                        this.HdNG4L4yUu.Visible = false;
-                        this.jrLGEQqHw7.Visible = false;
-                        this.rcCGaV1ac8.Items.Add((object)"TRUE");
-                        this.rcCGaV1ac8.Items.Add((object)"FALSE");
-                        this.fmDGiSX1Aj.Items.Add((object)"=");
-                        this.fmDGiSX1Aj.Items.Add((object)"!=");
+                        this.comboBoxFilterValue.Visible = true;
+                        this.dateTimePickerFilter.Visible = false;
+                        ((Control)this.valueCheckBoxComboBox).Visible = false;
+                        this.textBoxFilterValue.Visible = false;
+                        this.textBoxFilterNumber.Visible = false;
+                        this.comboBoxFilterValue.Items.Add("TRUE");
+                        this.comboBoxFilterValue.Items.Add("FALSE");
+                        this.comboBoxOperator.Items.Add("=");
+                        this.comboBoxOperator.Items.Add("!=");
                         break;
                     // The picklist and multipicklist cases change only the operator list, so the
                     // input visibility left by the previous field stays as it was.
                     case fieldType.picklist:
-                        this.fmDGiSX1Aj.Items.Add((object)"=");
-                        this.fmDGiSX1Aj.Items.Add((object)"!=");
-                        this.fmDGiSX1Aj.Items.Add((object)"in");
-                        this.fmDGiSX1Aj.Items.Add((object)"not in");
+                        this.comboBoxOperator.Items.Add("=");
+                        this.comboBoxOperator.Items.Add("!=");
+                        this.comboBoxOperator.Items.Add("in");
+                        this.comboBoxOperator.Items.Add("not in");
                         break;
                     case fieldType.multipicklist:
-                        this.fmDGiSX1Aj.Items.Add((object)"=");
-                        this.fmDGiSX1Aj.Items.Add((object)"!=");
+                        this.comboBoxOperator.Items.Add("=");
+                        this.comboBoxOperator.Items.Add("!=");
                         // Multi-select picklists use includes/excludes rather than in/not in.
-                        this.fmDGiSX1Aj.Items.Add((object)"includes");
-                        this.fmDGiSX1Aj.Items.Add((object)"excludes");
+                        this.comboBoxOperator.Items.Add("includes");
+                        this.comboBoxOperator.Items.Add("excludes");
                         break;
                     case fieldType.datetime:
                     case fieldType.date:
-                        this.rcCGaV1ac8.Visible = false;
+                        this.comboBoxFilterValue.Visible = false;
                         this.ResetWhereValueCheckBoxCombo(false);
-                        this.jrLGEQqHw7.Visible = false;
-                        this.njsGCChpIP.Visible = true;
-                        this.HdNG4L4yUu.Visible = false;
-                        this.fmDGiSX1Aj.Items.Add((object)"=");
-                        this.fmDGiSX1Aj.Items.Add((object)"!=");
-                        this.fmDGiSX1Aj.Items.Add((object)"<");
-                        this.fmDGiSX1Aj.Items.Add((object)"<=");
-                        this.fmDGiSX1Aj.Items.Add((object)">");
-                        this.fmDGiSX1Aj.Items.Add((object)">=");
-                        this.fmDGiSX1Aj.Items.Add((object)"in");
-                        this.fmDGiSX1Aj.Items.Add((object)"not in");
+                        this.textBoxFilterNumber.Visible = false;
+                        this.dateTimePickerFilter.Visible = true;
+                        this.textBoxFilterValue.Visible = false;
+                        this.comboBoxOperator.Items.Add("=");
+                        this.comboBoxOperator.Items.Add("!=");
+                        this.comboBoxOperator.Items.Add("<");
+                        this.comboBoxOperator.Items.Add("<=");
+                        this.comboBoxOperator.Items.Add(">");
+                        this.comboBoxOperator.Items.Add(">=");
+                        this.comboBoxOperator.Items.Add("in");
+                        this.comboBoxOperator.Items.Add("not in");
                         // Date fields default to today at midnight. Datetime fields keep the
                         // picker's current value.
                         if (field.type == fieldType.date)
-                            this.njsGCChpIP.Value = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, 0, 0, 0);
+                            this.dateTimePickerFilter.Value = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, 0, 0, 0);
                         break;
                     default:
-                        this.rcCGaV1ac8.Visible = false;
-                        this.jrLGEQqHw7.Visible = false;
-                        this.njsGCChpIP.Visible = false;
-                        this.HdNG4L4yUu.Visible = true;
+                        this.comboBoxFilterValue.Visible = false;
+                        this.textBoxFilterNumber.Visible = false;
+                        this.dateTimePickerFilter.Visible = false;
+                        this.textBoxFilterValue.Visible = true;
                         this.ResetWhereValueCheckBoxCombo(false);
-                        this.fmDGiSX1Aj.Items.Add((object)"=");
-                        this.fmDGiSX1Aj.Items.Add((object)"!=");
-                        this.fmDGiSX1Aj.Items.Add((object)"like");
-                        this.fmDGiSX1Aj.Items.Add((object)"operator_8");
-                        this.fmDGiSX1Aj.Items.Add((object)"operator_9");
-                        this.fmDGiSX1Aj.Items.Add((object)"in");
-                        this.fmDGiSX1Aj.Items.Add((object)"not in");
+                        this.comboBoxOperator.Items.Add("=");
+                        this.comboBoxOperator.Items.Add("!=");
+                        this.comboBoxOperator.Items.Add("like");
+                        this.comboBoxOperator.Items.Add("operator_8");
+                        this.comboBoxOperator.Items.Add("operator_9");
+                        this.comboBoxOperator.Items.Add("in");
+                        this.comboBoxOperator.Items.Add("not in");
                         break;
                 }
             }
             // The query text is rebuilt only when live refresh is checked and refreshing is not
             // suppressed, so programmatic field changes do not overwrite it.
-            if (!this.ugpGYbJ9QN.Checked)
+            if (!this.genSOQLCheckbox.Checked)
                 return;
             if (!this.DoNotRefreshQuery)
-                this.lvgGIlvitU.Text = this.BuildQuery().ToString();
+                this.queryEditor.Text = this.BuildQuery().ToString();
         }
 
         /// <summary>
@@ -320,11 +320,11 @@ namespace SalesforceDLForExcel
         /// </summary>
         private void ResetWhereValueCheckBoxCombo(bool visible)
         {
-            this.fZeGqL18qO.Items.Clear();
-            ((Control)this.fZeGqL18qO).Visible = visible;
+            this.valueCheckBoxComboBox.Items.Clear();
+            ((Control)this.valueCheckBoxComboBox).Visible = visible;
         }
 
-        private void comboBoxCancel_Click(object sender, EventArgs e)
+        private void cancelBtn_Click(object sender, EventArgs e)
         {
             this.Close();
         }

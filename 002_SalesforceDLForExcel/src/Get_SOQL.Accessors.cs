@@ -5,9 +5,9 @@ namespace SalesforceDLForExcel
 {
 	public partial class Get_SOQL : Form
     {
-		bool IsFirstOptionChecked()
+		bool IsAutoRefreshChecked()
 		{
-			return ugpGYbJ9QN.Checked;
+			return genSOQLCheckbox.Checked;
 		}
 		/// <summary>
 		/// Timer callback; System.Timers may raise it on a thread-pool thread, so this only clears
@@ -36,29 +36,29 @@ namespace SalesforceDLForExcel
 		{
 			return a.name;
 		}
-		void EnableQueryButton()
+		void EnableCancelButton()
 		{
-			zfCGGo7ys1.Enabled = true;
+			buttonCancel.Enabled = true;
 		}
-		bool IsSecondOptionChecked()
+		bool IsNewSheetChecked()
 		{
-			return geaGU6EBxa.Checked;
+			return checkBoxNewSheet.Checked;
 		}
-		bool IsThirdOptionChecked()
+		bool IsEnforcePicklistsChecked()
 		{
-			return kkhGwReiOs.Checked;
+			return checkBoxEnforcePicklists.Checked;
 		}
 		string GetQueryText()
 		{
-			return lvgGIlvitU.Text;
+			return queryEditor.Text;
 		}
 		string GetQueryText2()
 		{
-			return lvgGIlvitU.Text;
+			return queryEditor.Text;
 		}
-		string GetTextBoxText()
+		string GetStartCellText()
 		{
-			return mLmGXwkmhF.Text;
+			return textBoxStartCell.Text;
 		}
 		void InvokeRefresh()
 		{

@@ -16,22 +16,22 @@ namespace SalesforceDLForExcel
         {
             get
             {
-                return FKJGKdTu99;
+                return doNotRefreshQuery;
             }
             set
             {
-                FKJGKdTu99 = value;
+                doNotRefreshQuery = value;
             }
         }
 
-        private void button2_Click(object sender, EventArgs e)
+        private void addFieldButton_Click(object sender, EventArgs e)
         {
             int pos;
             string s;
 
             s = "";
 
-            foreach (Field f in I7wGQB1shY.SelectedItems)
+            foreach (Field f in listBoxFields.SelectedItems)
             {
                 s = s + f.name + ", ";
             }
@@ -41,15 +41,15 @@ namespace SalesforceDLForExcel
 
             // A non-empty selection in the editor is replaced by the field list. With no
             // selection, the list is inserted at the caret.
-            if (lvgGIlvitU.SelectionEnd - lvgGIlvitU.SelectionStart != 0)
+            if (queryEditor.SelectionEnd - queryEditor.SelectionStart != 0)
             {
-                pos = lvgGIlvitU.SelectionStart;
-                lvgGIlvitU.Text = lvgGIlvitU.Text.Remove(lvgGIlvitU.SelectionStart, lvgGIlvitU.SelectionEnd - lvgGIlvitU.SelectionStart);
-                lvgGIlvitU.Text = lvgGIlvitU.Text.Insert(pos, s);
+                pos = queryEditor.SelectionStart;
+                queryEditor.Text = queryEditor.Text.Remove(queryEditor.SelectionStart, queryEditor.SelectionEnd - queryEditor.SelectionStart);
+                queryEditor.Text = queryEditor.Text.Insert(pos, s);
             }
             else
             {
-                lvgGIlvitU.Text = lvgGIlvitU.Text.Insert(lvgGIlvitU.CurrentPosition, s);
+                queryEditor.Text = queryEditor.Text.Insert(queryEditor.CurrentPosition, s);
             }
 
         }
@@ -75,9 +75,9 @@ namespace SalesforceDLForExcel
         {
             // The query text is regenerated only while auto-refresh is checked and
             // DoNotRefreshQuery is false. Either one keeps the user's manual edits.
-            if (ugpGYbJ9QN.Checked && !DoNotRefreshQuery)
+            if (genSOQLCheckbox.Checked && !DoNotRefreshQuery)
             {
-                lvgGIlvitU.Text = BuildQuery().ToString();
+                queryEditor.Text = BuildQuery().ToString();
             }
         }
 
@@ -94,27 +94,27 @@ namespace SalesforceDLForExcel
             RefreshQueryButton_Click(sender, e);
         }
 
-        private void comboBox1_SelectedIndexChanged(object sender, EventArgs e)
+        private void textBoxSearch_TextChanged(object sender, EventArgs e)
         {
             DescribeGlobalSObjectResult sObject;
             string name;
             List<Field> fields;
 
-            if (AMjGmhfTFQ.SelectedItem == null)
+            if (comboBoxObject.SelectedItem == null)
             {
                 return;
             }
 
             // The flag stays set while the field list is rebuilt and is cleared again at the end
             // of this handler. An exception thrown by GetObjectFields leaves it set.
-            wq9Eg1HcJa = true;
+            suppressEvents = true;
 
-            sObject = (DescribeGlobalSObjectResult)AMjGmhfTFQ.SelectedItem;
-            yhCEzwTLak.Clear();
+            sObject = (DescribeGlobalSObjectResult)comboBoxObject.SelectedItem;
+            fieldBindingList.Clear();
 
             foreach (Field field in Salesforce.GetObjectFields(sObject.name).fields)
             {
-                if (lKMGhYwHee.Checked)
+                if (labelsCheckBox.Checked)
                 {
                     name = field.label.ToLower();
                 }
@@ -125,31 +125,31 @@ namespace SalesforceDLForExcel
 
                 // Both the field's label or name and the filter text are lower-cased, and an
                 // empty filter matches every field.
-                if (name.Contains(oMqG9Uwq4C.Text.ToLower()))
+                if (name.Contains(textBoxSearch.Text.ToLower()))
                 {
-                    yhCEzwTLak.Add(field);
+                    fieldBindingList.Add(field);
                 }
             }
 
             // The fields are sorted by API name, even when the filter compares labels.
-            fields = yhCEzwTLak.OrderBy(x => x.name).ToList();
+            fields = fieldBindingList.OrderBy(x => x.name).ToList();
 
-            yhCEzwTLak = new BindingList<Field>(fields);
-            I7wGQB1shY.DataSource = yhCEzwTLak;
+            fieldBindingList = new BindingList<Field>(fields);
+            listBoxFields.DataSource = fieldBindingList;
 
-            I7wGQB1shY.SelectedIndices.Clear();
-            I7wGQB1shY.SelectedItems.Clear();
+            listBoxFields.SelectedIndices.Clear();
+            listBoxFields.SelectedItems.Clear();
 
             // Re-select the items that ListBoxSelections holds, so a selection made before the
             // list was rebound and refiltered comes back wherever it is still visible.
-            for (int i = 0; i < I7wGQB1shY.Items.Count; i++)
+            for (int i = 0; i < listBoxFields.Items.Count; i++)
             {
-                if (I7wGQB1shY.ListBoxSelections.Contains<object>(I7wGQB1shY.Items[i]))
+                if (listBoxFields.ListBoxSelections.Contains<object>(listBoxFields.Items[i]))
                 {
-                    I7wGQB1shY.SelectedIndices.Add(i);
+                    listBoxFields.SelectedIndices.Add(i);
                 }
             }
-            wq9Eg1HcJa = false;
+            suppressEvents = false;
         }
 
         protected override void Dispose(bool disposing)

@@ -14,7 +14,7 @@ namespace SalesforceDLForExcel
         {
             // SelectedItem is null when no field is chosen. The handler then returns before
             // touching any control or the query text.
-            Field current = (Field) wbsGnSj56F.SelectedItem;
+            Field current = (Field) comboBoxFilterField.SelectedItem;
             if (current == null)
             {
                 return;
@@ -22,155 +22,155 @@ namespace SalesforceDLForExcel
 
             if (current.type == fieldType.picklist)
             {
-                // For a picklist, two particular operator texts show fZeGqL18qO and fill it with
-                // value strings. Any other operator fills rcCGaV1ac8 instead. In both branches
-                // njsGCChpIP, HdNG4L4yUu and jrLGEQqHw7 are hidden.
-                if (fmDGiSX1Aj.Text == VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(21078)
-                    || fmDGiSX1Aj.Text == VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(21094))
+                // For a picklist, two particular operator texts show valueCheckBoxComboBox and fill it with
+                // value strings. Any other operator fills comboBoxFilterValue instead. In both branches
+                // dateTimePickerFilter, textBoxFilterValue and textBoxFilterNumber are hidden.
+                if (comboBoxOperator.Text == VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(21078)
+                    || comboBoxOperator.Text == VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(21094))
                 {
-                    njsGCChpIP.Visible = false;
-                    HdNG4L4yUu.Visible = false;
-                    jrLGEQqHw7.Visible = false;
-                    rcCGaV1ac8.Visible = false;
+                    dateTimePickerFilter.Visible = false;
+                    textBoxFilterValue.Visible = false;
+                    textBoxFilterNumber.Visible = false;
+                    comboBoxFilterValue.Visible = false;
                     ResetWhereValueCheckBoxCombo(true);
                     // The Contains check means selecting the same field again does not add its
                     // entries a second time.
                     foreach (PicklistEntry entry in current.picklistValues)
                     {
-                        if (!fZeGqL18qO.Items.Contains(entry.value))
+                        if (!valueCheckBoxComboBox.Items.Contains(entry.value))
                         {
-                            fZeGqL18qO.Items.Add(entry.value);
+                            valueCheckBoxComboBox.Items.Add(entry.value);
                         }
                     }
                 }
                 else
                 {
-                    rcCGaV1ac8.Visible = true;
-                    fZeGqL18qO.Visible = false;
+                    comboBoxFilterValue.Visible = true;
+                    valueCheckBoxComboBox.Visible = false;
                     ResetWhereValueCheckBoxCombo(false);
                     foreach (PicklistEntry entry in current.picklistValues)
                     {
-                        if (!rcCGaV1ac8.Items.Contains(entry.value))
+                        if (!comboBoxFilterValue.Items.Contains(entry.value))
                         {
-                            rcCGaV1ac8.Items.Add(entry.value);
+                            comboBoxFilterValue.Items.Add(entry.value);
                         }
                     }
 
-                    njsGCChpIP.Visible = false;
-                    HdNG4L4yUu.Visible = false;
-                    jrLGEQqHw7.Visible = false;
+                    dateTimePickerFilter.Visible = false;
+                    textBoxFilterValue.Visible = false;
+                    textBoxFilterNumber.Visible = false;
                 }
             }
             else if (current.type == fieldType.multipicklist)
             {
-                if (fmDGiSX1Aj.Text == VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(21126) || fmDGiSX1Aj.Text == VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(21166))
+                if (comboBoxOperator.Text == VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(21126) || comboBoxOperator.Text == VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(21166))
                 {
-                    njsGCChpIP.Visible = false;
-                    HdNG4L4yUu.Visible = false;
-                    jrLGEQqHw7.Visible = false;
-                    rcCGaV1ac8.Visible = false;
+                    dateTimePickerFilter.Visible = false;
+                    textBoxFilterValue.Visible = false;
+                    textBoxFilterNumber.Visible = false;
+                    comboBoxFilterValue.Visible = false;
                     ResetWhereValueCheckBoxCombo(true);
                     // This branch adds each entry's value and does no Contains check.
                     foreach (PicklistEntry entry in current.picklistValues)
                     {
-                        fZeGqL18qO.Items.Add(entry.value);
+                        valueCheckBoxComboBox.Items.Add(entry.value);
                     }
                 }
                 else
                 {
-                    rcCGaV1ac8.Visible = true;
-                    fZeGqL18qO.Visible = false;
+                    comboBoxFilterValue.Visible = true;
+                    valueCheckBoxComboBox.Visible = false;
                     ResetWhereValueCheckBoxCombo(false);
                     foreach (PicklistEntry entry in current.picklistValues)
                     {
-                        rcCGaV1ac8.Items.Add(entry.value);
+                        comboBoxFilterValue.Items.Add(entry.value);
                     }
 
-                    njsGCChpIP.Visible = false;
-                    HdNG4L4yUu.Visible = false;
-                    jrLGEQqHw7.Visible = false;
+                    dateTimePickerFilter.Visible = false;
+                    textBoxFilterValue.Visible = false;
+                    textBoxFilterNumber.Visible = false;
                 }
             }
 
-            // The query text is rebuilt only when ugpGYbJ9QN is checked and DoNotRefreshQuery is
+            // The query text is rebuilt only when genSOQLCheckbox is checked and DoNotRefreshQuery is
             // false. Batch updates can set that flag to stop a rebuild on every control change.
-            if (ugpGYbJ9QN.Checked)
+            if (genSOQLCheckbox.Checked)
             {
                 if (!DoNotRefreshQuery)
                 {
-                    lvgGIlvitU.Text = BuildQuery().ToString();
+                    queryEditor.Text = BuildQuery().ToString();
                 }
             }
         }
 
         void RefreshQuery_ValueChanged(object sender, EventArgs e)
         {
-            if (ugpGYbJ9QN.Checked)
+            if (genSOQLCheckbox.Checked)
             {
                 if (!DoNotRefreshQuery)
                 {
-                    lvgGIlvitU.Text = BuildQuery().ToString();
+                    queryEditor.Text = BuildQuery().ToString();
                 }
             }
         }
 
         void RefreshQuery_OperatorChanged(object sender, EventArgs e)
         {
-            if (ugpGYbJ9QN.Checked)
+            if (genSOQLCheckbox.Checked)
             {
                 if (!DoNotRefreshQuery)
                 {
-                    lvgGIlvitU.Text = BuildQuery().ToString();
+                    queryEditor.Text = BuildQuery().ToString();
                 }
             }
         }
 
         void RefreshQuery_TextChanged(object sender, EventArgs e)
         {
-            if (ugpGYbJ9QN.Checked)
+            if (genSOQLCheckbox.Checked)
             {
                 if (!DoNotRefreshQuery)
                 {
-                    lvgGIlvitU.Text = BuildQuery().ToString();
+                    queryEditor.Text = BuildQuery().ToString();
                 }
             }
         }
 
         void RefreshQuery_LimitChanged(object sender, EventArgs e)
         {
-            if (ugpGYbJ9QN.Checked)
+            if (genSOQLCheckbox.Checked)
             {
                 if (!DoNotRefreshQuery)
                 {
-                    lvgGIlvitU.Text = BuildQuery().ToString();
+                    queryEditor.Text = BuildQuery().ToString();
                 }
             }
         }
 
         void RefreshQuery_OrderChanged(object sender, EventArgs e)
         {
-            if (ugpGYbJ9QN.Checked)
+            if (genSOQLCheckbox.Checked)
             {
                 if (!DoNotRefreshQuery)
                 {
-                    lvgGIlvitU.Text = BuildQuery().ToString();
+                    queryEditor.Text = BuildQuery().ToString();
                 }
             }
         }
 
         void Get_SOQL_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // While QF5ExpbE7B is true, closing is refused and the retrieval is cancelled. The user must
+            // While cancelRetrieveOnClose is true, closing is refused and the retrieval is cancelled. The user must
             // close again once it clears.
-            if (QF5ExpbE7B)
+            if (cancelRetrieveOnClose)
             {
                 e.Cancel = true;
                 CancelRetrieveButton_Click(sender, e);
                 return;
             }
 
-            // While J1oESyrFjr is true, closing is refused silently.
-            if (J1oESyrFjr)
+            // While isQueryRunning is true, closing is refused silently.
+            if (isQueryRunning)
             {
                 e.Cancel = true;
                 return;
@@ -178,8 +178,8 @@ namespace SalesforceDLForExcel
 
             // Settings are saved only once the form will really close.
             instance = null;
-            Settings.Default.GetData_AutoRefreshQuery = ugpGYbJ9QN.Checked;
-            Settings.Default.SOQL_CreateNewSheet = geaGU6EBxa.Checked;
+            Settings.Default.GetData_AutoRefreshQuery = genSOQLCheckbox.Checked;
+            Settings.Default.SOQL_CreateNewSheet = checkBoxNewSheet.Checked;
             // DataReceivingCancelled is a static flag on Salesforce. It is reset here so the next
             // retrieval does not start already cancelled.
             Salesforce.DataReceivingCancelled = false;
@@ -191,41 +191,41 @@ namespace SalesforceDLForExcel
             // Retrieval code reads this static flag. The button is disabled so the cancel cannot
             // be sent twice.
             Salesforce.DataReceivingCancelled = true;
-            pUmEKYeUhZ = true;
-            zfCGGo7ys1.Enabled = false;
+            cancelRequested = true;
+            buttonCancel.Enabled = false;
             DisplayProgress(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(36048), VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(9516), 100, 100, false, true);
         }
 
         void SortByLabelCheckBox_CheckedChanged(object sender, EventArgs e)
         {
-            aXGE8HxPv7 = true;
+            restoreSelectedObject = true;
             // The selected object is captured before the lists are re-sorted and rebound.
-            H0YEtQ5yCv = (DescribeGlobalSObjectResult) AMjGmhfTFQ.SelectedItem;
-            Settings.Default.GetDlgLabelCheckbox = lKMGhYwHee.Checked;
+            selectedObject = (DescribeGlobalSObjectResult) comboBoxObject.SelectedItem;
+            Settings.Default.GetDlgLabelCheckbox = labelsCheckBox.Checked;
             List<Field> copy;
-            if (lKMGhYwHee.Checked)
+            if (labelsCheckBox.Checked)
             {
                 // Sorting builds new lists, not in-place ones. DataSource must be set again, or
-                // I7wGQB1shY would keep showing the old, unsorted BindingList.
-                YWoEDrwfDj = YWoEDrwfDj.OrderBy(SelectFieldLabel).ToList();
-                copy = yhCEzwTLak.OrderBy(SelectFieldLabel2).ToList();
-                yhCEzwTLak = new BindingList<Field>(copy);
-                I7wGQB1shY.DataSource = yhCEzwTLak;
+                // listBoxFields would keep showing the old, unsorted BindingList.
+                objectFields = objectFields.OrderBy(SelectFieldLabel).ToList();
+                copy = fieldBindingList.OrderBy(SelectFieldLabel2).ToList();
+                fieldBindingList = new BindingList<Field>(copy);
+                listBoxFields.DataSource = fieldBindingList;
                 // All three controls get the same DisplayMember, so the display property matches
                 // the chosen sort in every list.
-                I7wGQB1shY.DisplayMember = VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(3804);
-                AMjGmhfTFQ.DisplayMember = VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(3804);
-                wbsGnSj56F.DisplayMember = VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(3804);
+                listBoxFields.DisplayMember = VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(3804);
+                comboBoxObject.DisplayMember = VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(3804);
+                comboBoxFilterField.DisplayMember = VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(3804);
             }
             else
             {
-                YWoEDrwfDj = YWoEDrwfDj.OrderBy(SelectFieldName).ToList();
-                copy = yhCEzwTLak.OrderBy(SelectFieldName2).ToList();
-                yhCEzwTLak = new BindingList<Field>(copy);
-                I7wGQB1shY.DataSource = yhCEzwTLak;
-                I7wGQB1shY.DisplayMember = VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(3818);
-                wbsGnSj56F.DisplayMember = VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(3818);
-                AMjGmhfTFQ.DisplayMember = VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(3818);
+                objectFields = objectFields.OrderBy(SelectFieldName).ToList();
+                copy = fieldBindingList.OrderBy(SelectFieldName2).ToList();
+                fieldBindingList = new BindingList<Field>(copy);
+                listBoxFields.DataSource = fieldBindingList;
+                listBoxFields.DisplayMember = VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(3818);
+                comboBoxFilterField.DisplayMember = VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(3818);
+                comboBoxObject.DisplayMember = VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(3818);
             }
 
             Settings.Default.Save();
@@ -234,8 +234,7 @@ namespace SalesforceDLForExcel
         void DescribeButton_Click(object sender, EventArgs e)
         {
             SalesforceDLForExcel.Logging.Logger.WriteLog(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(36110));
-            ThreadStart describe = null;
-            describe = LoadObjects;
+            ThreadStart describe = LoadObjects;
             DisplayProgress(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(35484), "", 0, 100, false, true);
             // BeginInvoke runs LoadObjects on a thread-pool thread and calls QueryCompleted when it
             // ends. The UI thread is not blocked while the describe runs.
@@ -259,11 +258,11 @@ namespace SalesforceDLForExcel
                 // Otherwise the selected value itself is used as the query text.
                 if (dialog.Dic.ContainsKey(dialog.SelectedValue.ToString()))
                 {
-                    lvgGIlvitU.Text = dialog.Dic[dialog.SelectedValue.ToString()].ToString();
+                    queryEditor.Text = dialog.Dic[dialog.SelectedValue.ToString()].ToString();
                 }
                 else
                 {
-                    lvgGIlvitU.Text = dialog.SelectedValue.ToString();
+                    queryEditor.Text = dialog.SelectedValue.ToString();
                 }
             }
 
@@ -275,7 +274,7 @@ namespace SalesforceDLForExcel
 
         void SaveQueryButton_Click(object sender, EventArgs e)
         {
-            SaveToDictionary dialog = new SaveToDictionary(lvgGIlvitU.Text, Settings.Default.Queries);
+            SaveToDictionary dialog = new SaveToDictionary(queryEditor.Text, Settings.Default.Queries);
             dialog.Text = VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(36222);
             dialog.Icon = Resources.AnA2g6NQZd();
             dialog.ShowDialog();
@@ -297,13 +296,13 @@ namespace SalesforceDLForExcel
         void AutoRefreshCheckBox_CheckedChanged(object sender, EventArgs e)
         {
             // The manual refresh button is enabled only while auto-refresh is off.
-            wBAGs4D7t9.Enabled = !ugpGYbJ9QN.Checked;
+            updateSoqlStatement.Enabled = !genSOQLCheckbox.Checked;
         }
 
         void RefreshQueryButton_Click(object sender, EventArgs e)
         {
             // This refresh ignores both the auto-refresh box and DoNotRefreshQuery.
-            lvgGIlvitU.Text = BuildQuery().ToString();
+            queryEditor.Text = BuildQuery().ToString();
         }
     }
 }
