@@ -1,6 +1,5 @@
 namespace Mappings {
     using System.Collections.Generic;
-    using gWAtqM3eSokbaHbpIX;
     using LdapKD6GKhQb85jkBRA;
 using System.Runtime.CompilerServices;
     /// <summary>
@@ -19,7 +18,7 @@ using System.Runtime.CompilerServices;
         /// <summary>
         /// Not set by the constructor, so it stays null until assigned.
         /// </summary>
-        internal List<KdPsKDio2VSN6PUrJ6> ColumnMappings { get; set; }
+        internal List<ColumnMapping> ColumnMappings { get; set; }
 
         [method: MethodImpl(MethodImplOptions.NoInlining)]
         public ObjectMapping() => nnZ4SC6skFiFaXC0tEN.OSTCF4izt5hFm();

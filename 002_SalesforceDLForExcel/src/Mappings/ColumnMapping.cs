@@ -1,9 +1,9 @@
-namespace gWAtqM3eSokbaHbpIX
+namespace Mappings
 {
     /// <summary>
     /// One column-to-field pair of an ObjectMapping; nothing reads its members.
     /// </summary>
-    internal class KdPsKDio2VSN6PUrJ6
+    internal class ColumnMapping
     {
     }
 }
