@@ -101,7 +101,6 @@ namespace SalesforceDLForExcel
                 doc.XmlResolver = null;
                 doc.LoadXml(xml);
 
-                string val;
                 XmlNamespaceManager nsm = new XmlNamespaceManager(doc.NameTable);
                 // The xPath must use the ns prefix to match namespaced elements.
                 nsm.AddNamespace("ns", nmspace);
@@ -112,8 +111,7 @@ namespace SalesforceDLForExcel
                     Logger.WriteLog("No xmlnode found at " + xPath + " in xml " + xml);
                     return null;
                 }
-                val = xmlNode.InnerText;
-                return val;
+                return xmlNode.InnerText;
             }
             catch (Exception ex)
             {

@@ -30,7 +30,7 @@ namespace SalesforceDLForExcel
             ThisAddIn.ClearIndexList = new List<int>();
             DocumentProperties ext = new DocumentProperties();
             //selected range is not necessarily starting col, row; it could be starting a few cols down, or coming from Salesforce result set         
-            Microsoft.Office.Interop.Excel.Range startCell = (Microsoft.Office.Interop.Excel.Range)ext.GetStartCell(Globals.ThisAddIn.Application.ActiveSheet);
+            Microsoft.Office.Interop.Excel.Range startCell = ext.GetStartCell(Globals.ThisAddIn.Application.ActiveSheet);
             int error_col = startCell.Column;
             int startRow = startCell.Row;
 
@@ -48,7 +48,7 @@ namespace SalesforceDLForExcel
                 int res_i = 0;
                 foreach (Microsoft.Office.Interop.Excel.Range row in ThisAddIn.GetActiveRange().Rows)
                 {
-                    if (LongOperation != null) LongOperation("Delete Errors", "", (double)res_i, (double)res.Length, false, false);
+                    if (LongOperation != null) LongOperation("Delete Errors", "", res_i, res.Length, false, false);
                     // Hidden rows are skipped without using up a result, so results are matched in
                     // order to visible rows only.
                     if (!ThisAddIn.IsRowDisplayed(Globals.ThisAddIn.Application.ActiveSheet, row.Row)) continue;
@@ -59,7 +59,7 @@ namespace SalesforceDLForExcel
                         res_i++;
                         continue;
                     }
-                    Microsoft.Office.Interop.Excel.Range objErrorRegion = (Microsoft.Office.Interop.Excel.Range)Globals.ThisAddIn.Application.ActiveSheet.Cells[row.Row, error_col];
+                    Microsoft.Office.Interop.Excel.Range objErrorRegion = Globals.ThisAddIn.Application.ActiveSheet.Cells[row.Row, error_col];
                     if (res[res_i].success)
                     {
                         objErrorRegion.Font.ColorIndex = 51;
@@ -98,8 +98,8 @@ namespace SalesforceDLForExcel
                         errCount++;
                     }
                 }
-                Microsoft.Office.Interop.Excel.Worksheet sheet = (Microsoft.Office.Interop.Excel.Worksheet)Globals.ThisAddIn.Application.ActiveSheet;
-                Microsoft.Office.Interop.Excel.Range rg1 = (Microsoft.Office.Interop.Excel.Range)sheet.Range[sheet.Cells[ThisAddIn.GetActiveRange().Row, error_col], sheet.Cells[ThisAddIn.GetActiveRange().Row + ThisAddIn.GetActiveRange().Rows.Count - 1, error_col]];
+                Microsoft.Office.Interop.Excel.Worksheet sheet = Globals.ThisAddIn.Application.ActiveSheet;
+                Microsoft.Office.Interop.Excel.Range rg1 = sheet.Range[sheet.Cells[ThisAddIn.GetActiveRange().Row, error_col], sheet.Cells[ThisAddIn.GetActiveRange().Row + ThisAddIn.GetActiveRange().Rows.Count - 1, error_col]];
                 // Writes the whole column in one call instead of once per cell.
                 rg1.set_Value(Microsoft.Office.Interop.Excel.XlRangeValueDataType.xlRangeValueDefault, statusArray);
             }
@@ -142,7 +142,7 @@ namespace SalesforceDLForExcel
 
             int errCount = 0;
             DocumentProperties ext = new DocumentProperties();
-            Microsoft.Office.Interop.Excel.Range startCell = (Microsoft.Office.Interop.Excel.Range)ext.GetStartCell(Globals.ThisAddIn.Application.ActiveSheet);
+            Microsoft.Office.Interop.Excel.Range startCell = ext.GetStartCell(Globals.ThisAddIn.Application.ActiveSheet);
             int id_col = startCell.Column;
             int startRow = startCell.Row;
 
@@ -160,7 +160,7 @@ namespace SalesforceDLForExcel
                 int res_i = 0;
                 foreach (Microsoft.Office.Interop.Excel.Range row in ThisAddIn.GetActiveRange().Rows)
                 {
-                    if (LongOperation != null) LongOperation(dmlType.ToString() + " Errors", "", (double)res_i, (double)successes.Count, false, false);
+                    if (LongOperation != null) LongOperation(dmlType.ToString() + " Errors", "", res_i, successes.Count, false, false);
                     // Hidden rows are skipped without using up a result.
                     if (!ThisAddIn.IsRowDisplayed(Globals.ThisAddIn.Application.ActiveSheet, row.Row)) continue;
                     if (res_i >= successes.Count)
@@ -168,8 +168,8 @@ namespace SalesforceDLForExcel
                         res_i++;
                         continue;
                     }
-                    Microsoft.Office.Interop.Excel.Range objIdRegion = (Microsoft.Office.Interop.Excel.Range)Globals.ThisAddIn.Application.ActiveSheet.Cells[row.Row, id_col];
-                    Microsoft.Office.Interop.Excel.Range objErrorRegion = (Microsoft.Office.Interop.Excel.Range)Globals.ThisAddIn.Application.ActiveSheet.Cells[row.Row, error_col];
+                    Microsoft.Office.Interop.Excel.Range objIdRegion = Globals.ThisAddIn.Application.ActiveSheet.Cells[row.Row, id_col];
+                    Microsoft.Office.Interop.Excel.Range objErrorRegion = Globals.ThisAddIn.Application.ActiveSheet.Cells[row.Row, error_col];
                     objIdRegion.set_Value(Type.Missing, ids[res_i]);
                     objErrorRegion.Font.ColorIndex = successes[res_i] ? 51 : 3;
                     objErrorRegion.set_Value(Type.Missing, messages[res_i]);
@@ -188,8 +188,8 @@ namespace SalesforceDLForExcel
                     statusArray[res_pointer, 1] = messages[res_pointer];
                     if (!successes[res_pointer]) errCount++;
                 }
-                Microsoft.Office.Interop.Excel.Worksheet sheet = (Microsoft.Office.Interop.Excel.Worksheet)Globals.ThisAddIn.Application.ActiveSheet;
-                Microsoft.Office.Interop.Excel.Range rg1 = (Microsoft.Office.Interop.Excel.Range)sheet.Range[sheet.Cells[ThisAddIn.GetActiveRange().Row, id_col], sheet.Cells[ThisAddIn.GetActiveRange().Row + successes.Count - 1, error_col]];
+                Microsoft.Office.Interop.Excel.Worksheet sheet = Globals.ThisAddIn.Application.ActiveSheet;
+                Microsoft.Office.Interop.Excel.Range rg1 = sheet.Range[sheet.Cells[ThisAddIn.GetActiveRange().Row, id_col], sheet.Cells[ThisAddIn.GetActiveRange().Row + successes.Count - 1, error_col]];
                 // Writes both columns in one call instead of once per cell.
                 rg1.set_Value(Microsoft.Office.Interop.Excel.XlRangeValueDataType.xlRangeValueDefault, statusArray);
             }

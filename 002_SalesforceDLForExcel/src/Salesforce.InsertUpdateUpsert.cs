@@ -66,7 +66,7 @@ namespace SalesforceDLForExcel
                 // dimension is the number of occupied rows found, e.g. row 5 to rowNo 9 gives 4
                 // rows.
                 object[,] valueToClear = new object[(rowNo - row), maxcolumns];
-                Excel.Range range = ((Excel.Range)ws.Range[ws.Cells[row, startCol], ws.Cells[rowNo-1, maxcolumns]]);
+                Excel.Range range = ws.Range[ws.Cells[row, startCol], ws.Cells[rowNo-1, maxcolumns]];
                 range.Value = valueToClear;
             }            
         }
@@ -91,7 +91,7 @@ namespace SalesforceDLForExcel
             {
                 // The new sheet is added before the same-named sheet is removed, so the workbook
                 // always keeps at least one sheet during the delete.
-                newWorkSheet = (Worksheet)Globals.ThisAddIn.Application.ActiveWorkbook.Worksheets.Add(Type.Missing,
+                newWorkSheet = Globals.ThisAddIn.Application.ActiveWorkbook.Worksheets.Add(Type.Missing,
                                              Type.Missing, Type.Missing, Type.Missing);
             }
             catch (Exception e)
@@ -114,7 +114,7 @@ namespace SalesforceDLForExcel
                 }
             }
             newWorkSheet.Name = name;
-            Range startCell = (Range)newWorkSheet.Cells[1, 1];
+            Range startCell = newWorkSheet.Cells[1, 1];
 
             // The textbox goes at cell A1 of the new sheet.
             Shape workBenchTb = newWorkSheet.Shapes.AddTextbox(Microsoft.Office.Core.MsoTextOrientation.msoTextOrientationHorizontal,

@@ -106,7 +106,7 @@ namespace SalesforceDLForExcel
                     }
                 }
 
-                Excel.Worksheet ws = (Excel.Worksheet)Globals.ThisAddIn.Application.ActiveSheet;
+                Excel.Worksheet ws = Globals.ThisAddIn.Application.ActiveSheet;
                 // The target spans every data row; if there are more rows than results, the extra
                 // rows get no values.
                 Excel.Range new_range = ws.Range[ws.Cells[ThisAddIn.GetActiveRange().Row, col], ws.Cells[ThisAddIn.GetActiveRange().Row + ThisAddIn.GetActiveRange().Rows.Count - 1, col + 2]];

@@ -24,12 +24,10 @@ namespace SalesforceDLForExcel
 				Settings.Default.Save();
 				ThisAddIn.SforceAPIClient = new SforceService();
 				ThisAddIn.SforceAPIClient.Timeout = Settings.Default.sForceServiceTimeout;
-				string text = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(50802);
-				CallOptions callOptions = new CallOptions
+				ThisAddIn.SforceAPIClient.CallOptionsValue = new CallOptions
 				{
-					client = text
+					client = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(50802)
 				};
-				ThisAddIn.SforceAPIClient.CallOptionsValue = callOptions;
 				ThisAddIn.SforceAPIClient.Proxy = HttpHelper.GetProxy();
 				ThisAddIn.SforceLoginResult = ThisAddIn.SforceAPIClient.login(username, password);
 				ThisAddIn.MetadataServerUrl = ThisAddIn.SforceLoginResult.metadataServerUrl;
@@ -58,9 +56,7 @@ namespace SalesforceDLForExcel
 		{
 			if (showMessageBox)
 			{
-				string text = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(50854);
-				string text2 = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(50974);
-				Logger.ShowError(text, text2);
+				Logger.ShowError(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(50854), T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(50974));
 			}
 			else
 			{
@@ -230,9 +226,7 @@ namespace SalesforceDLForExcel
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private static void CloseBulkJob(KeyValuePair<string, string> token, string jobId)
 		{
-			string text = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(53030);
-			string httpRequestUrl = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(51860) + jobId;
-			HttpHelper.Post(httpRequestUrl, text, token, T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(51624));
+			HttpHelper.Post(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(51860) + jobId, T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(53030), token, T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(51624));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -30,7 +30,6 @@ namespace SalesforceDLForExcel
             }
             else
             {
-                colCount = 0;
                 colCount = res.Length;
             }
             errorRecords = 0;
@@ -138,7 +137,7 @@ namespace SalesforceDLForExcel
                 {
                     // Both count arguments are the total number of results, not the number of
                     // successes.
-                    LongOperation.Invoke("MERGE_DONE_MESSAGE", "", (double)colCount, (double)colCount, false, false);
+                    LongOperation.Invoke("MERGE_DONE_MESSAGE", "", colCount, colCount, false, false);
                 }
             }
 

@@ -24,7 +24,6 @@ namespace SalesforceDLForExcel
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void PopulateErrors(MergeResult[] res, List<string> columnsToKeep, object[,] headers, int masterRow, bool deleteMergedRow)
         {
-            DocumentProperties dp = new DocumentProperties();
             int column;
             Excel.Range currentCell;
             // Result column sits one blank column past the last used one; e.g. last column 8 puts

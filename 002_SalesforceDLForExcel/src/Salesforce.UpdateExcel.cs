@@ -184,10 +184,9 @@ namespace SalesforceDLForExcel
 
                 if (SalesforceDLForExcel.Properties.Settings.Default.FreezeTopRow)
                 {
-                    int row = cell.Row;
                     // SplitRow counts rows above the split, so splitting at the start row freezes
                     // everything down to and including the header.
-                    sheet.Application.ActiveWindow.SplitRow = row;
+                    sheet.Application.ActiveWindow.SplitRow = cell.Row;
                     if (!sheet.Application.ActiveWindow.FreezePanes)
                     {
                         sheet.Application.ActiveWindow.FreezePanes = true;
