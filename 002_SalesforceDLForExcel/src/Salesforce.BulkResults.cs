@@ -140,9 +140,9 @@ namespace SalesforceDLForExcel
                             continue;
                         }
 
-                        Range tmpSuccessRange = ws.Range[ws.Cells[x, lastColumn], ws.Cells[x, lastColumn]];
+                        Range tmpSfdcIdRange = ws.Range[ws.Cells[x, lastColumn], ws.Cells[x, lastColumn]];
                         Range tmpErrorRange = ws.Range[ws.Cells[x, lastColumn + 1], ws.Cells[x, lastColumn + 1]];
-                        Range tmpSfdcIdRange = ws.Range[ws.Cells[x, lastColumn + 2], ws.Cells[x, lastColumn + 2]];
+                        Range tmpSuccessRange = ws.Range[ws.Cells[x, lastColumn + 2], ws.Cells[x, lastColumn + 2]];
                         Range tmpCreated = ws.Range[ws.Cells[x, lastColumn + 3], ws.Cells[x, lastColumn + 3]];
                         
                         var row2 = smooshedResponse[curSmooshRow].Split(',');
@@ -157,10 +157,10 @@ namespace SalesforceDLForExcel
                         else
                         {
                             tmpErrorRange.Font.ColorIndex = 51;
-                            tmpSuccessRange.Value = row2[0].Trim('\"');
+                            tmpSfdcIdRange.Value = row2[0].Trim('\"');
                         }
                         tmpErrorRange.Value = row2[1].Trim('\"');
-                        tmpSfdcIdRange.Value = row2[2].Trim('\"');
+                        tmpSuccessRange.Value = row2[2].Trim('\"');
                        
                         curSmooshRow++;
 

@@ -16,7 +16,7 @@ namespace SalesforceDLForExcel
         internal static void PopulateErrors(MergeResult[] res)
         {
 
-            int colCount;
+            int resultCount;
             int errorRecords;
             DocumentProperties currentDocument;
             Microsoft.Office.Interop.Excel.Range firstCell;
@@ -30,7 +30,7 @@ namespace SalesforceDLForExcel
             }
             else
             {
-                colCount = res.Length;
+                resultCount = res.Length;
             }
             errorRecords = 0;
 
@@ -74,7 +74,7 @@ namespace SalesforceDLForExcel
 
                     // Visible rows beyond the number of results are still counted and recorded,
                     // but their result cells are left untouched.
-                    if (cntr < colCount)
+                    if (cntr < resultCount)
                     {
                         statusCell = Globals.ThisAddIn.Application.ActiveSheet.Cells[row.Row, sC];
                         mergedCell = Globals.ThisAddIn.Application.ActiveSheet.Cells[row.Row, sC + 1];
@@ -106,11 +106,11 @@ namespace SalesforceDLForExcel
                 // One row per result and three columns: status, merged ids and updated ids. For a
                 // failed record, only the status entry is set and the other two stay null, so
                 // those cells come out blank.
-                var errorStatus = new string[colCount, 3];
+                var errorStatus = new string[resultCount, 3];
                 int k;
                 Microsoft.Office.Interop.Excel.Worksheet mainSheet;
 
-                for (k = 0; k < colCount; k++)
+                for (k = 0; k < resultCount; k++)
                 {
                     if (!res[k].success)
                     {
@@ -137,7 +137,7 @@ namespace SalesforceDLForExcel
                 {
                     // Both count arguments are the total number of results, not the number of
                     // successes.
-                    LongOperation.Invoke("MERGE_DONE_MESSAGE", "", colCount, colCount, false, false);
+                    LongOperation.Invoke("MERGE_DONE_MESSAGE", "", resultCount, resultCount, false, false);
                 }
             }
 

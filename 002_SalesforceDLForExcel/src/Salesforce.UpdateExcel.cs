@@ -143,14 +143,14 @@ namespace SalesforceDLForExcel
                 try
                 {
                     Logger.WriteLog(DataConverter.ReadingHeadersMessage);
-                    int relativeToRow = cell.Row;
-                    int associatedWith = cell.Column;
+                    int startRow = cell.Row;
+                    int headerColumn = cell.Column;
                     // Headers are read until the first empty cell, so a blank header stops the
                     // scan and later columns are neither formatted nor given picklists.
-                    while (sheet.Cells[relativeToRow, associatedWith].Value != null)
+                    while (sheet.Cells[startRow, headerColumn].Value != null)
                     {
-                        dictionary[sheet.Cells[relativeToRow, associatedWith].Value.ToString()] = associatedWith;
-                        associatedWith++;
+                        dictionary[sheet.Cells[startRow, headerColumn].Value.ToString()] = headerColumn;
+                        headerColumn++;
                     }
 
                     // Field formatting needs both a header row and field metadata in
