@@ -143,14 +143,14 @@ namespace SalesforceDLForExcel
                 try
                 {
                     Logger.WriteLog(DataConverter.ReadingHeadersMessage);
-                    int relativeToRow = cell.Row;
-                    int associatedWith = cell.Column;
+                    int startRow = cell.Row;
+                    int headerColumn = cell.Column;
                     // Headers are read until the first empty cell, so a blank header stops the
                     // scan and later columns are neither formatted nor given picklists.
-                    while (sheet.Cells[relativeToRow, associatedWith].Value != null)
+                    while (sheet.Cells[startRow, headerColumn].Value != null)
                     {
-                        dictionary[sheet.Cells[relativeToRow, associatedWith].Value.ToString()] = associatedWith;
-                        associatedWith++;
+                        dictionary[sheet.Cells[startRow, headerColumn].Value.ToString()] = headerColumn;
+                        headerColumn++;
                     }
 
                     // Field formatting needs both a header row and field metadata in
@@ -184,10 +184,9 @@ namespace SalesforceDLForExcel
 
                 if (SalesforceDLForExcel.Properties.Settings.Default.FreezeTopRow)
                 {
-                    int row = cell.Row;
                     // SplitRow counts rows above the split, so splitting at the start row freezes
                     // everything down to and including the header.
-                    sheet.Application.ActiveWindow.SplitRow = row;
+                    sheet.Application.ActiveWindow.SplitRow = cell.Row;
                     if (!sheet.Application.ActiveWindow.FreezePanes)
                     {
                         sheet.Application.ActiveWindow.FreezePanes = true;
