@@ -97,8 +97,6 @@ namespace SalesforceDLForExcel
                 splitButtonSignIn.Image = global::SalesforceDLForExcel.Properties.Resources.l8AmpK4V15();
                 btnSignIn.Image = global::SalesforceDLForExcel.Properties.Resources.PDdmBG6hcY();
                 btnSignIn.Enabled = false;
-                btnSignIn.Image = global::SalesforceDLForExcel.Properties.Resources.PDdmBG6hcY();
-                btnSignIn.Enabled = false;
                 btnSignOut.Enabled = true;
                 btnCustomPackage.Enabled = true;
                 return;
@@ -119,8 +117,6 @@ namespace SalesforceDLForExcel
                 ribbonControl.Enabled = false;
             }
             splitButtonSignIn.Image = global::SalesforceDLForExcel.Properties.Resources.WW5mhCpX5f();
-            btnSignIn.Image = global::SalesforceDLForExcel.Properties.Resources.dZhmi78vAv();
-            btnSignIn.Enabled = true;
             btnSignIn.Image = global::SalesforceDLForExcel.Properties.Resources.dZhmi78vAv();
             btnSignIn.Enabled = true;
             btnSignOut.Enabled = false;

@@ -164,7 +164,6 @@ namespace SalesforceDLForExcel
                 {
                     firstState = false;
                     Salesforce.DataReceivingCancelled = true;
-                    Salesforce.DataReceivingCancelled = true;
                     thirdState = true;
                     // The handler is removed only on Yes, so it is not left attached after the
                     // cancel flags are set.
@@ -174,7 +173,6 @@ namespace SalesforceDLForExcel
             }
             else
             {
-                Salesforce.DataReceivingCancelled = false;
                 Salesforce.DataReceivingCancelled = false;
                 thirdState = false;
                 secondState = false;
@@ -189,7 +187,6 @@ namespace SalesforceDLForExcel
         {
             // The cancel flags are cleared before the handler is attached, so the next long
             // operation is not seen as cancelled.
-            Salesforce.DataReceivingCancelled = false;
             Salesforce.DataReceivingCancelled = false;
             thirdState = false;
             Salesforce.LongOperation += SetWorkButtonSuperTip;
