@@ -270,11 +270,11 @@ namespace Enterprise.Tests
             GetReports form = Application.OpenForms.OfType<GetReports>().Single();
             try
             {
-                ListBox reports = FormDriver.Field<ListBox>(form, "cwET1unn0R");
+                ListBox reports = FormDriver.Field<ListBox>(form, "reportListBox");
                 Assert.Empty(FormDriver.Shown(() => FormDriver.Until(() => reports.Items.Count == 3 && reports.Enabled)));
                 Assert.Equal(new[] { "Leads by Source", "Pipeline by Stage", "Won Deals" }, reports.Items.Cast<object>().Select(r => r.ToString()));
 
-                FormDriver.Field<TextBox>(form, "mFNTuXbjQ0").Text = "sales";
+                FormDriver.Field<TextBox>(form, "searchTextBox").Text = "sales";
                 Assert.Equal(new[] { "Pipeline by Stage", "Won Deals" }, reports.Items.Cast<object>().Select(r => r.ToString()));
             }
             finally

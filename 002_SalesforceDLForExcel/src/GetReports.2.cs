@@ -32,7 +32,7 @@ namespace SalesforceDLForExcel
                         e = items[r];
 
                     string fileName;
-                    string aux = DataAccess.SalesforceDownloader.DownloadQueryResult((string) e.reportId, out fileName, null, TLLT832y5n.Checked);
+                    string aux = DataAccess.SalesforceDownloader.DownloadQueryResult((string) e.reportId, out fileName, null, showFilterCheckBox.Checked);
 
                     if (fileName != "") Logging.Logger.WriteLog(fileName);
 

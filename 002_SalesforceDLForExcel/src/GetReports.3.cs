@@ -20,7 +20,7 @@ namespace SalesforceDLForExcel {
         }
 
         private void getReportCatalog() {
-            rb6TwpKeid = new List<object>();
+            rows = new List<object>();
             dynamic catalog = ReportService.GetReportCatalog();
 
             // A null catalogue hides progress and leaves the list empty rather than throwing.
@@ -29,7 +29,7 @@ namespace SalesforceDLForExcel {
                 return;
             }
             foreach (var report in catalog) {
-                rb6TwpKeid.Add(report);
+                rows.Add(report);
             }
         }
 
@@ -58,13 +58,13 @@ namespace SalesforceDLForExcel {
                 return;
             }
             // Showing the list hides the grid, so only one of them is visible at a time.
-            if (!cwET1unn0R.Visible) {
-                cwET1unn0R.Visible = true;
-                LnfTd76v9e.Visible = false;
+            if (!reportListBox.Visible) {
+                reportListBox.Visible = true;
+                reportGrid.Visible = false;
             }
-            cwET1unn0R.Items.Clear();
+            reportListBox.Items.Clear();
             foreach (var item in items) {
-                cwET1unn0R.Items.Add(item);
+                reportListBox.Items.Add(item);
             }
         }
 
@@ -74,7 +74,7 @@ namespace SalesforceDLForExcel {
             {
                 progress(SalesforceDLForExcel.Properties.Resources.searchapplies, "", 100.0, 100.0, false, true);
                 getReportCatalog();
-                updateReportsList(rb6TwpKeid);
+                updateReportsList(rows);
                 loadingChanged(false);
             }
             catch (Exception ex)
@@ -121,9 +121,9 @@ namespace SalesforceDLForExcel {
                 var checkedRows = new List<object>();
                 // The visible control decides where the selection is read from: the list or the
                 // grid's selected cells.
-                if (cwET1unn0R.Visible)
+                if (reportListBox.Visible)
                 {
-                    foreach (var item in cwET1unn0R.SelectedItems)
+                    foreach (var item in reportListBox.SelectedItems)
                     {
                         // Each report is logged with its name and id read dynamically; a missing
                         // member throws at run time.
@@ -135,7 +135,7 @@ namespace SalesforceDLForExcel {
                     var selectedReports = new List<object>();
                     // A row can appear once per selected cell, so each bound report is added only
                     // once before logging.
-                    foreach (DataGridViewCell cell in LnfTd76v9e.SelectedCells)
+                    foreach (DataGridViewCell cell in reportGrid.SelectedCells)
                     {
                         if (checkedRows.Contains(cell.OwningRow) == false)
                         {

@@ -28,15 +28,15 @@ namespace SalesforceDLForExcel
             else
             {
                 pPHT96yYSM = going;
-                rYBTO24MFI.Visible = !going;//cancel
+                closeButton.Visible = !going;//cancel
                 Au1TgWs5ub.Visible = !going;
-                hjGTVZikPp.Visible = going;
-                qUlTKAZ6Os.Visible = !going;
-                uXXTzPl1yn.Visible = going;
+                cancelButton.Visible = going;
+                selectButton.Visible = !going;
+                progressBar.Visible = going;
                 GtnaJKCaie.Visible = going;
-                cwET1unn0R.Enabled = !going;//list of reports
-                mFNTuXbjQ0.Enabled = !going;
-                QyBTFcJI76.Enabled = !going;
+                reportListBox.Enabled = !going;//list of reports
+                searchTextBox.Enabled = !going;
+                refreshButton.Enabled = !going;
             }
         }
         /// <summary>
@@ -68,11 +68,11 @@ namespace SalesforceDLForExcel
             {
                 if (indefinite)
                 {
-                    uXXTzPl1yn.Style = ProgressBarStyle.Marquee;
+                    progressBar.Style = ProgressBarStyle.Marquee;
                 }
                 else
                 {
-                    uXXTzPl1yn.Style = ProgressBarStyle.Continuous;
+                    progressBar.Style = ProgressBarStyle.Continuous;
                 }
                 // Once loading is allowed, style still changes but value and label are left alone.
                 if (hUkTURRMrD)
@@ -80,7 +80,7 @@ namespace SalesforceDLForExcel
                 // Values above the bar's maximum are dropped instead of assigned.
                 if (value0 > 100)
                     return;
-                uXXTzPl1yn.Value = value0;
+                progressBar.Value = value0;
                 GtnaJKCaie.Text = value;
             }
         }
@@ -101,7 +101,7 @@ namespace SalesforceDLForExcel
         void button4_Click(object sender, EventArgs e)
         {
             hUkTURRMrD = true;//allow it to load
-            hjGTVZikPp.Enabled = false;//can't change the query while its loading the reports
+            cancelButton.Enabled = false;//can't change the query while its loading the reports
             progress(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(9516), "", 100, 100, false, true);
         }
         /// <summary>
@@ -110,15 +110,15 @@ namespace SalesforceDLForExcel
         void textBox1_TextChanged(object sender, EventArgs e)
         {
             // Filtering only applies while the report list is showing.
-            if (cwET1unn0R.Visible == false)
+            if (reportListBox.Visible == false)
                 return;
-            cwET1unn0R.Items.Clear();
-            foreach (dynamic item in rb6TwpKeid)
+            reportListBox.Items.Clear();
+            foreach (dynamic item in rows)
             {
                 // Case-insensitive substring match on the folder name; empty search text keeps
                 // every item.
-                if (item.reportFolderName.ToString().ToLower().Contains(mFNTuXbjQ0.Text.ToLower()))
-                    cwET1unn0R.Items.Add(item);
+                if (item.reportFolderName.ToString().ToLower().Contains(searchTextBox.Text.ToLower()))
+                    reportListBox.Items.Add(item);
             }
         }
         /// <summary>
@@ -128,12 +128,12 @@ namespace SalesforceDLForExcel
         {
             loadingChanged(true);
             progress(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(15634), "", 100, 100, false, true);
-            this.LnfTd76v9e.Visible = true;
-            this.cwET1unn0R.Visible = false;
+            this.reportGrid.Visible = true;
+            this.reportListBox.Visible = false;
             this.aiPaMJQDaX.Visible = true;
-            this.vSnTSauasu.Visible = false;
+            this.searchLabel.Visible = false;
             Salesforce.Query = new SoqlBuilder.SoqlQuery();
-            Salesforce.Query.SetWholeQueryString(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(15678) + EscapeQueryValue(mFNTuXbjQ0.Text) + T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(15890));
+            Salesforce.Query.SetWholeQueryString(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(15678) + EscapeQueryValue(searchTextBox.Text) + T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(15890));
             string throwaway;
             // The out value is not used; completion is handled in RetrieveDataCompleted.
             new Salesforce.DownloadDelegate(Salesforce.RetrieveData).BeginInvoke(false, false, out throwaway, false, new AsyncCallback(RetrieveDataCompleted), null);
@@ -150,7 +150,7 @@ namespace SalesforceDLForExcel
             this.Invoke(new Action(() =>
             {
                 ClearReportGrid();
-                LnfTd76v9e.DataSource = reports;
+                reportGrid.DataSource = reports;
             }));
             loadingChanged(false);
         }

@@ -71,7 +71,7 @@ namespace SalesforceDLForExcel
                 // user id. Each value is paired with a fixed id in the ApexData column.
                 reports.Rows.Add(new string[] { "SDfE**CurUser**", ThisAddIn.SforceAPIClient.getUserInfo().organizationId, "00D000000000000AAA" });
                 reports.Rows.Add(new string[] { "SDfE**CurUser**", ThisAddIn.SforceAPIClient.getUserInfo().userId, "005000000000000AAA" });
-                rb6TwpKeid.Clear();
+                rows.Clear();
 
                 // This callback runs off the UI thread, so list binding is marshalled to the form
                 // with Invoke.
@@ -102,7 +102,7 @@ namespace SalesforceDLForExcel
                             try
                             {
                                 dynamic reportItem = JsonConvert.DeserializeObject(jsonSampleV1);
-                                rb6TwpKeid.Add(reportItem);
+                                rows.Add(reportItem);
                             }
                             catch (Exception e)
                             {
@@ -128,19 +128,19 @@ namespace SalesforceDLForExcel
         }
         void FinishProgress()
         {
-            LnfTd76v9e.DataSource = null;
-            LnfTd76v9e.DataSource = rb6TwpKeid;
+            reportGrid.DataSource = null;
+            reportGrid.DataSource = rows;
         }
         void ReportList_DoubleClick(object sender, EventArgs e)
         {
-            if (cwET1unn0R.SelectedItem != null)
+            if (reportListBox.SelectedItem != null)
                 selectButton_Click(sender, e);
 
         }
         void ReportList_SelectedIndexChanged(object sender, EventArgs e)
         {
             // If multiple objects are selected, disable and check the confirmation checkbox.
-            if (cwET1unn0R.SelectedItems.Count > 1)
+            if (reportListBox.SelectedItems.Count > 1)
                 SetConfirmationState(true);
             else
                 SetConfirmationState(false);
@@ -153,11 +153,11 @@ namespace SalesforceDLForExcel
         {
             if (state)
             {
-                JUkTx0Qpkb.Enabled = !state;
-                JUkTx0Qpkb.Checked = true;
+                optionCheckBox.Enabled = !state;
+                optionCheckBox.Checked = true;
             }
             else
-                JUkTx0Qpkb.Enabled = !state;
+                optionCheckBox.Enabled = !state;
 
         }
         void CopyButton_Click(object sender, EventArgs e)
@@ -176,16 +176,16 @@ namespace SalesforceDLForExcel
 
             // Either the list or the grid is visible. The list path builds one query, and the grid
             // path passes the bound row objects.
-            if (cwET1unn0R.Visible)
+            if (reportListBox.Visible)
             {
-                if (cwET1unn0R.SelectedItems.Count == 0)
+                if (reportListBox.SelectedItems.Count == 0)
                 {
                     loadingChanged(false);
                     return;
                 }
 
                 // More than ten selected reports are refused before any query is built.
-                if (cwET1unn0R.SelectedItems.Count > 10)
+                if (reportListBox.SelectedItems.Count > 10)
                 {
                     Logger.ShowError("As Salesforce limits the size of a query, we implemented to handle error per some amount of the query.\n You asked to copy more than 10 queries. this operation would make many errors instead of copying the query.\n So, We block this way. If you think this as a wrong block, please let us know. we will revise.", "");
                     loadingChanged(false);
@@ -193,7 +193,7 @@ namespace SalesforceDLForExcel
                 }
 
                 soql = "SELECT ";
-                foreach (dynamic item in cwET1unn0R.SelectedItems)
+                foreach (dynamic item in reportListBox.SelectedItems)
                 {
                     soql = soql + "," + (string)item.ApiName + " ";
                 }
@@ -206,7 +206,7 @@ namespace SalesforceDLForExcel
             }
 
             // If no cell has been selected, exit the method.
-            if (LnfTd76v9e.SelectedCells.Count == 0)
+            if (reportGrid.SelectedCells.Count == 0)
             {
                 loadingChanged(false);
                 return;
@@ -214,7 +214,7 @@ namespace SalesforceDLForExcel
 
             // The limit counts only whole selected rows. A selection made of loose cells is not
             // caught by this check.
-            if (LnfTd76v9e.SelectedRows.Count > 10)
+            if (reportGrid.SelectedRows.Count > 10)
             {
                 Logger.ShowError("As Salesforce limits the size of a query, we implemented to handle error per some amount of the query.\n You asked to copy more than 10 queries. this operation would make many errors instead of copying the query.\n So, We block this way. If you think this as a wrong block, please let us know. we will revise.", "");
                 loadingChanged(false);
@@ -224,7 +224,7 @@ namespace SalesforceDLForExcel
             // Keying by row index collapses several selected cells in the same row into a single
             // report.
             keyValuePairs = new Dictionary<int, dynamic>();
-            foreach (DataGridViewCell cell in LnfTd76v9e.SelectedCells)
+            foreach (DataGridViewCell cell in reportGrid.SelectedCells)
             {
                 keyValuePairs[cell.RowIndex] = cell.OwningRow.DataBoundItem;
             }

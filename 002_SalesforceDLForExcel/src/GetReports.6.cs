@@ -17,7 +17,7 @@ namespace SalesforceDLForExcel
             {
                 // The top-left cell of the selection supplies the text, with every apostrophe
                 // stripped out.
-                this.ywvTtGbE9T.Text = Convert.ToString((object)cell[1, 1].Value).Replace("'", "");
+                this.queryTextBox.Text = Convert.ToString((object)cell[1, 1].Value).Replace("'", "");
             }
         }
 
@@ -41,10 +41,10 @@ namespace SalesforceDLForExcel
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void optLvl_CheckedChanged(object sender, EventArgs e)
         {
-            this.LnfTd76v9e.Visible = false;
-            this.cwET1unn0R.Visible = true;
+            this.reportGrid.Visible = false;
+            this.reportListBox.Visible = true;
             this.aiPaMJQDaX.Visible = false;
-            this.vSnTSauasu.Visible = true;
+            this.searchLabel.Visible = true;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -53,9 +53,9 @@ namespace SalesforceDLForExcel
             if (disposing)
             {
                 // This field may never have been created, so it is released only when present.
-                if (this.fdNTeYSBa8 != null)
+                if (this.components != null)
                 {
-                    this.fdNTeYSBa8.Dispose();
+                    this.components.Dispose();
                 }
             }
             base.Dispose(disposing);

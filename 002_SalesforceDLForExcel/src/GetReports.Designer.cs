@@ -5,83 +5,83 @@ namespace SalesforceDLForExcel
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(GetReports));
-            this.TLLT832y5n = new System.Windows.Forms.CheckBox();
-            this.mFNTuXbjQ0 = new System.Windows.Forms.TextBox();
-            this.QyBTFcJI76 = new System.Windows.Forms.Button();
-            this.vSnTSauasu = new System.Windows.Forms.Label();
-            this.JUkTx0Qpkb = new System.Windows.Forms.CheckBox();
+            this.showFilterCheckBox = new System.Windows.Forms.CheckBox();
+            this.searchTextBox = new System.Windows.Forms.TextBox();
+            this.refreshButton = new System.Windows.Forms.Button();
+            this.searchLabel = new System.Windows.Forms.Label();
+            this.optionCheckBox = new System.Windows.Forms.CheckBox();
             this.Au1TgWs5ub = new System.Windows.Forms.Button();
-            this.rYBTO24MFI = new System.Windows.Forms.Button();
-            this.qUlTKAZ6Os = new System.Windows.Forms.Button();
-            this.hjGTVZikPp = new System.Windows.Forms.Button();
-            this.cwET1unn0R = new System.Windows.Forms.ListBox();
-            this.LnfTd76v9e = new System.Windows.Forms.DataGridView();
-            this.eEWT3cjbC0 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.DalTof2YX3 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.ywvTtGbE9T = new System.Windows.Forms.TextBox();
-            this.CwoTHugrdA = new System.Windows.Forms.Label();
-            this.qkyTDtBZ4h = new System.Windows.Forms.StatusStrip();
-            this.uXXTzPl1yn = new System.Windows.Forms.ToolStripProgressBar();
-            this.PC3TWTM4XZ = new System.Windows.Forms.Button();
+            this.closeButton = new System.Windows.Forms.Button();
+            this.selectButton = new System.Windows.Forms.Button();
+            this.cancelButton = new System.Windows.Forms.Button();
+            this.reportListBox = new System.Windows.Forms.ListBox();
+            this.reportGrid = new System.Windows.Forms.DataGridView();
+            this.nameColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.idColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.queryTextBox = new System.Windows.Forms.TextBox();
+            this.countLabel = new System.Windows.Forms.Label();
+            this.statusStrip = new System.Windows.Forms.StatusStrip();
+            this.progressBar = new System.Windows.Forms.ToolStripProgressBar();
+            this.filterButton = new System.Windows.Forms.Button();
             this.aiPaMJQDaX = new System.Windows.Forms.Button();
             this.GtnaJKCaie = new SpringLabel();
-            ((System.ComponentModel.ISupportInitialize)(this.LnfTd76v9e)).BeginInit();
-            this.qkyTDtBZ4h.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.reportGrid)).BeginInit();
+            this.statusStrip.SuspendLayout();
             this.SuspendLayout();
             // 
-            // TLLT832y5n
+            // showFilterCheckBox
             // 
-            this.TLLT832y5n.AutoSize = true;
-            this.TLLT832y5n.Location = new System.Drawing.Point(16, 7);
-            this.TLLT832y5n.Name = "SoqlSelectAllCheckbox";
-            this.TLLT832y5n.Size = new System.Drawing.Size(93, 17);
-            this.TLLT832y5n.TabIndex = 17;
-            this.TLLT832y5n.Text = "Check/UnCheck";
-            this.TLLT832y5n.UseVisualStyleBackColor = true;
-            this.TLLT832y5n.CheckedChanged += new System.EventHandler(this.optLvl_CheckedChanged);
+            this.showFilterCheckBox.AutoSize = true;
+            this.showFilterCheckBox.Location = new System.Drawing.Point(16, 7);
+            this.showFilterCheckBox.Name = "SoqlSelectAllCheckbox";
+            this.showFilterCheckBox.Size = new System.Drawing.Size(93, 17);
+            this.showFilterCheckBox.TabIndex = 17;
+            this.showFilterCheckBox.Text = "Check/UnCheck";
+            this.showFilterCheckBox.UseVisualStyleBackColor = true;
+            this.showFilterCheckBox.CheckedChanged += new System.EventHandler(this.optLvl_CheckedChanged);
             // 
-            // mFNTuXbjQ0
+            // searchTextBox
             // 
-            this.mFNTuXbjQ0.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            this.searchTextBox.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.mFNTuXbjQ0.Location = new System.Drawing.Point(13, 35);
-            this.mFNTuXbjQ0.Name = "SoqlTable";
-            this.mFNTuXbjQ0.Size = new System.Drawing.Size(484, 20);
-            this.mFNTuXbjQ0.TabIndex = 2;
-            this.mFNTuXbjQ0.TextChanged += new System.EventHandler(this.textBox1_TextChanged);
+            this.searchTextBox.Location = new System.Drawing.Point(13, 35);
+            this.searchTextBox.Name = "SoqlTable";
+            this.searchTextBox.Size = new System.Drawing.Size(484, 20);
+            this.searchTextBox.TabIndex = 2;
+            this.searchTextBox.TextChanged += new System.EventHandler(this.textBox1_TextChanged);
             // 
-            // QyBTFcJI76
+            // refreshButton
             // 
-            this.QyBTFcJI76.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.QyBTFcJI76.Location = new System.Drawing.Point(504, 35);
-            this.QyBTFcJI76.Name = "GetSOQLTableButton";
-            this.QyBTFcJI76.Size = new System.Drawing.Size(75, 20);
-            this.QyBTFcJI76.TabIndex = 3;
-            this.QyBTFcJI76.Text = "GET";
-            this.QyBTFcJI76.UseVisualStyleBackColor = true;
-            this.QyBTFcJI76.Click += new System.EventHandler(this.button3_Click);
+            this.refreshButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.refreshButton.Location = new System.Drawing.Point(504, 35);
+            this.refreshButton.Name = "GetSOQLTableButton";
+            this.refreshButton.Size = new System.Drawing.Size(75, 20);
+            this.refreshButton.TabIndex = 3;
+            this.refreshButton.Text = "GET";
+            this.refreshButton.UseVisualStyleBackColor = true;
+            this.refreshButton.Click += new System.EventHandler(this.button3_Click);
             // 
-            // vSnTSauasu
+            // searchLabel
             // 
-            this.vSnTSauasu.AutoSize = true;
-            this.vSnTSauasu.Location = new System.Drawing.Point(10, 60);
-            this.vSnTSauasu.Name = "SearchListLabel";
-            this.vSnTSauasu.Size = new System.Drawing.Size(80, 13);
-            this.vSnTSauasu.TabIndex = 12;
-            this.vSnTSauasu.Text = "Choose Report";
+            this.searchLabel.AutoSize = true;
+            this.searchLabel.Location = new System.Drawing.Point(10, 60);
+            this.searchLabel.Name = "SearchListLabel";
+            this.searchLabel.Size = new System.Drawing.Size(80, 13);
+            this.searchLabel.TabIndex = 12;
+            this.searchLabel.Text = "Choose Report";
             // 
-            // JUkTx0Qpkb
+            // optionCheckBox
             // 
-            this.JUkTx0Qpkb.AutoSize = true;
-            this.JUkTx0Qpkb.DataBindings.Add(new System.Windows.Forms.Binding("Checked", global::SalesforceDLForExcel.Properties.Settings.Default, "GetReportsCreateNewSheet", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
-            this.JUkTx0Qpkb.Checked = global::SalesforceDLForExcel.Properties.Settings.Default.GetReportsCreateNewSheet;
-            this.JUkTx0Qpkb.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.JUkTx0Qpkb.Location = new System.Drawing.Point(115, 7);
-            this.JUkTx0Qpkb.Name = "SoqlCreateSheetCheckbox";
-            this.JUkTx0Qpkb.Size = new System.Drawing.Size(132, 17);
-            this.JUkTx0Qpkb.TabIndex = 14;
-            this.JUkTx0Qpkb.Text = "Create new Excel sheet";
-            this.JUkTx0Qpkb.UseVisualStyleBackColor = true;
+            this.optionCheckBox.AutoSize = true;
+            this.optionCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", global::SalesforceDLForExcel.Properties.Settings.Default, "GetReportsCreateNewSheet", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.optionCheckBox.Checked = global::SalesforceDLForExcel.Properties.Settings.Default.GetReportsCreateNewSheet;
+            this.optionCheckBox.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.optionCheckBox.Location = new System.Drawing.Point(115, 7);
+            this.optionCheckBox.Name = "SoqlCreateSheetCheckbox";
+            this.optionCheckBox.Size = new System.Drawing.Size(132, 17);
+            this.optionCheckBox.TabIndex = 14;
+            this.optionCheckBox.Text = "Create new Excel sheet";
+            this.optionCheckBox.UseVisualStyleBackColor = true;
             // 
             // Au1TgWs5ub
             // 
@@ -95,129 +95,129 @@ namespace SalesforceDLForExcel
             this.Au1TgWs5ub.UseVisualStyleBackColor = false;
             this.Au1TgWs5ub.Click += new System.EventHandler(this.cancelButtonClick);
             // 
-            // rYBTO24MFI
+            // closeButton
             // 
-            this.rYBTO24MFI.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.rYBTO24MFI.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            this.rYBTO24MFI.Location = new System.Drawing.Point(504, 343);
-            this.rYBTO24MFI.Name = "CancelButton";
-            this.rYBTO24MFI.Size = new System.Drawing.Size(75, 23);
-            this.rYBTO24MFI.TabIndex = 4;
-            this.rYBTO24MFI.Text = "Close";
-            this.rYBTO24MFI.UseVisualStyleBackColor = true;
-            this.rYBTO24MFI.Click += new System.EventHandler(this.cancelButtonClick);
+            this.closeButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.closeButton.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.closeButton.Location = new System.Drawing.Point(504, 343);
+            this.closeButton.Name = "CancelButton";
+            this.closeButton.Size = new System.Drawing.Size(75, 23);
+            this.closeButton.TabIndex = 4;
+            this.closeButton.Text = "Close";
+            this.closeButton.UseVisualStyleBackColor = true;
+            this.closeButton.Click += new System.EventHandler(this.cancelButtonClick);
             // 
-            // qUlTKAZ6Os
+            // selectButton
             // 
-            this.qUlTKAZ6Os.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.qUlTKAZ6Os.Location = new System.Drawing.Point(423, 343);
-            this.qUlTKAZ6Os.Name = "RunSoqlButton";
-            this.qUlTKAZ6Os.Size = new System.Drawing.Size(75, 23);
-            this.qUlTKAZ6Os.TabIndex = 5;
-            this.qUlTKAZ6Os.Text = "Run";
-            this.qUlTKAZ6Os.UseVisualStyleBackColor = true;
-            this.qUlTKAZ6Os.Click += new System.EventHandler(this.selectButton_Click);
+            this.selectButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.selectButton.Location = new System.Drawing.Point(423, 343);
+            this.selectButton.Name = "RunSoqlButton";
+            this.selectButton.Size = new System.Drawing.Size(75, 23);
+            this.selectButton.TabIndex = 5;
+            this.selectButton.Text = "Run";
+            this.selectButton.UseVisualStyleBackColor = true;
+            this.selectButton.Click += new System.EventHandler(this.selectButton_Click);
             // 
-            // hjGTVZikPp
+            // cancelButton
             // 
-            this.hjGTVZikPp.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.hjGTVZikPp.Location = new System.Drawing.Point(504, 343);
-            this.hjGTVZikPp.Name = "CopyToClipboardButton";
-            this.hjGTVZikPp.Size = new System.Drawing.Size(75, 23);
-            this.hjGTVZikPp.TabIndex = 6;
-            this.hjGTVZikPp.Text = "Close";
-            this.hjGTVZikPp.UseVisualStyleBackColor = true;
-            this.hjGTVZikPp.Click += new System.EventHandler(this.button4_Click);
+            this.cancelButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.cancelButton.Location = new System.Drawing.Point(504, 343);
+            this.cancelButton.Name = "CopyToClipboardButton";
+            this.cancelButton.Size = new System.Drawing.Size(75, 23);
+            this.cancelButton.TabIndex = 6;
+            this.cancelButton.Text = "Close";
+            this.cancelButton.UseVisualStyleBackColor = true;
+            this.cancelButton.Click += new System.EventHandler(this.button4_Click);
             // 
-            // cwET1unn0R
+            // reportListBox
             // 
-            this.cwET1unn0R.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            this.reportListBox.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
             | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.cwET1unn0R.FormattingEnabled = true;
-            this.cwET1unn0R.Location = new System.Drawing.Point(13, 81);
-            this.cwET1unn0R.Name = "SearchList";
-            this.cwET1unn0R.SelectionMode = System.Windows.Forms.SelectionMode.MultiExtended;
-            this.cwET1unn0R.Size = new System.Drawing.Size(565, 251);
-            this.cwET1unn0R.TabIndex = 4;
-            this.cwET1unn0R.SelectedIndexChanged += new System.EventHandler(this.ReportList_SelectedIndexChanged);
-            this.cwET1unn0R.DoubleClick += new System.EventHandler(this.ReportList_DoubleClick);
+            this.reportListBox.FormattingEnabled = true;
+            this.reportListBox.Location = new System.Drawing.Point(13, 81);
+            this.reportListBox.Name = "SearchList";
+            this.reportListBox.SelectionMode = System.Windows.Forms.SelectionMode.MultiExtended;
+            this.reportListBox.Size = new System.Drawing.Size(565, 251);
+            this.reportListBox.TabIndex = 4;
+            this.reportListBox.SelectedIndexChanged += new System.EventHandler(this.ReportList_SelectedIndexChanged);
+            this.reportListBox.DoubleClick += new System.EventHandler(this.ReportList_DoubleClick);
             // 
-            // LnfTd76v9e
+            // reportGrid
             // 
-            this.LnfTd76v9e.AllowUserToAddRows = false;
-            this.LnfTd76v9e.AllowUserToDeleteRows = false;
-            this.LnfTd76v9e.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            this.reportGrid.AllowUserToAddRows = false;
+            this.reportGrid.AllowUserToDeleteRows = false;
+            this.reportGrid.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
             | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.LnfTd76v9e.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
-            this.LnfTd76v9e.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-            this.LnfTd76v9e.Location = new System.Drawing.Point(13, 82);
-            this.LnfTd76v9e.Name = "SoqlResultGridView";
-            this.LnfTd76v9e.ReadOnly = true;
-            this.LnfTd76v9e.RowHeadersVisible = false;
-            this.LnfTd76v9e.Size = new System.Drawing.Size(566, 250);
-            this.LnfTd76v9e.TabIndex = 16;
-            this.LnfTd76v9e.Visible = false;
+            this.reportGrid.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
+            this.reportGrid.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.reportGrid.Location = new System.Drawing.Point(13, 82);
+            this.reportGrid.Name = "SoqlResultGridView";
+            this.reportGrid.ReadOnly = true;
+            this.reportGrid.RowHeadersVisible = false;
+            this.reportGrid.Size = new System.Drawing.Size(566, 250);
+            this.reportGrid.TabIndex = 16;
+            this.reportGrid.Visible = false;
             // 
-            // eEWT3cjbC0
+            // nameColumn
             // 
-            this.eEWT3cjbC0.HeaderText = "Seq.";
-            this.eEWT3cjbC0.Name = "SoqlResultColumn";
-            this.eEWT3cjbC0.ReadOnly = true;
-            this.eEWT3cjbC0.Width = 282;
+            this.nameColumn.HeaderText = "Seq.";
+            this.nameColumn.Name = "SoqlResultColumn";
+            this.nameColumn.ReadOnly = true;
+            this.nameColumn.Width = 282;
             // 
-            // DalTof2YX3
+            // idColumn
             // 
-            this.DalTof2YX3.HeaderText = "Result";
-            this.DalTof2YX3.Name = "BulkloadRowsColumn";
-            this.DalTof2YX3.ReadOnly = true;
-            this.DalTof2YX3.Width = 281;
+            this.idColumn.HeaderText = "Result";
+            this.idColumn.Name = "BulkloadRowsColumn";
+            this.idColumn.ReadOnly = true;
+            this.idColumn.Width = 281;
             // 
-            // ywvTtGbE9T
+            // queryTextBox
             // 
-            this.ywvTtGbE9T.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.ywvTtGbE9T.Location = new System.Drawing.Point(480, 5);
-            this.ywvTtGbE9T.Name = "LimitInteger";
-            this.ywvTtGbE9T.Size = new System.Drawing.Size(69, 20);
-            this.ywvTtGbE9T.TabIndex = 23;
+            this.queryTextBox.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.queryTextBox.Location = new System.Drawing.Point(480, 5);
+            this.queryTextBox.Name = "LimitInteger";
+            this.queryTextBox.Size = new System.Drawing.Size(69, 20);
+            this.queryTextBox.TabIndex = 23;
             // 
-            // CwoTHugrdA
+            // countLabel
             // 
-            this.CwoTHugrdA.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.CwoTHugrdA.AutoSize = true;
-            this.CwoTHugrdA.Location = new System.Drawing.Point(425, 9);
-            this.CwoTHugrdA.Name = "LimitLabel";
-            this.CwoTHugrdA.Size = new System.Drawing.Size(51, 13);
-            this.CwoTHugrdA.TabIndex = 25;
-            this.CwoTHugrdA.Text = "Limit Rows";
+            this.countLabel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.countLabel.AutoSize = true;
+            this.countLabel.Location = new System.Drawing.Point(425, 9);
+            this.countLabel.Name = "LimitLabel";
+            this.countLabel.Size = new System.Drawing.Size(51, 13);
+            this.countLabel.TabIndex = 25;
+            this.countLabel.Text = "Limit Rows";
             // 
-            // qkyTDtBZ4h
+            // statusStrip
             // 
-            this.qkyTDtBZ4h.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.uXXTzPl1yn,
+            this.statusStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.progressBar,
             this.GtnaJKCaie});
-            this.qkyTDtBZ4h.Location = new System.Drawing.Point(0, 378);
-            this.qkyTDtBZ4h.Name = "TableStatus";
-            this.qkyTDtBZ4h.Size = new System.Drawing.Size(588, 22);
-            this.qkyTDtBZ4h.TabIndex = 26;
-            this.qkyTDtBZ4h.Text = "TableStatus";
+            this.statusStrip.Location = new System.Drawing.Point(0, 378);
+            this.statusStrip.Name = "TableStatus";
+            this.statusStrip.Size = new System.Drawing.Size(588, 22);
+            this.statusStrip.TabIndex = 26;
+            this.statusStrip.Text = "TableStatus";
             // 
-            // uXXTzPl1yn
+            // progressBar
             // 
-            this.uXXTzPl1yn.Name = "progressBar1";
-            this.uXXTzPl1yn.Size = new System.Drawing.Size(100, 16);
+            this.progressBar.Name = "progressBar1";
+            this.progressBar.Size = new System.Drawing.Size(100, 16);
             // 
-            // PC3TWTM4XZ
+            // filterButton
             // 
-            this.PC3TWTM4XZ.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.PC3TWTM4XZ.Image = global::SalesforceDLForExcel.Properties.Resources.ekM2uPFV1Q();
-            this.PC3TWTM4XZ.Location = new System.Drawing.Point(553, 3);
-            this.PC3TWTM4XZ.Name = "FilterButton";
-            this.PC3TWTM4XZ.Size = new System.Drawing.Size(25, 25);
-            this.PC3TWTM4XZ.TabIndex = 24;
-            this.PC3TWTM4XZ.UseVisualStyleBackColor = true;
-            this.PC3TWTM4XZ.Click += new System.EventHandler(this.button2_Click);
+            this.filterButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.filterButton.Image = global::SalesforceDLForExcel.Properties.Resources.ekM2uPFV1Q();
+            this.filterButton.Location = new System.Drawing.Point(553, 3);
+            this.filterButton.Name = "FilterButton";
+            this.filterButton.Size = new System.Drawing.Size(25, 25);
+            this.filterButton.TabIndex = 24;
+            this.filterButton.UseVisualStyleBackColor = true;
+            this.filterButton.Click += new System.EventHandler(this.button2_Click);
             // 
             // aiPaMJQDaX
             // 
@@ -239,27 +239,27 @@ namespace SalesforceDLForExcel
             // 
             // GetReports
             // 
-            this.AcceptButton = this.qUlTKAZ6Os;
+            this.AcceptButton = this.selectButton;
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.CancelButton = this.rYBTO24MFI;
+            this.CancelButton = this.closeButton;
             this.ClientSize = new System.Drawing.Size(588, 400);
             this.Controls.Add(this.aiPaMJQDaX);
-            this.Controls.Add(this.qkyTDtBZ4h);
-            this.Controls.Add(this.CwoTHugrdA);
-            this.Controls.Add(this.PC3TWTM4XZ);
-            this.Controls.Add(this.ywvTtGbE9T);
-            this.Controls.Add(this.TLLT832y5n);
-            this.Controls.Add(this.JUkTx0Qpkb);
-            this.Controls.Add(this.vSnTSauasu);
-            this.Controls.Add(this.QyBTFcJI76);
-            this.Controls.Add(this.mFNTuXbjQ0);
-            this.Controls.Add(this.cwET1unn0R);
-            this.Controls.Add(this.hjGTVZikPp);
-            this.Controls.Add(this.qUlTKAZ6Os);
+            this.Controls.Add(this.statusStrip);
+            this.Controls.Add(this.countLabel);
+            this.Controls.Add(this.filterButton);
+            this.Controls.Add(this.queryTextBox);
+            this.Controls.Add(this.showFilterCheckBox);
+            this.Controls.Add(this.optionCheckBox);
+            this.Controls.Add(this.searchLabel);
+            this.Controls.Add(this.refreshButton);
+            this.Controls.Add(this.searchTextBox);
+            this.Controls.Add(this.reportListBox);
+            this.Controls.Add(this.cancelButton);
+            this.Controls.Add(this.selectButton);
             this.Controls.Add(this.Au1TgWs5ub);
-            this.Controls.Add(this.rYBTO24MFI);
-            this.Controls.Add(this.LnfTd76v9e);
+            this.Controls.Add(this.closeButton);
+            this.Controls.Add(this.reportGrid);
             this.DataBindings.Add(new System.Windows.Forms.Binding("Location", global::SalesforceDLForExcel.Properties.Settings.Default, "GetReportsDlgLocation", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.Icon = System.Drawing.SystemIcons.Application;
             this.Location = global::SalesforceDLForExcel.Properties.Settings.Default.GetReportsDlgLocation;
@@ -268,9 +268,9 @@ namespace SalesforceDLForExcel
             this.Text = "Reports";
             this.Load += new System.EventHandler(this.GetReports_Load);
             this.Paint += new System.Windows.Forms.PaintEventHandler(this.Panel1_Paint);
-            ((System.ComponentModel.ISupportInitialize)(this.LnfTd76v9e)).EndInit();
-            this.qkyTDtBZ4h.ResumeLayout(false);
-            this.qkyTDtBZ4h.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.reportGrid)).EndInit();
+            this.statusStrip.ResumeLayout(false);
+            this.statusStrip.PerformLayout();
             this.ResumeLayout(false);
             this.PerformLayout();
 
@@ -278,17 +278,17 @@ namespace SalesforceDLForExcel
 
         private bool IsCreateNewSheetChecked()
         {
-            return this.JUkTx0Qpkb.Checked;
+            return this.optionCheckBox.Checked;
         }
 
         private string GetLimitText()
         {
-            return this.ywvTtGbE9T.Text;
+            return this.queryTextBox.Text;
         }
 
         private void EnableCopyButton()
         {
-            this.hjGTVZikPp.Enabled = true;
+            this.cancelButton.Enabled = true;
         }
     }
 }

@@ -18,7 +18,7 @@ namespace SalesforceDLForExcel
         private const int HTCAPTION = 2;
 
         private bool hUkTURRMrD;
-        private List<object> rb6TwpKeid;
+        private List<object> rows;
         private bool pPHT96yYSM;
         private bool eUbTQOMD5R;
         private bool keepSizeBool;
@@ -34,25 +34,25 @@ namespace SalesforceDLForExcel
 
         public String ReportId;
 
-        private IContainer fdNTeYSBa8;
-        private Button rYBTO24MFI;
-        private Button qUlTKAZ6Os;
-        private Button hjGTVZikPp;
-        private ListBox cwET1unn0R;
-        private TextBox ywvTtGbE9T;
-        private Button QyBTFcJI76;
-        private Label CwoTHugrdA;
-        private CheckBox TLLT832y5n;
-        private Button PC3TWTM4XZ;
-        private DataGridView LnfTd76v9e;
-        private DataGridViewTextBoxColumn eEWT3cjbC0;
-        private DataGridViewTextBoxColumn DalTof2YX3;
-        private CheckBox JUkTx0Qpkb;
+        private IContainer components;
+        private Button closeButton;
+        private Button selectButton;
+        private Button cancelButton;
+        private ListBox reportListBox;
+        private TextBox queryTextBox;
+        private Button refreshButton;
+        private Label countLabel;
+        private CheckBox showFilterCheckBox;
+        private Button filterButton;
+        private DataGridView reportGrid;
+        private DataGridViewTextBoxColumn nameColumn;
+        private DataGridViewTextBoxColumn idColumn;
+        private CheckBox optionCheckBox;
         private Button aiPaMJQDaX;
-        private TextBox mFNTuXbjQ0;
-        private Label vSnTSauasu;
-        private StatusStrip qkyTDtBZ4h;
-        private ToolStripProgressBar uXXTzPl1yn;
+        private TextBox searchTextBox;
+        private Label searchLabel;
+        private StatusStrip statusStrip;
+        private ToolStripProgressBar progressBar;
         private Button Au1TgWs5ub;
         private SpringLabel GtnaJKCaie;
 
@@ -77,12 +77,12 @@ namespace SalesforceDLForExcel
 
         private void selectButton_Click(object sender, EventArgs e)
         {
-            if (cwET1unn0R.Visible)
+            if (reportListBox.Visible)
             {
-                if (cwET1unn0R.SelectedItem == null)
+                if (reportListBox.SelectedItem == null)
                     return;
 
-                if (selectOnly && cwET1unn0R.SelectedItems.Count > 1)
+                if (selectOnly && reportListBox.SelectedItems.Count > 1)
                 {
                     MessageBox.Show(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15("cselect_toomuchtext"));
                     return;
@@ -92,12 +92,12 @@ namespace SalesforceDLForExcel
             {
                 // The grid check assumes cells are selected a whole row at a time, with four cells
                 // per row, so fewer than four means no full row is chosen.
-                if (LnfTd76v9e.SelectedCells.Count < 4)
+                if (reportGrid.SelectedCells.Count < 4)
                     return;
 
                 // More than eight cells is read as more than one row (two rows of four), which
                 // select-only mode refuses.
-                if (selectOnly && LnfTd76v9e.SelectedCells.Count > 8)
+                if (selectOnly && reportGrid.SelectedCells.Count > 8)
                 {
                     MessageBox.Show(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15("cselect_toomuchtext"));
                     return;
@@ -118,9 +118,9 @@ namespace SalesforceDLForExcel
 
             List<dynamic> selected = new List<dynamic>();
 
-            if (cwET1unn0R.Visible)
+            if (reportListBox.Visible)
             {
-                foreach (dynamic item in cwET1unn0R.SelectedItems)
+                foreach (dynamic item in reportListBox.SelectedItems)
                 {
                     selected.Add(item);
                 }
@@ -135,7 +135,7 @@ namespace SalesforceDLForExcel
             else
             {
                 // Several selected cells can share one row, so each row is added only once.
-                foreach (DataGridViewCell cell in LnfTd76v9e.SelectedCells)
+                foreach (DataGridViewCell cell in reportGrid.SelectedCells)
                 {
                     if (!selected.Contains(cell.OwningRow))
                         selected.Add(cell.OwningRow);

@@ -24,32 +24,32 @@ namespace SalesforceDLForExcel
         {
             // The data source is detached first because WinForms does not allow Rows.Clear on a
             // bound DataGridView.
-            LnfTd76v9e.DataSource = null;
-            LnfTd76v9e.Rows.Clear();
+            reportGrid.DataSource = null;
+            reportGrid.Rows.Clear();
         }
 
         /// <summary>
         /// Binds the report list only when no source is set, so an existing binding is kept. The
-        /// column lookups below need the grid to be bound already; if rb6TwpKeid is null the grid
+        /// column lookups below need the grid to be bound already; if rows is null the grid
         /// stays empty and those lookups fail.
         /// </summary>
         private void ConfigureReportGrid()
         {
-            if (LnfTd76v9e.DataSource == null)
+            if (reportGrid.DataSource == null)
             {
-                LnfTd76v9e.DataSource = rb6TwpKeid;
+                reportGrid.DataSource = rows;
             }
 
             // Columns are looked up by name, so every name must match a member of the bound items;
             // a name that is not found throws.
-            LnfTd76v9e.Columns[VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(3818)].HeaderText = VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(18950);
-            LnfTd76v9e.Columns[VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(18966)].HeaderText = VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(18990);
-            LnfTd76v9e.Columns[VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(19006)].HeaderText = VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(19032);
-            LnfTd76v9e.Columns[VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(19062)].HeaderText = VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(19094);
-            LnfTd76v9e.Columns[VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(1992)].Visible = false;
-            LnfTd76v9e.Columns[VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(17336)].Visible = false;
-            LnfTd76v9e.Columns[VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(17378)].Visible = false;
-            LnfTd76v9e.Columns[VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(19108)].Visible = false;
+            reportGrid.Columns[VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(3818)].HeaderText = VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(18950);
+            reportGrid.Columns[VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(18966)].HeaderText = VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(18990);
+            reportGrid.Columns[VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(19006)].HeaderText = VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(19032);
+            reportGrid.Columns[VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(19062)].HeaderText = VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(19094);
+            reportGrid.Columns[VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(1992)].Visible = false;
+            reportGrid.Columns[VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(17336)].Visible = false;
+            reportGrid.Columns[VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(17378)].Visible = false;
+            reportGrid.Columns[VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(19108)].Visible = false;
         }
     }
 }
