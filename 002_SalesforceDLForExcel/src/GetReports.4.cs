@@ -29,11 +29,11 @@ namespace SalesforceDLForExcel
             {
                 pPHT96yYSM = going;
                 closeButton.Visible = !going;//cancel
-                Au1TgWs5ub.Visible = !going;
+                errorButton.Visible = !going;
                 cancelButton.Visible = going;
                 selectButton.Visible = !going;
                 progressBar.Visible = going;
-                GtnaJKCaie.Visible = going;
+                statusLabel.Visible = going;
                 reportListBox.Enabled = !going;//list of reports
                 searchTextBox.Enabled = !going;
                 refreshButton.Enabled = !going;
@@ -81,7 +81,7 @@ namespace SalesforceDLForExcel
                 if (value0 > 100)
                     return;
                 progressBar.Value = value0;
-                GtnaJKCaie.Text = value;
+                statusLabel.Text = value;
             }
         }
         /// <summary>
@@ -130,7 +130,7 @@ namespace SalesforceDLForExcel
             progress(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(15634), "", 100, 100, false, true);
             this.reportGrid.Visible = true;
             this.reportListBox.Visible = false;
-            this.aiPaMJQDaX.Visible = true;
+            this.copyButton.Visible = true;
             this.searchLabel.Visible = false;
             Salesforce.Query = new SoqlBuilder.SoqlQuery();
             Salesforce.Query.SetWholeQueryString(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(15678) + EscapeQueryValue(searchTextBox.Text) + T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(15890));

@@ -43,7 +43,7 @@ namespace SalesforceDLForExcel
         {
             this.reportGrid.Visible = false;
             this.reportListBox.Visible = true;
-            this.aiPaMJQDaX.Visible = false;
+            this.copyButton.Visible = false;
             this.searchLabel.Visible = true;
         }
 

@@ -10,7 +10,7 @@ namespace SalesforceDLForExcel
             this.refreshButton = new System.Windows.Forms.Button();
             this.searchLabel = new System.Windows.Forms.Label();
             this.optionCheckBox = new System.Windows.Forms.CheckBox();
-            this.Au1TgWs5ub = new System.Windows.Forms.Button();
+            this.errorButton = new System.Windows.Forms.Button();
             this.closeButton = new System.Windows.Forms.Button();
             this.selectButton = new System.Windows.Forms.Button();
             this.cancelButton = new System.Windows.Forms.Button();
@@ -23,8 +23,8 @@ namespace SalesforceDLForExcel
             this.statusStrip = new System.Windows.Forms.StatusStrip();
             this.progressBar = new System.Windows.Forms.ToolStripProgressBar();
             this.filterButton = new System.Windows.Forms.Button();
-            this.aiPaMJQDaX = new System.Windows.Forms.Button();
-            this.GtnaJKCaie = new SpringLabel();
+            this.copyButton = new System.Windows.Forms.Button();
+            this.statusLabel = new SpringLabel();
             ((System.ComponentModel.ISupportInitialize)(this.reportGrid)).BeginInit();
             this.statusStrip.SuspendLayout();
             this.SuspendLayout();
@@ -83,17 +83,17 @@ namespace SalesforceDLForExcel
             this.optionCheckBox.Text = "Create new Excel sheet";
             this.optionCheckBox.UseVisualStyleBackColor = true;
             // 
-            // Au1TgWs5ub
+            // errorButton
             // 
-            this.Au1TgWs5ub.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.Au1TgWs5ub.BackColor = System.Drawing.Color.Red;
-            this.Au1TgWs5ub.Location = new System.Drawing.Point(14, 343);
-            this.Au1TgWs5ub.Name = "SoqlErrorButton";
-            this.Au1TgWs5ub.Size = new System.Drawing.Size(75, 23);
-            this.Au1TgWs5ub.TabIndex = 15;
-            this.Au1TgWs5ub.Text = "Cancel";
-            this.Au1TgWs5ub.UseVisualStyleBackColor = false;
-            this.Au1TgWs5ub.Click += new System.EventHandler(this.cancelButtonClick);
+            this.errorButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.errorButton.BackColor = System.Drawing.Color.Red;
+            this.errorButton.Location = new System.Drawing.Point(14, 343);
+            this.errorButton.Name = "SoqlErrorButton";
+            this.errorButton.Size = new System.Drawing.Size(75, 23);
+            this.errorButton.TabIndex = 15;
+            this.errorButton.Text = "Cancel";
+            this.errorButton.UseVisualStyleBackColor = false;
+            this.errorButton.Click += new System.EventHandler(this.cancelButtonClick);
             // 
             // closeButton
             // 
@@ -196,7 +196,7 @@ namespace SalesforceDLForExcel
             // 
             this.statusStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.progressBar,
-            this.GtnaJKCaie});
+            this.statusLabel});
             this.statusStrip.Location = new System.Drawing.Point(0, 378);
             this.statusStrip.Name = "TableStatus";
             this.statusStrip.Size = new System.Drawing.Size(588, 22);
@@ -219,23 +219,23 @@ namespace SalesforceDLForExcel
             this.filterButton.UseVisualStyleBackColor = true;
             this.filterButton.Click += new System.EventHandler(this.button2_Click);
             // 
-            // aiPaMJQDaX
+            // copyButton
             // 
-            this.aiPaMJQDaX.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.aiPaMJQDaX.Location = new System.Drawing.Point(13, 58);
-            this.aiPaMJQDaX.Name = "PopulateFieldByExtColumn";
-            this.aiPaMJQDaX.Size = new System.Drawing.Size(124, 20);
-            this.aiPaMJQDaX.TabIndex = 27;
-            this.aiPaMJQDaX.Text = "PopulateFieldByExtCol";
-            this.aiPaMJQDaX.UseVisualStyleBackColor = true;
-            this.aiPaMJQDaX.Visible = false;
-            this.aiPaMJQDaX.Click += new System.EventHandler(this.CopyButton_Click);
+            this.copyButton.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.copyButton.Location = new System.Drawing.Point(13, 58);
+            this.copyButton.Name = "PopulateFieldByExtColumn";
+            this.copyButton.Size = new System.Drawing.Size(124, 20);
+            this.copyButton.TabIndex = 27;
+            this.copyButton.Text = "PopulateFieldByExtCol";
+            this.copyButton.UseVisualStyleBackColor = true;
+            this.copyButton.Visible = false;
+            this.copyButton.Click += new System.EventHandler(this.CopyButton_Click);
             // 
-            // GtnaJKCaie
+            // statusLabel
             // 
-            this.GtnaJKCaie.Name = "ProcessTime";
-            this.GtnaJKCaie.Size = new System.Drawing.Size(471, 17);
-            this.GtnaJKCaie.Spring = true;
+            this.statusLabel.Name = "ProcessTime";
+            this.statusLabel.Size = new System.Drawing.Size(471, 17);
+            this.statusLabel.Spring = true;
             // 
             // GetReports
             // 
@@ -244,7 +244,7 @@ namespace SalesforceDLForExcel
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.CancelButton = this.closeButton;
             this.ClientSize = new System.Drawing.Size(588, 400);
-            this.Controls.Add(this.aiPaMJQDaX);
+            this.Controls.Add(this.copyButton);
             this.Controls.Add(this.statusStrip);
             this.Controls.Add(this.countLabel);
             this.Controls.Add(this.filterButton);
@@ -257,7 +257,7 @@ namespace SalesforceDLForExcel
             this.Controls.Add(this.reportListBox);
             this.Controls.Add(this.cancelButton);
             this.Controls.Add(this.selectButton);
-            this.Controls.Add(this.Au1TgWs5ub);
+            this.Controls.Add(this.errorButton);
             this.Controls.Add(this.closeButton);
             this.Controls.Add(this.reportGrid);
             this.DataBindings.Add(new System.Windows.Forms.Binding("Location", global::SalesforceDLForExcel.Properties.Settings.Default, "GetReportsDlgLocation", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));

@@ -48,13 +48,13 @@ namespace SalesforceDLForExcel
         private DataGridViewTextBoxColumn nameColumn;
         private DataGridViewTextBoxColumn idColumn;
         private CheckBox optionCheckBox;
-        private Button aiPaMJQDaX;
+        private Button copyButton;
         private TextBox searchTextBox;
         private Label searchLabel;
         private StatusStrip statusStrip;
         private ToolStripProgressBar progressBar;
-        private Button Au1TgWs5ub;
-        private SpringLabel GtnaJKCaie;
+        private Button errorButton;
+        private SpringLabel statusLabel;
 
         public GetReports(bool selectOnly)
         {
