@@ -38,9 +38,9 @@ namespace SalesforceDLForExcel
 
                     // The cancel flag is checked after each download and cleared here, so the next
                     // import is not cancelled at once.
-                    if (hUkTURRMrD)
+                    if (cancelRequested)
                     {
-                        hUkTURRMrD = false;
+                        cancelRequested = false;
                         FinishImport();
                         return false;
                     }

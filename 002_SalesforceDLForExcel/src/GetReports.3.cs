@@ -98,7 +98,7 @@ namespace SalesforceDLForExcel {
         {
             // When the flag is set the load is abandoned; abortLoad runs on the UI thread through
             // Invoke.
-            if (hUkTURRMrD)
+            if (cancelRequested)
             {
                 this.Invoke(new Action(FinishImport));
                 loadingChanged(false);

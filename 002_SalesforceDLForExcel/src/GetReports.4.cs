@@ -27,7 +27,7 @@ namespace SalesforceDLForExcel
             }
             else
             {
-                pPHT96yYSM = going;
+                loading = going;
                 closeButton.Visible = !going;//cancel
                 errorButton.Visible = !going;
                 cancelButton.Visible = going;
@@ -75,7 +75,7 @@ namespace SalesforceDLForExcel
                     progressBar.Style = ProgressBarStyle.Continuous;
                 }
                 // Once loading is allowed, style still changes but value and label are left alone.
-                if (hUkTURRMrD)
+                if (cancelRequested)
                     return;
                 // Values above the bar's maximum are dropped instead of assigned.
                 if (value0 > 100)
@@ -100,7 +100,7 @@ namespace SalesforceDLForExcel
         /// </summary>
         void button4_Click(object sender, EventArgs e)
         {
-            hUkTURRMrD = true;//allow it to load
+            cancelRequested = true;//allow it to load
             cancelButton.Enabled = false;//can't change the query while its loading the reports
             progress(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(9516), "", 100, 100, false, true);
         }

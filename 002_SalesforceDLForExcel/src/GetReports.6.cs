@@ -24,7 +24,7 @@ namespace SalesforceDLForExcel
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void Panel1_Paint(object sender, PaintEventArgs e)
         {
-            if (this.eUbTQOMD5R)
+            if (this.showWaitingImage)
             {
                 // The waiting image is drawn only while the flag is set, at a fixed offset of 115
                 // by 7 inside the panel.

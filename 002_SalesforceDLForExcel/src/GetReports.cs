@@ -17,10 +17,10 @@ namespace SalesforceDLForExcel
         private const int HTCLIENT = 1;
         private const int HTCAPTION = 2;
 
-        private bool hUkTURRMrD;
+        private bool cancelRequested;
         private List<object> rows;
-        private bool pPHT96yYSM;
-        private bool eUbTQOMD5R;
+        private bool loading;
+        private bool showWaitingImage;
         private bool keepSizeBool;
         private bool dragging;
         private int formHeight;
@@ -113,7 +113,7 @@ namespace SalesforceDLForExcel
 
             // The cancel flags are reset before each run so that a cancel from an earlier fetch
             // does not stop this one.
-            hUkTURRMrD = false;
+            cancelRequested = false;
             Salesforce.DataReceivingCancelled = false;
 
             List<dynamic> selected = new List<dynamic>();
