@@ -36,7 +36,7 @@ namespace SalesforceDLForExcel {
         private void getReportsButtonClick(object sender, EventArgs e) {
         }
 
-        private void cancelButtonClick(object sender, EventArgs e) {
+        private void closeButton_Click(object sender, EventArgs e) {
             Close();
         }
 
@@ -94,7 +94,7 @@ namespace SalesforceDLForExcel {
             }
         }
 
-        private void showProgress(System.IAsyncResult result)
+        private void GetRowsCompleted(System.IAsyncResult result)
         {
             // When the flag is set the load is abandoned; abortLoad runs on the UI thread through
             // Invoke.

@@ -87,7 +87,7 @@ namespace SalesforceDLForExcel
         /// <summary>
         /// The search button event
         /// </summary>
-        void button2_Click(object sender, EventArgs e)
+        void filterButton_Click(object sender, EventArgs e)
         {
             Action Step = getReports;
             loadingChanged(true);
@@ -98,7 +98,7 @@ namespace SalesforceDLForExcel
         /// <summary>
         /// User finished editing the query and wants to load all of those reports
         /// </summary>
-        void button4_Click(object sender, EventArgs e)
+        void cancelButton_Click(object sender, EventArgs e)
         {
             cancelRequested = true;//allow it to load
             cancelButton.Enabled = false;//can't change the query while its loading the reports
@@ -107,7 +107,7 @@ namespace SalesforceDLForExcel
         /// <summary>
         /// User changed the search term, the listed reports are filtered by it
         /// </summary>
-        void textBox1_TextChanged(object sender, EventArgs e)
+        void searchTextBox_TextChanged(object sender, EventArgs e)
         {
             // Filtering only applies while the report list is showing.
             if (reportListBox.Visible == false)
@@ -124,7 +124,7 @@ namespace SalesforceDLForExcel
         /// <summary>
         /// User wants to query the reports matching the search term
         /// </summary>
-        void button3_Click(object sender, EventArgs e)
+        void refreshButton_Click(object sender, EventArgs e)
         {
             loadingChanged(true);
             progress(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(15634), "", 100, 100, false, true);

@@ -22,7 +22,7 @@ namespace SalesforceDLForExcel
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void Panel1_Paint(object sender, PaintEventArgs e)
+        private void GetReports_Paint(object sender, PaintEventArgs e)
         {
             if (this.showWaitingImage)
             {
@@ -35,11 +35,11 @@ namespace SalesforceDLForExcel
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void GetReports_Load(object sender, EventArgs e)
         {
-            button2_Click(sender, e);
+            filterButton_Click(sender, e);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void optLvl_CheckedChanged(object sender, EventArgs e)
+        private void showFilterCheckBox_CheckedChanged(object sender, EventArgs e)
         {
             this.reportGrid.Visible = false;
             this.reportListBox.Visible = true;

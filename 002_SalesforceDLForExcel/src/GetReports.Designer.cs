@@ -38,7 +38,7 @@ namespace SalesforceDLForExcel
             this.showFilterCheckBox.TabIndex = 17;
             this.showFilterCheckBox.Text = "Check/UnCheck";
             this.showFilterCheckBox.UseVisualStyleBackColor = true;
-            this.showFilterCheckBox.CheckedChanged += new System.EventHandler(this.optLvl_CheckedChanged);
+            this.showFilterCheckBox.CheckedChanged += new System.EventHandler(this.showFilterCheckBox_CheckedChanged);
             // 
             // searchTextBox
             // 
@@ -48,7 +48,7 @@ namespace SalesforceDLForExcel
             this.searchTextBox.Name = "SoqlTable";
             this.searchTextBox.Size = new System.Drawing.Size(484, 20);
             this.searchTextBox.TabIndex = 2;
-            this.searchTextBox.TextChanged += new System.EventHandler(this.textBox1_TextChanged);
+            this.searchTextBox.TextChanged += new System.EventHandler(this.searchTextBox_TextChanged);
             // 
             // refreshButton
             // 
@@ -59,7 +59,7 @@ namespace SalesforceDLForExcel
             this.refreshButton.TabIndex = 3;
             this.refreshButton.Text = "GET";
             this.refreshButton.UseVisualStyleBackColor = true;
-            this.refreshButton.Click += new System.EventHandler(this.button3_Click);
+            this.refreshButton.Click += new System.EventHandler(this.refreshButton_Click);
             // 
             // searchLabel
             // 
@@ -93,7 +93,7 @@ namespace SalesforceDLForExcel
             this.errorButton.TabIndex = 15;
             this.errorButton.Text = "Cancel";
             this.errorButton.UseVisualStyleBackColor = false;
-            this.errorButton.Click += new System.EventHandler(this.cancelButtonClick);
+            this.errorButton.Click += new System.EventHandler(this.closeButton_Click);
             // 
             // closeButton
             // 
@@ -105,7 +105,7 @@ namespace SalesforceDLForExcel
             this.closeButton.TabIndex = 4;
             this.closeButton.Text = "Close";
             this.closeButton.UseVisualStyleBackColor = true;
-            this.closeButton.Click += new System.EventHandler(this.cancelButtonClick);
+            this.closeButton.Click += new System.EventHandler(this.closeButton_Click);
             // 
             // selectButton
             // 
@@ -127,7 +127,7 @@ namespace SalesforceDLForExcel
             this.cancelButton.TabIndex = 6;
             this.cancelButton.Text = "Close";
             this.cancelButton.UseVisualStyleBackColor = true;
-            this.cancelButton.Click += new System.EventHandler(this.button4_Click);
+            this.cancelButton.Click += new System.EventHandler(this.cancelButton_Click);
             // 
             // reportListBox
             // 
@@ -217,7 +217,7 @@ namespace SalesforceDLForExcel
             this.filterButton.Size = new System.Drawing.Size(25, 25);
             this.filterButton.TabIndex = 24;
             this.filterButton.UseVisualStyleBackColor = true;
-            this.filterButton.Click += new System.EventHandler(this.button2_Click);
+            this.filterButton.Click += new System.EventHandler(this.filterButton_Click);
             // 
             // copyButton
             // 
@@ -267,7 +267,7 @@ namespace SalesforceDLForExcel
             this.Name = "GetReports";
             this.Text = "Reports";
             this.Load += new System.EventHandler(this.GetReports_Load);
-            this.Paint += new System.Windows.Forms.PaintEventHandler(this.Panel1_Paint);
+            this.Paint += new System.Windows.Forms.PaintEventHandler(this.GetReports_Paint);
             ((System.ComponentModel.ISupportInitialize)(this.reportGrid)).EndInit();
             this.statusStrip.ResumeLayout(false);
             this.statusStrip.PerformLayout();
@@ -286,7 +286,7 @@ namespace SalesforceDLForExcel
             return this.queryTextBox.Text;
         }
 
-        private void EnableCopyButton()
+        private void EnableCancelButton()
         {
             this.cancelButton.Enabled = true;
         }

@@ -153,7 +153,7 @@ namespace SalesforceDLForExcel
 
             // Fetching runs on a thread-pool thread so the dialog stays responsive;
             // GetRowsCompleted is called when it finishes.
-            new Func<List<Object>, bool>(ImportReports).BeginInvoke(selected, new AsyncCallback(showProgress), null);
+            new Func<List<Object>, bool>(ImportReports).BeginInvoke(selected, new AsyncCallback(GetRowsCompleted), null);
         }
     }
 }
