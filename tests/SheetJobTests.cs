@@ -111,11 +111,11 @@ namespace Enterprise.Tests
             Property("SetMapping", "Country", "Account:Country__c");
             List<string> shown = FormDriver.Shown(() => FormDriver.Run<ResolveDependentPicklists>(() => FormDriver.Click("btnSchema"), resolve =>
             {
-                ComboBox controlling = FormDriver.Field<ComboBox>(resolve, "a14n1Ftsck"), dependent = FormDriver.Field<ComboBox>(resolve, "WaOnVDlGV1");
+                ComboBox controlling = FormDriver.Field<ComboBox>(resolve, "controllingComboBox"), dependent = FormDriver.Field<ComboBox>(resolve, "dependentComboBox");
                 FormDriver.Until(() => controlling.Items.Count > 0 && dependent.Items.Count > 0);
                 controlling.SelectedItem = "Region";
                 dependent.SelectedItem = "Country";
-                FormDriver.Field<Button>(resolve, "mlQnFcUf5Q").PerformClick();
+                FormDriver.Field<Button>(resolve, "okButton").PerformClick();
                 FormDriver.Until(() => !resolve.Visible);
             }));
             Assert.Single(shown);

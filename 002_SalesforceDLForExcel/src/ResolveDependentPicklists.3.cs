@@ -117,8 +117,8 @@ namespace SalesforceDLForExcel
 
                 Invoke(new Action(delegate
                 {
-                    a14n1Ftsck.Items.AddRange(controllingColumns.ToArray());
-                    WaOnVDlGV1.Items.AddRange(dependentColumns.ToArray());
+                    controllingComboBox.Items.AddRange(controllingColumns.ToArray());
+                    dependentComboBox.Items.AddRange(dependentColumns.ToArray());
                 }));
             }
             catch (Exception e)

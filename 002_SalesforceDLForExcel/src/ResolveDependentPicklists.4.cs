@@ -35,20 +35,20 @@ namespace SalesforceDLForExcel
 
             if (indefinite)
             {
-                sNTnxiPCH5.Style = ProgressBarStyle.Marquee;
+                progressBar.Style = ProgressBarStyle.Marquee;
             }
             else
             {
-                sNTnxiPCH5.Style = ProgressBarStyle.Continuous;
+                progressBar.Style = ProgressBarStyle.Continuous;
             }
 
             // Values above 100 are skipped because setting ProgressBar.Value past Maximum throws;
             // the bar keeps its previous value.
             if (percent <= 100)
             {
-                sNTnxiPCH5.Value = percent;
+                progressBar.Value = percent;
             }
-            AkSngXRr43.Text = message;
+            statusLabel.Text = message;
         }
 
         private void CloseForm()
@@ -67,15 +67,15 @@ namespace SalesforceDLForExcel
             {
                 this.Invoke(new Action(delegate
                 {
-                    mlQnFcUf5Q.Enabled = !going;
-                    AkSngXRr43.Visible = going;
-                    sNTnxiPCH5.Visible = going;
+                    okButton.Enabled = !going;
+                    statusLabel.Visible = going;
+                    progressBar.Visible = going;
                 }));
                 return;
             }
-            mlQnFcUf5Q.Enabled = !going;
-            sNTnxiPCH5.Visible = going;
-            AkSngXRr43.Visible = going;
+            okButton.Enabled = !going;
+            progressBar.Visible = going;
+            statusLabel.Visible = going;
         }
 
         private int FindParentColumn()
@@ -131,7 +131,7 @@ namespace SalesforceDLForExcel
             }
             else
             {
-                return (string)a14n1Ftsck.SelectedItem;
+                return (string)controllingComboBox.SelectedItem;
             }
         }
 
@@ -143,15 +143,15 @@ namespace SalesforceDLForExcel
             }
             else
             {
-                return (string)WaOnVDlGV1.SelectedItem;
+                return (string)dependentComboBox.SelectedItem;
             }
         }
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing && (wMHneM0IkT != null))
+            if (disposing && (components != null))
             {
-                wMHneM0IkT.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }

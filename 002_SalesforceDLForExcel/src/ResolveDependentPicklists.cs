@@ -13,16 +13,16 @@ namespace SalesforceDLForExcel
     private Dictionary<string, Field> controllingFields;
     private Dictionary<string, Field> dependentFields;
     private DocumentProperties docProperties;
-    private IContainer wMHneM0IkT;
-    private Label FFInKNBKe2;
-    private Label PTUnOUjRb8;
-    private ComboBox a14n1Ftsck;
-    private ComboBox WaOnVDlGV1;
-    private Button mlQnFcUf5Q;
-    private Button JJDnuWDRvE;
-    private StatusStrip R3anSa2FMv;
-    private ToolStripProgressBar sNTnxiPCH5;
-    private SpringLabel AkSngXRr43;
+    private IContainer components;
+    private Label controllingLabel;
+    private Label dependentLabel;
+    private ComboBox controllingComboBox;
+    private ComboBox dependentComboBox;
+    private Button okButton;
+    private Button cancelButton;
+    private StatusStrip statusStrip;
+    private ToolStripProgressBar progressBar;
+    private SpringLabel statusLabel;
 
     public ResolveDependentPicklists()
     {
@@ -39,7 +39,7 @@ namespace SalesforceDLForExcel
       this.SetRunning(true);
       // A controlling field must be chosen before the run can start; without one the user is
       // warned and nothing runs.
-      if (this.a14n1Ftsck.SelectedItem == null)
+      if (this.controllingComboBox.SelectedItem == null)
       {
         Logger.ShowError(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(29760), "");
         this.SetRunning(false);
