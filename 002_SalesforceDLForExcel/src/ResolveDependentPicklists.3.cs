@@ -14,7 +14,7 @@ namespace SalesforceDLForExcel
     public partial class ResolveDependentPicklists : Form
     {
     
-        private void ResolveClears_Click(object sender, EventArgs e)
+        private void ResolveDependentPicklists_Shown(object sender, EventArgs e)
         {
             string objName = null;
             List<string> columns = null;

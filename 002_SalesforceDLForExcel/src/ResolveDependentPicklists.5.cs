@@ -76,7 +76,7 @@ namespace SalesforceDLForExcel {
             this.cancelButton.TabIndex = 4;
             this.cancelButton.Text = "Cancel";
             this.cancelButton.UseVisualStyleBackColor = true;
-            this.cancelButton.Click += new System.EventHandler(this.dNQnXIrvL8);
+            this.cancelButton.Click += new System.EventHandler(this.cancelButton_Click);
             // 
             // OKButton
             // 
@@ -133,7 +133,7 @@ namespace SalesforceDLForExcel {
             this.Location = global::SalesforceDLForExcel.Properties.Settings.Default.ResolveDependentPicklistsDialogLocation;
             this.Name = "ResolveDependentPicklists";
             this.Text = "Resolve Dependent Picklist Values";
-            this.Shown += new System.EventHandler(this.ResolveClears_Click);
+            this.Shown += new System.EventHandler(this.ResolveDependentPicklists_Shown);
             this.statusStrip.ResumeLayout(false);
             this.statusStrip.PerformLayout();
             this.ResumeLayout(false);

@@ -58,7 +58,7 @@ namespace SalesforceDLForExcel
       this.CloseForm();
     }
 
-    private void dNQnXIrvL8(object sender, EventArgs e)
+    private void cancelButton_Click(object sender, EventArgs e)
     {
       this.CloseForm();
     }
