@@ -49,7 +49,7 @@ namespace SalesforceDLForExcel
       // Delegate BeginInvoke runs ResolvePicklists on a thread-pool thread, so the dialog stays
       // responsive; ResolvePicklistsCompleted is then called on that pool thread, not the UI
       // thread.
-      new Action(this.ResolveDependentPicklistsFunction).BeginInvoke(new AsyncCallback(this.ResolvePicklistsCompleted), (object) null);
+      new Action(this.ResolveDependentPicklistsFunction).BeginInvoke(new AsyncCallback(this.ResolvePicklistsCompleted), null);
     }
 
     private void ResolvePicklistsCompleted(IAsyncResult result)
