@@ -32,15 +32,15 @@ namespace SalesforceDLForExcel
                         e = items[r];
 
                     string fileName;
-                    string aux = DataAccess.SalesforceDownloader.DownloadQueryResult((string) e.reportId, out fileName, null, TLLT832y5n.Checked);
+                    string aux = DataAccess.SalesforceDownloader.DownloadQueryResult((string) e.reportId, out fileName, null, showFilterCheckBox.Checked);
 
                     if (fileName != "") Logging.Logger.WriteLog(fileName);
 
                     // The cancel flag is checked after each download and cleared here, so the next
                     // import is not cancelled at once.
-                    if (hUkTURRMrD)
+                    if (cancelRequested)
                     {
-                        hUkTURRMrD = false;
+                        cancelRequested = false;
                         FinishImport();
                         return false;
                     }

@@ -17,34 +17,34 @@ namespace SalesforceDLForExcel
             {
                 // The top-left cell of the selection supplies the text, with every apostrophe
                 // stripped out.
-                this.ywvTtGbE9T.Text = Convert.ToString((object)cell[1, 1].Value).Replace("'", "");
+                this.queryTextBox.Text = Convert.ToString((object)cell[1, 1].Value).Replace("'", "");
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void Panel1_Paint(object sender, PaintEventArgs e)
+        private void GetReports_Paint(object sender, PaintEventArgs e)
         {
-            if (this.eUbTQOMD5R)
+            if (this.showWaitingImage)
             {
                 // The waiting image is drawn only while the flag is set, at a fixed offset of 115
                 // by 7 inside the panel.
-                e.Graphics.DrawImage((Image)Properties.Resources.fUCBVUjvlC(), 115, 7);
+                e.Graphics.DrawImage(Properties.Resources.fUCBVUjvlC(), 115, 7);
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void GetReports_Load(object sender, EventArgs e)
         {
-            button2_Click(sender, e);
+            filterButton_Click(sender, e);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void optLvl_CheckedChanged(object sender, EventArgs e)
+        private void showFilterCheckBox_CheckedChanged(object sender, EventArgs e)
         {
-            this.LnfTd76v9e.Visible = false;
-            this.cwET1unn0R.Visible = true;
-            this.aiPaMJQDaX.Visible = false;
-            this.vSnTSauasu.Visible = true;
+            this.reportGrid.Visible = false;
+            this.reportListBox.Visible = true;
+            this.copyButton.Visible = false;
+            this.searchLabel.Visible = true;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -53,9 +53,9 @@ namespace SalesforceDLForExcel
             if (disposing)
             {
                 // This field may never have been created, so it is released only when present.
-                if (this.fdNTeYSBa8 != null)
+                if (this.components != null)
                 {
-                    this.fdNTeYSBa8.Dispose();
+                    this.components.Dispose();
                 }
             }
             base.Dispose(disposing);

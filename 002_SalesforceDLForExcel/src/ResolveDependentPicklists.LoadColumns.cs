@@ -14,7 +14,7 @@ namespace SalesforceDLForExcel
     public partial class ResolveDependentPicklists : Form
     {
     
-        private void ResolveClears_Click(object sender, EventArgs e)
+        private void ResolveDependentPicklists_Shown(object sender, EventArgs e)
         {
             string objName = null;
             List<string> columns = null;
@@ -117,8 +117,8 @@ namespace SalesforceDLForExcel
 
                 Invoke(new Action(delegate
                 {
-                    a14n1Ftsck.Items.AddRange(controllingColumns.ToArray());
-                    WaOnVDlGV1.Items.AddRange(dependentColumns.ToArray());
+                    controllingComboBox.Items.AddRange(controllingColumns.ToArray());
+                    dependentComboBox.Items.AddRange(dependentColumns.ToArray());
                 }));
             }
             catch (Exception e)
