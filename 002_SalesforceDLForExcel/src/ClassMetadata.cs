@@ -31,7 +31,7 @@ namespace SalesforceDLForExcel
                 {
                     NamesToDelete.Add(str);
                 }
-                SFDCMetadata.DeleteResult[] result = metamore.deleteMetadata(metaheader, null, VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(18950), NamesToDelete.ToArray());
+                SFDCMetadata.DeleteResult[] result = metamore.deleteMetadata(metaheader, null, StringTable.Get(18950), NamesToDelete.ToArray());
                 // Each result is matched to names[i] by position, so this relies on results coming
                 // back in request order.
                 for (int i = 0; i < result.Length; i++)
@@ -68,7 +68,7 @@ namespace SalesforceDLForExcel
             RetrieveRequest request = new RetrieveRequest();
             Package package = new Package();
             groupMember = new PackageTypeMembers();
-            groupMember.name = VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(23516);
+            groupMember.name = StringTable.Get(23516);
             groupMember.members = new string[] { "*" };
             package.types = new PackageTypeMembers[] { groupMember };
             request.singlePackage = true;

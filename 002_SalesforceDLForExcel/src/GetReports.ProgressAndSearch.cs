@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Linq;
-using VDbRfB6YPIoiOQclwRX;
 using System.Data;
 using System.Runtime.Remoting.Messaging;
 using SalesforceDLForExcel.Logging;
@@ -102,7 +101,7 @@ namespace SalesforceDLForExcel
         {
             cancelRequested = true;//allow it to load
             cancelButton.Enabled = false;//can't change the query while its loading the reports
-            progress(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(9516), "", 100, 100, false, true);
+            progress(StringTable.Get(9516), "", 100, 100, false, true);
         }
         /// <summary>
         /// User changed the search term, the listed reports are filtered by it
@@ -127,13 +126,13 @@ namespace SalesforceDLForExcel
         void refreshButton_Click(object sender, EventArgs e)
         {
             loadingChanged(true);
-            progress(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(15634), "", 100, 100, false, true);
+            progress(StringTable.Get(15634), "", 100, 100, false, true);
             this.reportGrid.Visible = true;
             this.reportListBox.Visible = false;
             this.copyButton.Visible = true;
             this.searchLabel.Visible = false;
             Salesforce.Query = new SoqlBuilder.SoqlQuery();
-            Salesforce.Query.SetWholeQueryString(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(15678) + EscapeQueryValue(searchTextBox.Text) + T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(15890));
+            Salesforce.Query.SetWholeQueryString(StringTable.Get(15678) + EscapeQueryValue(searchTextBox.Text) + StringTable.Get(15890));
             string throwaway;
             // The out value is not used; completion is handled in RetrieveDataCompleted.
             new Salesforce.DownloadDelegate(Salesforce.RetrieveData).BeginInvoke(false, false, out throwaway, false, new AsyncCallback(RetrieveDataCompleted), null);

@@ -42,14 +42,14 @@ namespace SalesforceDLForExcel
 
             // Columns are looked up by name, so every name must match a member of the bound items;
             // a name that is not found throws.
-            reportGrid.Columns[VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(3818)].HeaderText = VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(18950);
-            reportGrid.Columns[VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(18966)].HeaderText = VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(18990);
-            reportGrid.Columns[VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(19006)].HeaderText = VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(19032);
-            reportGrid.Columns[VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(19062)].HeaderText = VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(19094);
-            reportGrid.Columns[VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(1992)].Visible = false;
-            reportGrid.Columns[VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(17336)].Visible = false;
-            reportGrid.Columns[VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(17378)].Visible = false;
-            reportGrid.Columns[VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(19108)].Visible = false;
+            reportGrid.Columns[StringTable.Get(3818)].HeaderText = StringTable.Get(18950);
+            reportGrid.Columns[StringTable.Get(18966)].HeaderText = StringTable.Get(18990);
+            reportGrid.Columns[StringTable.Get(19006)].HeaderText = StringTable.Get(19032);
+            reportGrid.Columns[StringTable.Get(19062)].HeaderText = StringTable.Get(19094);
+            reportGrid.Columns[StringTable.Get(1992)].Visible = false;
+            reportGrid.Columns[StringTable.Get(17336)].Visible = false;
+            reportGrid.Columns[StringTable.Get(17378)].Visible = false;
+            reportGrid.Columns[StringTable.Get(19108)].Visible = false;
         }
     }
 }

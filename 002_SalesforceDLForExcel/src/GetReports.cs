@@ -7,7 +7,6 @@ using System.ServiceModel;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
 using System.Xml.XPath;
-using VDbRfB6YPIoiOQclwRX;
 
 namespace SalesforceDLForExcel
 {
@@ -84,7 +83,7 @@ namespace SalesforceDLForExcel
 
                 if (selectOnly && reportListBox.SelectedItems.Count > 1)
                 {
-                    MessageBox.Show(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15("cselect_toomuchtext"));
+                    MessageBox.Show(StringTable.Get("cselect_toomuchtext"));
                     return;
                 }
             }
@@ -99,7 +98,7 @@ namespace SalesforceDLForExcel
                 // select-only mode refuses.
                 if (selectOnly && reportGrid.SelectedCells.Count > 8)
                 {
-                    MessageBox.Show(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15("cselect_toomuchtext"));
+                    MessageBox.Show(StringTable.Get("cselect_toomuchtext"));
                     return;
                 }
             }

@@ -6,7 +6,6 @@ namespace SalesforceDLForExcel
 	using System.ComponentModel;
 	using System.Runtime.CompilerServices;
 	using System.Windows.Forms;
-	using VDbRfB6YPIoiOQclwRX;
 
 	public partial class Get_SOQL : Form
 	{
@@ -182,7 +181,7 @@ namespace SalesforceDLForExcel
 		private void ConfigureQueryEditor()
 		{
 			queryEditor.StyleResetDefault();
-			queryEditor.Styles[32].Font = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(33624);
+			queryEditor.Styles[32].Font = StringTable.Get(33624);
 			queryEditor.Styles[32].Size = 10;
 			queryEditor.StyleClearAll();
 			queryEditor.Styles[0].ForeColor = System.Drawing.Color.Silver;
@@ -198,13 +197,13 @@ namespace SalesforceDLForExcel
 			queryEditor.ScrollWidth = ((Control)queryEditor).Width;
 			queryEditor.ScrollWidthTracking = true;
 			queryEditor.WrapMode = ScintillaNET.WrapMode.Word;
-			queryEditor.SetKeywords(0, T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(33644));
+			queryEditor.SetKeywords(0, StringTable.Get(33644));
 			queryEditor.AutoCAutoHide = true;
 			queryEditor.AutoCChooseSingle = true;
 			queryEditor.AutoCIgnoreCase = true;
 			queryEditor.AutoCMaxHeight = 10;
 			queryEditor.AutoCOrder = ScintillaNET.Order.Presorted;
-			queryEditor.AutoCSetFillUps(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(2686));
+			queryEditor.AutoCSetFillUps(StringTable.Get(2686));
 		}
 
 		private void Get_SOQL_Load(object sender, EventArgs e)

@@ -25,8 +25,8 @@ namespace SalesforceDLForExcel
                 // For a picklist, two particular operator texts show valueCheckBoxComboBox and fill it with
                 // value strings. Any other operator fills comboBoxFilterValue instead. In both branches
                 // dateTimePickerFilter, textBoxFilterValue and textBoxFilterNumber are hidden.
-                if (comboBoxOperator.Text == VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(21078)
-                    || comboBoxOperator.Text == VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(21094))
+                if (comboBoxOperator.Text == StringTable.Get(21078)
+                    || comboBoxOperator.Text == StringTable.Get(21094))
                 {
                     dateTimePickerFilter.Visible = false;
                     textBoxFilterValue.Visible = false;
@@ -63,7 +63,7 @@ namespace SalesforceDLForExcel
             }
             else if (current.type == fieldType.multipicklist)
             {
-                if (comboBoxOperator.Text == VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(21126) || comboBoxOperator.Text == VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(21166))
+                if (comboBoxOperator.Text == StringTable.Get(21126) || comboBoxOperator.Text == StringTable.Get(21166))
                 {
                     dateTimePickerFilter.Visible = false;
                     textBoxFilterValue.Visible = false;
@@ -193,7 +193,7 @@ namespace SalesforceDLForExcel
             Salesforce.DataReceivingCancelled = true;
             cancelRequested = true;
             buttonCancel.Enabled = false;
-            DisplayProgress(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(36048), VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(9516), 100, 100, false, true);
+            DisplayProgress(StringTable.Get(36048), StringTable.Get(9516), 100, 100, false, true);
         }
 
         void SortByLabelCheckBox_CheckedChanged(object sender, EventArgs e)
@@ -213,9 +213,9 @@ namespace SalesforceDLForExcel
                 listBoxFields.DataSource = fieldBindingList;
                 // All three controls get the same DisplayMember, so the display property matches
                 // the chosen sort in every list.
-                listBoxFields.DisplayMember = VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(3804);
-                comboBoxObject.DisplayMember = VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(3804);
-                comboBoxFilterField.DisplayMember = VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(3804);
+                listBoxFields.DisplayMember = StringTable.Get(3804);
+                comboBoxObject.DisplayMember = StringTable.Get(3804);
+                comboBoxFilterField.DisplayMember = StringTable.Get(3804);
             }
             else
             {
@@ -223,9 +223,9 @@ namespace SalesforceDLForExcel
                 copy = fieldBindingList.OrderBy(SelectFieldName2).ToList();
                 fieldBindingList = new BindingList<Field>(copy);
                 listBoxFields.DataSource = fieldBindingList;
-                listBoxFields.DisplayMember = VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(3818);
-                comboBoxFilterField.DisplayMember = VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(3818);
-                comboBoxObject.DisplayMember = VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(3818);
+                listBoxFields.DisplayMember = StringTable.Get(3818);
+                comboBoxFilterField.DisplayMember = StringTable.Get(3818);
+                comboBoxObject.DisplayMember = StringTable.Get(3818);
             }
 
             Settings.Default.Save();
@@ -233,13 +233,13 @@ namespace SalesforceDLForExcel
 
         void DescribeButton_Click(object sender, EventArgs e)
         {
-            SalesforceDLForExcel.Logging.Logger.WriteLog(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(36110));
+            SalesforceDLForExcel.Logging.Logger.WriteLog(StringTable.Get(36110));
             ThreadStart describe = LoadObjects;
-            DisplayProgress(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(35484), "", 0, 100, false, true);
+            DisplayProgress(StringTable.Get(35484), "", 0, 100, false, true);
             // BeginInvoke runs LoadObjects on a thread-pool thread and calls QueryCompleted when it
             // ends. The UI thread is not blocked while the describe runs.
             describe.BeginInvoke(QueryCompleted, null);
-            SalesforceDLForExcel.Logging.Logger.WriteLog(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(36156));
+            SalesforceDLForExcel.Logging.Logger.WriteLog(StringTable.Get(36156));
         }
 
         void IgnoredEvent(object sender, EventArgs e)
@@ -249,7 +249,7 @@ namespace SalesforceDLForExcel
         void LoadQueryButton_Click(object sender, EventArgs e)
         {
             LoadFromDictionary dialog = new LoadFromDictionary(Settings.Default.Queries);
-            dialog.Text = VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(36198);
+            dialog.Text = StringTable.Get(36198);
             dialog.Icon = Resources.AnA2g6NQZd();
             dialog.ShowDialog();
             if (dialog.SelectedValue != null)
@@ -275,7 +275,7 @@ namespace SalesforceDLForExcel
         void SaveQueryButton_Click(object sender, EventArgs e)
         {
             SaveToDictionary dialog = new SaveToDictionary(queryEditor.Text, Settings.Default.Queries);
-            dialog.Text = VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(36222);
+            dialog.Text = StringTable.Get(36222);
             dialog.Icon = Resources.AnA2g6NQZd();
             dialog.ShowDialog();
             // Both the name and the query must be set; otherwise nothing is stored. The indexer
@@ -290,7 +290,7 @@ namespace SalesforceDLForExcel
 
         void HelpLink_Click(object sender, EventArgs e)
         {
-            SalesforceDLForExcel.Logging.Logger.ShowError(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(36246), "");
+            SalesforceDLForExcel.Logging.Logger.ShowError(StringTable.Get(36246), "");
         }
 
         void AutoRefreshCheckBox_CheckedChanged(object sender, EventArgs e)

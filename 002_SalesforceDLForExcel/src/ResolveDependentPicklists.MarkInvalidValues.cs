@@ -7,7 +7,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Excel = Microsoft.Office.Interop.Excel;
 using SalesforceDLForExcel.Logging;
-using VDbRfB6YPIoiOQclwRX;
 
 #endregion
 
@@ -27,7 +26,7 @@ namespace SalesforceDLForExcel
             {
                 Excel.Worksheet workSheet = Globals.ThisAddIn.Application.ActiveSheet;
                 var startCell = docProperties.GetStartCell(workSheet);
-                ReportProgress(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(29902), "", 0d, 0d, false, true);
+                ReportProgress(StringTable.Get(29902), "", 0d, 0d, false, true);
                 var colCol = FindParentColumn();
 
                 string controllingHeader = workSheet.Cells[startCell.Row, colCol].Value;
@@ -66,7 +65,7 @@ namespace SalesforceDLForExcel
                 {
                     // progress / 2 is integer division, so the bar sits at half speed. It reaches
                     // about totalRows / 2 after this pass and totalRows after the second.
-                    ReportProgress(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(29994) + progress + T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(14982) + totalRows, "",
+                    ReportProgress(StringTable.Get(29994) + progress + StringTable.Get(14982) + totalRows, "",
                         progress / 2, totalRows, false, false);
 
                     if (workSheet.Cells[startRow, colCol].Value != null)
@@ -119,7 +118,7 @@ namespace SalesforceDLForExcel
                 {
                     // progress keeps counting from the first pass, so subtracting totalRows
                     // restarts the displayed count at 1 for this pass.
-                    ReportProgress(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(30132) + (progress - totalRows) + T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(14982) + totalRows, "",
+                    ReportProgress(StringTable.Get(30132) + (progress - totalRows) + StringTable.Get(14982) + totalRows, "",
                         progress / 2, totalRows, false, false);
 
                     // A row whose controlling value is already red has no controlling entry to
@@ -187,7 +186,7 @@ namespace SalesforceDLForExcel
 
                 // The user is told only when at least one cell was marked red.
                 if (count > 0)
-                    Logger.ShowError(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(30226), "");
+                    Logger.ShowError(StringTable.Get(30226), "");
             }
             catch (Exception e)
             {

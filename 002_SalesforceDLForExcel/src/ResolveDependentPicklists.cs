@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using SalesforceDLForExcel.Logging;
-using VDbRfB6YPIoiOQclwRX;
 
 namespace SalesforceDLForExcel
 {
@@ -41,11 +40,11 @@ namespace SalesforceDLForExcel
       // warned and nothing runs.
       if (this.controllingComboBox.SelectedItem == null)
       {
-        Logger.ShowError(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(29760), "");
+        Logger.ShowError(StringTable.Get(29760), "");
         this.SetRunning(false);
         return;
       }
-      this.UpdateProgress(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(29874), 100, true);
+      this.UpdateProgress(StringTable.Get(29874), 100, true);
       // Delegate BeginInvoke runs ResolvePicklists on a thread-pool thread, so the dialog stays
       // responsive; ResolvePicklistsCompleted is then called on that pool thread, not the UI
       // thread.

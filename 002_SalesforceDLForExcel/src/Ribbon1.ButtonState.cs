@@ -32,8 +32,8 @@ namespace SalesforceDLForExcel
             // Unsubscribe first so a late progress callback cannot overwrite the caption reset
             // below once the operation has ended.
             Salesforce.LongOperation -= new Action<string, string, double, double, bool, bool>(SetWorkButtonSuperTip);
-            splitButtonBatch.Label = VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(153238);
-            splitButtonBatch.SuperTip = VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(158514);
+            splitButtonBatch.Label = StringTable.Get(153238);
+            splitButtonBatch.SuperTip = StringTable.Get(158514);
             // Re-enabled last, after the handler is removed and the text reset, so a new run never
             // starts while old progress still updates the split button.
             btnBatchRetrieve.Enabled = true;

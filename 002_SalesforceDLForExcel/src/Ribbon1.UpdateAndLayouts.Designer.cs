@@ -1,5 +1,4 @@
 using SalesforceDLForExcel.Logging;
-using VDbRfB6YPIoiOQclwRX;
 namespace SalesforceDLForExcel
 {
 	public partial class Ribbon1 : Microsoft.Office.Tools.Ribbon.RibbonBase
@@ -13,12 +12,12 @@ namespace SalesforceDLForExcel
 			}
 			if (ThisAddIn.SforceAPIClient == null)
 			{
-				Logger.ShowError(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(146656), T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(146278));
+				Logger.ShowError(StringTable.Get(146656), StringTable.Get(146278));
 				return;
 			}
 			if (!IsActionAllowed())
 			{
-				Logger.ShowError(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(146320), T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(146448));
+				Logger.ShowError(StringTable.Get(146320), StringTable.Get(146448));
 				return;
 			}
 			SelectObjectTypeForDML f = new SelectObjectTypeForDML(ExcelClass.DMLType.Update, false, false);
@@ -44,7 +43,7 @@ namespace SalesforceDLForExcel
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void ButtonOpenHelp_Click(object sender, Microsoft.Office.Tools.Ribbon.RibbonControlEventArgs e)
 		{
-			System.Diagnostics.Process.Start(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(146726));
+			System.Diagnostics.Process.Start(StringTable.Get(146726));
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -65,12 +64,12 @@ namespace SalesforceDLForExcel
 		{
 			if (ThisAddIn.SforceAPIClient == null)
 			{
-				Logger.ShowError(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(146794), T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(146278));
+				Logger.ShowError(StringTable.Get(146794), StringTable.Get(146278));
 				return;
 			}
 			if (!IsActionAllowed())
 			{
-				Logger.ShowError(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(146320), T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(146448));
+				Logger.ShowError(StringTable.Get(146320), StringTable.Get(146448));
 				return;
 			}
 			SelectObjectTypeForDML f = new SelectObjectTypeForDML(ExcelClass.DMLType.Upsert, false, false);
@@ -100,64 +99,64 @@ namespace SalesforceDLForExcel
 				try
 				{
 					doc.Load(file.FullName);
-					string text = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(146866) + sObject.name + T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(146932);
+					string text = StringTable.Get(146866) + sObject.name + StringTable.Get(146932);
 					System.Xml.XmlNamespaceManager nsManager = new System.Xml.XmlNamespaceManager(doc.NameTable);
-					nsManager.AddNamespace(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(147016), T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(147026));
-					System.Xml.XmlNodeList nodes = doc.SelectNodes(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(147108), nsManager);
+					nsManager.AddNamespace(StringTable.Get(147016), StringTable.Get(147026));
+					System.Xml.XmlNodeList nodes = doc.SelectNodes(StringTable.Get(147108), nsManager);
 					foreach (System.Xml.XmlNode node in nodes)
 					{
 						string name = "";
-						if (node.SelectSingleNode(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(147152), nsManager) != null)
+						if (node.SelectSingleNode(StringTable.Get(147152), nsManager) != null)
 						{
-							name = node.SelectSingleNode(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(147152), nsManager).InnerText;
+							name = node.SelectSingleNode(StringTable.Get(147152), nsManager).InnerText;
 						}
-						System.Xml.XmlNodeList countNodes = node.SelectNodes(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(147178), nsManager);
-						text = text + T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(147220) + name + T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(147284) + countNodes.Count.ToString() + T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(147310);
-						System.Xml.XmlNodeList groups = node.SelectNodes(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(147320), nsManager);
+						System.Xml.XmlNodeList countNodes = node.SelectNodes(StringTable.Get(147178), nsManager);
+						text = text + StringTable.Get(147220) + name + StringTable.Get(147284) + countNodes.Count.ToString() + StringTable.Get(147310);
+						System.Xml.XmlNodeList groups = node.SelectNodes(StringTable.Get(147320), nsManager);
 						foreach (System.Xml.XmlNode group in groups)
 						{
-							System.Xml.XmlNodeList types = group.SelectNodes(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(147364), nsManager);
-							System.Xml.XmlNodeList values = group.SelectNodes(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(147392), nsManager);
+							System.Xml.XmlNodeList types = group.SelectNodes(StringTable.Get(147364), nsManager);
+							System.Xml.XmlNodeList values = group.SelectNodes(StringTable.Get(147392), nsManager);
 							for (int i = 0; i < types.Count; i++)
 							{
-								if (types[i].InnerText == T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(147426))
+								if (types[i].InnerText == StringTable.Get(147426))
 								{
-									text = text + T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(147458) + BuildLine(values[i].InnerText, sObject.name, T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(147470), alternate);
-									text = text + T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(147458) + BuildLine(values[i].InnerText, sObject.name, T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(147500), alternate);
-									text = text + T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(147458) + BuildLine(values[i].InnerText, sObject.name, T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(147526), alternate);
-									text = text + T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(147458) + BuildLine(values[i].InnerText, sObject.name, T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(147564), alternate);
+									text = text + StringTable.Get(147458) + BuildLine(values[i].InnerText, sObject.name, StringTable.Get(147470), alternate);
+									text = text + StringTable.Get(147458) + BuildLine(values[i].InnerText, sObject.name, StringTable.Get(147500), alternate);
+									text = text + StringTable.Get(147458) + BuildLine(values[i].InnerText, sObject.name, StringTable.Get(147526), alternate);
+									text = text + StringTable.Get(147458) + BuildLine(values[i].InnerText, sObject.name, StringTable.Get(147564), alternate);
 								}
-								else if (types[i].InnerText == T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(147592))
+								else if (types[i].InnerText == StringTable.Get(147592))
 								{
-									text = text + T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(147458) + BuildLine(values[i].InnerText, sObject.name, T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(147626), alternate);
-									text = text + T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(147458) + BuildLine(values[i].InnerText, sObject.name, T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(147658), alternate);
-									text = text + T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(147458) + BuildLine(values[i].InnerText, sObject.name, T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(147686), alternate);
-									text = text + T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(147458) + BuildLine(values[i].InnerText, sObject.name, T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(147726), alternate);
+									text = text + StringTable.Get(147458) + BuildLine(values[i].InnerText, sObject.name, StringTable.Get(147626), alternate);
+									text = text + StringTable.Get(147458) + BuildLine(values[i].InnerText, sObject.name, StringTable.Get(147658), alternate);
+									text = text + StringTable.Get(147458) + BuildLine(values[i].InnerText, sObject.name, StringTable.Get(147686), alternate);
+									text = text + StringTable.Get(147458) + BuildLine(values[i].InnerText, sObject.name, StringTable.Get(147726), alternate);
 								}
-								else if (types[i].InnerText == T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(147756))
+								else if (types[i].InnerText == StringTable.Get(147756))
 								{
-									text = text + T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(147458) + BuildLine(values[i].InnerText, sObject.name, T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(147788), alternate);
-									text = text + T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(147458) + BuildLine(values[i].InnerText, sObject.name, T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(147818), alternate);
-									text = text + T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(147458) + BuildLine(values[i].InnerText, sObject.name, T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(147844), alternate);
-									text = text + T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(147458) + BuildLine(values[i].InnerText, sObject.name, T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(147882), alternate);
+									text = text + StringTable.Get(147458) + BuildLine(values[i].InnerText, sObject.name, StringTable.Get(147788), alternate);
+									text = text + StringTable.Get(147458) + BuildLine(values[i].InnerText, sObject.name, StringTable.Get(147818), alternate);
+									text = text + StringTable.Get(147458) + BuildLine(values[i].InnerText, sObject.name, StringTable.Get(147844), alternate);
+									text = text + StringTable.Get(147458) + BuildLine(values[i].InnerText, sObject.name, StringTable.Get(147882), alternate);
 								}
-								else if (types[i].InnerText == T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(147910))
+								else if (types[i].InnerText == StringTable.Get(147910))
 								{
-									text = text + T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(147458) + BuildLine(values[i].InnerText, sObject.name, T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(147938), alternate);
-									text = text + T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(147458) + BuildLine(values[i].InnerText, sObject.name, T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(147964), alternate);
-									text = text + T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(147458) + BuildLine(values[i].InnerText, sObject.name, T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(147986), alternate);
-									text = text + T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(147458) + BuildLine(values[i].InnerText, sObject.name, T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(148020), alternate);
+									text = text + StringTable.Get(147458) + BuildLine(values[i].InnerText, sObject.name, StringTable.Get(147938), alternate);
+									text = text + StringTable.Get(147458) + BuildLine(values[i].InnerText, sObject.name, StringTable.Get(147964), alternate);
+									text = text + StringTable.Get(147458) + BuildLine(values[i].InnerText, sObject.name, StringTable.Get(147986), alternate);
+									text = text + StringTable.Get(147458) + BuildLine(values[i].InnerText, sObject.name, StringTable.Get(148020), alternate);
 								}
 								else
 								{
-									text = text + T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(147458) + BuildLine(values[i].InnerText, sObject.name, types[i].InnerText, alternate);
+									text = text + StringTable.Get(147458) + BuildLine(values[i].InnerText, sObject.name, types[i].InnerText, alternate);
 								}
 							}
 						}
-						text += T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(148044);
+						text += StringTable.Get(148044);
 					}
-					text += T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(148110);
-					saveFileDialog1.Filter = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(148212);
+					text += StringTable.Get(148110);
+					saveFileDialog1.Filter = StringTable.Get(148212);
 					System.Windows.Forms.DialogResult result = saveFileDialog1.ShowDialog();
 					if (result != System.Windows.Forms.DialogResult.Cancel)
 					{
@@ -175,18 +174,18 @@ namespace SalesforceDLForExcel
 		private string BuildLine(string value, string objectName, string eventName, bool alternate)
 		{
 			string line = "";
-			string prefix = alternate ? T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(148286) : T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(148262);
-			if (value == T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(148312) && !alternate)
+			string prefix = alternate ? StringTable.Get(148286) : StringTable.Get(148262);
+			if (value == StringTable.Get(148312) && !alternate)
 			{
-				line = line + T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(148332) + objectName + T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(5696) + eventName + T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(148420);
+				line = line + StringTable.Get(148332) + objectName + StringTable.Get(5696) + eventName + StringTable.Get(148420);
 				return line;
 			}
-			if (value == T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(148434))
+			if (value == StringTable.Get(148434))
 			{
-				line = line + T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(148446) + prefix + T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(148462) + objectName + T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(5696) + eventName + T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(148420);
+				line = line + StringTable.Get(148446) + prefix + StringTable.Get(148462) + objectName + StringTable.Get(5696) + eventName + StringTable.Get(148420);
 				return line;
 			}
-			line = line + T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(148486) + eventName + T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(148526);
+			line = line + StringTable.Get(148486) + eventName + StringTable.Get(148526);
 			return line;
 		}
 	}

@@ -6,7 +6,6 @@ using System.Web.Services.Protocols;
 using System.Windows.Forms;
 using SalesforceDLForExcel.Properties;
 using SalesforceDLForExcel.Logging;
-using VDbRfB6YPIoiOQclwRX;
 using SalesforceDLForExcel.Http;
 
 namespace SalesforceDLForExcel
@@ -26,7 +25,7 @@ namespace SalesforceDLForExcel
 				ThisAddIn.SforceAPIClient.Timeout = Settings.Default.sForceServiceTimeout;
 				ThisAddIn.SforceAPIClient.CallOptionsValue = new CallOptions
 				{
-					client = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(50802)
+					client = StringTable.Get(50802)
 				};
 				ThisAddIn.SforceAPIClient.Proxy = HttpHelper.GetProxy();
 				ThisAddIn.SforceLoginResult = ThisAddIn.SforceAPIClient.login(username, password);
@@ -56,11 +55,11 @@ namespace SalesforceDLForExcel
 		{
 			if (showMessageBox)
 			{
-				Logger.ShowError(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(50854), T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(50974));
+				Logger.ShowError(StringTable.Get(50854), StringTable.Get(50974));
 			}
 			else
 			{
-				Logger.WriteLog(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(50854));
+				Logger.WriteLog(StringTable.Get(50854));
 			}
 			// Clears the cached object list so the next session loads it again.
 			allObjects = null;
@@ -87,9 +86,9 @@ namespace SalesforceDLForExcel
 			{
 				Logger.LogException(ex);
 				// A matching SOAP error message logs the user out, and the method returns null.
-				if (ex.Message.Contains(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(2352)))
+				if (ex.Message.Contains(StringTable.Get(2352)))
 				{
-					Logger.ShowError(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(2392), "");
+					Logger.ShowError(StringTable.Get(2392), "");
 					SetLoggedOut();
 				}
 				return null;
@@ -113,44 +112,44 @@ namespace SalesforceDLForExcel
 			Microsoft.Office.Interop.Excel.Range range = ThisAddIn.GetActiveRange();
 			if (LongOperation != null)
 			{
-				LongOperation(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(51008) + operation + T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(51048), "", 100.0, 100.0, arg5: false, arg6: true);
+				LongOperation(StringTable.Get(51008) + operation + StringTable.Get(51048), "", 100.0, 100.0, arg5: false, arg6: true);
 			}
-			KeyValuePair<string, string> token = new KeyValuePair<string, string>(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(51066), ThisAddIn.SforceAPIClient.SessionHeaderValue.sessionId);
+			KeyValuePair<string, string> token = new KeyValuePair<string, string>(StringTable.Get(51066), ThisAddIn.SforceAPIClient.SessionHeaderValue.sessionId);
 			if (extIdField != "")
 			{
 				// An external ID field is only wrapped into the job request when one is given. An
 				// empty value leaves it out.
-				extIdField = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(51098) + extIdField + T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(51144);
+				extIdField = StringTable.Get(51098) + extIdField + StringTable.Get(51144);
 			}
-			string jobUrl = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(51192);
-			string jobRequest = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(51244) + operation + T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(51474) + objectName + T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(51518) + extIdField + T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(51540);
-			string text = HttpHelper.Post(jobUrl, jobRequest, token, T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(51624));
+			string jobUrl = StringTable.Get(51192);
+			string jobRequest = StringTable.Get(51244) + operation + StringTable.Get(51474) + objectName + StringTable.Get(51518) + extIdField + StringTable.Get(51540);
+			string text = HttpHelper.Post(jobUrl, jobRequest, token, StringTable.Get(51624));
 			if (text == null)
 			{
 				return;
 			}
-			string text3 = GetXmlNodeValue(text, T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(51658), T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(51692));
+			string text3 = GetXmlNodeValue(text, StringTable.Get(51658), StringTable.Get(51692));
 			string text6 = "";
 			if (LongOperation != null)
 			{
-				LongOperation(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(51788), "", 100.0, 100.0, arg5: false, arg6: true);
+				LongOperation(StringTable.Get(51788), "", 100.0, 100.0, arg5: false, arg6: true);
 			}
 			List<Tuple<string, int>> list = CreateCSVsFromData(data, batchSize);
-			string batchUrl = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(51860) + text3 + T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(51914);
+			string batchUrl = StringTable.Get(51860) + text3 + StringTable.Get(51914);
 			List<StringBuilder> list2 = new List<StringBuilder>();
 			for (int i = 0; i < list.Count; i++)
 			{
 				if (LongOperation != null)
 				{
-					LongOperation(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(51930) + (i + 1) + T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(14982) + list.Count, "", 100.0, 100.0, arg5: false, arg6: true);
+					LongOperation(StringTable.Get(51930) + (i + 1) + StringTable.Get(14982) + list.Count, "", 100.0, 100.0, arg5: false, arg6: true);
 				}
-				text = HttpHelper.Post(batchUrl, list[i].Item1, token, T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(51964));
+				text = HttpHelper.Post(batchUrl, list[i].Item1, token, StringTable.Get(51964));
 				if (text == null)
 				{
 					return;
 				}
-				text6 = GetXmlNodeValue(text, T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(51984), T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(51692));
-				string statusUrl = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(51860) + text3 + T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(52022) + text6;
+				text6 = GetXmlNodeValue(text, StringTable.Get(51984), StringTable.Get(51692));
+				string statusUrl = StringTable.Get(51860) + text3 + StringTable.Get(52022) + text6;
 				StringBuilder state;
 				string text5;
 				while (true)
@@ -160,7 +159,7 @@ namespace SalesforceDLForExcel
 					// No stops and leaves the job open, and Cancel resumes.
 					if (CurrentDMLDialogState == DMLDialogState.Paused || deleteCancelled)
 					{
-						DialogResult dialogResult = MessageBox.Show(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(52040) + list[i].Item2 + T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(52086), T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(52576), MessageBoxButtons.YesNoCancel);
+						DialogResult dialogResult = MessageBox.Show(StringTable.Get(52040) + list[i].Item2 + StringTable.Get(52086), StringTable.Get(52576), MessageBoxButtons.YesNoCancel);
 						if (dialogResult == DialogResult.Yes)
 						{
 							CloseBulkJob(token, text3);
@@ -177,23 +176,23 @@ namespace SalesforceDLForExcel
 						CurrentDMLDialogState = DMLDialogState.Running;
 						deleteCancelled = false;
 					}
-					state = HttpHelper.Get(statusUrl, T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(19610), token);
+					state = HttpHelper.Get(statusUrl, StringTable.Get(19610), token);
 					if (state == null)
 					{
 						return;
 					}
-					text5 = GetXmlNodeValue(state.ToString(), T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(52594), T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(51692));
+					text5 = GetXmlNodeValue(state.ToString(), StringTable.Get(52594), StringTable.Get(51692));
 					// The processed-row count drives the progress bar against the batch's row
 					// count, for example 250 of 1000.
-					int num = Convert.ToInt32(GetXmlNodeValue(state.ToString(), T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(52638), T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(51692)));
+					int num = Convert.ToInt32(GetXmlNodeValue(state.ToString(), StringTable.Get(52638), StringTable.Get(51692)));
 					if (LongOperation != null)
 					{
-						LongOperation(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(52716) + num + T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(52740) + list[i].Item2 + T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(52768) + (i + 1), "", num, list[i].Item2, arg5: false, arg6: false);
+						LongOperation(StringTable.Get(52716) + num + StringTable.Get(52740) + list[i].Item2 + StringTable.Get(52768) + (i + 1), "", num, list[i].Item2, arg5: false, arg6: false);
 					}
 					// A batch counts as finished once its state is neither of the two in-progress
 					// values. The sleep still runs after the last poll, so each batch takes at
 					// least 10 seconds.
-					bool finished = text5 != T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(52786) && text5 != T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(52810);
+					bool finished = text5 != StringTable.Get(52786) && text5 != StringTable.Get(52810);
 					System.Threading.Thread.Sleep(10000);
 					if (finished)
 					{
@@ -202,10 +201,10 @@ namespace SalesforceDLForExcel
 				}
 				// A failed batch stops the whole run before the job is closed. Results from
 				// earlier batches are never written back to the sheet.
-				if (text5 == T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(52826) || text5 == T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(52842))
+				if (text5 == StringTable.Get(52826) || text5 == StringTable.Get(52842))
 				{
-					Logger.WriteLog(GetXmlNodeValue(state.ToString(), T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(52872), T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(51692)));
-					Logger.ShowError(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(52930) + GetXmlNodeValue(state.ToString(), T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(52872), T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(51692)), "");
+					Logger.WriteLog(GetXmlNodeValue(state.ToString(), StringTable.Get(52872), StringTable.Get(51692)));
+					Logger.ShowError(StringTable.Get(52930) + GetXmlNodeValue(state.ToString(), StringTable.Get(52872), StringTable.Get(51692)), "");
 					return;
 				}
 				// A batch whose results are rejected is skipped, not fatal. The run goes on, so
@@ -226,18 +225,18 @@ namespace SalesforceDLForExcel
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private static void CloseBulkJob(KeyValuePair<string, string> token, string jobId)
 		{
-			HttpHelper.Post(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(51860) + jobId, T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(53030), token, T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(51624));
+			HttpHelper.Post(StringTable.Get(51860) + jobId, StringTable.Get(53030), token, StringTable.Get(51624));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private static StringBuilder GetBatchResults(KeyValuePair<string, string> token, string jobId, string batchId)
 		{
-			string httpRequestUrl = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(51860) + jobId + T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(52022) + batchId + T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(53300);
-			StringBuilder stringBuilder = HttpHelper.Get(httpRequestUrl, T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(19610), token);
+			string httpRequestUrl = StringTable.Get(51860) + jobId + StringTable.Get(52022) + batchId + StringTable.Get(53300);
+			StringBuilder stringBuilder = HttpHelper.Get(httpRequestUrl, StringTable.Get(19610), token);
 			// The match is case-insensitive because the response is lowercased first.
-			if (stringBuilder.ToString().ToLower().Contains(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(53318)))
+			if (stringBuilder.ToString().ToLower().Contains(StringTable.Get(53318)))
 			{
-				Logger.ShowError(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(53348), "");
+				Logger.ShowError(StringTable.Get(53348), "");
 				Logger.WriteLog(stringBuilder.ToString());
 				return null;
 			}

@@ -6,7 +6,6 @@ using CheckBox = System.Windows.Forms.CheckBox;
 using ComboBox = System.Windows.Forms.ComboBox;
 using Label = System.Windows.Forms.Label;
 using TextBox = System.Windows.Forms.TextBox;
-using VDbRfB6YPIoiOQclwRX;
 
 namespace SalesforceDLForExcel
 {
@@ -53,7 +52,7 @@ namespace SalesforceDLForExcel
                 EnabledDisabledOperationControls(true);
                 if (sObj != null)
                 {
-                    ShowOperationStatus(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(39134) + sObj.name + T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(56388), 100, true);
+                    ShowOperationStatus(StringTable.Get(39134) + sObj.name + StringTable.Get(56388), 100, true);
                     operation = () =>
                     {
                         var dscsObj = Salesforce.GetObjectFields(sObj.name);
@@ -95,7 +94,7 @@ namespace SalesforceDLForExcel
                 mapColumnsForm.cancelMapping = true;
                 return;
             }
-            WriteOperationStatusDelegatedText(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(56356), "", 1d, 1d, false, true);
+            WriteOperationStatusDelegatedText(StringTable.Get(56356), "", 1d, 1d, false, true);
             if (Salesforce.CurrentDMLDialogState == Salesforce.DMLDialogState.AbortingInProgress)
             {
                 Salesforce.CurrentDMLDialogState = Salesforce.DMLDialogState.Aborting;
@@ -104,7 +103,7 @@ namespace SalesforceDLForExcel
             else
             {
                 Salesforce.CurrentDMLDialogState = Salesforce.DMLDialogState.AbortingInProgress;
-                button3.Text = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(19892);
+                button3.Text = StringTable.Get(19892);
             }
         }
 
@@ -126,11 +125,11 @@ namespace SalesforceDLForExcel
             var selectedItem = objectsListBox.SelectedItem;
             if (checkBox1.Checked)
             {
-                objectsListBox.DisplayMember = comboBox2.DisplayMember = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(3804);
+                objectsListBox.DisplayMember = comboBox2.DisplayMember = StringTable.Get(3804);
             }
             else
             {
-                objectsListBox.DisplayMember = comboBox2.DisplayMember = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(3818);
+                objectsListBox.DisplayMember = comboBox2.DisplayMember = StringTable.Get(3818);
             }
             objectsListBox.SelectedItem = selectedItem;
         }

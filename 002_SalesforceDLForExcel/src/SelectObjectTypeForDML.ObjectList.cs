@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Remoting.Messaging;
 using System.Windows.Forms;
-using VDbRfB6YPIoiOQclwRX;
 using SalesforceDLForExcel.Logging;
 namespace SalesforceDLForExcel
 {
@@ -104,7 +103,7 @@ namespace SalesforceDLForExcel
 				{
 					this.objectsListBox.DisplayMember = "Name";
 				}
-				this.WriteOperationStatusDelegatedText(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15("Salesforce.SelectObjectTypeForDML.ExceptionsInSync") + T1aQJD6uqv2L0r6gQfF.DJlJUxakP15("Salesforce.SelectObjectTypeForDML.YouNoNetwork"), "", 100.0, 100.0, true, false);
+				this.WriteOperationStatusDelegatedText(StringTable.Get("Salesforce.SelectObjectTypeForDML.ExceptionsInSync") + StringTable.Get("Salesforce.SelectObjectTypeForDML.YouNoNetwork"), "", 100.0, 100.0, true, false);
 				this.objectsListBox.Focus();
 				// If no type matched, the first item is selected so that the automatic
 				// continuation below has a selection.

@@ -14,7 +14,6 @@ using System.Web;
 using System.Windows.Forms;
 using Microsoft.Office.Tools.Ribbon;
 using SalesforceDLForExcel.Logging;
-using VDbRfB6YPIoiOQclwRX;
 using SalesforceDLForExcel.Http;
 
 namespace SalesforceDLForExcel
@@ -249,7 +248,7 @@ namespace SalesforceDLForExcel
                 LicenseActivationForm licenseForm = new LicenseActivationForm();
                 if (licenseForm.LicenseResult == null)
                 {
-                    Logger.ShowError(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(158598), "");
+                    Logger.ShowError(StringTable.Get(158598), "");
                     return false;
                 }
 
@@ -286,7 +285,7 @@ namespace SalesforceDLForExcel
         internal static void LoadOrganizationInfo()
         {
             Salesforce.Query = new SoqlBuilder.SoqlQuery();
-            Salesforce.Query.SetWholeQueryString(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(158960));
+            Salesforce.Query.SetWholeQueryString(StringTable.Get(158960));
             string errorMessage;
             DataTable resultTable = Salesforce.RetrieveData(false, false, out errorMessage, false);
             if (errorMessage == "" && resultTable != null)
@@ -295,15 +294,15 @@ namespace SalesforceDLForExcel
             }
             else
             {
-                Logger.WriteLog(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(159046) + errorMessage);
+                Logger.WriteLog(StringTable.Get(159046) + errorMessage);
             }
         }
 
         internal static bool IsRowDisplayed(Microsoft.Office.Interop.Excel.Worksheet ws, int rowNumber)
         {
             object cell = ws.Cells[rowNumber, 1];
-            object rowInfo = GetMemberValue(GetMemberValue(cell, T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(5368)), T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(5368));
-            if (Convert.ToBoolean(GetMemberValue(rowInfo, T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(159110))))
+            object rowInfo = GetMemberValue(GetMemberValue(cell, StringTable.Get(5368)), StringTable.Get(5368));
+            if (Convert.ToBoolean(GetMemberValue(rowInfo, StringTable.Get(159110))))
             {
                 return false;
             }
@@ -477,34 +476,34 @@ namespace SalesforceDLForExcel
                 }
                 licenseCheckResult = new LicenseCheckResult();
 
-                if (status == T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(6672))
+                if (status == StringTable.Get(6672))
                 {
                     licenseCheckResult.isCommercial = false;
                     licenseCheckResult.isSiteLicenseNotFound = false;
                     licenseCheckResult.isNotRegistered = true;
-                    Logger.WriteLog(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(159450));
+                    Logger.WriteLog(StringTable.Get(159450));
                     return licenseCheckResult;
                 }
-                else if (status == T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(6468))
+                else if (status == StringTable.Get(6468))
                 {
                     licenseCheckResult.isCommercial = false;
                     licenseCheckResult.isSiteLicenseNotFound = false;
                     licenseCheckResult.isNotRegistered = false;
                     licenseCheckResult.isExpired = false;
                     licenseCheckResult.daysRemaining = System.Convert.ToInt16(expiresInDays);
-                    Logger.WriteLog(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(159502) + expiresInDays);
+                    Logger.WriteLog(StringTable.Get(159502) + expiresInDays);
                     return licenseCheckResult;
                 }
-                else if (status == T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(6498))
+                else if (status == StringTable.Get(6498))
                 {
                     licenseCheckResult.isCommercial = false;
                     licenseCheckResult.isSiteLicenseNotFound = false;
                     licenseCheckResult.isNotRegistered = false;
                     licenseCheckResult.isExpired = true;
-                    Logger.WriteLog(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(159568));
+                    Logger.WriteLog(StringTable.Get(159568));
                     return licenseCheckResult;
                 }
-                else if (status == T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(6428))
+                else if (status == StringTable.Get(6428))
                 {
                     licenseCheckResult.isCommercial = true;
                     licenseCheckResult.isSiteLicenseNotFound = false;
@@ -514,10 +513,10 @@ namespace SalesforceDLForExcel
                     {
                         licenseCheckResult.daysRemaining = System.Convert.ToInt16(expiresInDays);
                     }
-                    Logger.WriteLog(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(159616) + expiresInDays);
+                    Logger.WriteLog(StringTable.Get(159616) + expiresInDays);
                     return licenseCheckResult;
                 }
-                else if (status == T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(6544))
+                else if (status == StringTable.Get(6544))
                 {
                     licenseCheckResult.isCommercial = true;
                     licenseCheckResult.isSiteLicenseNotFound = false;
@@ -525,7 +524,7 @@ namespace SalesforceDLForExcel
                     licenseCheckResult.isExpired = true;
                     LicenseExpiredBox expiredForm = new LicenseExpiredBox();
                     expiredForm.ShowDialog();
-                    Logger.WriteLog(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(159692));
+                    Logger.WriteLog(StringTable.Get(159692));
                     return licenseCheckResult;
                 }
                 else if (status == "not found")
@@ -538,19 +537,19 @@ namespace SalesforceDLForExcel
                     Logger.WriteLog("License not found - checking for site license result");
                     return licenseCheckResult;
                 }
-                else if (status == T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(160082))
+                else if (status == StringTable.Get(160082))
                 {
                     licenseCheckResult.isSiteLicenseAtCapacity = true;
-                    Logger.ShowError(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(160134), T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(160540));
+                    Logger.ShowError(StringTable.Get(160134), StringTable.Get(160540));
                     return licenseCheckResult;
                 }
-                else if (status == T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(160592))
+                else if (status == StringTable.Get(160592))
                 {
                     licenseCheckResult.isCommercial = false;
                     licenseCheckResult.isSiteLicenseNotFound = false;
                     licenseCheckResult.isNotRegistered = true;
                     licenseCheckResult.isExpired = false;
-                    Logger.WriteLog(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(160706));
+                    Logger.WriteLog(StringTable.Get(160706));
                     return licenseCheckResult;
                 }
 
@@ -576,15 +575,15 @@ namespace SalesforceDLForExcel
         {
             try
             {
-                StringBuilder response = HttpHelper.GetFromUrl(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(160840));
+                StringBuilder response = HttpHelper.GetFromUrl(StringTable.Get(160840));
                 if (response == null)
                 {
                     return VersionCheckResult.CheckFailed;
                 }
 
                 string latestVersion = response.ToString();
-                int latestVersionNumber = Convert.ToInt32(latestVersion.Replace(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(5696), ""));
-                int currentVersionNumber = Convert.ToInt32(Assembly.GetExecutingAssembly().GetName().Version.ToString().Replace(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(5696), ""));
+                int latestVersionNumber = Convert.ToInt32(latestVersion.Replace(StringTable.Get(5696), ""));
+                int currentVersionNumber = Convert.ToInt32(Assembly.GetExecutingAssembly().GetName().Version.ToString().Replace(StringTable.Get(5696), ""));
                 LatestVersion = latestVersion;
                 if (latestVersionNumber <= currentVersionNumber)
                 {
@@ -627,32 +626,32 @@ namespace SalesforceDLForExcel
         internal static string GetUniqueID()
         {
             string strLocalMACAddres = "";
-            string query1 = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(160978);
+            string query1 = StringTable.Get(160978);
             ManagementObjectSearcher searcher1 = new ManagementObjectSearcher(query1);
             try
             {
                 ManagementObjectCollection queryCollection1 = searcher1.Get();
                 foreach (ManagementObject mo in queryCollection1)
                 {
-                    strLocalMACAddres += (string)mo[T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(161060)];
+                    strLocalMACAddres += (string)mo[StringTable.Get(161060)];
                 }
             }
             catch
             {
-                strLocalMACAddres = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(161086);
+                strLocalMACAddres = StringTable.Get(161086);
             }
 
-            string strProcessorId = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(161130);
-            ManagementObject currentProcessor0ID = new ManagementObject(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(161136) + strProcessorId + T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(161196));
+            string strProcessorId = StringTable.Get(161130);
+            ManagementObject currentProcessor0ID = new ManagementObject(StringTable.Get(161136) + strProcessorId + StringTable.Get(161196));
             string strFNameLname = "";
             try
             {
                 currentProcessor0ID.Get();
-                strFNameLname = currentProcessor0ID[T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(161204)].ToString();
+                strFNameLname = currentProcessor0ID[StringTable.Get(161204)].ToString();
             }
             catch
             {
-                strFNameLname = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(161244);
+                strFNameLname = StringTable.Get(161244);
             }
 
             string strLoginName = System.Security.Principal.WindowsIdentity.GetCurrent().Name;
@@ -669,15 +668,15 @@ namespace SalesforceDLForExcel
                 Dictionary<string, object> commonSettingsNode = Salesforce.UserAndProfileFields;
 
                 GetUserInfoResult result = ThisAddIn.SforceAPIClient.getUserInfo();
-                commonSettingsNode[T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(161298)] = result.userId;
-                commonSettingsNode[T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(161354)] = result.roleId;
-                commonSettingsNode[T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(161418)] = result.profileId;
-                commonSettingsNode[T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(161488)] = result.roleId;
-                commonSettingsNode[T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(161552)] = result.profileId;
+                commonSettingsNode[StringTable.Get(161298)] = result.userId;
+                commonSettingsNode[StringTable.Get(161354)] = result.roleId;
+                commonSettingsNode[StringTable.Get(161418)] = result.profileId;
+                commonSettingsNode[StringTable.Get(161488)] = result.roleId;
+                commonSettingsNode[StringTable.Get(161552)] = result.profileId;
 
-                LoadRecordFields(commonSettingsNode, T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(161614), T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(161626), T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(161660), result.userId);
-                LoadRecordFields(commonSettingsNode, T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(161710), T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(161728), T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(161750), result.profileId);
-                LoadRecordFields(commonSettingsNode, T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(161806), T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(161826), T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(161850), result.roleId);
+                LoadRecordFields(commonSettingsNode, StringTable.Get(161614), StringTable.Get(161626), StringTable.Get(161660), result.userId);
+                LoadRecordFields(commonSettingsNode, StringTable.Get(161710), StringTable.Get(161728), StringTable.Get(161750), result.profileId);
+                LoadRecordFields(commonSettingsNode, StringTable.Get(161806), StringTable.Get(161826), StringTable.Get(161850), result.roleId);
             }
             catch (Exception e)
             {
@@ -696,11 +695,11 @@ namespace SalesforceDLForExcel
                 {
                     fieldNames.Add(field.name);
                     dependentFields[field.name] = field.type.ToString();
-                    commonSettingsNode[keyPrefix + field.name + T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(54756) + field.type.ToString()] = "";
+                    commonSettingsNode[keyPrefix + field.name + StringTable.Get(54756) + field.type.ToString()] = "";
                 }
             }
 
-            Salesforce.Query.SetWholeQueryString(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(161642) + string.Join(",", fieldNames) + whereClause + EscapeSoqlValue(recordId) + T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(2852));
+            Salesforce.Query.SetWholeQueryString(StringTable.Get(161642) + string.Join(",", fieldNames) + whereClause + EscapeSoqlValue(recordId) + StringTable.Get(2852));
             string nErr;
             DataTable userDT = Salesforce.RetrieveData(false, false, out nErr, true);
             if (userDT != null && nErr == "")
@@ -709,7 +708,7 @@ namespace SalesforceDLForExcel
                 {
                     foreach (DataRow myRow in userDT.Rows)
                     {
-                        commonSettingsNode[keyPrefix + fieldNames[i] + T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(54756) + dependentFields[fieldNames[i]]] = myRow[userDT.Columns[i].ColumnName];
+                        commonSettingsNode[keyPrefix + fieldNames[i] + StringTable.Get(54756) + dependentFields[fieldNames[i]]] = myRow[userDT.Columns[i].ColumnName];
                     }
                 }
             }
@@ -737,7 +736,7 @@ namespace SalesforceDLForExcel
                 {
                     byte[] bytes = System.Text.Encoding.UTF8.GetBytes(toEncode);
                     byte[] hash = sha1.ComputeHash(bytes);
-                    return BitConverter.ToString(hash).Replace(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(13888), string.Empty);
+                    return BitConverter.ToString(hash).Replace(StringTable.Get(13888), string.Empty);
                 }
             }
             catch
@@ -747,7 +746,7 @@ namespace SalesforceDLForExcel
                 {
                     byte[] bytes = System.Text.Encoding.UTF8.GetBytes(toEncode);
                     byte[] hash = hmacsha1.ComputeHash(bytes);
-                    return BitConverter.ToString(hash).Replace(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(13888), string.Empty);
+                    return BitConverter.ToString(hash).Replace(StringTable.Get(13888), string.Empty);
                 }
                 finally
                 {
@@ -758,8 +757,8 @@ namespace SalesforceDLForExcel
 
         internal static string RequestSiteLicenseCode()
         {
-            Logger.WriteLog(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(163026));
-            string url = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(163080) + GetUniqueID();
+            Logger.WriteLog(StringTable.Get(163026));
+            string url = StringTable.Get(163080) + GetUniqueID();
             string response = HttpHelper.GetFromUrl(url).ToString();
             double number;
             if (double.TryParse(response, out number))
@@ -768,8 +767,8 @@ namespace SalesforceDLForExcel
                 return response;
             }
 
-            Logger.WriteLog(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(163210) + response);
-            Logger.WriteLog(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(163282) + response);
+            Logger.WriteLog(StringTable.Get(163210) + response);
+            Logger.WriteLog(StringTable.Get(163282) + response);
             HtmlMessageForm htmlForm = new HtmlMessageForm();
             htmlForm.Browser.DocumentText = response;
             htmlForm.ShowDialog();
@@ -782,14 +781,14 @@ namespace SalesforceDLForExcel
 
         internal static void OpenPurchasePage()
         {
-            string url = T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(163338);
+            string url = StringTable.Get(163338);
             if (string.IsNullOrEmpty(Properties.Settings.Default.ActivationCode))
             {
                 Process.Start(url);
             }
             else
             {
-                Process.Start(url + T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(163432) + Uri.EscapeDataString(Properties.Settings.Default.ActivationCode));
+                Process.Start(url + StringTable.Get(163432) + Uri.EscapeDataString(Properties.Settings.Default.ActivationCode));
             }
         }
         #endregion
@@ -809,7 +808,7 @@ namespace SalesforceDLForExcel
                 }
                 foreach (RibbonControl control in ribbon.groupData.Items)
                 {
-                    if (control.Name != T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(139418))
+                    if (control.Name != StringTable.Get(139418))
                     {
                         control.Enabled = false;
                     }
@@ -821,7 +820,7 @@ namespace SalesforceDLForExcel
             }
             catch (Exception e)
             {
-                Logger.WriteLog(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(162520));
+                Logger.WriteLog(StringTable.Get(162520));
                 Logger.LogException(e);
             }
         }
@@ -852,7 +851,7 @@ namespace SalesforceDLForExcel
             }
             catch (Exception e)
             {
-                Logger.WriteLog(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(162578));
+                Logger.WriteLog(StringTable.Get(162578));
                 Logger.LogException(e);
             }
         }
@@ -1095,12 +1094,12 @@ namespace SalesforceDLForExcel
                     BitArray validFor = new BitArray(entry.validFor);
                     for (int index = 0; index < controllingField.Field.picklistValues.Length; index++)
                     {
-                        object controllingValue = GetMemberValue(Target.Worksheet.Cells[Target.Row, DependentToControllingFieldDic[Target.Column]], T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(33134));
+                        object controllingValue = GetMemberValue(Target.Worksheet.Cells[Target.Row, DependentToControllingFieldDic[Target.Column]], StringTable.Get(33134));
                         if (controllingValue == null)
                         {
                             continue;
                         }
-                        if (!Equals(CallMember(controllingValue, T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(1972)), controllingField.Field.picklistValues[index].label))
+                        if (!Equals(CallMember(controllingValue, StringTable.Get(1972)), controllingField.Field.picklistValues[index].label))
                         {
                             continue;
                         }
@@ -1113,7 +1112,7 @@ namespace SalesforceDLForExcel
 
                 if (picklistHelper.ShowDialog() == DialogResult.OK)
                 {
-                    Globals.ThisAddIn.Application.SendKeys(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(163012), Missing.Value);
+                    Globals.ThisAddIn.Application.SendKeys(StringTable.Get(163012), Missing.Value);
                     string selectedValues = "";
                     foreach (object item in picklistHelper.ListOfItems.SelectedItems)
                     {
@@ -1150,7 +1149,7 @@ namespace SalesforceDLForExcel
             string[] currentValues = new string[0];
             if (target.Value2 != null)
             {
-                currentValues = (string[])CallMember(CallMember(target.Value2, T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(1972)), T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(162998), ';');
+                currentValues = (string[])CallMember(CallMember(target.Value2, StringTable.Get(1972)), StringTable.Get(162998), ';');
             }
 
             foreach (string currentValue in currentValues)
@@ -1229,7 +1228,7 @@ namespace SalesforceDLForExcel
                                     BitArray validForBitset = new BitArray(dependentEValue.validFor);
                                     for (int count = 0; count < controllingFieldLabels.Count; count++)
                                     {
-                                        if (controllingFieldLabels[count].ToLower() == (string)CallMember(Target.get_Value(System.Reflection.Missing.Value), T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(11712))
+                                        if (controllingFieldLabels[count].ToLower() == (string)CallMember(Target.get_Value(System.Reflection.Missing.Value), StringTable.Get(11712))
                                             && validForBitset.Get(count))
                                         {
                                             if (newValidColumnData.ContainsKey(cfinfo.Field.name) == false)
@@ -1332,7 +1331,7 @@ namespace SalesforceDLForExcel
         protected override void Initialize()
         {
             base.Initialize();
-            this.Application = this.GetHostItem<global::Microsoft.Office.Interop.Excel.Application>(typeof(global::Microsoft.Office.Interop.Excel.Application), T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(163484));
+            this.Application = this.GetHostItem<global::Microsoft.Office.Interop.Excel.Application>(typeof(global::Microsoft.Office.Interop.Excel.Application), StringTable.Get(163484));
             Globals.ThisAddIn = this;
             global::System.Windows.Forms.Application.EnableVisualStyles();
             this.InitializeCachedData();
@@ -1434,8 +1433,8 @@ namespace SalesforceDLForExcel
         [GeneratedCode("Microsoft.VisualStudio.Tools.Office.ProgrammingModel.dll", "12.0.0.0")]
         private void InitializeControls()
         {
-            this.CustomTaskPanes = Globals.Factory.CreateCustomTaskPaneCollection(null, null, T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(163510), T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(163510), this);
-            this.VstoSmartTags = Globals.Factory.CreateSmartTagCollection(null, null, T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(163544), T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(163544), this);
+            this.CustomTaskPanes = Globals.Factory.CreateCustomTaskPaneCollection(null, null, StringTable.Get(163510), StringTable.Get(163510), this);
+            this.VstoSmartTags = Globals.Factory.CreateSmartTagCollection(null, null, StringTable.Get(163544), StringTable.Get(163544), this);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]

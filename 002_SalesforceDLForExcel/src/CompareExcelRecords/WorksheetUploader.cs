@@ -27,12 +27,12 @@ namespace CompareExcelRecords
             {
                 // The sheet name is lowercased before comparing, so the match ignores case only if
                 // the compared name is itself lowercase.
-                if (sheet.Name.ToLower() == VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(0x2742))
+                if (sheet.Name.ToLower() == SalesforceDLForExcel.StringTable.Get(0x2742))
                 {
                     firstFound = true;
                     this._firstSheet = sheet;
                 }
-                if (sheet.Name.ToLower() == VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(0x2750))
+                if (sheet.Name.ToLower() == SalesforceDLForExcel.StringTable.Get(0x2750))
                 {
                     secondFound = true;
                     this._secondSheet = sheet;
@@ -43,12 +43,12 @@ namespace CompareExcelRecords
             // message is shown.
             if (!firstFound)
             {
-                SalesforceDLForExcel.Logging.Logger.ShowError(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(0x275E), "");
+                SalesforceDLForExcel.Logging.Logger.ShowError(SalesforceDLForExcel.StringTable.Get(0x275E), "");
                 return false;
             }
             if (!secondFound)
             {
-                SalesforceDLForExcel.Logging.Logger.ShowError(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(0x283C), "");
+                SalesforceDLForExcel.Logging.Logger.ShowError(SalesforceDLForExcel.StringTable.Get(0x283C), "");
                 return false;
             }
             return true;
@@ -65,7 +65,7 @@ namespace CompareExcelRecords
                 {
                     // This throw is caught by the catch below, so the caller only ever sees false
                     // and no message is shown.
-                    throw new Exception(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(0x2906));
+                    throw new Exception(SalesforceDLForExcel.StringTable.Get(0x2906));
                 }
 
                 string[] headers = this.GetHeaderNames(this._secondSheet);
@@ -94,12 +94,12 @@ namespace CompareExcelRecords
                         {
                             values.Add(batches[batchIndex][rowIndex, columnIndex]);
                         }
-                        SalesforceDLForExcel.sObject record = SalesforceDLForExcel.ExcelClass.CreateSobject(mapping, values, SalesforceDLForExcel.ExcelClass.DMLType.Upsert, VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(0x2980), VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(0x298E));
+                        SalesforceDLForExcel.sObject record = SalesforceDLForExcel.ExcelClass.CreateSobject(mapping, values, SalesforceDLForExcel.ExcelClass.DMLType.Upsert, SalesforceDLForExcel.StringTable.Get(0x2980), SalesforceDLForExcel.StringTable.Get(0x298E));
                         records.Add(record);
                     }
 
                     string error;
-                    SalesforceDLForExcel.UpsertResult[] results = SalesforceDLForExcel.Salesforce.UpsertData(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(0x298E), records, false, "", out error);
+                    SalesforceDLForExcel.UpsertResult[] results = SalesforceDLForExcel.Salesforce.UpsertData(SalesforceDLForExcel.StringTable.Get(0x298E), records, false, "", out error);
                     // An error string stops the whole upload at once. Batches already sent stay
                     // upserted, and later batches are never sent.
                     if (error != "")
@@ -109,7 +109,7 @@ namespace CompareExcelRecords
                     }
                     // Only batches that came back without an error string are logged, and each
                     // record result gets its own row.
-                    this.LogUpsertResults(results, VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(0x2980));
+                    this.LogUpsertResults(results, SalesforceDLForExcel.StringTable.Get(0x2980));
                 }
             }
             catch
@@ -130,7 +130,7 @@ namespace CompareExcelRecords
             {
                 if (!this.WorksheetsFound())
                 {
-                    throw new Exception(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(0x2906));
+                    throw new Exception(SalesforceDLForExcel.StringTable.Get(0x2906));
                 }
 
                 string[] headers = this.GetHeaderNames(this._firstSheet);
@@ -152,18 +152,18 @@ namespace CompareExcelRecords
                         {
                             values.Add(batches[batchIndex][rowIndex, columnIndex]);
                         }
-                        SalesforceDLForExcel.sObject record = SalesforceDLForExcel.ExcelClass.CreateSobject(mapping, values, SalesforceDLForExcel.ExcelClass.DMLType.Upsert, VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(0x29B0), VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(0x06FC));
+                        SalesforceDLForExcel.sObject record = SalesforceDLForExcel.ExcelClass.CreateSobject(mapping, values, SalesforceDLForExcel.ExcelClass.DMLType.Upsert, SalesforceDLForExcel.StringTable.Get(0x29B0), SalesforceDLForExcel.StringTable.Get(0x06FC));
                         records.Add(record);
                     }
 
                     string error;
-                    SalesforceDLForExcel.UpsertResult[] results = SalesforceDLForExcel.Salesforce.UpsertData(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(0x06FC), records, false, "", out error);
+                    SalesforceDLForExcel.UpsertResult[] results = SalesforceDLForExcel.Salesforce.UpsertData(SalesforceDLForExcel.StringTable.Get(0x06FC), records, false, "", out error);
                     if (error != "")
                     {
                         SalesforceDLForExcel.Logging.Logger.ShowError(error, "");
                         return false;
                     }
-                    this.LogUpsertResults(results, VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(0x29B0));
+                    this.LogUpsertResults(results, SalesforceDLForExcel.StringTable.Get(0x29B0));
                 }
             }
             catch
@@ -189,7 +189,7 @@ namespace CompareExcelRecords
                         errorText += error.message;
                     }
                 }
-                log.LogOne(DateTime.Now, operation, results[i].id, VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(0x29CE), results[i].created, results[i].success, errorText, new string[0]);
+                log.LogOne(DateTime.Now, operation, results[i].id, SalesforceDLForExcel.StringTable.Get(0x29CE), results[i].created, results[i].success, errorText, new string[0]);
             }
         }
 
@@ -215,7 +215,7 @@ namespace CompareExcelRecords
                 // field for every later cell read.
                 if (CallSites.CellValue == null)
                 {
-                    CallSites.CellValue = CallSite<Func<CallSite, object, object>>.Create(Microsoft.CSharp.RuntimeBinder.Binder.GetMember(Microsoft.CSharp.RuntimeBinder.CSharpBinderFlags.None, VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(0x1D5C), typeof(WorksheetUploader), new Microsoft.CSharp.RuntimeBinder.CSharpArgumentInfo[]
+                    CallSites.CellValue = CallSite<Func<CallSite, object, object>>.Create(Microsoft.CSharp.RuntimeBinder.Binder.GetMember(Microsoft.CSharp.RuntimeBinder.CSharpBinderFlags.None, SalesforceDLForExcel.StringTable.Get(0x1D5C), typeof(WorksheetUploader), new Microsoft.CSharp.RuntimeBinder.CSharpArgumentInfo[]
                     {
                         Microsoft.CSharp.RuntimeBinder.CSharpArgumentInfo.Create(Microsoft.CSharp.RuntimeBinder.CSharpArgumentInfoFlags.None, null)
                     }));
@@ -239,12 +239,12 @@ namespace CompareExcelRecords
             // This builds one mapping row per header: an enabled flag set to true, the header used
             // as both source and target name, and a fixed fourth value.
             DataTable mapping = new DataTable();
-            mapping.Columns.Add(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(0x29DE));
+            mapping.Columns.Add(SalesforceDLForExcel.StringTable.Get(0x29DE));
             // The first column is typed as bool so it can hold the true placed in each row.
             mapping.Columns[0].DataType = typeof(bool);
-            mapping.Columns.Add(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(0x29E8));
-            mapping.Columns.Add(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(0x2A04));
-            mapping.Columns.Add(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(0x2A2E));
+            mapping.Columns.Add(SalesforceDLForExcel.StringTable.Get(0x29E8));
+            mapping.Columns.Add(SalesforceDLForExcel.StringTable.Get(0x2A04));
+            mapping.Columns.Add(SalesforceDLForExcel.StringTable.Get(0x2A2E));
             foreach (string header in headers)
             {
                 mapping.Rows.Add(new object[]
@@ -252,7 +252,7 @@ namespace CompareExcelRecords
                     true,
                     header,
                     header,
-                    VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(0x2A46)
+                    SalesforceDLForExcel.StringTable.Get(0x2A46)
                 });
             }
             return mapping;

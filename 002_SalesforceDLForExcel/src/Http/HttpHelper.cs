@@ -23,10 +23,10 @@ namespace SalesforceDLForExcel.Http
       {
         // The base is the session Url cut at the first match of the marker string. If there is no
         // match, IndexOf gives -1, Substring throws, and the general catch reports it.
-        string str = SalesforceDLForExcel.ThisAddIn.SforceAPIClient.Url.Substring(0, SalesforceDLForExcel.ThisAddIn.SforceAPIClient.Url.IndexOf(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(19386)));
+        string str = SalesforceDLForExcel.ThisAddIn.SforceAPIClient.Url.Substring(0, SalesforceDLForExcel.ThisAddIn.SforceAPIClient.Url.IndexOf(StringTable.Get(19386)));
         HttpWebRequest httpWebRequest = (HttpWebRequest) WebRequest.Create(str + path);
         httpWebRequest.Proxy = HttpHelper.GetProxy();
-        httpWebRequest.Method = VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(19406);
+        httpWebRequest.Method = StringTable.Get(19406);
         httpWebRequest.ContentType = contentType;
         // Only one extra header is set. An empty key makes the indexer throw, and that is reported
         // as a general error.
@@ -56,9 +56,9 @@ namespace SalesforceDLForExcel.Http
       {
         // A message containing this marker means the session is no longer valid. The user is told
         // and the add-in is marked logged out instead of just showing the raw text.
-        if (ex.Message.Contains(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(3410)))
+        if (ex.Message.Contains(StringTable.Get(3410)))
         {
-          Logger.ShowError(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(2392), "");
+          Logger.ShowError(StringTable.Get(2392), "");
           SalesforceDLForExcel.Salesforce.SetLoggedOut();
         }
         else
@@ -75,7 +75,7 @@ namespace SalesforceDLForExcel.Http
     {
       try
       {
-        string str = SalesforceDLForExcel.ThisAddIn.SforceAPIClient.Url.Substring(0, SalesforceDLForExcel.ThisAddIn.SforceAPIClient.Url.IndexOf(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(19386)));
+        string str = SalesforceDLForExcel.ThisAddIn.SforceAPIClient.Url.Substring(0, SalesforceDLForExcel.ThisAddIn.SforceAPIClient.Url.IndexOf(StringTable.Get(19386)));
         HttpWebRequest httpWebRequest = (HttpWebRequest) WebRequest.Create(str + path);
         httpWebRequest.Proxy = HttpHelper.GetProxy();
         httpWebRequest.Headers[header.Key] = header.Value;
@@ -120,7 +120,7 @@ namespace SalesforceDLForExcel.Http
       }
       catch (Exception ex)
       {
-        Logger.WriteLog(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(19418));
+        Logger.WriteLog(StringTable.Get(19418));
         Logger.LogException(ex);
         return null;
       }
@@ -135,8 +135,8 @@ namespace SalesforceDLForExcel.Http
       try
       {
         WebRequest webRequest = WebRequest.Create(url);
-        webRequest.ContentType = VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(19474);
-        webRequest.Method = VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(19406);
+        webRequest.ContentType = StringTable.Get(19474);
+        webRequest.Method = StringTable.Get(19406);
         webRequest.Proxy = HttpHelper.GetProxy();
         // The body is ASCII-encoded, so any non-ASCII character becomes '?'. ContentLength matches
         // that byte count.
@@ -157,7 +157,7 @@ namespace SalesforceDLForExcel.Http
       {
         if (ex.Response == null)
         {
-          Logger.WriteLog(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(19544) + ex.Message);
+          Logger.WriteLog(StringTable.Get(19544) + ex.Message);
           return null;
         }
         Stream responseStream = ex.Response.GetResponseStream();
@@ -170,13 +170,13 @@ namespace SalesforceDLForExcel.Http
         }
         while (num != -1);
         responseStream.Close();
-        Logger.WriteLog(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(19544) + str);
+        Logger.WriteLog(StringTable.Get(19544) + str);
       }
       catch (Exception ex)
       {
-        if (ex.Message.Contains(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(3410)))
+        if (ex.Message.Contains(StringTable.Get(3410)))
         {
-          Logger.ShowError(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(2392), "");
+          Logger.ShowError(StringTable.Get(2392), "");
           SalesforceDLForExcel.Salesforce.SetLoggedOut();
         }
         else
@@ -194,10 +194,10 @@ namespace SalesforceDLForExcel.Http
       try
       {
         HttpWebRequest httpWebRequest = (HttpWebRequest) WebRequest.Create(url);
-        httpWebRequest.Method = VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(19406);
-        httpWebRequest.ContentType = VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(19610);
+        httpWebRequest.Method = StringTable.Get(19406);
+        httpWebRequest.ContentType = StringTable.Get(19610);
         httpWebRequest.Proxy = HttpHelper.GetProxy();
-        httpWebRequest.Headers[VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(3756)] = "Bearer " + SalesforceDLForExcel.ThisAddIn.SforceAPIClient.SessionHeaderValue.sessionId;
+        httpWebRequest.Headers[StringTable.Get(3756)] = "Bearer " + SalesforceDLForExcel.ThisAddIn.SforceAPIClient.SessionHeaderValue.sessionId;
         byte[] bytes = new UTF8Encoding().GetBytes(body);
         using (Stream requestStream = httpWebRequest.GetRequestStream())
           requestStream.Write(bytes, 0, bytes.Length);
@@ -217,9 +217,9 @@ namespace SalesforceDLForExcel.Http
       }
       catch (Exception ex)
       {
-        if (ex.Message.Contains(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(3410)))
+        if (ex.Message.Contains(StringTable.Get(3410)))
         {
-          Logger.ShowError(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(2392), "");
+          Logger.ShowError(StringTable.Get(2392), "");
           SalesforceDLForExcel.Salesforce.SetLoggedOut();
         }
         else
@@ -295,7 +295,7 @@ namespace SalesforceDLForExcel.Http
       WebProxy webProxy = new WebProxy();
       // The address is formed as address + separator + port. The address setting must carry its
       // scheme, or the Uri constructor throws.
-      webProxy.Address = new Uri(SalesforceDLForExcel.Properties.Settings.Default.ProxyAddress + VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(11730) + SalesforceDLForExcel.Properties.Settings.Default.ProxyPort);
+      webProxy.Address = new Uri(SalesforceDLForExcel.Properties.Settings.Default.ProxyAddress + StringTable.Get(11730) + SalesforceDLForExcel.Properties.Settings.Default.ProxyPort);
       // Credentials are set only when a user name is given. An empty password is passed as it
       // stands.
       if (!string.IsNullOrEmpty(SalesforceDLForExcel.Properties.Settings.Default.ProxyUserName))

@@ -19,20 +19,20 @@ namespace SalesforceDLForExcel.Logging
     {
       try
       {
-        Logger.WriteLog(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(19128) + Environment.NewLine);
-        Logger.WriteLog(string.Format(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(19152), exception.Message));
-        Logger.WriteLog(string.Format(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(19188), exception.HelpLink));
-        Logger.WriteLog(string.Format(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(19226), exception.Source));
-        Logger.WriteLog(string.Format(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(19260), exception.StackTrace));
-        Logger.WriteLog(string.Format(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(19302), exception.TargetSite));
+        Logger.WriteLog(StringTable.Get(19128) + Environment.NewLine);
+        Logger.WriteLog(string.Format(StringTable.Get(19152), exception.Message));
+        Logger.WriteLog(string.Format(StringTable.Get(19188), exception.HelpLink));
+        Logger.WriteLog(string.Format(StringTable.Get(19226), exception.Source));
+        Logger.WriteLog(string.Format(StringTable.Get(19260), exception.StackTrace));
+        Logger.WriteLog(string.Format(StringTable.Get(19302), exception.TargetSite));
         if (exception.InnerException != null)
         {
-          Logger.WriteLog(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(19344) + Environment.NewLine);
-          Logger.WriteLog(string.Format(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(19152), exception.InnerException.Message));
-          Logger.WriteLog(string.Format(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(19188), exception.InnerException.HelpLink));
-          Logger.WriteLog(string.Format(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(19226), exception.InnerException.Source));
-          Logger.WriteLog(string.Format(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(19260), exception.InnerException.StackTrace));
-          Logger.WriteLog(string.Format(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(19302), exception.InnerException.TargetSite));
+          Logger.WriteLog(StringTable.Get(19344) + Environment.NewLine);
+          Logger.WriteLog(string.Format(StringTable.Get(19152), exception.InnerException.Message));
+          Logger.WriteLog(string.Format(StringTable.Get(19188), exception.InnerException.HelpLink));
+          Logger.WriteLog(string.Format(StringTable.Get(19226), exception.InnerException.Source));
+          Logger.WriteLog(string.Format(StringTable.Get(19260), exception.InnerException.StackTrace));
+          Logger.WriteLog(string.Format(StringTable.Get(19302), exception.InnerException.TargetSite));
         }
       }
       catch (Exception ex)
@@ -70,17 +70,17 @@ namespace SalesforceDLForExcel.Logging
         streamWriter.WriteLine(string.Concat(new object[]
         {
           DateTime.Now.Month,
-          VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(13888),
+          StringTable.Get(13888),
           DateTime.Now.Day,
-          VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(13888),
+          StringTable.Get(13888),
           DateTime.Now.Year,
-          VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(4766),
+          StringTable.Get(4766),
           DateTime.Now.Hour,
-          VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(11730),
+          StringTable.Get(11730),
           DateTime.Now.Minute,
-          VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(11730),
+          StringTable.Get(11730),
           DateTime.Now.Second,
-          VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(19380),
+          StringTable.Get(19380),
           message
         }));
         // An exception in WriteLine skips this Close, and the handle stays open until the writer

@@ -45,539 +45,539 @@ namespace SalesforceDLForExcel.Properties
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap y4HBIF2pFd()
         {
-            var obj = ResourceManager.GetObject(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(25760), resourceCulture);
+            var obj = ResourceManager.GetObject(StringTable.Get(25760), resourceCulture);
             return ((System.Drawing.Bitmap)(obj));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap lO4BcyLeZ5()
         {
-            var obj = ResourceManager.GetObject(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(25774), resourceCulture);
+            var obj = ResourceManager.GetObject(StringTable.Get(25774), resourceCulture);
             return ((System.Drawing.Bitmap)(obj));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap Xe4BOW73ww()
         {
-            var obj = ResourceManager.GetObject(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(25846), resourceCulture);
+            var obj = ResourceManager.GetObject(StringTable.Get(25846), resourceCulture);
             return ((System.Drawing.Bitmap)(obj));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap fUCBVUjvlC()
         {
-            var obj = ResourceManager.GetObject(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(25872), resourceCulture);
+            var obj = ResourceManager.GetObject(StringTable.Get(25872), resourceCulture);
             return ((System.Drawing.Bitmap)(obj));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap j6iBukTd51()
         {
-            var obj = ResourceManager.GetObject(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(25896), resourceCulture);
+            var obj = ResourceManager.GetObject(StringTable.Get(25896), resourceCulture);
             return ((System.Drawing.Bitmap)(obj));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap QC3BS5bOUI()
         {
-            var obj = ResourceManager.GetObject(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(25928), resourceCulture);
+            var obj = ResourceManager.GetObject(StringTable.Get(25928), resourceCulture);
             return ((System.Drawing.Bitmap)(obj));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap xCIBgsG0qy()
         {
-            var obj = ResourceManager.GetObject(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(25960), resourceCulture);
+            var obj = ResourceManager.GetObject(StringTable.Get(25960), resourceCulture);
             return ((System.Drawing.Bitmap)(obj));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap hdbB3fAP83()
         {
-            var obj = ResourceManager.GetObject(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(25992), resourceCulture);
+            var obj = ResourceManager.GetObject(StringTable.Get(25992), resourceCulture);
             return ((System.Drawing.Bitmap)(obj));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap HeKB8ERrW3()
         {
-            var obj = ResourceManager.GetObject(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(26024), resourceCulture);
+            var obj = ResourceManager.GetObject(StringTable.Get(26024), resourceCulture);
             return ((System.Drawing.Bitmap)(obj));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap yA9BtFIA6P()
         {
-            var obj = ResourceManager.GetObject(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(26054), resourceCulture);
+            var obj = ResourceManager.GetObject(StringTable.Get(26054), resourceCulture);
             return ((System.Drawing.Bitmap)(obj));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap UWcBD15nEc()
         {
-            var obj = ResourceManager.GetObject(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(26086), resourceCulture);
+            var obj = ResourceManager.GetObject(StringTable.Get(26086), resourceCulture);
             return ((System.Drawing.Bitmap)(obj));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap xc02M9tdKT()
         {
-            var obj = ResourceManager.GetObject(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(26116), resourceCulture);
+            var obj = ResourceManager.GetObject(StringTable.Get(26116), resourceCulture);
             return ((System.Drawing.Bitmap)(obj));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap Msi24xAQLs()
         {
-            var obj = ResourceManager.GetObject(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(26146), resourceCulture);
+            var obj = ResourceManager.GetObject(StringTable.Get(26146), resourceCulture);
             return ((System.Drawing.Bitmap)(obj));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap xiM2TrFEah()
         {
-            var obj = ResourceManager.GetObject(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(26176), resourceCulture);
+            var obj = ResourceManager.GetObject(StringTable.Get(26176), resourceCulture);
             return ((System.Drawing.Bitmap)(obj));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap LPs2qNoOkX()
         {
-            var obj = ResourceManager.GetObject(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(26206), resourceCulture);
+            var obj = ResourceManager.GetObject(StringTable.Get(26206), resourceCulture);
             return ((System.Drawing.Bitmap)(obj));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap E6G2BFuw5y()
         {
-            var obj = ResourceManager.GetObject(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(26236), resourceCulture);
+            var obj = ResourceManager.GetObject(StringTable.Get(26236), resourceCulture);
             return ((System.Drawing.Bitmap)(obj));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap FLN2mnr7v9()
         {
-            var obj = ResourceManager.GetObject(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(26272), resourceCulture);
+            var obj = ResourceManager.GetObject(StringTable.Get(26272), resourceCulture);
             return ((System.Drawing.Bitmap)(obj));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap meE2iRh0H1()
         {
-            var obj = ResourceManager.GetObject(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(26314), resourceCulture);
+            var obj = ResourceManager.GetObject(StringTable.Get(26314), resourceCulture);
             return ((System.Drawing.Bitmap)(obj));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap aRy2Ecv2kS()
         {
-            var obj = ResourceManager.GetObject(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(26376), resourceCulture);
+            var obj = ResourceManager.GetObject(StringTable.Get(26376), resourceCulture);
             return ((System.Drawing.Bitmap)(obj));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap u3X2hxxrab()
         {
-            var obj = ResourceManager.GetObject(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(26430), resourceCulture);
+            var obj = ResourceManager.GetObject(StringTable.Get(26430), resourceCulture);
             return ((System.Drawing.Bitmap)(obj));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap cfx2pREImD()
         {
-            var obj = ResourceManager.GetObject(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(26488), resourceCulture);
+            var obj = ResourceManager.GetObject(StringTable.Get(26488), resourceCulture);
             return ((System.Drawing.Bitmap)(obj));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap MhO2ZkY6Gl()
         {
-            var obj = ResourceManager.GetObject(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(26550), resourceCulture);
+            var obj = ResourceManager.GetObject(StringTable.Get(26550), resourceCulture);
             return ((System.Drawing.Bitmap)(obj));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap EfD20jxRr8()
         {
-            var obj = ResourceManager.GetObject(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(26626), resourceCulture);
+            var obj = ResourceManager.GetObject(StringTable.Get(26626), resourceCulture);
             return ((System.Drawing.Bitmap)(obj));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap CNc2sk01k5()
         {
-            var obj = ResourceManager.GetObject(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(26702), resourceCulture);
+            var obj = ResourceManager.GetObject(StringTable.Get(26702), resourceCulture);
             return ((System.Drawing.Bitmap)(obj));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap KTa2fAEeEn()
         {
-            var obj = ResourceManager.GetObject(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(26762), resourceCulture);
+            var obj = ResourceManager.GetObject(StringTable.Get(26762), resourceCulture);
             return ((System.Drawing.Bitmap)(obj));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap niV2XGHWj7()
         {
-            var obj = ResourceManager.GetObject(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(26814), resourceCulture);
+            var obj = ResourceManager.GetObject(StringTable.Get(26814), resourceCulture);
             return ((System.Drawing.Bitmap)(obj));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap VPZ2Nbla9N()
         {
-            var obj = ResourceManager.GetObject(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(26852), resourceCulture);
+            var obj = ResourceManager.GetObject(StringTable.Get(26852), resourceCulture);
             return ((System.Drawing.Bitmap)(obj));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static System.Drawing.Icon R6O2wkGxSm()
         {
-            var obj = ResourceManager.GetObject(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(26896), resourceCulture);
+            var obj = ResourceManager.GetObject(StringTable.Get(26896), resourceCulture);
             return ((System.Drawing.Icon)(obj));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap GtH2baKBB1()
         {
-            var obj = ResourceManager.GetObject(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(26942), resourceCulture);
+            var obj = ResourceManager.GetObject(StringTable.Get(26942), resourceCulture);
             return ((System.Drawing.Bitmap)(obj));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap gUw2lVxCjL()
         {
-            var obj = ResourceManager.GetObject(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(26976), resourceCulture);
+            var obj = ResourceManager.GetObject(StringTable.Get(26976), resourceCulture);
             return ((System.Drawing.Bitmap)(obj));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap hEY26GxWoU()
         {
-            var obj = ResourceManager.GetObject(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(27016), resourceCulture);
+            var obj = ResourceManager.GetObject(StringTable.Get(27016), resourceCulture);
             return ((System.Drawing.Bitmap)(obj));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static System.Drawing.Icon idn2IfB0wh()
         {
-            var obj = ResourceManager.GetObject(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(27074), resourceCulture);
+            var obj = ResourceManager.GetObject(StringTable.Get(27074), resourceCulture);
             return ((System.Drawing.Icon)(obj));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap rXV2c0Rh1o()
         {
-            var obj = ResourceManager.GetObject(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(27142), resourceCulture);
+            var obj = ResourceManager.GetObject(StringTable.Get(27142), resourceCulture);
             return ((System.Drawing.Bitmap)(obj));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap Fbo2OOeg0X()
         {
-            var obj = ResourceManager.GetObject(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(27200), resourceCulture);
+            var obj = ResourceManager.GetObject(StringTable.Get(27200), resourceCulture);
             return ((System.Drawing.Bitmap)(obj));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap u1g2V6oTE2()
         {
-            var obj = ResourceManager.GetObject(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(27266), resourceCulture);
+            var obj = ResourceManager.GetObject(StringTable.Get(27266), resourceCulture);
             return ((System.Drawing.Bitmap)(obj));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap ekM2uPFV1Q()
         {
-            var obj = ResourceManager.GetObject(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(27324), resourceCulture);
+            var obj = ResourceManager.GetObject(StringTable.Get(27324), resourceCulture);
             return ((System.Drawing.Bitmap)(obj));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap AiE2S1Lkfm()
         {
-            var obj = ResourceManager.GetObject(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(27380), resourceCulture);
+            var obj = ResourceManager.GetObject(StringTable.Get(27380), resourceCulture);
             return ((System.Drawing.Bitmap)(obj));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static System.Drawing.Icon AnA2g6NQZd()
         {
-            var obj = ResourceManager.GetObject(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(27428), resourceCulture);
+            var obj = ResourceManager.GetObject(StringTable.Get(27428), resourceCulture);
             return ((System.Drawing.Icon)(obj));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap xEe23910sY()
         {
-            var obj = ResourceManager.GetObject(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(27478), resourceCulture);
+            var obj = ResourceManager.GetObject(StringTable.Get(27478), resourceCulture);
             return ((System.Drawing.Bitmap)(obj));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap KwK28CvATb()
         {
-            var obj = ResourceManager.GetObject(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(27518), resourceCulture);
+            var obj = ResourceManager.GetObject(StringTable.Get(27518), resourceCulture);
             return ((System.Drawing.Bitmap)(obj));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap g4U2tmTUxD()
         {
-            var obj = ResourceManager.GetObject(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(27592), resourceCulture);
+            var obj = ResourceManager.GetObject(StringTable.Get(27592), resourceCulture);
             return ((System.Drawing.Bitmap)(obj));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap MaB2DNF5NK()
         {
-            var obj = ResourceManager.GetObject(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(27630), resourceCulture);
+            var obj = ResourceManager.GetObject(StringTable.Get(27630), resourceCulture);
             return ((System.Drawing.Bitmap)(obj));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static System.Drawing.Icon eY0mMpV6tO()
         {
-            var obj = ResourceManager.GetObject(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(27674), resourceCulture);
+            var obj = ResourceManager.GetObject(StringTable.Get(27674), resourceCulture);
             return ((System.Drawing.Icon)(obj));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap vOnm4KO4Av()
         {
-            var obj = ResourceManager.GetObject(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(27720), resourceCulture);
+            var obj = ResourceManager.GetObject(StringTable.Get(27720), resourceCulture);
             return ((System.Drawing.Bitmap)(obj));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static System.Drawing.Icon lhdmTOGhg4()
         {
-            var obj = ResourceManager.GetObject(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(27782), resourceCulture);
+            var obj = ResourceManager.GetObject(StringTable.Get(27782), resourceCulture);
             return ((System.Drawing.Icon)(obj));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap C3fmqt1VxX()
         {
-            var obj = ResourceManager.GetObject(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(27854), resourceCulture);
+            var obj = ResourceManager.GetObject(StringTable.Get(27854), resourceCulture);
             return ((System.Drawing.Bitmap)(obj));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap PDdmBG6hcY()
         {
-            var obj = ResourceManager.GetObject(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(27916), resourceCulture);
+            var obj = ResourceManager.GetObject(StringTable.Get(27916), resourceCulture);
             return ((System.Drawing.Bitmap)(obj));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static System.Drawing.Icon pMfmmnXC9o()
         {
-            var obj = ResourceManager.GetObject(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(27966), resourceCulture);
+            var obj = ResourceManager.GetObject(StringTable.Get(27966), resourceCulture);
             return ((System.Drawing.Icon)(obj));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap dZhmi78vAv()
         {
-            var obj = ResourceManager.GetObject(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(28018), resourceCulture);
+            var obj = ResourceManager.GetObject(StringTable.Get(28018), resourceCulture);
             return ((System.Drawing.Bitmap)(obj));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static System.Drawing.Icon AtpmESP1Tw()
         {
-            var obj = ResourceManager.GetObject(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(28070), resourceCulture);
+            var obj = ResourceManager.GetObject(StringTable.Get(28070), resourceCulture);
             return ((System.Drawing.Icon)(obj));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap WW5mhCpX5f()
         {
-            var obj = ResourceManager.GetObject(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(28124), resourceCulture);
+            var obj = ResourceManager.GetObject(StringTable.Get(28124), resourceCulture);
             return ((System.Drawing.Bitmap)(obj));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap l8AmpK4V15()
         {
-            var obj = ResourceManager.GetObject(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(28176), resourceCulture);
+            var obj = ResourceManager.GetObject(StringTable.Get(28176), resourceCulture);
             return ((System.Drawing.Bitmap)(obj));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap CZgmZWAeVv()
         {
-            var obj = ResourceManager.GetObject(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(28218), resourceCulture);
+            var obj = ResourceManager.GetObject(StringTable.Get(28218), resourceCulture);
             return ((System.Drawing.Bitmap)(obj));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap G9Nm0nwPV7()
         {
-            var obj = ResourceManager.GetObject(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(28260), resourceCulture);
+            var obj = ResourceManager.GetObject(StringTable.Get(28260), resourceCulture);
             return ((System.Drawing.Bitmap)(obj));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap F7emsYsbLM()
         {
-            var obj = ResourceManager.GetObject(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(28302), resourceCulture);
+            var obj = ResourceManager.GetObject(StringTable.Get(28302), resourceCulture);
             return ((System.Drawing.Bitmap)(obj));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap v60mfSoXtc()
         {
-            var obj = ResourceManager.GetObject(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(28342), resourceCulture);
+            var obj = ResourceManager.GetObject(StringTable.Get(28342), resourceCulture);
             return ((System.Drawing.Bitmap)(obj));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap HoEmXTJRQ3()
         {
-            var obj = ResourceManager.GetObject(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(28388), resourceCulture);
+            var obj = ResourceManager.GetObject(StringTable.Get(28388), resourceCulture);
             return ((System.Drawing.Bitmap)(obj));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap EdumN0HsZ4()
         {
-            var obj = ResourceManager.GetObject(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(28434), resourceCulture);
+            var obj = ResourceManager.GetObject(StringTable.Get(28434), resourceCulture);
             return ((System.Drawing.Bitmap)(obj));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap BABmwjAQZd()
         {
-            var obj = ResourceManager.GetObject(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(28480), resourceCulture);
+            var obj = ResourceManager.GetObject(StringTable.Get(28480), resourceCulture);
             return ((System.Drawing.Bitmap)(obj));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap BW7mbugaip()
         {
-            var obj = ResourceManager.GetObject(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(28520), resourceCulture);
+            var obj = ResourceManager.GetObject(StringTable.Get(28520), resourceCulture);
             return ((System.Drawing.Bitmap)(obj));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap DW2mlxYwo0()
         {
-            var obj = ResourceManager.GetObject(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(28568), resourceCulture);
+            var obj = ResourceManager.GetObject(StringTable.Get(28568), resourceCulture);
             return ((System.Drawing.Bitmap)(obj));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap Idvm6f0vC5()
         {
-            var obj = ResourceManager.GetObject(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(28638), resourceCulture);
+            var obj = ResourceManager.GetObject(StringTable.Get(28638), resourceCulture);
             return ((System.Drawing.Bitmap)(obj));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap h9xmIElkWS()
         {
-            var obj = ResourceManager.GetObject(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(28710), resourceCulture);
+            var obj = ResourceManager.GetObject(StringTable.Get(28710), resourceCulture);
             return ((System.Drawing.Bitmap)(obj));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap LAMmcAnnkY()
         {
-            var obj = ResourceManager.GetObject(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(28774), resourceCulture);
+            var obj = ResourceManager.GetObject(StringTable.Get(28774), resourceCulture);
             return ((System.Drawing.Bitmap)(obj));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap ETemOOH756()
         {
-            var obj = ResourceManager.GetObject(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(28812), resourceCulture);
+            var obj = ResourceManager.GetObject(StringTable.Get(28812), resourceCulture);
             return ((System.Drawing.Bitmap)(obj));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static System.Drawing.Icon uD7mVF0fHq()
         {
-            var obj = ResourceManager.GetObject(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(28856), resourceCulture);
+            var obj = ResourceManager.GetObject(StringTable.Get(28856), resourceCulture);
             return ((System.Drawing.Icon)(obj));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap Lsvmu0DZZs()
         {
-            var obj = ResourceManager.GetObject(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(28902), resourceCulture);
+            var obj = ResourceManager.GetObject(StringTable.Get(28902), resourceCulture);
             return ((System.Drawing.Bitmap)(obj));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static System.Drawing.Icon hMjmSHsPph()
         {
-            var obj = ResourceManager.GetObject(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(28946), resourceCulture);
+            var obj = ResourceManager.GetObject(StringTable.Get(28946), resourceCulture);
             return ((System.Drawing.Icon)(obj));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap WCrmgNBEiw()
         {
-            var obj = ResourceManager.GetObject(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(28992), resourceCulture);
+            var obj = ResourceManager.GetObject(StringTable.Get(28992), resourceCulture);
             return ((System.Drawing.Bitmap)(obj));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static System.Drawing.Icon mdsm396XsY()
         {
-            var obj = ResourceManager.GetObject(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(29036), resourceCulture);
+            var obj = ResourceManager.GetObject(StringTable.Get(29036), resourceCulture);
             return ((System.Drawing.Icon)(obj));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap VKSm8F4ErQ()
         {
-            var obj = ResourceManager.GetObject(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(29094), resourceCulture);
+            var obj = ResourceManager.GetObject(StringTable.Get(29094), resourceCulture);
             return ((System.Drawing.Bitmap)(obj));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap SkumtkTMQQ()
         {
-            var obj = ResourceManager.GetObject(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(29152), resourceCulture);
+            var obj = ResourceManager.GetObject(StringTable.Get(29152), resourceCulture);
             return ((System.Drawing.Bitmap)(obj));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap ucjmDCohN9()
         {
-            var obj = ResourceManager.GetObject(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(29214), resourceCulture);
+            var obj = ResourceManager.GetObject(StringTable.Get(29214), resourceCulture);
             return ((System.Drawing.Bitmap)(obj));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap AT6nMoMqoC()
         {
-            var obj = ResourceManager.GetObject(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(29234), resourceCulture);
+            var obj = ResourceManager.GetObject(StringTable.Get(29234), resourceCulture);
             return ((System.Drawing.Bitmap)(obj));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap zJpn4Ma8k0()
         {
-            var obj = ResourceManager.GetObject(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(29262), resourceCulture);
+            var obj = ResourceManager.GetObject(StringTable.Get(29262), resourceCulture);
             return ((System.Drawing.Bitmap)(obj));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap FfQnTeHR3c()
         {
-            var obj = ResourceManager.GetObject(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(29286), resourceCulture);
+            var obj = ResourceManager.GetObject(StringTable.Get(29286), resourceCulture);
             return ((System.Drawing.Bitmap)(obj));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap uZnnqNDtW1()
         {
-            var obj = ResourceManager.GetObject(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(29308), resourceCulture);
+            var obj = ResourceManager.GetObject(StringTable.Get(29308), resourceCulture);
             return ((System.Drawing.Bitmap)(obj));
         }
     }

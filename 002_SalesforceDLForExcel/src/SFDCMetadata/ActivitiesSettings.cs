@@ -52,7 +52,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this.allowUsersToRelateMultipleContactsToTasksAndEventsField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(80640));
+                this.RaisePropertyChanged(StringTable.Get(80640));
             }
         }
         [System.Xml.Serialization.XmlIgnoreAttribute()]
@@ -64,7 +64,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this.allowUsersToRelateMultipleContactsToTasksAndEventsFieldSpecified = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(80744));
+                this.RaisePropertyChanged(StringTable.Get(80744));
             }
         }
         [System.Xml.Serialization.XmlElementAttribute(Order=1)]
@@ -76,7 +76,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this.enableActivityRemindersField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(80866));
+                this.RaisePropertyChanged(StringTable.Get(80866));
             }
         }
         [System.Xml.Serialization.XmlIgnoreAttribute()]
@@ -88,7 +88,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this.enableActivityRemindersFieldSpecified = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(80916));
+                this.RaisePropertyChanged(StringTable.Get(80916));
             }
         }
         [System.Xml.Serialization.XmlElementAttribute(Order=2)]
@@ -100,7 +100,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this.enableClickCreateEventsField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(80984));
+                this.RaisePropertyChanged(StringTable.Get(80984));
             }
         }
         [System.Xml.Serialization.XmlIgnoreAttribute()]
@@ -112,7 +112,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this.enableClickCreateEventsFieldSpecified = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(81034));
+                this.RaisePropertyChanged(StringTable.Get(81034));
             }
         }
         [System.Xml.Serialization.XmlElementAttribute(Order=3)]
@@ -124,7 +124,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this.enableDragAndDropSchedulingField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(81102));
+                this.RaisePropertyChanged(StringTable.Get(81102));
             }
         }
         [System.Xml.Serialization.XmlIgnoreAttribute()]
@@ -136,7 +136,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this.enableDragAndDropSchedulingFieldSpecified = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(81160));
+                this.RaisePropertyChanged(StringTable.Get(81160));
             }
         }
         [System.Xml.Serialization.XmlElementAttribute(Order=4)]
@@ -148,7 +148,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this.enableEmailTrackingField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(81236));
+                this.RaisePropertyChanged(StringTable.Get(81236));
             }
         }
         [System.Xml.Serialization.XmlIgnoreAttribute()]
@@ -160,7 +160,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this.enableEmailTrackingFieldSpecified = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(81278));
+                this.RaisePropertyChanged(StringTable.Get(81278));
             }
         }
         [System.Xml.Serialization.XmlElementAttribute(Order=5)]
@@ -172,7 +172,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this.enableEventSchedulerField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(81338));
+                this.RaisePropertyChanged(StringTable.Get(81338));
             }
         }
         [System.Xml.Serialization.XmlIgnoreAttribute()]
@@ -184,7 +184,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this.enableEventSchedulerFieldSpecified = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(81382));
+                this.RaisePropertyChanged(StringTable.Get(81382));
             }
         }
         [System.Xml.Serialization.XmlElementAttribute(Order=6)]
@@ -196,7 +196,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this.enableGroupTasksField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(81444));
+                this.RaisePropertyChanged(StringTable.Get(81444));
             }
         }
         [System.Xml.Serialization.XmlIgnoreAttribute()]
@@ -208,7 +208,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this.enableGroupTasksFieldSpecified = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(81480));
+                this.RaisePropertyChanged(StringTable.Get(81480));
             }
         }
         [System.Xml.Serialization.XmlElementAttribute(Order=7)]
@@ -220,7 +220,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this.enableListViewSchedulingField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(81534));
+                this.RaisePropertyChanged(StringTable.Get(81534));
             }
         }
         [System.Xml.Serialization.XmlIgnoreAttribute()]
@@ -232,7 +232,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this.enableListViewSchedulingFieldSpecified = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(81586));
+                this.RaisePropertyChanged(StringTable.Get(81586));
             }
         }
         [System.Xml.Serialization.XmlElementAttribute(Order=8)]
@@ -244,7 +244,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this.enableLogNoteField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(81656));
+                this.RaisePropertyChanged(StringTable.Get(81656));
             }
         }
         [System.Xml.Serialization.XmlIgnoreAttribute()]
@@ -256,7 +256,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this.enableLogNoteFieldSpecified = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(81686));
+                this.RaisePropertyChanged(StringTable.Get(81686));
             }
         }
         [System.Xml.Serialization.XmlElementAttribute(Order=9)]
@@ -268,7 +268,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this.enableMultidayEventsField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(81734));
+                this.RaisePropertyChanged(StringTable.Get(81734));
             }
         }
         [System.Xml.Serialization.XmlIgnoreAttribute()]
@@ -280,7 +280,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this.enableMultidayEventsFieldSpecified = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(81778));
+                this.RaisePropertyChanged(StringTable.Get(81778));
             }
         }
         [System.Xml.Serialization.XmlElementAttribute(Order=10)]
@@ -292,7 +292,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this.enableRecurringEventsField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(81840));
+                this.RaisePropertyChanged(StringTable.Get(81840));
             }
         }
         [System.Xml.Serialization.XmlIgnoreAttribute()]
@@ -304,7 +304,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this.enableRecurringEventsFieldSpecified = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(81886));
+                this.RaisePropertyChanged(StringTable.Get(81886));
             }
         }
         [System.Xml.Serialization.XmlElementAttribute(Order=11)]
@@ -316,7 +316,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this.enableRecurringTasksField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(81950));
+                this.RaisePropertyChanged(StringTable.Get(81950));
             }
         }
         [System.Xml.Serialization.XmlIgnoreAttribute()]
@@ -328,7 +328,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this.enableRecurringTasksFieldSpecified = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(81994));
+                this.RaisePropertyChanged(StringTable.Get(81994));
             }
         }
         [System.Xml.Serialization.XmlElementAttribute(Order=12)]
@@ -340,7 +340,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this.enableSidebarCalendarShortcutField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(82056));
+                this.RaisePropertyChanged(StringTable.Get(82056));
             }
         }
         [System.Xml.Serialization.XmlIgnoreAttribute()]
@@ -352,7 +352,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this.enableSidebarCalendarShortcutFieldSpecified = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(82118));
+                this.RaisePropertyChanged(StringTable.Get(82118));
             }
         }
         [System.Xml.Serialization.XmlElementAttribute(Order=13)]
@@ -364,7 +364,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this.meetingRequestsLogoField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(82198));
+                this.RaisePropertyChanged(StringTable.Get(82198));
             }
         }
         [System.Xml.Serialization.XmlElementAttribute(Order=14)]
@@ -376,7 +376,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this.showCustomLogoMeetingRequestsField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(82240));
+                this.RaisePropertyChanged(StringTable.Get(82240));
             }
         }
         [System.Xml.Serialization.XmlIgnoreAttribute()]
@@ -388,7 +388,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this.showCustomLogoMeetingRequestsFieldSpecified = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(82302));
+                this.RaisePropertyChanged(StringTable.Get(82302));
             }
         }
         [System.Xml.Serialization.XmlElementAttribute(Order=15)]
@@ -400,7 +400,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this.showEventDetailsMultiUserCalendarField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(82382));
+                this.RaisePropertyChanged(StringTable.Get(82382));
             }
         }
         [System.Xml.Serialization.XmlIgnoreAttribute()]
@@ -412,7 +412,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this.showEventDetailsMultiUserCalendarFieldSpecified = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(82452));
+                this.RaisePropertyChanged(StringTable.Get(82452));
             }
         }
         [System.Xml.Serialization.XmlElementAttribute(Order=16)]
@@ -424,7 +424,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this.showHomePageHoverLinksForEventsField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(82540));
+                this.RaisePropertyChanged(StringTable.Get(82540));
             }
         }
         [System.Xml.Serialization.XmlIgnoreAttribute()]
@@ -436,7 +436,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this.showHomePageHoverLinksForEventsFieldSpecified = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(82606));
+                this.RaisePropertyChanged(StringTable.Get(82606));
             }
         }
         [System.Xml.Serialization.XmlElementAttribute(Order=17)]
@@ -448,7 +448,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this.showMyTasksHoverLinksField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(82690));
+                this.RaisePropertyChanged(StringTable.Get(82690));
             }
         }
         [System.Xml.Serialization.XmlIgnoreAttribute()]
@@ -460,7 +460,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this.showMyTasksHoverLinksFieldSpecified = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(82736));
+                this.RaisePropertyChanged(StringTable.Get(82736));
             }
         }
         [System.Xml.Serialization.XmlElementAttribute(Order=18)]
@@ -472,7 +472,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this.showRequestedMeetingsOnHomePageField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(82800));
+                this.RaisePropertyChanged(StringTable.Get(82800));
             }
         }
         [System.Xml.Serialization.XmlIgnoreAttribute()]
@@ -484,7 +484,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this.showRequestedMeetingsOnHomePageFieldSpecified = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(82866));
+                this.RaisePropertyChanged(StringTable.Get(82866));
             }
         }
     }

@@ -16,7 +16,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 fiscalYearField = value;
-                RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(63972));
+                RaisePropertyChanged(StringTable.Get(63972));
             }
         }
     }

@@ -96,7 +96,7 @@ namespace SalesforceDLForExcel.SFDCMetadata
             }
             set {
                 this.activeField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(63626));
+                this.RaisePropertyChanged(StringTable.Get(63626));
             }
         }
         
@@ -107,7 +107,7 @@ namespace SalesforceDLForExcel.SFDCMetadata
             }
             set {
                 this.allowHomePageField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(90050));
+                this.RaisePropertyChanged(StringTable.Get(90050));
             }
         }
         
@@ -118,7 +118,7 @@ namespace SalesforceDLForExcel.SFDCMetadata
             }
             set {
                 this.allowStandardAnswersPagesField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(90080));
+                this.RaisePropertyChanged(StringTable.Get(90080));
             }
         }
         
@@ -129,7 +129,7 @@ namespace SalesforceDLForExcel.SFDCMetadata
             }
             set {
                 this.allowStandardAnswersPagesSpecifiedField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(90134));
+                this.RaisePropertyChanged(StringTable.Get(90134));
             }
         }
         
@@ -140,7 +140,7 @@ namespace SalesforceDLForExcel.SFDCMetadata
             }
             set {
                 this.allowStandardIdeasPagesField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(90206));
+                this.RaisePropertyChanged(StringTable.Get(90206));
             }
         }
         
@@ -151,7 +151,7 @@ namespace SalesforceDLForExcel.SFDCMetadata
             }
             set {
                 this.allowStandardLookupsField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(90256));
+                this.RaisePropertyChanged(StringTable.Get(90256));
             }
         }
         
@@ -162,7 +162,7 @@ namespace SalesforceDLForExcel.SFDCMetadata
             }
             set {
                 this.allowStandardSearchField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(90300));
+                this.RaisePropertyChanged(StringTable.Get(90300));
             }
         }
         
@@ -173,7 +173,7 @@ namespace SalesforceDLForExcel.SFDCMetadata
             }
             set {
                 this.analyticsTrackingCodeField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(90342));
+                this.RaisePropertyChanged(StringTable.Get(90342));
             }
         }
         
@@ -184,7 +184,7 @@ namespace SalesforceDLForExcel.SFDCMetadata
             }
             set {
                 this.authorizationRequiredPageField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(90388));
+                this.RaisePropertyChanged(StringTable.Get(90388));
             }
         }
         
@@ -195,7 +195,7 @@ namespace SalesforceDLForExcel.SFDCMetadata
             }
             set {
                 this.bandwidthExceededPageField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(90442));
+                this.RaisePropertyChanged(StringTable.Get(90442));
             }
         }
         
@@ -206,7 +206,7 @@ namespace SalesforceDLForExcel.SFDCMetadata
             }
             set {
                 this.changePasswordPageField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(90488));
+                this.RaisePropertyChanged(StringTable.Get(90488));
             }
         }
         
@@ -217,7 +217,7 @@ namespace SalesforceDLForExcel.SFDCMetadata
             }
             set {
                 this.chatterAnswersForgotPasswordConfirmPageField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(90528));
+                this.RaisePropertyChanged(StringTable.Get(90528));
             }
         }
         
@@ -228,7 +228,7 @@ namespace SalesforceDLForExcel.SFDCMetadata
             }
             set {
                 this.chatterAnswersForgotPasswordPageField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(90610));
+                this.RaisePropertyChanged(StringTable.Get(90610));
             }
         }
         
@@ -239,7 +239,7 @@ namespace SalesforceDLForExcel.SFDCMetadata
             }
             set {
                 this.chatterAnswersHelpPageField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(90678));
+                this.RaisePropertyChanged(StringTable.Get(90678));
             }
         }
         
@@ -250,7 +250,7 @@ namespace SalesforceDLForExcel.SFDCMetadata
             }
             set {
                 this.chatterAnswersLoginPageField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(90726));
+                this.RaisePropertyChanged(StringTable.Get(90726));
             }
         }
         
@@ -261,7 +261,7 @@ namespace SalesforceDLForExcel.SFDCMetadata
             }
             set {
                 this.chatterAnswersRegistrationPageField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(90776));
+                this.RaisePropertyChanged(StringTable.Get(90776));
             }
         }
         
@@ -272,7 +272,7 @@ namespace SalesforceDLForExcel.SFDCMetadata
             }
             set {
                 this.clickjackProtectionLevelField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(90840));
+                this.RaisePropertyChanged(StringTable.Get(90840));
             }
         }
         
@@ -283,7 +283,7 @@ namespace SalesforceDLForExcel.SFDCMetadata
             }
             set {
                 this.customWebAddressesField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(90892));
+                this.RaisePropertyChanged(StringTable.Get(90892));
             }
         }
         
@@ -294,7 +294,7 @@ namespace SalesforceDLForExcel.SFDCMetadata
             }
             set {
                 this.descriptionField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(57330));
+                this.RaisePropertyChanged(StringTable.Get(57330));
             }
         }
         
@@ -305,7 +305,7 @@ namespace SalesforceDLForExcel.SFDCMetadata
             }
             set {
                 this.favoriteIconField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(90932));
+                this.RaisePropertyChanged(StringTable.Get(90932));
             }
         }
         
@@ -316,7 +316,7 @@ namespace SalesforceDLForExcel.SFDCMetadata
             }
             set {
                 this.fileNotFoundPageField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(90960));
+                this.RaisePropertyChanged(StringTable.Get(90960));
             }
         }
         
@@ -327,7 +327,7 @@ namespace SalesforceDLForExcel.SFDCMetadata
             }
             set {
                 this.genericErrorPageField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(90996));
+                this.RaisePropertyChanged(StringTable.Get(90996));
             }
         }
         
@@ -338,7 +338,7 @@ namespace SalesforceDLForExcel.SFDCMetadata
             }
             set {
                 this.guestProfileField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(91032));
+                this.RaisePropertyChanged(StringTable.Get(91032));
             }
         }
         
@@ -349,7 +349,7 @@ namespace SalesforceDLForExcel.SFDCMetadata
             }
             set {
                 this.inMaintenancePageField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(91060));
+                this.RaisePropertyChanged(StringTable.Get(91060));
             }
         }
         
@@ -360,7 +360,7 @@ namespace SalesforceDLForExcel.SFDCMetadata
             }
             set {
                 this.inactiveIndexPageField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(91098));
+                this.RaisePropertyChanged(StringTable.Get(91098));
             }
         }
         
@@ -371,7 +371,7 @@ namespace SalesforceDLForExcel.SFDCMetadata
             }
             set {
                 this.indexPageField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(91136));
+                this.RaisePropertyChanged(StringTable.Get(91136));
             }
         }
         
@@ -382,7 +382,7 @@ namespace SalesforceDLForExcel.SFDCMetadata
             }
             set {
                 this.masterLabelField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(91158));
+                this.RaisePropertyChanged(StringTable.Get(91158));
             }
         }
         
@@ -393,7 +393,7 @@ namespace SalesforceDLForExcel.SFDCMetadata
             }
             set {
                 this.myProfilePageField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(91184));
+                this.RaisePropertyChanged(StringTable.Get(91184));
             }
         }
         
@@ -404,7 +404,7 @@ namespace SalesforceDLForExcel.SFDCMetadata
             }
             set {
                 this.portalField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(83364));
+                this.RaisePropertyChanged(StringTable.Get(83364));
             }
         }
         
@@ -415,7 +415,7 @@ namespace SalesforceDLForExcel.SFDCMetadata
             }
             set {
                 this.requireInsecurePortalAccessField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(91214));
+                this.RaisePropertyChanged(StringTable.Get(91214));
             }
         }
         
@@ -426,7 +426,7 @@ namespace SalesforceDLForExcel.SFDCMetadata
             }
             set {
                 this.robotsTxtPageField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(91272));
+                this.RaisePropertyChanged(StringTable.Get(91272));
             }
         }
         
@@ -437,7 +437,7 @@ namespace SalesforceDLForExcel.SFDCMetadata
             }
             set {
                 this.rootComponentField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(91302));
+                this.RaisePropertyChanged(StringTable.Get(91302));
             }
         }
         
@@ -448,7 +448,7 @@ namespace SalesforceDLForExcel.SFDCMetadata
             }
             set {
                 this.serverIsDownField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(91332));
+                this.RaisePropertyChanged(StringTable.Get(91332));
             }
         }
         
@@ -459,7 +459,7 @@ namespace SalesforceDLForExcel.SFDCMetadata
             }
             set {
                 this.siteAdminField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(91360));
+                this.RaisePropertyChanged(StringTable.Get(91360));
             }
         }
         
@@ -470,7 +470,7 @@ namespace SalesforceDLForExcel.SFDCMetadata
             }
             set {
                 this.siteRedirectMappingsField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(91382));
+                this.RaisePropertyChanged(StringTable.Get(91382));
             }
         }
         
@@ -481,7 +481,7 @@ namespace SalesforceDLForExcel.SFDCMetadata
             }
             set {
                 this.siteTemplateField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(91426));
+                this.RaisePropertyChanged(StringTable.Get(91426));
             }
         }
         
@@ -492,7 +492,7 @@ namespace SalesforceDLForExcel.SFDCMetadata
             }
             set {
                 this.siteTypeField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(91454));
+                this.RaisePropertyChanged(StringTable.Get(91454));
             }
         }
         
@@ -503,7 +503,7 @@ namespace SalesforceDLForExcel.SFDCMetadata
             }
             set {
                 this.subdomainField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(91474));
+                this.RaisePropertyChanged(StringTable.Get(91474));
             }
         }
         
@@ -514,7 +514,7 @@ namespace SalesforceDLForExcel.SFDCMetadata
             }
             set {
                 this.urlPathPrefixField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(65306));
+                this.RaisePropertyChanged(StringTable.Get(65306));
             }
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

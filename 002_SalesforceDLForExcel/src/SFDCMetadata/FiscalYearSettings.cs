@@ -18,7 +18,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 fiscalYearNameBasedOnField = value;
-                RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(63996));
+                RaisePropertyChanged(StringTable.Get(63996));
             }
         }
         
@@ -29,7 +29,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 startMonthField = value;
-                RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(64042));
+                RaisePropertyChanged(StringTable.Get(64042));
             }
         }
         

@@ -37,7 +37,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 this.bodyField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(95622));
+                this.RaisePropertyChanged(StringTable.Get(95622));
             }
         }
         
@@ -48,7 +48,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 this.heightField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(95634));
+                this.RaisePropertyChanged(StringTable.Get(95634));
             }
         }
         
@@ -59,7 +59,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 this.heightFieldSpecified = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(95650));
+                this.RaisePropertyChanged(StringTable.Get(95650));
             }
         }
         
@@ -70,7 +70,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 this.linksField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(95684));
+                this.RaisePropertyChanged(StringTable.Get(95684));
             }
         }
         
@@ -81,7 +81,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 this.pageField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(95698));
+                this.RaisePropertyChanged(StringTable.Get(95698));
             }
         }
         
@@ -92,7 +92,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 this.pageComponentTypeField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(95710));
+                this.RaisePropertyChanged(StringTable.Get(95710));
             }
         }
         
@@ -103,7 +103,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 this.showLabelField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(95748));
+                this.RaisePropertyChanged(StringTable.Get(95748));
             }
         }
         
@@ -114,7 +114,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 this.showLabelFieldSpecified = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(95770));
+                this.RaisePropertyChanged(StringTable.Get(95770));
             }
         }
         
@@ -125,7 +125,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 this.showScrollbarsField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(95810));
+                this.RaisePropertyChanged(StringTable.Get(95810));
             }
         }
         
@@ -136,7 +136,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 this.showScrollbarsFieldSpecified = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(95842));
+                this.RaisePropertyChanged(StringTable.Get(95842));
             }
         }
         
@@ -147,7 +147,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 this.widthField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(95892));
+                this.RaisePropertyChanged(StringTable.Get(95892));
             }
         }
         
@@ -158,7 +158,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 this.widthFieldSpecified = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(95906));
+                this.RaisePropertyChanged(StringTable.Get(95906));
             }
         }
     }

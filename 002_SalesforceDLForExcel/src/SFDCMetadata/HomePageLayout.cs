@@ -17,7 +17,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 this.narrowComponentsField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(95554));
+                this.RaisePropertyChanged(StringTable.Get(95554));
             }
         }
         
@@ -28,7 +28,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 this.wideComponentsField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(95590));
+                this.RaisePropertyChanged(StringTable.Get(95590));
             }
         }
     }

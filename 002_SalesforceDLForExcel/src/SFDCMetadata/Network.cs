@@ -82,7 +82,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 allowMembersToFlagField = value;
-                RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(64066));
+                RaisePropertyChanged(StringTable.Get(64066));
             }
         }
         
@@ -93,7 +93,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 allowMembersToFlagFieldSpecified = value;
-                RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(64106));
+                RaisePropertyChanged(StringTable.Get(64106));
             }
         }
         
@@ -104,7 +104,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 brandingField = value;
-                RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(64164));
+                RaisePropertyChanged(StringTable.Get(64164));
             }
         }
         
@@ -115,7 +115,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 caseCommentEmailTemplateField = value;
-                RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(64184));
+                RaisePropertyChanged(StringTable.Get(64184));
             }
         }
         
@@ -126,7 +126,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 changePasswordTemplateField = value;
-                RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(64236));
+                RaisePropertyChanged(StringTable.Get(64236));
             }
         }
         
@@ -137,7 +137,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 descriptionField = value;
-                RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(57330));
+                RaisePropertyChanged(StringTable.Get(57330));
             }
         }
         
@@ -148,7 +148,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 emailSenderAddressField = value;
-                RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(64284));
+                RaisePropertyChanged(StringTable.Get(64284));
             }
         }
         
@@ -159,7 +159,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 emailSenderNameField = value;
-                RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(64324));
+                RaisePropertyChanged(StringTable.Get(64324));
             }
         }
         
@@ -170,7 +170,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 enableGuestChatterField = value;
-                RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(64358));
+                RaisePropertyChanged(StringTable.Get(64358));
             }
         }
         
@@ -181,7 +181,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 enableGuestChatterFieldSpecified = value;
-                RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(64398));
+                RaisePropertyChanged(StringTable.Get(64398));
             }
         }
         
@@ -192,7 +192,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 enableInvitationField = value;
-                RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(64456));
+                RaisePropertyChanged(StringTable.Get(64456));
             }
         }
         
@@ -203,7 +203,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 enableInvitationFieldSpecified = value;
-                RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(64492));
+                RaisePropertyChanged(StringTable.Get(64492));
             }
         }
         
@@ -214,7 +214,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 enableKnowledgeableField = value;
-                RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(64546));
+                RaisePropertyChanged(StringTable.Get(64546));
             }
         }
         
@@ -225,7 +225,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 enableKnowledgeableFieldSpecified = value;
-                RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(64588));
+                RaisePropertyChanged(StringTable.Get(64588));
             }
         }
         
@@ -236,7 +236,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 enablePrivateMessagesField = value;
-                RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(64648));
+                RaisePropertyChanged(StringTable.Get(64648));
             }
         }
         
@@ -247,7 +247,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 enablePrivateMessagesFieldSpecified = value;
-                RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(64694));
+                RaisePropertyChanged(StringTable.Get(64694));
             }
         }
         
@@ -258,7 +258,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 enableReputationField = value;
-                RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(64758));
+                RaisePropertyChanged(StringTable.Get(64758));
             }
         }
         
@@ -269,7 +269,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 enableReputationFieldSpecified = value;
-                RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(64794));
+                RaisePropertyChanged(StringTable.Get(64794));
             }
         }
         
@@ -280,7 +280,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 forgotPasswordTemplateField = value;
-                RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(64848));
+                RaisePropertyChanged(StringTable.Get(64848));
             }
         }
         
@@ -291,7 +291,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 networkMemberGroupsField = value;
-                RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(64896));
+                RaisePropertyChanged(StringTable.Get(64896));
             }
         }
         
@@ -302,7 +302,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 newSenderAddressField = value;
-                RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(64938));
+                RaisePropertyChanged(StringTable.Get(64938));
             }
         }
         
@@ -313,7 +313,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 picassoSiteField = value;
-                RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(64974));
+                RaisePropertyChanged(StringTable.Get(64974));
             }
         }
         
@@ -325,7 +325,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 reputationLevelsField = value;
-                RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(65000));
+                RaisePropertyChanged(StringTable.Get(65000));
             }
         }
         
@@ -337,7 +337,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 reputationPointsRulesField = value;
-                RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(65036));
+                RaisePropertyChanged(StringTable.Get(65036));
             }
         }
         
@@ -348,7 +348,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 selfRegProfileField = value;
-                RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(65082));
+                RaisePropertyChanged(StringTable.Get(65082));
             }
         }
         
@@ -359,7 +359,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 selfRegistrationField = value;
-                RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(65114));
+                RaisePropertyChanged(StringTable.Get(65114));
             }
         }
         
@@ -370,7 +370,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 selfRegistrationFieldSpecified = value;
-                RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(65150));
+                RaisePropertyChanged(StringTable.Get(65150));
             }
         }
         
@@ -381,7 +381,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 sendWelcomeEmailField = value;
-                RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(65204));
+                RaisePropertyChanged(StringTable.Get(65204));
             }
         }
         
@@ -392,7 +392,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 sendWelcomeEmailFieldSpecified = value;
-                RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(65240));
+                RaisePropertyChanged(StringTable.Get(65240));
             }
         }
         
@@ -403,7 +403,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 siteField = value;
-                RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(62170));
+                RaisePropertyChanged(StringTable.Get(62170));
             }
         }
         
@@ -414,7 +414,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 statusField = value;
-                RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(2148));
+                RaisePropertyChanged(StringTable.Get(2148));
             }
         }
         
@@ -425,7 +425,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 tabsField = value;
-                RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(65294));
+                RaisePropertyChanged(StringTable.Get(65294));
             }
         }
         
@@ -436,7 +436,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 urlPathPrefixField = value;
-                RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(65306));
+                RaisePropertyChanged(StringTable.Get(65306));
             }
         }
         
@@ -447,7 +447,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 welcomeTemplateField = value;
-                RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(65336));
+                RaisePropertyChanged(StringTable.Get(65336));
             }
         }
     }

@@ -37,7 +37,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 aggregateField = value;
-                RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(115274));
+                RaisePropertyChanged(StringTable.Get(115274));
             }
         }
 
@@ -48,7 +48,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 aggregateFieldSpecified = value;
-                RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(115296));
+                RaisePropertyChanged(StringTable.Get(115296));
             }
         }
 
@@ -59,7 +59,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 columnNameField = value;
-                RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(117944));
+                RaisePropertyChanged(StringTable.Get(117944));
             }
         }
 
@@ -70,7 +70,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 highBreakpointField = value;
-                RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(117968));
+                RaisePropertyChanged(StringTable.Get(117968));
             }
         }
 
@@ -81,7 +81,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 highBreakpointFieldSpecified = value;
-                RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(118000));
+                RaisePropertyChanged(StringTable.Get(118000));
             }
         }
 
@@ -92,7 +92,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 highColorField = value;
-                RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(118050));
+                RaisePropertyChanged(StringTable.Get(118050));
             }
         }
 
@@ -103,7 +103,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 lowBreakpointField = value;
-                RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(118072));
+                RaisePropertyChanged(StringTable.Get(118072));
             }
         }
 
@@ -114,7 +114,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 lowBreakpointFieldSpecified = value;
-                RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(118102));
+                RaisePropertyChanged(StringTable.Get(118102));
             }
         }
 
@@ -125,7 +125,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 lowColorField = value;
-                RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(118150));
+                RaisePropertyChanged(StringTable.Get(118150));
             }
         }
         
@@ -136,7 +136,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 midColorField = value;
-                RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(118170));
+                RaisePropertyChanged(StringTable.Get(118170));
             }
         }
 

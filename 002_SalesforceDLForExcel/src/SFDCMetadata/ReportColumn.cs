@@ -29,7 +29,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 aggregateTypesField = value;
-                RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(118190));
+                RaisePropertyChanged(StringTable.Get(118190));
             }
         }
 
@@ -40,7 +40,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 fieldField = value;
-                RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(5642));
+                RaisePropertyChanged(StringTable.Get(5642));
             }
         }
 
@@ -51,7 +51,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 reverseColorsField = value;
-                RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(118222));
+                RaisePropertyChanged(StringTable.Get(118222));
             }
         }
 
@@ -62,7 +62,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 reverseColorsFieldSpecified = value;
-                RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(118252));
+                RaisePropertyChanged(StringTable.Get(118252));
             }
         }
 
@@ -73,7 +73,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 showChangesField = value;
-                RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(118300));
+                RaisePropertyChanged(StringTable.Get(118300));
             }
         }
 
@@ -84,7 +84,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 showChangesFieldSpecified = value;
-                RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(118326));
+                RaisePropertyChanged(StringTable.Get(118326));
             }
         }
 

@@ -27,7 +27,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 criteriaItemsField = value;
-                RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(87582));
+                RaisePropertyChanged(StringTable.Get(87582));
             }
         }
         
@@ -38,7 +38,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 operationField = value;
-                RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(77502));
+                RaisePropertyChanged(StringTable.Get(77502));
             }
         }
         
@@ -49,7 +49,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 primaryTableColumnField = value;
-                RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(118370));
+                RaisePropertyChanged(StringTable.Get(118370));
             }
         }
         
@@ -60,7 +60,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 relatedTableField = value;
-                RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(118410));
+                RaisePropertyChanged(StringTable.Get(118410));
             }
         }
         
@@ -71,7 +71,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 relatedTableJoinColumnField = value;
-                RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(118438));
+                RaisePropertyChanged(StringTable.Get(118438));
             }
         }
 

@@ -44,7 +44,7 @@ namespace SalesforceDLForExcel.SFDCMetadata
             set
             {
                 this.customLabelField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(110594));
+                this.RaisePropertyChanged(StringTable.Get(110594));
             }
         }
 
@@ -60,7 +60,7 @@ namespace SalesforceDLForExcel.SFDCMetadata
             set
             {
                 this.customLabelFieldSpecified = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(110620));
+                this.RaisePropertyChanged(StringTable.Get(110620));
             }
         }
 
@@ -76,7 +76,7 @@ namespace SalesforceDLForExcel.SFDCMetadata
             set
             {
                 this.detailHeadingField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(110664));
+                this.RaisePropertyChanged(StringTable.Get(110664));
             }
         }
 
@@ -92,7 +92,7 @@ namespace SalesforceDLForExcel.SFDCMetadata
             set
             {
                 this.detailHeadingFieldSpecified = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(110694));
+                this.RaisePropertyChanged(StringTable.Get(110694));
             }
         }
 
@@ -108,7 +108,7 @@ namespace SalesforceDLForExcel.SFDCMetadata
             set
             {
                 this.editHeadingField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(110742));
+                this.RaisePropertyChanged(StringTable.Get(110742));
             }
         }
 
@@ -124,7 +124,7 @@ namespace SalesforceDLForExcel.SFDCMetadata
             set
             {
                 this.editHeadingFieldSpecified = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(110768));
+                this.RaisePropertyChanged(StringTable.Get(110768));
             }
         }
 
@@ -140,7 +140,7 @@ namespace SalesforceDLForExcel.SFDCMetadata
             set
             {
                 this.labelField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(3804));
+                this.RaisePropertyChanged(StringTable.Get(3804));
             }
         }
 
@@ -156,7 +156,7 @@ namespace SalesforceDLForExcel.SFDCMetadata
             set
             {
                 this.layoutColumnsField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(110812));
+                this.RaisePropertyChanged(StringTable.Get(110812));
             }
         }
 
@@ -172,7 +172,7 @@ namespace SalesforceDLForExcel.SFDCMetadata
             set
             {
                 this.styleField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(109940));
+                this.RaisePropertyChanged(StringTable.Get(109940));
             }
         }
 
@@ -212,7 +212,7 @@ namespace SalesforceDLForExcel.SFDCMetadata
             set
             {
                 this.layoutItemsField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(110842));
+                this.RaisePropertyChanged(StringTable.Get(110842));
             }
         }
 
@@ -228,7 +228,7 @@ namespace SalesforceDLForExcel.SFDCMetadata
             set
             {
                 this.reservedField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(110868));
+                this.RaisePropertyChanged(StringTable.Get(110868));
             }
         }
 

@@ -30,7 +30,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this.connectorField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15("uDVjInquxykPhG0xRZRAv+Ok6e90Q68TNlqq0ngeo2YNBA0PsqloZIptRgpUz2mP"));
+                this.RaisePropertyChanged(StringTable.Get("uDVjInquxykPhG0xRZRAv+Ok6e90Q68TNlqq0ngeo2YNBA0PsqloZIptRgpUz2mP"));
             }
         }
         
@@ -43,7 +43,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this.faultConnectorField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15("uDVjInqxFUUskqQZch9XVtqLAk/KL5Ke0NYH/lfd"));
+                this.RaisePropertyChanged(StringTable.Get("uDVjInqxFUUskqQZch9XVtqLAk/KL5Ke0NYH/lfd"));
             }
         }
         
@@ -56,7 +56,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this.filtersField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15("siNMLXmRy2q6LlgYiYtelC6SBDqsgLvP3gjiN5Ap"));
+                this.RaisePropertyChanged(StringTable.Get("siNMLXmRy2q6LlgYiYtelC6SBDqsgLvP3gjiN5Ap"));
             }
         }
 
@@ -69,7 +69,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this.inputAssignmentsField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15("D1esSOJH7mI2OjztXR6wRn3dO06AolIDLuG2Drlzw7qsJsmYVvb/K4duENaa6h4G"));
+                this.RaisePropertyChanged(StringTable.Get("D1esSOJH7mI2OjztXR6wRn3dO06AolIDLuG2Drlzw7qsJsmYVvb/K4duENaa6h4G"));
             }
         }
         
@@ -82,7 +82,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this.inputReferenceField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15("Y3WnpoPYNmo9IJIJTqOvTu9PwIa4t+qUAmVo34kz"));
+                this.RaisePropertyChanged(StringTable.Get("Y3WnpoPYNmo9IJIJTqOvTu9PwIa4t+qUAmVo34kz"));
             }
         }
         
@@ -95,7 +95,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this.objectField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15("X6N9C2UPstvv8BKY1JDITfzA12eOyKZFRKRCPOd6"));
+                this.RaisePropertyChanged(StringTable.Get("X6N9C2UPstvv8BKY1JDITfzA12eOyKZFRKRCPOd6"));
             }
         }
     }
@@ -120,7 +120,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this.fieldField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15("jiWdbQEpiQSKBiJ/WEh3VfbXPs3vAjlESoN/aFNu"));
+                this.RaisePropertyChanged(StringTable.Get("jiWdbQEpiQSKBiJ/WEh3VfbXPs3vAjlESoN/aFNu"));
             }
         }
         
@@ -133,7 +133,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this.valueField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15("62Y4uGDxeTyJ2JDTtqFmEah3HOlULQXgsufNmrt7"));
+                this.RaisePropertyChanged(StringTable.Get("62Y4uGDxeTyJ2JDTtqFmEah3HOlULQXgsufNmrt7"));
             }
         }
         
@@ -188,7 +188,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this.assignNullValuesIfNoRecordsFoundField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15("MtB1QxNbkxxkVSlk7obqNA3SgzUuhJRU8TxJC5tN"));
+                this.RaisePropertyChanged(StringTable.Get("MtB1QxNbkxxkVSlk7obqNA3SgzUuhJRU8TxJC5tN"));
             }
         }
         
@@ -201,7 +201,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this.assignNullValuesIfNoRecordsFoundFieldSpecified = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15("3CWSl3TFteM85C9CqdPHJ7QNPKqAEyhHM6yjhbLNdE1jY38lOYKRUMhSHK424QhgLsD+ACfo1Gs="));
+                this.RaisePropertyChanged(StringTable.Get("3CWSl3TFteM85C9CqdPHJ7QNPKqAEyhHM6yjhbLNdE1jY38lOYKRUMhSHK424QhgLsD+ACfo1Gs="));
             }
         }
         
@@ -214,7 +214,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this.connectorField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15("uDVjInquxykPhG0xRZRAv+Ok6e90Q68TNlqq0ngeo2YNBA0PsqloZIptRgpUz2mP"));
+                this.RaisePropertyChanged(StringTable.Get("uDVjInquxykPhG0xRZRAv+Ok6e90Q68TNlqq0ngeo2YNBA0PsqloZIptRgpUz2mP"));
             }
         }
         
@@ -227,7 +227,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this.faultConnectorField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15("uDVjInqxFUUskqQZch9XVtqLAk/KL5Ke0NYH/lfd"));
+                this.RaisePropertyChanged(StringTable.Get("uDVjInqxFUUskqQZch9XVtqLAk/KL5Ke0NYH/lfd"));
             }
         }
 
@@ -240,7 +240,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this.filtersField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15("siNMLXmRy2q6LlgYiYtelC6SBDqsgLvP3gjiN5Ap"));
+                this.RaisePropertyChanged(StringTable.Get("siNMLXmRy2q6LlgYiYtelC6SBDqsgLvP3gjiN5Ap"));
             }
         }
 
@@ -253,7 +253,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this.objectField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15("X6N9C2UPstvv8BKY1JDITfzA12eOyKZFRKRCPOd6"));
+                this.RaisePropertyChanged(StringTable.Get("X6N9C2UPstvv8BKY1JDITfzA12eOyKZFRKRCPOd6"));
             }
         }
 
@@ -266,7 +266,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this.outputAssignmentsField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15("hU92WDEePzqhZDRoxHppId7iCnusYEDbdZzPHYbq"));
+                this.RaisePropertyChanged(StringTable.Get("hU92WDEePzqhZDRoxHppId7iCnusYEDbdZzPHYbq"));
             }
         }
         
@@ -279,7 +279,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this.outputReferenceField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15("/CsFaFIdpOfcthU5u7ZoVRVe73/+rqEWU0+RvLgu"));
+                this.RaisePropertyChanged(StringTable.Get("/CsFaFIdpOfcthU5u7ZoVRVe73/+rqEWU0+RvLgu"));
             }
         }
 
@@ -292,7 +292,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this.queriedFieldsField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15("ATAXPR0oB3I8KmlJb8g0J/xjdgv9E0uk9WHgnC1c"));
+                this.RaisePropertyChanged(StringTable.Get("ATAXPR0oB3I8KmlJb8g0J/xjdgv9E0uk9WHgnC1c"));
             }
         }
         
@@ -305,7 +305,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this.sortFieldField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15("pagVcFitD3cL7SqtAWqtiIBLdW6pv98zlVPOSXXO"));
+                this.RaisePropertyChanged(StringTable.Get("pagVcFitD3cL7SqtAWqtiIBLdW6pv98zlVPOSXXO"));
             }
         }
         
@@ -318,7 +318,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this.sortOrderField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15("6WHGPgqTMCB7JR1Zxp6ueKGxMiCmtKALvTOmezok"));
+                this.RaisePropertyChanged(StringTable.Get("6WHGPgqTMCB7JR1Zxp6ueKGxMiCmtKALvTOmezok"));
             }
         }
         
@@ -331,7 +331,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this.sortOrderFieldSpecified = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15("jX/0go9u2d963Xj/zUXoxPSPwSYtGP1Bq5WyZ908RoqHrB3a/wuCq8HDjlo+h6QJoK5SI3/Y6AA="));
+                this.RaisePropertyChanged(StringTable.Get("jX/0go9u2d963Xj/zUXoxPSPwSYtGP1Bq5WyZ908RoqHrB3a/wuCq8HDjlo+h6QJoK5SI3/Y6AA="));
             }
         }
     }
@@ -362,7 +362,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this.connectorField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15("uDVjInquxykPhG0xRZRAv+Ok6e90Q68TNlqq0ngeo2YNBA0PsqloZIptRgpUz2mP"));
+                this.RaisePropertyChanged(StringTable.Get("uDVjInquxykPhG0xRZRAv+Ok6e90Q68TNlqq0ngeo2YNBA0PsqloZIptRgpUz2mP"));
             }
         }
         
@@ -375,7 +375,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this.faultConnectorField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15("uDVjInqxFUUskqQZch9XVtqLAk/KL5Ke0NYH/lfd"));
+                this.RaisePropertyChanged(StringTable.Get("uDVjInqxFUUskqQZch9XVtqLAk/KL5Ke0NYH/lfd"));
             }
         }
         
@@ -388,7 +388,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this.filtersField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15("siNMLXmRy2q6LlgYiYtelC6SBDqsgLvP3gjiN5Ap"));
+                this.RaisePropertyChanged(StringTable.Get("siNMLXmRy2q6LlgYiYtelC6SBDqsgLvP3gjiN5Ap"));
             }
         }
         
@@ -401,7 +401,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this.inputReferenceField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15("Y3WnpoPYNmo9IJIJTqOvTu9PwIa4t+qUAmVo34kz"));
+                this.RaisePropertyChanged(StringTable.Get("Y3WnpoPYNmo9IJIJTqOvTu9PwIa4t+qUAmVo34kz"));
             }
         }
         
@@ -414,7 +414,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this.objectField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15("X6N9C2UPstvv8BKY1JDITfzA12eOyKZFRKRCPOd6"));
+                this.RaisePropertyChanged(StringTable.Get("X6N9C2UPstvv8BKY1JDITfzA12eOyKZFRKRCPOd6"));
             }
         }
     }
@@ -447,7 +447,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this.assignRecordIdToReferenceField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15("Yt/iZAo34QntJGjhFb3r1F/XZFsBNlvlegJD/djvK4nlM0m3F1ZomlV3RwmTj48/pFM6UXgDMDKMZOLOPk2hF0A=="));
+                this.RaisePropertyChanged(StringTable.Get("Yt/iZAo34QntJGjhFb3r1F/XZFsBNlvlegJD/djvK4nlM0m3F1ZomlV3RwmTj48/pFM6UXgDMDKMZOLOPk2hF0A=="));
             }
         }
         
@@ -460,7 +460,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this.connectorField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15("uDVjInquxykPhG0xRZRAv+Ok6e90Q68TNlqq0ngeo2YNBA0PsqloZIptRgpUz2mP"));
+                this.RaisePropertyChanged(StringTable.Get("uDVjInquxykPhG0xRZRAv+Ok6e90Q68TNlqq0ngeo2YNBA0PsqloZIptRgpUz2mP"));
             }
         }
         
@@ -473,7 +473,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this.faultConnectorField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15("uDVjInqxFUUskqQZch9XVtqLAk/KL5Ke0NYH/lfd"));
+                this.RaisePropertyChanged(StringTable.Get("uDVjInqxFUUskqQZch9XVtqLAk/KL5Ke0NYH/lfd"));
             }
         }
 
@@ -486,7 +486,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this.inputAssignmentsField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15("D1esSOJH7mI2OjztXR6wRn3dO06AolIDLuG2Drlzw7qsJsmYVvb/K4duENaa6h4G"));
+                this.RaisePropertyChanged(StringTable.Get("D1esSOJH7mI2OjztXR6wRn3dO06AolIDLuG2Drlzw7qsJsmYVvb/K4duENaa6h4G"));
             }
         }
         
@@ -499,7 +499,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this.inputReferenceField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15("Y3WnpoPYNmo9IJIJTqOvTu9PwIa4t+qUAmVo34kz"));
+                this.RaisePropertyChanged(StringTable.Get("Y3WnpoPYNmo9IJIJTqOvTu9PwIa4t+qUAmVo34kz"));
             }
         }
         
@@ -512,7 +512,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this.objectField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15("X6N9C2UPstvv8BKY1JDITfzA12eOyKZFRKRCPOd6"));
+                this.RaisePropertyChanged(StringTable.Get("X6N9C2UPstvv8BKY1JDITfzA12eOyKZFRKRCPOd6"));
             }
         }
     }

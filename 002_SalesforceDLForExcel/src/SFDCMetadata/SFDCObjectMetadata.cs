@@ -33,7 +33,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 this.actionNameField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(100444));
+                this.RaisePropertyChanged(StringTable.Get(100444));
             }
         }
         
@@ -44,7 +44,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 this.commentField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(124974));
+                this.RaisePropertyChanged(StringTable.Get(124974));
             }
         }
         
@@ -55,7 +55,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 this.contentField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(124992));
+                this.RaisePropertyChanged(StringTable.Get(124992));
             }
         }
         
@@ -66,7 +66,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 this.skipRecordTypeSelectField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(125010));
+                this.RaisePropertyChanged(StringTable.Get(125010));
             }
         }
         
@@ -77,7 +77,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 this.skipRecordTypeSelectFieldSpecified = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(125054));
+                this.RaisePropertyChanged(StringTable.Get(125054));
             }
         }
         
@@ -88,7 +88,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 this.typeField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(1776));
+                this.RaisePropertyChanged(StringTable.Get(1776));
             }
         }
         
@@ -99,7 +99,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 this.typeFieldSpecified = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(122368));
+                this.RaisePropertyChanged(StringTable.Get(122368));
             }
         }
         
@@ -161,7 +161,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 this.channelField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(125116));
+                this.RaisePropertyChanged(StringTable.Get(125116));
             }
         }
         
@@ -172,7 +172,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 this.pageField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(95698));
+                this.RaisePropertyChanged(StringTable.Get(95698));
             }
         }
         
@@ -183,7 +183,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 this.templateField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(98308));
+                this.RaisePropertyChanged(StringTable.Get(98308));
             }
         }
         
@@ -245,7 +245,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 this.archiveAfterMonthsField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(125134));
+                this.RaisePropertyChanged(StringTable.Get(125134));
             }
         }
         
@@ -256,7 +256,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 this.archiveRetentionYearsField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(125174));
+                this.RaisePropertyChanged(StringTable.Get(125174));
             }
         }
         
@@ -267,7 +267,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 this.descriptionField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(57330));
+                this.RaisePropertyChanged(StringTable.Get(57330));
             }
         }
         

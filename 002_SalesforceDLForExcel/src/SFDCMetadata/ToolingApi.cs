@@ -82,7 +82,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this.canceledByField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(130280));
+                this.RaisePropertyChanged(StringTable.Get(130280));
             }
         }
         
@@ -96,7 +96,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this.canceledByNameField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(130304));
+                this.RaisePropertyChanged(StringTable.Get(130304));
             }
         }
         
@@ -110,7 +110,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this.checkOnlyField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(128282));
+                this.RaisePropertyChanged(StringTable.Get(128282));
             }
         }
         
@@ -124,7 +124,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this.completedDateField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(130336));
+                this.RaisePropertyChanged(StringTable.Get(130336));
             }
         }
         
@@ -138,7 +138,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this.completedDateSpecifiedField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(130366));
+                this.RaisePropertyChanged(StringTable.Get(130366));
             }
         }
         
@@ -152,7 +152,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this.createdByField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(130414));
+                this.RaisePropertyChanged(StringTable.Get(130414));
             }
         }
         
@@ -166,7 +166,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this.createdByNameField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(129484));
+                this.RaisePropertyChanged(StringTable.Get(129484));
             }
         }
         
@@ -180,7 +180,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this.createdDateField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(129514));
+                this.RaisePropertyChanged(StringTable.Get(129514));
             }
         }
         
@@ -194,7 +194,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this.detailsField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(130436));
+                this.RaisePropertyChanged(StringTable.Get(130436));
             }
         }
         
@@ -208,7 +208,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this.doneField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(128856));
+                this.RaisePropertyChanged(StringTable.Get(128856));
             }
         }
         
@@ -222,7 +222,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this.errorMessageField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(95396));
+                this.RaisePropertyChanged(StringTable.Get(95396));
             }
         }
         
@@ -236,7 +236,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this.errorStatusCodeField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(129738));
+                this.RaisePropertyChanged(StringTable.Get(129738));
             }
         }
         
@@ -250,7 +250,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this.errorStatusCodeSpecifiedField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(129772));
+                this.RaisePropertyChanged(StringTable.Get(129772));
             }
         }
         
@@ -264,7 +264,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this.idField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(1992));
+                this.RaisePropertyChanged(StringTable.Get(1992));
             }
         }
         
@@ -278,7 +278,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this.ignoreWarningsField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(128304));
+                this.RaisePropertyChanged(StringTable.Get(128304));
             }
         }
         
@@ -292,7 +292,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this.lastModifiedDateField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(129616));
+                this.RaisePropertyChanged(StringTable.Get(129616));
             }
         }
         
@@ -306,7 +306,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this.lastModifiedDateSpecifiedField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(130454));
+                this.RaisePropertyChanged(StringTable.Get(130454));
             }
         }
         
@@ -320,7 +320,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this.numberComponentErrorsField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(130508));
+                this.RaisePropertyChanged(StringTable.Get(130508));
             }
         }
         
@@ -334,7 +334,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this.numberComponentsDeployedField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(130554));
+                this.RaisePropertyChanged(StringTable.Get(130554));
             }
         }
         
@@ -348,7 +348,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this.numberComponentsTotalField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(130606));
+                this.RaisePropertyChanged(StringTable.Get(130606));
             }
         }
         
@@ -362,7 +362,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this.numberTestErrorsField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(130652));
+                this.RaisePropertyChanged(StringTable.Get(130652));
             }
         }
         
@@ -376,7 +376,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this.numberTestsCompletedField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(130688));
+                this.RaisePropertyChanged(StringTable.Get(130688));
             }
         }
         
@@ -390,7 +390,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this.numberTestsTotalField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(130732));
+                this.RaisePropertyChanged(StringTable.Get(130732));
             }
         }
         
@@ -404,7 +404,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this.rollbackOnErrorField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(128400));
+                this.RaisePropertyChanged(StringTable.Get(128400));
             }
         }
         
@@ -418,7 +418,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this.runTestsEnabledField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(130768));
+                this.RaisePropertyChanged(StringTable.Get(130768));
             }
         }
         
@@ -432,7 +432,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this.startDateField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(118930));
+                this.RaisePropertyChanged(StringTable.Get(118930));
             }
         }
         
@@ -446,7 +446,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this.startDateSpecifiedField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(118952));
+                this.RaisePropertyChanged(StringTable.Get(118952));
             }
         }
         
@@ -460,7 +460,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this.stateDetailField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(130802));
+                this.RaisePropertyChanged(StringTable.Get(130802));
             }
         }
         
@@ -474,7 +474,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this.statusField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(2148));
+                this.RaisePropertyChanged(StringTable.Get(2148));
             }
         }
         
@@ -488,7 +488,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this.successField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(128796));
+                this.RaisePropertyChanged(StringTable.Get(128796));
             }
         }
         
@@ -558,7 +558,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this.doneField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(128856));
+                this.RaisePropertyChanged(StringTable.Get(128856));
             }
         }
         
@@ -572,7 +572,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this.idField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(1992));
+                this.RaisePropertyChanged(StringTable.Get(1992));
             }
         }
         

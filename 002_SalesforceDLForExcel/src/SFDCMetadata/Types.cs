@@ -1,6 +1,5 @@
 namespace SalesforceDLForExcel.SFDCMetadata {
     using System.Runtime.CompilerServices;
-    using VDbRfB6YPIoiOQclwRX;
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.34230")]
@@ -47,7 +46,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [MethodImpl(MethodImplOptions.NoInlining)]
             set {
                 this.descriptionField = value;
-                this.RaisePropertyChanged(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(57330));
+                this.RaisePropertyChanged(StringTable.Get(57330));
             }
         }
         
@@ -60,7 +59,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [MethodImpl(MethodImplOptions.NoInlining)]
             set {
                 this.fieldField = value;
-                this.RaisePropertyChanged(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(5642));
+                this.RaisePropertyChanged(StringTable.Get(5642));
             }
         }
         
@@ -73,7 +72,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [MethodImpl(MethodImplOptions.NoInlining)]
             set {
                 this.formulaField = value;
-                this.RaisePropertyChanged(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(67486));
+                this.RaisePropertyChanged(StringTable.Get(67486));
             }
         }
         
@@ -86,7 +85,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [MethodImpl(MethodImplOptions.NoInlining)]
             set {
                 this.literalValueField = value;
-                this.RaisePropertyChanged(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(99220));
+                this.RaisePropertyChanged(StringTable.Get(99220));
             }
         }
         
@@ -99,7 +98,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [MethodImpl(MethodImplOptions.NoInlining)]
             set {
                 this.lookupValueField = value;
-                this.RaisePropertyChanged(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(99248));
+                this.RaisePropertyChanged(StringTable.Get(99248));
             }
         }
         
@@ -112,7 +111,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [MethodImpl(MethodImplOptions.NoInlining)]
             set {
                 this.lookupValueTypeField = value;
-                this.RaisePropertyChanged(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(99274));
+                this.RaisePropertyChanged(StringTable.Get(99274));
             }
         }
         
@@ -125,7 +124,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [MethodImpl(MethodImplOptions.NoInlining)]
             set {
                 this.lookupValueTypeSpecifiedField = value;
-                this.RaisePropertyChanged(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(99308));
+                this.RaisePropertyChanged(StringTable.Get(99308));
             }
         }
         
@@ -138,7 +137,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [MethodImpl(MethodImplOptions.NoInlining)]
             set {
                 this.nameField = value;
-                this.RaisePropertyChanged(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(3818));
+                this.RaisePropertyChanged(StringTable.Get(3818));
             }
         }
         
@@ -151,7 +150,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [MethodImpl(MethodImplOptions.NoInlining)]
             set {
                 this.notifyAssigneeField = value;
-                this.RaisePropertyChanged(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(98872));
+                this.RaisePropertyChanged(StringTable.Get(98872));
             }
         }
         
@@ -164,7 +163,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [MethodImpl(MethodImplOptions.NoInlining)]
             set {
                 this.operationField = value;
-                this.RaisePropertyChanged(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(77502));
+                this.RaisePropertyChanged(StringTable.Get(77502));
             }
         }
         
@@ -177,7 +176,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [MethodImpl(MethodImplOptions.NoInlining)]
             set {
                 this.protectedField = value;
-                this.RaisePropertyChanged(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(98924));
+                this.RaisePropertyChanged(StringTable.Get(98924));
             }
         }
         
@@ -190,7 +189,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [MethodImpl(MethodImplOptions.NoInlining)]
             set {
                 this.reevaluateOnChangeField = value;
-                this.RaisePropertyChanged(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(99360));
+                this.RaisePropertyChanged(StringTable.Get(99360));
             }
         }
         
@@ -203,7 +202,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [MethodImpl(MethodImplOptions.NoInlining)]
             set {
                 this.reevaluateOnChangeSpecifiedField = value;
-                this.RaisePropertyChanged(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(99400));
+                this.RaisePropertyChanged(StringTable.Get(99400));
             }
         }
         
@@ -216,7 +215,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [MethodImpl(MethodImplOptions.NoInlining)]
             set {
                 this.targetObjectField = value;
-                this.RaisePropertyChanged(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(99458));
+                this.RaisePropertyChanged(StringTable.Get(99458));
             }
         }
     }
@@ -253,7 +252,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [MethodImpl(MethodImplOptions.NoInlining)]
             set {
                 this.ccEmailsField = value;
-                this.RaisePropertyChanged(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(99486));
+                this.RaisePropertyChanged(StringTable.Get(99486));
             }
         }
         
@@ -266,7 +265,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [MethodImpl(MethodImplOptions.NoInlining)]
             set {
                 this.descriptionField = value;
-                this.RaisePropertyChanged(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(57330));
+                this.RaisePropertyChanged(StringTable.Get(57330));
             }
         }
         
@@ -279,7 +278,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [MethodImpl(MethodImplOptions.NoInlining)]
             set {
                 this.protectedField = value;
-                this.RaisePropertyChanged(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(98924));
+                this.RaisePropertyChanged(StringTable.Get(98924));
             }
         }
         
@@ -292,7 +291,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [MethodImpl(MethodImplOptions.NoInlining)]
             set {
                 this.recipientsField = value;
-                this.RaisePropertyChanged(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(99506));
+                this.RaisePropertyChanged(StringTable.Get(99506));
             }
         }
         
@@ -305,7 +304,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [MethodImpl(MethodImplOptions.NoInlining)]
             set {
                 this.senderAddressField = value;
-                this.RaisePropertyChanged(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(99530));
+                this.RaisePropertyChanged(StringTable.Get(99530));
             }
         }
         
@@ -318,7 +317,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [MethodImpl(MethodImplOptions.NoInlining)]
             set {
                 this.senderTypeField = value;
-                this.RaisePropertyChanged(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(99560));
+                this.RaisePropertyChanged(StringTable.Get(99560));
             }
         }
         
@@ -331,7 +330,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [MethodImpl(MethodImplOptions.NoInlining)]
             set {
                 this.senderTypeSpecifiedField = value;
-                this.RaisePropertyChanged(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(99584));
+                this.RaisePropertyChanged(StringTable.Get(99584));
             }
         }
         
@@ -344,7 +343,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [MethodImpl(MethodImplOptions.NoInlining)]
             set {
                 this.templateField = value;
-                this.RaisePropertyChanged(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(98308));
+                this.RaisePropertyChanged(StringTable.Get(98308));
             }
         }
     }
@@ -371,7 +370,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [MethodImpl(MethodImplOptions.NoInlining)]
             set {
                 this.fieldField = value;
-                this.RaisePropertyChanged(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(5642));
+                this.RaisePropertyChanged(StringTable.Get(5642));
             }
         }
         
@@ -384,7 +383,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [MethodImpl(MethodImplOptions.NoInlining)]
             set {
                 this.recipientField = value;
-                this.RaisePropertyChanged(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(99626));
+                this.RaisePropertyChanged(StringTable.Get(99626));
             }
         }
         
@@ -397,7 +396,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [MethodImpl(MethodImplOptions.NoInlining)]
             set {
                 this.typeField = value;
-                this.RaisePropertyChanged(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(1776));
+                this.RaisePropertyChanged(StringTable.Get(1776));
             }
         }
 

@@ -17,7 +17,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 this.labelField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(3804));
+                this.RaisePropertyChanged(StringTable.Get(3804));
             }
         }
         
@@ -28,7 +28,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 this.nameField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(3818));
+                this.RaisePropertyChanged(StringTable.Get(3818));
             }
         }
         private System.ComponentModel.PropertyChangedEventHandler propertyChanged;

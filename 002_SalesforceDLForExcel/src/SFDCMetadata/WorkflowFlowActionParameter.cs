@@ -1,6 +1,5 @@
 namespace SalesforceDLForExcel.SFDCMetadata {
     using System.Runtime.CompilerServices;
-    using VDbRfB6YPIoiOQclwRX;
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.34230")]
@@ -23,7 +22,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [MethodImpl(MethodImplOptions.NoInlining)]
             set {
                 this.nameField = value;
-                this.RaisePropertyChanged(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(3818));
+                this.RaisePropertyChanged(StringTable.Get(3818));
             }
         }
         
@@ -36,7 +35,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             [MethodImpl(MethodImplOptions.NoInlining)]
             set {
                 this.valueField = value;
-                this.RaisePropertyChanged(T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(77524));
+                this.RaisePropertyChanged(StringTable.Get(77524));
             }
         }
 

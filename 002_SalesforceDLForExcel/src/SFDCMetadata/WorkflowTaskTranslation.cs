@@ -19,7 +19,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 this.descriptionField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(57330));
+                this.RaisePropertyChanged(StringTable.Get(57330));
             }
         }
         
@@ -30,7 +30,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 this.nameField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(3818));
+                this.RaisePropertyChanged(StringTable.Get(3818));
             }
         }
         
@@ -41,7 +41,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 this.subjectField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(95536));
+                this.RaisePropertyChanged(StringTable.Get(95536));
             }
         }
         private System.ComponentModel.PropertyChangedEventHandler propertyChanged;

@@ -21,7 +21,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 this.caseOriginField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(72484));
+                this.RaisePropertyChanged(StringTable.Get(72484));
             }
         }
         
@@ -32,7 +32,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 this.defaultResponseTemplateField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(72822));
+                this.RaisePropertyChanged(StringTable.Get(72822));
             }
         }
         
@@ -43,7 +43,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 this.enableWebToCaseField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(72872));
+                this.RaisePropertyChanged(StringTable.Get(72872));
             }
         }
         
@@ -54,7 +54,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 this.enableWebToCaseFieldSpecified = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(72906));
+                this.RaisePropertyChanged(StringTable.Get(72906));
             }
         }
 
@@ -148,7 +148,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 this.activeField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(63626));
+                this.RaisePropertyChanged(StringTable.Get(63626));
             }
         }
         
@@ -159,7 +159,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 this.activeFieldSpecified = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(72958));
+                this.RaisePropertyChanged(StringTable.Get(72958));
             }
         }
         
@@ -170,7 +170,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 this.defaultField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(72992));
+                this.RaisePropertyChanged(StringTable.Get(72992));
             }
         }
         
@@ -181,7 +181,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 this.fridayEndTimeField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(73010));
+                this.RaisePropertyChanged(StringTable.Get(73010));
             }
         }
         
@@ -192,7 +192,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 this.fridayEndTimeFieldSpecified = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(73040));
+                this.RaisePropertyChanged(StringTable.Get(73040));
             }
         }
         
@@ -203,7 +203,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 this.fridayStartTimeField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(73088));
+                this.RaisePropertyChanged(StringTable.Get(73088));
             }
         }
         
@@ -214,7 +214,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 this.fridayStartTimeFieldSpecified = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(73122));
+                this.RaisePropertyChanged(StringTable.Get(73122));
             }
         }
         
@@ -225,7 +225,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 this.mondayEndTimeField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(73174));
+                this.RaisePropertyChanged(StringTable.Get(73174));
             }
         }
         
@@ -236,7 +236,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 this.mondayEndTimeFieldSpecified = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(73204));
+                this.RaisePropertyChanged(StringTable.Get(73204));
             }
         }
         
@@ -247,7 +247,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 this.mondayStartTimeField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(73252));
+                this.RaisePropertyChanged(StringTable.Get(73252));
             }
         }
         
@@ -258,7 +258,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 this.mondayStartTimeFieldSpecified = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(73286));
+                this.RaisePropertyChanged(StringTable.Get(73286));
             }
         }
         
@@ -269,7 +269,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 this.nameField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(3818));
+                this.RaisePropertyChanged(StringTable.Get(3818));
             }
         }
         
@@ -280,7 +280,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 this.saturdayEndTimeField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(73338));
+                this.RaisePropertyChanged(StringTable.Get(73338));
             }
         }
         
@@ -291,7 +291,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 this.saturdayEndTimeFieldSpecified = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(73372));
+                this.RaisePropertyChanged(StringTable.Get(73372));
             }
         }
         
@@ -302,7 +302,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 this.saturdayStartTimeField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(73424));
+                this.RaisePropertyChanged(StringTable.Get(73424));
             }
         }
         
@@ -313,7 +313,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 this.saturdayStartTimeFieldSpecified = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(73462));
+                this.RaisePropertyChanged(StringTable.Get(73462));
             }
         }
         
@@ -324,7 +324,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 this.sundayEndTimeField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(73518));
+                this.RaisePropertyChanged(StringTable.Get(73518));
             }
         }
         
@@ -335,7 +335,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 this.sundayEndTimeFieldSpecified = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(73548));
+                this.RaisePropertyChanged(StringTable.Get(73548));
             }
         }
         
@@ -346,7 +346,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 this.sundayStartTimeField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(73596));
+                this.RaisePropertyChanged(StringTable.Get(73596));
             }
         }
         
@@ -357,7 +357,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 this.sundayStartTimeFieldSpecified = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(73630));
+                this.RaisePropertyChanged(StringTable.Get(73630));
             }
         }
         
@@ -368,7 +368,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 this.thursdayEndTimeField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(73682));
+                this.RaisePropertyChanged(StringTable.Get(73682));
             }
         }
         
@@ -379,7 +379,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 this.thursdayEndTimeFieldSpecified = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(73716));
+                this.RaisePropertyChanged(StringTable.Get(73716));
             }
         }
         
@@ -390,7 +390,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 this.thursdayStartTimeField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(73768));
+                this.RaisePropertyChanged(StringTable.Get(73768));
             }
         }
         
@@ -401,7 +401,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 this.thursdayStartTimeFieldSpecified = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(73806));
+                this.RaisePropertyChanged(StringTable.Get(73806));
             }
         }
         
@@ -412,7 +412,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 this.timeZoneIdField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(73862));
+                this.RaisePropertyChanged(StringTable.Get(73862));
             }
         }
         
@@ -423,7 +423,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 this.tuesdayEndTimeField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(73886));
+                this.RaisePropertyChanged(StringTable.Get(73886));
             }
         }
         
@@ -434,7 +434,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 this.tuesdayEndTimeFieldSpecified = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(73918));
+                this.RaisePropertyChanged(StringTable.Get(73918));
             }
         }
         
@@ -445,7 +445,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 this.tuesdayStartTimeField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(73968));
+                this.RaisePropertyChanged(StringTable.Get(73968));
             }
         }
         
@@ -456,7 +456,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 this.tuesdayStartTimeFieldSpecified = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(74004));
+                this.RaisePropertyChanged(StringTable.Get(74004));
             }
         }
         
@@ -467,7 +467,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 this.wednesdayEndTimeField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(74058));
+                this.RaisePropertyChanged(StringTable.Get(74058));
             }
         }
         
@@ -478,7 +478,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 this.wednesdayEndTimeFieldSpecified = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(74094));
+                this.RaisePropertyChanged(StringTable.Get(74094));
             }
         }
         
@@ -489,7 +489,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 this.wednesdayStartTimeField = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(74148));
+                this.RaisePropertyChanged(StringTable.Get(74148));
             }
         }
         
@@ -500,7 +500,7 @@ namespace SalesforceDLForExcel.SFDCMetadata {
             }
             set {
                 this.wednesdayStartTimeFieldSpecified = value;
-                this.RaisePropertyChanged(VDbRfB6YPIoiOQclwRX.T1aQJD6uqv2L0r6gQfF.DJlJUxakP15(74188));
+                this.RaisePropertyChanged(StringTable.Get(74188));
             }
         }
     }

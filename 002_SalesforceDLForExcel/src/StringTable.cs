@@ -1,15 +1,15 @@
-namespace VDbRfB6YPIoiOQclwRX
+namespace SalesforceDLForExcel
 {
     // The add-in's table of hidden strings is not part of this source. Every hidden string is asked for here,
     // and the answer names the id that was asked for; nothing is decoded.
-    internal static class T1aQJD6uqv2L0r6gQfF
+    internal static class StringTable
     {
-        internal static string DJlJUxakP15(int id)
+        internal static string Get(int id)
         {
             return "[" + id + "]";
         }
 
-        internal static string DJlJUxakP15(string id)
+        internal static string Get(string id)
         {
             return "[" + id + "]";
         }
