@@ -211,7 +211,7 @@ namespace SalesforceDLForExcel
             // filterButton
             // 
             this.filterButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.filterButton.Image = global::SalesforceDLForExcel.Properties.Resources.ekM2uPFV1Q();
+            this.filterButton.Image = global::SalesforceDLForExcel.Properties.Resources.Filter();
             this.filterButton.Location = new System.Drawing.Point(553, 3);
             this.filterButton.Name = "FilterButton";
             this.filterButton.Size = new System.Drawing.Size(25, 25);

@@ -28,7 +28,7 @@ namespace SalesforceDLForExcel
             {
                 // The waiting image is drawn only while the flag is set, at a fixed offset of 115
                 // by 7 inside the panel.
-                e.Graphics.DrawImage(Properties.Resources.fUCBVUjvlC(), 115, 7);
+                e.Graphics.DrawImage(Properties.Resources.Waiting(), 115, 7);
             }
         }
 

@@ -250,7 +250,7 @@ namespace SalesforceDLForExcel
         {
             LoadFromDictionary dialog = new LoadFromDictionary(Settings.Default.Queries);
             dialog.Text = StringTable.Get(36198);
-            dialog.Icon = Resources.AnA2g6NQZd();
+            dialog.Icon = Resources.QueriesIcon();
             dialog.ShowDialog();
             if (dialog.SelectedValue != null)
             {
@@ -276,7 +276,7 @@ namespace SalesforceDLForExcel
         {
             SaveToDictionary dialog = new SaveToDictionary(queryEditor.Text, Settings.Default.Queries);
             dialog.Text = StringTable.Get(36222);
-            dialog.Icon = Resources.AnA2g6NQZd();
+            dialog.Icon = Resources.QueriesIcon();
             dialog.ShowDialog();
             // Both the name and the query must be set; otherwise nothing is stored. The indexer
             // replaces any query already saved under the same name.

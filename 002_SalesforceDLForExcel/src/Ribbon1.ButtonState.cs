@@ -12,11 +12,11 @@ namespace SalesforceDLForExcel
             {
                 if (active)
                 {
-                    btnDebug.Image = Properties.Resources.DW2mlxYwo0();
+                    btnDebug.Image = Properties.Resources.DebugOn();
                 }
                 else
                 {
-                    btnDebug.Image = Properties.Resources.BW7mbugaip();
+                    btnDebug.Image = Properties.Resources.DebugOff();
                 }
             }
             catch (Exception e)

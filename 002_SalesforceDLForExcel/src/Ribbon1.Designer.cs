@@ -94,8 +94,8 @@ namespace SalesforceDLForExcel
                 {
                     ribbonControl4.Enabled = true;
                 }
-                splitButtonSignIn.Image = global::SalesforceDLForExcel.Properties.Resources.l8AmpK4V15();
-                btnSignIn.Image = global::SalesforceDLForExcel.Properties.Resources.PDdmBG6hcY();
+                splitButtonSignIn.Image = global::SalesforceDLForExcel.Properties.Resources.LoggedIn();
+                btnSignIn.Image = global::SalesforceDLForExcel.Properties.Resources.SignInLoggedIn();
                 btnSignIn.Enabled = false;
                 btnSignOut.Enabled = true;
                 btnCustomPackage.Enabled = true;
@@ -116,8 +116,8 @@ namespace SalesforceDLForExcel
                 }
                 ribbonControl.Enabled = false;
             }
-            splitButtonSignIn.Image = global::SalesforceDLForExcel.Properties.Resources.WW5mhCpX5f();
-            btnSignIn.Image = global::SalesforceDLForExcel.Properties.Resources.dZhmi78vAv();
+            splitButtonSignIn.Image = global::SalesforceDLForExcel.Properties.Resources.LoggedOut();
+            btnSignIn.Image = global::SalesforceDLForExcel.Properties.Resources.SignInLoggedOut();
             btnSignIn.Enabled = true;
             btnSignOut.Enabled = false;
             btnCustomPackage.Enabled = true;

@@ -89,7 +89,7 @@ namespace SalesforceDLForExcel
 
         private void SetButtonImage()
         {
-            btnDebug.Image = SalesforceDLForExcel.Properties.Resources.BW7mbugaip();
+            btnDebug.Image = SalesforceDLForExcel.Properties.Resources.DebugOff();
         }
 
         private void DisableButton()

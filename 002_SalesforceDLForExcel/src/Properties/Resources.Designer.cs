@@ -64,7 +64,7 @@ namespace SalesforceDLForExcel.Properties
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static System.Drawing.Bitmap fUCBVUjvlC()
+        internal static System.Drawing.Bitmap Waiting()
         {
             var obj = ResourceManager.GetObject(StringTable.Get(25872), resourceCulture);
             return ((System.Drawing.Bitmap)(obj));
@@ -288,7 +288,7 @@ namespace SalesforceDLForExcel.Properties
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static System.Drawing.Bitmap ekM2uPFV1Q()
+        internal static System.Drawing.Bitmap Filter()
         {
             var obj = ResourceManager.GetObject(StringTable.Get(27324), resourceCulture);
             return ((System.Drawing.Bitmap)(obj));
@@ -302,7 +302,7 @@ namespace SalesforceDLForExcel.Properties
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static System.Drawing.Icon AnA2g6NQZd()
+        internal static System.Drawing.Icon QueriesIcon()
         {
             var obj = ResourceManager.GetObject(StringTable.Get(27428), resourceCulture);
             return ((System.Drawing.Icon)(obj));
@@ -365,7 +365,7 @@ namespace SalesforceDLForExcel.Properties
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static System.Drawing.Bitmap PDdmBG6hcY()
+        internal static System.Drawing.Bitmap SignInLoggedIn()
         {
             var obj = ResourceManager.GetObject(StringTable.Get(27916), resourceCulture);
             return ((System.Drawing.Bitmap)(obj));
@@ -379,7 +379,7 @@ namespace SalesforceDLForExcel.Properties
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static System.Drawing.Bitmap dZhmi78vAv()
+        internal static System.Drawing.Bitmap SignInLoggedOut()
         {
             var obj = ResourceManager.GetObject(StringTable.Get(28018), resourceCulture);
             return ((System.Drawing.Bitmap)(obj));
@@ -393,14 +393,14 @@ namespace SalesforceDLForExcel.Properties
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static System.Drawing.Bitmap WW5mhCpX5f()
+        internal static System.Drawing.Bitmap LoggedOut()
         {
             var obj = ResourceManager.GetObject(StringTable.Get(28124), resourceCulture);
             return ((System.Drawing.Bitmap)(obj));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static System.Drawing.Bitmap l8AmpK4V15()
+        internal static System.Drawing.Bitmap LoggedIn()
         {
             var obj = ResourceManager.GetObject(StringTable.Get(28176), resourceCulture);
             return ((System.Drawing.Bitmap)(obj));
@@ -456,14 +456,14 @@ namespace SalesforceDLForExcel.Properties
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static System.Drawing.Bitmap BW7mbugaip()
+        internal static System.Drawing.Bitmap DebugOff()
         {
             var obj = ResourceManager.GetObject(StringTable.Get(28520), resourceCulture);
             return ((System.Drawing.Bitmap)(obj));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static System.Drawing.Bitmap DW2mlxYwo0()
+        internal static System.Drawing.Bitmap DebugOn()
         {
             var obj = ResourceManager.GetObject(StringTable.Get(28568), resourceCulture);
             return ((System.Drawing.Bitmap)(obj));
