@@ -527,24 +527,24 @@ namespace SalesforceDLForExcel
             this.label2.TabIndex = 30;
             this.label2.Text = "Start cell:";
             // 
-            // geaGU6EBxa
+            // checkBoxNewSheet
             // 
             this.checkBoxNewSheet.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
             this.checkBoxNewSheet.AutoSize = true;
             this.checkBoxNewSheet.Checked = global::SalesforceDLForExcel.Properties.Settings.Default.SOQL_CreateNewSheet;
             this.checkBoxNewSheet.Location = new System.Drawing.Point(150, 375);
-            this.checkBoxNewSheet.Name = "geaGU6EBxa";
+            this.checkBoxNewSheet.Name = "checkBoxNewSheet";
             this.checkBoxNewSheet.Size = new System.Drawing.Size(76, 17);
             this.checkBoxNewSheet.TabIndex = 31;
             this.checkBoxNewSheet.Text = "New sheet";
             this.checkBoxNewSheet.UseVisualStyleBackColor = true;
             // 
-            // kkhGwReiOs
+            // checkBoxEnforcePicklists
             // 
             this.checkBoxEnforcePicklists.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
             this.checkBoxEnforcePicklists.AutoSize = true;
             this.checkBoxEnforcePicklists.Location = new System.Drawing.Point(240, 375);
-            this.checkBoxEnforcePicklists.Name = "kkhGwReiOs";
+            this.checkBoxEnforcePicklists.Name = "checkBoxEnforcePicklists";
             this.checkBoxEnforcePicklists.Size = new System.Drawing.Size(107, 17);
             this.checkBoxEnforcePicklists.TabIndex = 32;
             this.checkBoxEnforcePicklists.Text = "Enforce picklists";
