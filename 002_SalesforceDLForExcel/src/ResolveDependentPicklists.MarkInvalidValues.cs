@@ -150,7 +150,7 @@ namespace SalesforceDLForExcel
                                 var curValue = dependentPicklistMaping.ContainsKey(dependentValue)
                                     ? dependentPicklistMaping[dependentValue]
                                     : possibleValues.First(p => p.value.ToLower() == dependentValue);
-                                var base64Decoding = new BitArray(curValue.validFor);
+                                var validForBits = new BitArray(curValue.validFor);
                                 Excel.Range controllingCell = workSheet.Cells[irow, colCol];
                                 // An empty controlling cell gives no entry to test against, so the
                                 // dependent cell keeps its current fill.
@@ -167,7 +167,7 @@ namespace SalesforceDLForExcel
                                     // loop index must follow the order of controllingValues
                                     // exactly. Reordering or filtering that array would test the
                                     // wrong bit.
-                                    if (base64Decoding.Get(i))
+                                    if (validForBits.Get(i))
                                     {
                                         workSheet.Cells[irow, dependentCol].Interior.ColorIndex = 0;
                                     }

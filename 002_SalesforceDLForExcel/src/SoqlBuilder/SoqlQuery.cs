@@ -59,9 +59,9 @@ namespace SoqlBuilder {
 			get { return fields; }
 			set { fields = value; queryText = QueryText; }
 		}
-		public Dictionary<string,string> WhereClauseDictionary(string s)
-		 { return  WhereClause(s.Trim()); }
-		private Dictionary<string,string> WhereClause(string s)
+		public Dictionary<string,string> SelectFieldsDictionary(string s)
+		 { return  SelectFields(s.Trim()); }
+		private Dictionary<string,string> SelectFields(string s)
 		{
 			// extract the sections of the SOQL statement into strings
 			s = s.Substring(0, s.Length - (s.Length - SalesforceDLForExcel.Salesforce.FindFromInQuery(s.ToLower()))); // remove From and everything to the right
@@ -174,7 +174,7 @@ namespace SoqlBuilder {
 		public Dictionary<string, string> GetColumnConversions(string s)
 		{
 			Dictionary<string, string> dic = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
-			foreach (KeyValuePair<string, string> kvp in WhereClauseDictionary(Regex.Replace(s, " as ", "->", RegexOptions.IgnoreCase)))
+			foreach (KeyValuePair<string, string> kvp in SelectFieldsDictionary(Regex.Replace(s, " as ", "->", RegexOptions.IgnoreCase)))
 			{
 				dic[GetObjectName() + "." + kvp.Key] = kvp.Value;
 			}
