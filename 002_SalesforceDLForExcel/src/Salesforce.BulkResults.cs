@@ -61,7 +61,7 @@ namespace SalesforceDLForExcel
                 // The target spans the selected rows by four result columns. For example, a
                 // selection of rows 5 to 14 with lastColumn 20 covers rows 5 to 14 and columns 20
                 // to 23.
-                Range range2 = ws.Range[ws.Cells[cStartRow, lastColumn], ws.Cells[cStartRow + curSelection.Rows.Count - 1, lastColumn + 3]];
+                Range resultsRange = ws.Range[ws.Cells[cStartRow, lastColumn], ws.Cells[cStartRow + curSelection.Rows.Count - 1, lastColumn + 3]];
                 // This is one array row per selected sheet row. Response lines are placed in
                 // order, so the first response line lands on the first selected row.
                 var csvResults = new string[curSelection.Rows.Count, 4];
@@ -101,7 +101,7 @@ namespace SalesforceDLForExcel
                     }
 
                     // and dump them onto the sheet!
-                    range2.Value = csvResults;
+                    resultsRange.Value = csvResults;
                 }
                 else
                 {

@@ -123,35 +123,35 @@ namespace SalesforceDLForExcel
 			}
 			string jobUrl = StringTable.Get(51192);
 			string jobRequest = StringTable.Get(51244) + operation + StringTable.Get(51474) + objectName + StringTable.Get(51518) + extIdField + StringTable.Get(51540);
-			string text = HttpHelper.Post(jobUrl, jobRequest, token, StringTable.Get(51624));
-			if (text == null)
+			string response = HttpHelper.Post(jobUrl, jobRequest, token, StringTable.Get(51624));
+			if (response == null)
 			{
 				return;
 			}
-			string text3 = GetXmlNodeValue(text, StringTable.Get(51658), StringTable.Get(51692));
-			string text6 = "";
+			string jobId = GetXmlNodeValue(response, StringTable.Get(51658), StringTable.Get(51692));
+			string batchId = "";
 			if (LongOperation != null)
 			{
 				LongOperation(StringTable.Get(51788), "", 100.0, 100.0, arg5: false, arg6: true);
 			}
-			List<Tuple<string, int>> list = CreateCSVsFromData(data, batchSize);
-			string batchUrl = StringTable.Get(51860) + text3 + StringTable.Get(51914);
-			List<StringBuilder> list2 = new List<StringBuilder>();
-			for (int i = 0; i < list.Count; i++)
+			List<Tuple<string, int>> batches = CreateCSVsFromData(data, batchSize);
+			string batchUrl = StringTable.Get(51860) + jobId + StringTable.Get(51914);
+			List<StringBuilder> results = new List<StringBuilder>();
+			for (int i = 0; i < batches.Count; i++)
 			{
 				if (LongOperation != null)
 				{
-					LongOperation(StringTable.Get(51930) + (i + 1) + StringTable.Get(14982) + list.Count, "", 100.0, 100.0, arg5: false, arg6: true);
+					LongOperation(StringTable.Get(51930) + (i + 1) + StringTable.Get(14982) + batches.Count, "", 100.0, 100.0, arg5: false, arg6: true);
 				}
-				text = HttpHelper.Post(batchUrl, list[i].Item1, token, StringTable.Get(51964));
-				if (text == null)
+				response = HttpHelper.Post(batchUrl, batches[i].Item1, token, StringTable.Get(51964));
+				if (response == null)
 				{
 					return;
 				}
-				text6 = GetXmlNodeValue(text, StringTable.Get(51984), StringTable.Get(51692));
-				string statusUrl = StringTable.Get(51860) + text3 + StringTable.Get(52022) + text6;
+				batchId = GetXmlNodeValue(response, StringTable.Get(51984), StringTable.Get(51692));
+				string statusUrl = StringTable.Get(51860) + jobId + StringTable.Get(52022) + batchId;
 				StringBuilder state;
-				string text5;
+				string batchState;
 				while (true)
 				{
 					// Checked before every status poll, so a pause or abort takes effect within
@@ -159,10 +159,10 @@ namespace SalesforceDLForExcel
 					// No stops and leaves the job open, and Cancel resumes.
 					if (CurrentDMLDialogState == DMLDialogState.Paused || deleteCancelled)
 					{
-						DialogResult dialogResult = MessageBox.Show(StringTable.Get(52040) + list[i].Item2 + StringTable.Get(52086), StringTable.Get(52576), MessageBoxButtons.YesNoCancel);
+						DialogResult dialogResult = MessageBox.Show(StringTable.Get(52040) + batches[i].Item2 + StringTable.Get(52086), StringTable.Get(52576), MessageBoxButtons.YesNoCancel);
 						if (dialogResult == DialogResult.Yes)
 						{
-							CloseBulkJob(token, text3);
+							CloseBulkJob(token, jobId);
 							return;
 						}
 						if (dialogResult == DialogResult.No)
@@ -181,18 +181,18 @@ namespace SalesforceDLForExcel
 					{
 						return;
 					}
-					text5 = GetXmlNodeValue(state.ToString(), StringTable.Get(52594), StringTable.Get(51692));
+					batchState = GetXmlNodeValue(state.ToString(), StringTable.Get(52594), StringTable.Get(51692));
 					// The processed-row count drives the progress bar against the batch's row
 					// count, for example 250 of 1000.
-					int num = Convert.ToInt32(GetXmlNodeValue(state.ToString(), StringTable.Get(52638), StringTable.Get(51692)));
+					int processedRows = Convert.ToInt32(GetXmlNodeValue(state.ToString(), StringTable.Get(52638), StringTable.Get(51692)));
 					if (LongOperation != null)
 					{
-						LongOperation(StringTable.Get(52716) + num + StringTable.Get(52740) + list[i].Item2 + StringTable.Get(52768) + (i + 1), "", num, list[i].Item2, arg5: false, arg6: false);
+						LongOperation(StringTable.Get(52716) + processedRows + StringTable.Get(52740) + batches[i].Item2 + StringTable.Get(52768) + (i + 1), "", processedRows, batches[i].Item2, arg5: false, arg6: false);
 					}
 					// A batch counts as finished once its state is neither of the two in-progress
 					// values. The sleep still runs after the last poll, so each batch takes at
 					// least 10 seconds.
-					bool finished = text5 != StringTable.Get(52786) && text5 != StringTable.Get(52810);
+					bool finished = batchState != StringTable.Get(52786) && batchState != StringTable.Get(52810);
 					System.Threading.Thread.Sleep(10000);
 					if (finished)
 					{
@@ -201,7 +201,7 @@ namespace SalesforceDLForExcel
 				}
 				// A failed batch stops the whole run before the job is closed. Results from
 				// earlier batches are never written back to the sheet.
-				if (text5 == StringTable.Get(52826) || text5 == StringTable.Get(52842))
+				if (batchState == StringTable.Get(52826) || batchState == StringTable.Get(52842))
 				{
 					Logger.WriteLog(GetXmlNodeValue(state.ToString(), StringTable.Get(52872), StringTable.Get(51692)));
 					Logger.ShowError(StringTable.Get(52930) + GetXmlNodeValue(state.ToString(), StringTable.Get(52872), StringTable.Get(51692)), "");
@@ -209,17 +209,17 @@ namespace SalesforceDLForExcel
 				}
 				// A batch whose results are rejected is skipped, not fatal. The run goes on, so
 				// the result list can hold fewer entries than there are batches.
-				StringBuilder batchResults = GetBatchResults(token, text3, text6);
+				StringBuilder batchResults = GetBatchResults(token, jobId, batchId);
 				if (batchResults != null)
 				{
-					list2.Add(batchResults);
+					results.Add(batchResults);
 				}
 			}
 			// The job is closed and results written back only after every batch finishes. The
 			// sheet and selection were captured at the start, so switching sheets mid-run does not
 			// move the output.
-			CloseBulkJob(token, text3);
-			PopulateBulkOperationResults(worksheet, range, list2);
+			CloseBulkJob(token, jobId);
+			PopulateBulkOperationResults(worksheet, range, results);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -63,12 +63,12 @@ namespace SalesforceDLForExcel
                     // One batch more than whole batches; the last holds Rows.Count %
                     // SET_VALUE_SIZE rows. E.g. 2500 rows with size 1000 gives 3 batches of 1000,
                     // 1000, 500; 2000 rows gives a third batch of 0, which ends the loop.
-                    int num2 = (table.Rows.Count / SET_VALUE_SIZE) + 1;
-                    for (int i = 1; i <= num2; i++)
+                    int batchCount = (table.Rows.Count / SET_VALUE_SIZE) + 1;
+                    for (int i = 1; i <= batchCount; i++)
                     {
-                        int num7;
-                        int num8;
-                        int batchSize = (i == num2) ? (table.Rows.Count % SET_VALUE_SIZE) : SET_VALUE_SIZE;
+                        int lastRow;
+                        int rowInBatch;
+                        int batchSize = (i == batchCount) ? (table.Rows.Count % SET_VALUE_SIZE) : SET_VALUE_SIZE;
                         if (batchSize == 0)
                         {
                             break;
@@ -76,46 +76,46 @@ namespace SalesforceDLForExcel
                         // First sheet row of this batch, shifted down one when a header occupies
                         // startCell's row. E.g. start row 1 with header, batch 2, size 1000 gives
                         // row 1002.
-                        int num3 = hasHeader ? (startCell.Row + ((i - 1) * SET_VALUE_SIZE) + 1) : (startCell.Row + ((i - 1) * SET_VALUE_SIZE));
-                        if (i == num2)
+                        int firstRow = hasHeader ? (startCell.Row + ((i - 1) * SET_VALUE_SIZE) + 1) : (startCell.Row + ((i - 1) * SET_VALUE_SIZE));
+                        if (i == batchCount)
                         {
                             if (hasHeader)
                             {
-                                num7 = startCell.Row + table.Rows.Count;
+                                lastRow = startCell.Row + table.Rows.Count;
                             }
                             else
                             {
-                                num7 = (startCell.Row + table.Rows.Count) - 1;
+                                lastRow = (startCell.Row + table.Rows.Count) - 1;
                             }
                         }
                         else if (hasHeader)
                         {
-                            num7 = startCell.Row + (SET_VALUE_SIZE * i);
+                            lastRow = startCell.Row + (SET_VALUE_SIZE * i);
                         }
                         else
                         {
-                            num7 = (startCell.Row + (SET_VALUE_SIZE * i)) - 1;
+                            lastRow = (startCell.Row + (SET_VALUE_SIZE * i)) - 1;
                         }
                         // The array matches the target range in size, so set_Value writes every
                         // cell in one interop call instead of one call per cell.
-                        object[,] objArray = new object[(num7 - num3) + 1, table.Columns.Count];
-                        Range range = sheet.Range[sheet.Cells[num3, startCell.Column], sheet.Cells[num7, (startCell.Column + table.Columns.Count) - 1]];
-                        for (num8 = 0; num8 < batchSize; num8++)
+                        object[,] objArray = new object[(lastRow - firstRow) + 1, table.Columns.Count];
+                        Range range = sheet.Range[sheet.Cells[firstRow, startCell.Column], sheet.Cells[lastRow, (startCell.Column + table.Columns.Count) - 1]];
+                        for (rowInBatch = 0; rowInBatch < batchSize; rowInBatch++)
                         {
                             for (int j = 0; j < table.Columns.Count; j++)
                             {
                                 // Rows are indexed across the whole table, so batch i starts at
                                 // row (i-1)*SET_VALUE_SIZE.
-                                objArray[num8, j] = table.Rows[(SET_VALUE_SIZE * (i - 1)) + num8].ItemArray[j];
+                                objArray[rowInBatch, j] = table.Rows[(SET_VALUE_SIZE * (i - 1)) + rowInBatch].ItemArray[j];
                             }
                         }
                         range.set_Value(XlRangeValueDataType.xlRangeValueDefault, objArray);
                         // Progress count is capped at the total, so the last batch reports e.g.
                         // 2500 / 2500, not 3000.
-                        int num9 = (i * SET_VALUE_SIZE) < table.Rows.Count ? (i * SET_VALUE_SIZE) : table.Rows.Count;
+                        int rowsWritten = (i * SET_VALUE_SIZE) < table.Rows.Count ? (i * SET_VALUE_SIZE) : table.Rows.Count;
                         if (LongOperation != null)
                         {
-                            LongOperation("Written " + num9 + " / " + table.Rows.Count, "", num9, table.Rows.Count, false, false);
+                            LongOperation("Written " + rowsWritten + " / " + table.Rows.Count, "", rowsWritten, table.Rows.Count, false, false);
                         }
                     }
 
