@@ -133,9 +133,9 @@ namespace SalesforceDLForExcel
             RetrieveRequest request = new RetrieveRequest();
             Package package = new Package();
             List<PackageTypeMembers> PTMs = new List<PackageTypeMembers>();
-            foreach (object obj2 in xmlType)
+            foreach (object metadataType in xmlType)
             {
-                string name = (string)obj2;
+                string name = (string)metadataType;
                 PackageTypeMembers packageTypeMember = new PackageTypeMembers();
                 packageTypeMember.name = name;
                 var list = new List<string>();

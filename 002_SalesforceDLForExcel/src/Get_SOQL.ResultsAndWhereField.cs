@@ -54,7 +54,7 @@ namespace SalesforceDLForExcel
                     {
                         if (dataTable.Rows.Count > 0)
                         {
-                            Worksheet worksheet1 = (Worksheet)Globals.ThisAddIn.Application.ActiveSheet;
+                            Worksheet activeSheet = (Worksheet)Globals.ThisAddIn.Application.ActiveSheet;
                             // The two form choices are read through Invoke because this callback
                             // is not on the UI thread. A true first value sends the rows to a
                             // newly added sheet.
@@ -62,14 +62,14 @@ namespace SalesforceDLForExcel
                             bool flag = (bool)this.Invoke(new Func<bool>(this.IsEnforcePicklistsChecked));
                             if (newSheet)
                             {
-                                Worksheet worksheet2;
+                                Worksheet addedSheet;
                                 try
                                 {
                                     // The Excel application is grabbed again before adding the
                                     // sheet. Any failure here stops the run after logging, with
                                     // nothing written.
                                     _ = Globals.ThisAddIn.Application;
-                                    worksheet2 = (Worksheet)Globals.ThisAddIn.Application.ActiveWorkbook.Worksheets.Add(Type.Missing, Type.Missing, Type.Missing, Type.Missing);
+                                    addedSheet = (Worksheet)Globals.ThisAddIn.Application.ActiveWorkbook.Worksheets.Add(Type.Missing, Type.Missing, Type.Missing, Type.Missing);
                                 }
                                 catch (Exception ex)
                                 {
@@ -81,13 +81,13 @@ namespace SalesforceDLForExcel
                                 // The table name is made unique before the write to a new sheet.
                                 // The current-sheet branch keeps the name as returned.
                                 dataTable.TableName = Salesforce.SetUniqueTableName(dataTable.TableName);
-                                Range startCell = this.ComputesStartCell(worksheet2);
-                                Salesforce.UpdateExcel(worksheet2, startCell, dataTable, true, true, false, flag);
+                                Range startCell = this.ComputesStartCell(addedSheet);
+                                Salesforce.UpdateExcel(addedSheet, startCell, dataTable, true, true, false, flag);
                             }
                             else
                             {
-                                Range startCell = this.ComputesStartCell(worksheet1);
-                                Salesforce.UpdateExcel(worksheet1, startCell, dataTable, true, false, false, flag);
+                                Range startCell = this.ComputesStartCell(activeSheet);
+                                Salesforce.UpdateExcel(activeSheet, startCell, dataTable, true, false, false, flag);
                             }
                             // Failures while storing the query with the workbook are swallowed on
                             // purpose, so a properties error never undoes rows already written.
@@ -154,9 +154,9 @@ namespace SalesforceDLForExcel
             catch
             {
             }
-            DocumentProperties documentProperties1 = new DocumentProperties();
+            DocumentProperties documentProperties = new DocumentProperties();
             if (objRange != null)
-                documentProperties1.SetStartCellForSheet(objWorksheet, objRange.get_Address(Missing.Value, Missing.Value, XlReferenceStyle.xlA1, Missing.Value, Missing.Value));
+                documentProperties.SetStartCellForSheet(objWorksheet, objRange.get_Address(Missing.Value, Missing.Value, XlReferenceStyle.xlA1, Missing.Value, Missing.Value));
             return objRange;
         }
 

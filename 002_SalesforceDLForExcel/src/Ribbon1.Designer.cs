@@ -90,9 +90,9 @@ namespace SalesforceDLForExcel
                 {
                     rc.Enabled = true;
                 }
-                foreach (Microsoft.Office.Tools.Ribbon.RibbonControl ribbonControl4 in groupMetadata.Items)
+                foreach (Microsoft.Office.Tools.Ribbon.RibbonControl rc in groupMetadata.Items)
                 {
-                    ribbonControl4.Enabled = true;
+                    rc.Enabled = true;
                 }
                 splitButtonSignIn.Image = global::SalesforceDLForExcel.Properties.Resources.LoggedIn();
                 btnSignIn.Image = global::SalesforceDLForExcel.Properties.Resources.SignInLoggedIn();
@@ -101,12 +101,12 @@ namespace SalesforceDLForExcel
                 btnCustomPackage.Enabled = true;
                 return;
             }
-            foreach (Microsoft.Office.Tools.Ribbon.RibbonControl ribbonControl2 in groupData.Items)
+            foreach (Microsoft.Office.Tools.Ribbon.RibbonControl ribbonControl in groupData.Items)
             {
-                if (ribbonControl2.Name == "btnRetrieve") {
+                if (ribbonControl.Name == "btnRetrieve") {
                     continue;
                 }
-                ribbonControl2.Enabled = false;
+                ribbonControl.Enabled = false;
             }
             foreach (Microsoft.Office.Tools.Ribbon.RibbonControl ribbonControl in groupMetadata.Items)
             {

@@ -35,8 +35,8 @@ namespace SalesforceDLForExcel
                 // The describe call runs on a thread pool thread through BeginInvoke, so the UI
                 // stays responsive. ObjectDescribed then runs on that worker thread, not the UI
                 // thread.
-                Func<string, DescribeSObjectResult> async_fetch_girl = FetchObjectDescription;
-                async_fetch_girl.BeginInvoke(o.name, new AsyncCallback(ObjectDescribed), null);
+                Func<string, DescribeSObjectResult> fetchDescription = FetchObjectDescription;
+                fetchDescription.BeginInvoke(o.name, new AsyncCallback(ObjectDescribed), null);
             }
             catch (Exception ex)
             {

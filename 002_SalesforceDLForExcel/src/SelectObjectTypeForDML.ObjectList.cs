@@ -32,15 +32,15 @@ namespace SalesforceDLForExcel
 				}
 				// EndInvoke has to be called on the same delegate that BeginInvoke used, and that
 				// delegate is recovered from the AsyncResult.
-				Func<DescribeGlobalResult> func2 = (Func<DescribeGlobalResult>)((AsyncResult)a).AsyncDelegate;
-				DescribeGlobalResult describeGlobalResult = func2.EndInvoke(a);
+				Func<DescribeGlobalResult> getAllObjects = (Func<DescribeGlobalResult>)((AsyncResult)a).AsyncDelegate;
+				DescribeGlobalResult describeGlobalResult = getAllObjects.EndInvoke(a);
 				if (describeGlobalResult == null)
 				{
 					this.CloseForm();
 					return;
 				}
-				DocumentProperties documentProperties2 = new DocumentProperties();
-				string text2 = documentProperties2.GetObjectName();
+				DocumentProperties docProperties = new DocumentProperties();
+				string objectName = docProperties.GetObjectName();
 				DescribeGlobalSObjectResult[] sobjects = describeGlobalResult.sobjects;
 				for (int i = 0; i < sobjects.Length; i++)
 				{
@@ -69,9 +69,9 @@ namespace SalesforceDLForExcel
 					}
 					// A name stored in the document properties takes precedence. Only an exact,
 					// case-insensitive name match selects an item then.
-					if (text2 != null)
+					if (objectName != null)
 					{
-						if (text2.ToLower() == describeGlobalSObjectResult.name.ToLower())
+						if (objectName.ToLower() == describeGlobalSObjectResult.name.ToLower())
 						{
 							this.objectsListBox.SelectedItem = describeGlobalSObjectResult;
 						}
@@ -79,12 +79,12 @@ namespace SalesforceDLForExcel
 					else if (Globals.ThisAddIn.Application.ActiveSheet.Name.ToLower() == describeGlobalSObjectResult.name.ToLower())
 					{
 						this.objectsListBox.SelectedItem = describeGlobalSObjectResult;
-						text2 = describeGlobalSObjectResult.name;
+						objectName = describeGlobalSObjectResult.name;
 					}
 					else if (Globals.ThisAddIn.Application.ActiveSheet.Name.ToLower() == describeGlobalSObjectResult.label.ToLower())
 					{
 						this.objectsListBox.SelectedItem = describeGlobalSObjectResult;
-						text2 = describeGlobalSObjectResult.name;
+						objectName = describeGlobalSObjectResult.name;
 					}
 					else if (Globals.ThisAddIn.Application.ActiveSheet.Name.ToLower().Contains(describeGlobalSObjectResult.name.ToLower()))
 					{
