@@ -159,10 +159,11 @@ namespace SalesforceDLForExcel
 
                             // Each selected field costs one more count query, which keeps the same
                             // filter and adds the non-null test joined with AND.
+                            string hasValue = field.name + (field.type == fieldType.multipicklist ? " NOT INCLUDES (null)" : " != null");
                             if (String.IsNullOrEmpty(uniqueVal.Text))
-                                Salesforce.Query.SetWholeQueryString("SELECT COUNT(Id) FROM " + getSelectedObject().name + " WHERE " + field.name + (field.type == fieldType.multipicklist ? " NOT INCLUDES (null)" : " != null"));
+                                Salesforce.Query.SetWholeQueryString("SELECT COUNT(Id) FROM " + getSelectedObject().name + " WHERE " + hasValue);
                             else
-                                Salesforce.Query.SetWholeQueryString("SELECT COUNT(Id) FROM " + getSelectedObject().name + " WHERE " + uniqueVal.Text + " AND " + field.name + (field.type == fieldType.multipicklist ? " NOT INCLUDES (null)" : " != null"));
+                                Salesforce.Query.SetWholeQueryString("SELECT COUNT(Id) FROM " + getSelectedObject().name + " WHERE " + uniqueVal.Text + " AND " + hasValue);
 
                             table = Salesforce.RetrieveData(AllRecordsCbox.Checked, false, out msg, false);
                             if (msg != "")
