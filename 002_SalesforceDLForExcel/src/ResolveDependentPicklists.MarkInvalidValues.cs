@@ -131,51 +131,41 @@ namespace SalesforceDLForExcel
                             // Membership is checked against labels and values. A dependent cell
                             // matching neither is marked red here.
                             if (!dependentPicklistValues.ContainsKey(dependentValue) &&
-                                !dependentPicklistValues.Values.Contains((string)workSheet.Cells[irow, dependentCol].Value.ToString().ToLower()))
+                                !dependentPicklistValues.Values.Contains(dependentValue))
                             {
                                 workSheet.Cells[irow, dependentCol].Interior.Color = ColorTranslator.ToOle(Color.Red);
                                 count++;
                                 continue;
                             }
 
-                            // A value that is neither a label nor a picklist value has its fill
-                            // cleared. A picklist value that is not a label is looked up by value.
-                            if (!dependentPicklistValues.ContainsKey(dependentValue) &&
-                                !dependentPicklistValues.Values.Contains(dependentValue))
-                            {
-                                workSheet.Cells[irow, dependentCol].Interior.ColorIndex = 0;
-                            }
-                            else
-                            {
-                                var curValue = dependentPicklistMaping.ContainsKey(dependentValue)
-                                    ? dependentPicklistMaping[dependentValue]
-                                    : possibleValues.First(p => p.value.ToLower() == dependentValue);
-                                var validForBits = new BitArray(curValue.validFor);
-                                Excel.Range controllingCell = workSheet.Cells[irow, colCol];
-                                // An empty controlling cell gives no entry to test against, so the
-                                // dependent cell keeps its current fill.
-                                if (controllingCell.Value == null)
-                                    continue;
+                            var curValue = dependentPicklistMaping.ContainsKey(dependentValue)
+                                ? dependentPicklistMaping[dependentValue]
+                                : possibleValues.First(p => p.value.ToLower() == dependentValue);
+                            var validForBits = new BitArray(curValue.validFor);
+                            Excel.Range controllingCell = workSheet.Cells[irow, colCol];
+                            // An empty controlling cell gives no entry to test against, so the
+                            // dependent cell keeps its current fill.
+                            if (controllingCell.Value == null)
+                                continue;
 
-                                string controllingValue = controllingCell.Value.ToString().ToLower();
-                                for (var i = 0; i < controllingValues.Length; i++)
+                            string controllingValue = controllingCell.Value.ToString().ToLower();
+                            for (var i = 0; i < controllingValues.Length; i++)
+                            {
+                                if (controllingValues[i].label.ToLower() != controllingValue &&
+                                    controllingValues[i].value.ToLower() != controllingValue) continue;
+
+                                // Bit i of validFor answers for controlling entry i, so the
+                                // loop index must follow the order of controllingValues
+                                // exactly. Reordering or filtering that array would test the
+                                // wrong bit.
+                                if (validForBits.Get(i))
                                 {
-                                    if (controllingValues[i].label.ToLower() != controllingValue &&
-                                        controllingValues[i].value.ToLower() != controllingValue) continue;
-
-                                    // Bit i of validFor answers for controlling entry i, so the
-                                    // loop index must follow the order of controllingValues
-                                    // exactly. Reordering or filtering that array would test the
-                                    // wrong bit.
-                                    if (validForBits.Get(i))
-                                    {
-                                        workSheet.Cells[irow, dependentCol].Interior.ColorIndex = 0;
-                                    }
-                                    else
-                                    {
-                                        workSheet.Cells[irow, dependentCol].Interior.Color = ColorTranslator.ToOle(Color.Red);
-                                        count++;
-                                    }
+                                    workSheet.Cells[irow, dependentCol].Interior.ColorIndex = 0;
+                                }
+                                else
+                                {
+                                    workSheet.Cells[irow, dependentCol].Interior.Color = ColorTranslator.ToOle(Color.Red);
+                                    count++;
                                 }
                             }
                         }
