@@ -536,7 +536,7 @@ namespace SalesforceDLForExcel
             SetOperationRunning(true);
             // Both cancel flags are cleared before a new run so an earlier cancel does not carry
             // over.
-            Salesforce.deleteCancelled = cancelButtonPressed = false;
+            Salesforce.leadConvertCancelled = cancelButtonPressed = false;
             del = ConvertLeadsInBatches;
             // value 1 of 1 with indefinite set shows the marquee until the first batch report.
             deleteForm_LongOperation("Converting leads...", "", 1, 1, false, true);
@@ -809,7 +809,7 @@ namespace SalesforceDLForExcel
             this.idColumnLabel.Name = "ConvertStatusColumn";
             this.idColumnLabel.Size = new System.Drawing.Size(56, 13);
             this.idColumnLabel.TabIndex = 8;
-            this.idColumnLabel.Text = "Status col:";
+            this.idColumnLabel.Text = "Lead Id Column:";
             this.idColumnLabel.Click += new System.EventHandler(this.Label_Click);
             // 
             // doNotCreateOpportunityCheckBox
@@ -858,7 +858,7 @@ namespace SalesforceDLForExcel
             this.convertStatusLabel.Name = "ContactIdsColumn";
             this.convertStatusLabel.Size = new System.Drawing.Size(115, 13);
             this.convertStatusLabel.TabIndex = 8;
-            this.convertStatusLabel.Text = "Contact Ids Column:";
+            this.convertStatusLabel.Text = "Status col:";
             this.convertStatusLabel.Click += new System.EventHandler(this.Label_Click);
             // 
             // contactIdsLabel
@@ -868,7 +868,7 @@ namespace SalesforceDLForExcel
             this.contactIdsLabel.Name = "label1";
             this.contactIdsLabel.Size = new System.Drawing.Size(94, 13);
             this.contactIdsLabel.TabIndex = 17;
-            this.contactIdsLabel.Text = "Convert Account:";
+            this.contactIdsLabel.Text = "Contact Ids Column:";
             // 
             // contactIdsComboBox
             // 
