@@ -17,6 +17,7 @@ namespace SalesforceDLForExcel.DataAccess
         #region Variables
 
         private static bool downloadCompleted;
+        private static Exception downloadError;
         internal static bool cancelDownload;
         static Action<string, string, double, double, bool, bool> downloadProgress;
 
@@ -534,13 +535,14 @@ namespace SalesforceDLForExcel.DataAccess
                     localDir = downloadPath;
                 }
 
-                client.DownloadFileAsync(new Uri(reqUri), localDir);
                 client.DownloadProgressChanged += new DownloadProgressChangedEventHandler(DownloadProgressChanged);
                 client.DownloadFileCompleted += new AsyncCompletedEventHandler(DownloadCompleted);
                 downloadCompleted = false;
+                downloadError = null;
+                client.DownloadFileAsync(new Uri(reqUri), localDir);
 
                 // Polls every 200 ms until the completion callback sets the flag or a cancel is
-                // requested. The flag is reset after DownloadFileAsync is called, so it stays
+                // requested. The flag is reset before DownloadFileAsync is called, so it stays
                 // false until the completion callback fires, and the calling thread blocks for the
                 // whole download.
                 while (!downloadCompleted)
@@ -557,6 +559,9 @@ namespace SalesforceDLForExcel.DataAccess
                     }
                 }
 
+                // A failed download is reported like any other error, not handed on as a file.
+                if (downloadError != null)
+                    throw downloadError;
                 return localDir;
             }
             catch (Exception downloadException)
@@ -624,6 +629,7 @@ namespace SalesforceDLForExcel.DataAccess
             // null for it and cleared the cancel flag.
             if (!cancelDownload)
             {
+                downloadError = e.Error;
                 downloadCompleted = true;
             }
         }
