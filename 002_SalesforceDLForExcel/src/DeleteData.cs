@@ -175,7 +175,9 @@ namespace SalesforceDLForExcel
             Excel.Worksheet ws;
 
             // Server progress reports drive the bar and status text. A finished report unlocks the
-            // controls.
+            // controls. A press of OK that stopped before the delete subscribed already, so that
+            // subscription is dropped first.
+            Salesforce.LongOperation -= LongOperationStatus;
             Salesforce.LongOperation += LongOperationStatus;
 
             rowstoremove = new List<int>();
@@ -485,9 +487,22 @@ namespace SalesforceDLForExcel
                     CloseForm();
                 };
 
-                // The bulk path has no result handler. It finishes, unlocks and closes the form
-                // from inside the worker.
-                worker.BeginInvoke(delegate { }, null);
+                // The bulk path finishes, unlocks and closes the form from inside the worker. Its
+                // handler only reports a failure, and then unlocks and closes the form.
+                worker.BeginInvoke(delegate(IAsyncResult r)
+                {
+                    try
+                    {
+                        worker.EndInvoke(r);
+                    }
+                    catch (Exception ex)
+                    {
+                        Logger.ShowError("There was a problem deleting the rows", "");
+                        Logger.LogException(ex);
+                        SetActionInProgress(false);
+                        CloseForm();
+                    }
+                }, null);
             }
             else
             {
@@ -649,6 +664,7 @@ namespace SalesforceDLForExcel
             {
                 Logger.ShowError("There was a problem deleting the rows", "");
                 Logger.LogException(e);
+                SetActionInProgress(false);
             }
             finally
             {
