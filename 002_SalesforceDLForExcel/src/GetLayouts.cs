@@ -66,10 +66,21 @@ namespace SalesforceDLForExcel
             SetStatus("Retrieving objects...", "", 100, 100, true, true);
             System.Runtime.Remoting.Messaging.AsyncResult _result = (System.Runtime.Remoting.Messaging.AsyncResult)result;
             // This callback works only for a Func<string, bool> started with BeginInvoke;
-            // EndInvoke rethrows any exception from LoadObjects.
+            // EndInvoke rethrows any exception from LoadObjects, which is reported here.
             Func<string, bool> d = (Func<string, bool>)_result.AsyncDelegate;
 
-            bool selected = d.EndInvoke(result);
+            bool selected;
+            try
+            {
+                selected = d.EndInvoke(result);
+            }
+            catch (Exception e)
+            {
+                ProgressBarOnOff(false);
+                Logger.LogException(e);
+                Logger.ShowError(e.Message, "");
+                return;
+            }
             if (selected)
             {
                 ProgressBarOnOff(true);
@@ -174,7 +185,7 @@ namespace SalesforceDLForExcel
                     }
                 }));
             }
-            catch (SoapException se)
+            catch (System.ServiceModel.FaultException se)
             {
                 Logger.LogException(se);
                 // An expired session is detected from the fault text, and the add-in is marked
