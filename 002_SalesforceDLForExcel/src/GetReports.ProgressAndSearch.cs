@@ -95,11 +95,11 @@ namespace SalesforceDLForExcel
             Step.BeginInvoke(reportCatalogLoaded, null);
         }
         /// <summary>
-        /// User finished editing the query and wants to load all of those reports
+        /// User stops the import of the chosen reports; the button shows only while they load
         /// </summary>
         void cancelButton_Click(object sender, EventArgs e)
         {
-            cancelRequested = true;//allow it to load
+            cancelRequested = true;//stop the load
             cancelButton.Enabled = false;//can't change the query while its loading the reports
             progress(StringTable.Get(9516), "", 100, 100, false, true);
         }
