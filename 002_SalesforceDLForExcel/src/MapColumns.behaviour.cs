@@ -572,16 +572,16 @@ namespace SalesforceDLForExcel
                 column++;
             }
 
+            // This binds a copy of the table before the background preselection starts, so the
+            // rows the worker thread edits are not bound. AutoMapColumns binds the table through
+            // Invoke at the end.
+            DataMappedColumns.DataSource = mappedColumns.Copy();
+
             // Preselection runs on a thread-pool thread so the dialog stays responsive while the
             // document properties and Salesforce metadata are read. The UI stays disabled until
             // OnPreselectionFinished re-enables it.
             new Action(() => DeterminePreselectedExcelColumns(mappedColumns, availableColumns, docProps))
                 .BeginInvoke(new AsyncCallback(OnPreselectionFinished), null);
-
-            // This binds the table before the background preselection has finished. Rows are then
-            // edited from the worker thread while they are bound, and AutoMapColumns rebinds the
-            // table through Invoke at the end.
-            DataMappedColumns.DataSource = mappedColumns;
             Properties.Settings.Default.Save();
         }
 
