@@ -289,6 +289,7 @@ namespace SalesforceDLForExcel
                     else
                     {
                         Logger.ShowError(data, "");
+                        this.ReleaseStash();
                         return;
                     }
 
