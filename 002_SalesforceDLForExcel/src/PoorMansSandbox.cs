@@ -516,15 +516,15 @@ namespace SalesforceDLForExcel
 			Dictionary<string, List<string>> newIds = new Dictionary<string, List<string>>();
 			{
 				Dictionary<string, string> refFields = new Dictionary<string, string>();
+				Dictionary<string, string[]> polymorphicFields = new Dictionary<string, string[]>();
 				foreach (Field f in GetWritebleFields(objName))
 				{
 					if (f.type == fieldType.reference)
 					{
 						// A polymorphic reference can point to several objects. The target object
-						// is resolved once, from the first record's value, and used for every
-						// record in the list.
+						// is resolved for each record from that record's value, below.
 						if (f.referenceTo.Length > 1)
-						{ refFields[f.name] = FigureOutPolymorphicObject(f.referenceTo, f.name, lst[0].Any); }
+						{ refFields[f.name] = ""; polymorphicFields[f.name] = f.referenceTo; }
 						else
 						{ refFields[f.name] = f.referenceTo[0]; }
 					}
@@ -546,6 +546,8 @@ namespace SalesforceDLForExcel
 								value.InnerText = "";
 								continue;
 							}
+							if (polymorphicFields.ContainsKey(value.Name.Substring(3)))
+								refFields[value.Name.Substring(3)] = FigureOutPolymorphicObject(polymorphicFields[value.Name.Substring(3)], value.Name.Substring(3), rec.Any);
 
                             // References to these setup objects are not copied or queued. They
                             // still go through the remap below, like any other reference.
@@ -827,10 +829,10 @@ namespace SalesforceDLForExcel
         {
 			SetProgressBar("Login Target...", 100, 100, true);
 			SetOperationGoing(true);
-			Properties.Settings.Default.CurrentServerHost = login.Server;
 
             if (login != null)
             {
+                Properties.Settings.Default.CurrentServerHost = login.Server;
                 try
                 {
 					targetSForce = new SforceService();
