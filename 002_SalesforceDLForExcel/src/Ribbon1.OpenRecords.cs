@@ -163,10 +163,10 @@ namespace SalesforceDLForExcel
             }
             foreach (string Key in Keyss) {
                 string[] parameters = new string[] {
-                    ThisAddIn.SforceAPIClient.Url.Substring(0, ThisAddIn.SforceAPIClient.Url.IndexOf("/services") + 4),
-                    "/",
+                    ThisAddIn.SforceAPIClient.Url.Substring(0, ThisAddIn.SforceAPIClient.Url.IndexOf("/services")),
+                    "/secur/frontdoor.jsp?sid=",
                     ThisAddIn.SforceAPIClient.SessionHeaderValue.sessionId,
-                    "?setupid=LightningExperienceModes",
+                    "&retURL=%2F",
                     Uri.EscapeDataString(Key)
                 };
                 // Each key is URL-escaped and opened through the shell, which launches the default
