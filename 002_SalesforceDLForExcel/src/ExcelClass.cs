@@ -189,7 +189,14 @@ namespace SalesforceDLForExcel
                     continue;
                 }
 
-                wsValues = (object[,])rngRow.Value;
+                object rowValue = rngRow.Value;
+                wsValues = rowValue as object[,];
+                if (wsValues == null)
+                {
+                    // One mapped column gives a one-cell range, whose value is not an array.
+                    wsValues = (object[,])Array.CreateInstance(typeof(object), new[] { 1, 1 }, new[] { 1, 1 });
+                    wsValues[1, 1] = rowValue;
+                }
                 arrColumn = new object[wsValues.GetLength(1)];
 
                 for (int i = 1; i <= wsValues.GetLength(1); i++)
@@ -261,7 +268,14 @@ namespace SalesforceDLForExcel
                 // rows are walked past but not returned.
                 if (!row.Hidden && ThisAddIn.GetRowIndexList().Contains(row.Row))
                 {
-                    colValues = (object[,])rngRow.Value;
+                    object rowValue = rngRow.Value;
+                    colValues = rowValue as object[,];
+                    if (colValues == null)
+                    {
+                        // One mapped column gives a one-cell range, whose value is not an array.
+                        colValues = (object[,])Array.CreateInstance(typeof(object), new[] { 1, 1 }, new[] { 1, 1 });
+                        colValues[1, 1] = rowValue;
+                    }
                     arrColumn = new object[colValues.GetLength(1)];
 
                     for (int j = 1; j <= colValues.GetLength(1); j++)
