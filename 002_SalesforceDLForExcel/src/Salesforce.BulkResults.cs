@@ -83,9 +83,10 @@ namespace SalesforceDLForExcel
                         // the first row is the headers. skip it
                         for (var i = 1; i < rowResults.Length; i++)
                         {
-                            // Each line must have at least four comma-separated fields. Fewer
-                            // throws an exception, which the catch below reports.
-                            var row2 = rowResults[i].Split(',');
+                            // Each line must have at least four quoted, comma-separated fields.
+                            // Fewer throws an exception, which the catch below reports. A comma
+                            // inside a quoted error message does not separate fields.
+                            var row2 = rowResults[i].Split(new[] { "\",\"" }, StringSplitOptions.None);
 
                             // This compares the status exactly, with no case folding. The filtered
                             // branch uppercases before comparing.
@@ -145,7 +146,7 @@ namespace SalesforceDLForExcel
                         Range tmpSuccessRange = ws.Range[ws.Cells[x, lastColumn + 2], ws.Cells[x, lastColumn + 2]];
                         Range tmpCreated = ws.Range[ws.Cells[x, lastColumn + 3], ws.Cells[x, lastColumn + 3]];
                         
-                        var row2 = smooshedResponse[curSmooshRow].Split(',');
+                        var row2 = smooshedResponse[curSmooshRow].Split(new[] { "\",\"" }, StringSplitOptions.None);
                         //check to see if the row is an error
                         if (row2[1].Trim('\"').ToUpper() == ERROR_STATUS)
                         {
