@@ -49,14 +49,14 @@ namespace SalesforceDLForExcel
             {
                 HandlingLstObjectsOnChange = true;
                 var sObj = (DescribeGlobalSObjectResult) objectsListBox.SelectedItem;
-                EnabledDisabledOperationControls(true);
                 if (sObj != null)
                 {
+                    EnabledDisabledOperationControls(true);
                     ShowOperationStatus(StringTable.Get(39134) + sObj.name + StringTable.Get(56388), 100, true);
                     operation = () =>
                     {
                         var dscsObj = Salesforce.GetObjectFields(sObj.name);
-                        UpdateUIFieldsPerIdLabelChoice(comboBox2.SelectedItem, dscsObj.fields);
+                        UpdateUIFieldsPerIdLabelChoice(Invoke(new Func<object>(() => comboBox2.SelectedItem)), dscsObj.fields);
                     };
                     operation.BeginInvoke(OnAsyncCompleted, null);
                 }

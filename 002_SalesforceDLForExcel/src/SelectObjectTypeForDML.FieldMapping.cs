@@ -82,14 +82,14 @@ namespace SalesforceDLForExcel
                     ClearLast();
                     return;
                 }
-                employeeDocumentProperty.SetIsUseActiveRule(checkBox2.Checked);
-                employeeDocumentProperty.SetIsBulkAPI(checkBox3.Checked);
-                employeeDocumentProperty.SetIsUseActiveRule(checkBox2.Checked);
-                employeeDocumentProperty.SetAssRuleId(textBox1.Text);
+                // Control values are read through Invoke because this code runs off the UI
+                // thread.
+                employeeDocumentProperty.SetIsUseActiveRule((bool)this.Invoke(new Func<bool>(() => checkBox2.Checked)));
+                employeeDocumentProperty.SetIsBulkAPI((bool)this.Invoke(new Func<bool>(() => checkBox3.Checked)));
+                employeeDocumentProperty.SetIsUseActiveRule((bool)this.Invoke(new Func<bool>(() => checkBox2.Checked)));
+                employeeDocumentProperty.SetAssRuleId((string)this.Invoke(new Func<string>(() => textBox1.Text)));
                 if (dmlType == ExcelClass.DMLType.Upsert)
                 {
-                    // Control values are read through Invoke because this code runs off the UI
-                    // thread.
                     string exidfield = this.Invoke(new Func<string>(GetSelectedExternalIdColumn)).ToString();
                     employeeDocumentProperty.SetExtIdColumn(exidfield);
                 }
