@@ -26,12 +26,12 @@ namespace RunUpdate
                 // Specify the download directory
                 string updatePath = Path.Combine(installationPath, "enablerUpdate.zip");
 
-                wc.DownloadFileAsync(new Uri(@"http://updates.example/zip/enabler.zip"), updatePath);
                 wc.DownloadProgressChanged += wc_DownloadProgressChanged;
                 wc.DownloadFileCompleted += wc_DownloadFileCompleted;
+                fileDownloaded = false;
+                wc.DownloadFileAsync(new Uri(@"https://updates.example/zip/enabler.zip"), updatePath);
 
                 // Wait until the download has completed.
-                fileDownloaded = false;
                 while (fileDownloaded == false)
                 {
                     System.Threading.Thread.Sleep(200);
