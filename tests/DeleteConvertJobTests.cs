@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Net;
+using System.Threading;
 using System.Windows.Forms;
 using SalesforceDLForExcel;
 using Xunit;
@@ -12,6 +14,21 @@ namespace Enterprise.Tests
     {
         public DeleteConvertJobTests(SalesforceServerFixture server) : base(server)
         {
+            WebRequest.RegisterPrefix(server.Host + "/services/Soap/u/", new OnCall());
+        }
+
+        // Runs the armed action when the add-in next calls the partner API, as a click while that call is on its way.
+        private sealed class OnCall : IWebRequestCreate
+        {
+            public static Action Armed;
+
+            public WebRequest Create(Uri uri)
+            {
+                Action armed = Interlocked.Exchange(ref Armed, null);
+                if (armed != null)
+                    armed();
+                return WebRequest.CreateDefault(uri);
+            }
         }
 
         // Clicks the control; once the dialog has filled its column list (comboBox), fill sets its fields and the button
@@ -91,6 +108,26 @@ namespace Enterprise.Tests
                 Assert.Equal(1, Count("SELECT Id FROM Contact WHERE Id = '" + leads[3, i] + "' AND AccountId = '" + leads[2, i] + "'"));
             }
             Assert.Equal(1, Count("SELECT Id FROM Opportunity WHERE Name = 'Quantum deal' AND Id = '" + leads[4, 2] + "'"));
+        }
+
+        // Cancel pressed while the run's last batch is on its way converts that batch; the next run is not cancelled.
+        [Fact]
+        public void ConvertLeadsAfterACancelledRunConvertsTheNextLeads()
+        {
+            string[] ids = Insert("Lead", new object[,] { { "LastName", "Meitner", "Hahn" }, { "Company", "Fission Ltd", "Fission Ltd" } });
+            Excel.Worksheet sheet = Sheet("Lead", new object[,] { { "Lead", "Converted" }, { ids[0], "Closed - Converted" }, { ids[1], "Closed - Converted" } });
+            foreach (string rows in new[] { "A2:B2", "A3:B3" })
+            {
+                sheet.Range[rows].Select();
+                Run<ConvertLeads>("splitButtonExportData", "idColumnComboBox", "convertButton", DialogResult.OK, form =>
+                {
+                    Choose(form, "idColumnComboBox", 1);
+                    Choose(form, "convertStatusComboBox", 2);
+                    if (rows == "A2:B2")
+                        OnCall.Armed = () => form.Invoke(new Action(FormDriver.Field<Button>(form, "cancelButton").PerformClick));
+                });
+            }
+            Assert.Equal(2, Count("SELECT Id FROM Lead WHERE IsConverted = true AND Id IN ('" + ids[0] + "','" + ids[1] + "')"));
         }
 
         // ConvertLeads checks the lead Id column twice; the dialog's own check comes first and leaves the dialog open.
