@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using SalesforceDLForExcel;
 using Xunit;
@@ -112,6 +113,27 @@ namespace Enterprise.Tests
             Assert.Equal(4, CountAccounts(ids.Take(4).ToArray()));
             object[,] status = sheet.Range["D2:D5"].Value;
             Assert.Equal(new object[] { "Completed", "Completed", "Completed", "invalid cross reference id" }, status.Cast<object>());
+        }
+
+        // The session ends while the dialog is open, so the merge call fails; the dialog closes.
+        [Fact]
+        public void BulkMergeWhoseCallFailsClosesTheDialog()
+        {
+            string[] ids = Accounts("F1", "F2");
+            Sheet(new object[,] { { "MasterId", "LosingId" }, { ids[0], ids[1] } }, "A2:B2");
+            FormDriver.Run<MergeRecordsBulk>(() => FormDriver.Click("btnPackageImport"), form =>
+            {
+                FormDriver.Field<ComboBox>(form, "objectComboBox").SelectedItem = "Account";
+                FormDriver.Field<ComboBox>(form, "masterIdsComboBox").SelectedItem = "MasterId";
+                FormDriver.Field<ComboBox>(form, "losingIdsComboBox").SelectedItem = "LosingId";
+                object client = typeof(ThisAddIn).GetField("SforceAPIClient", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+                client.GetType().GetMethod("logout").Invoke(client, null);
+                FormDriver.Shown(() =>
+                {
+                    FormDriver.Field<Button>(form, "mergeButton").PerformClick();
+                    FormDriver.Until(() => !form.Visible);
+                });
+            });
         }
     }
 }
