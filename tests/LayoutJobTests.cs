@@ -104,6 +104,20 @@ namespace Enterprise.Tests
             }
         }
 
+        // The session ends before the dialog reads the object list; the failure is shown and the dialog stays usable.
+        [Fact]
+        public void GetLayoutsReportsAnObjectListThatCannotBeRead()
+        {
+            object client = typeof(ThisAddIn).GetField("SforceAPIClient", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+            client.GetType().GetMethod("logout").Invoke(client, null);
+            FormDriver.Run<GetLayouts>(() => FormDriver.Click("btnCreateTemplate"), form =>
+            {
+                FormDriver.Until(() => FormDriver.Answer(DialogResult.OK) != null);
+                FormDriver.Until(() => form.cmbObjects.Enabled);
+                Assert.Empty(form.cmbObjects.Items);
+            });
+        }
+
         // Mono's WCF client reads no SOAP 1.1 fault, so the message it gives in its place is the one shown.
         [Fact]
         public void GetLayoutsReportsASessionThatExpiresWhileTheLayoutsAreRetrieved()
