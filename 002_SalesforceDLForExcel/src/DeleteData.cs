@@ -175,8 +175,8 @@ namespace SalesforceDLForExcel
             Excel.Worksheet ws;
 
             // Server progress reports drive the bar and status text. A finished report unlocks the
-            // controls. A press of OK that stopped before the delete subscribed already, so that
-            // subscription is dropped first.
+            // controls. An earlier press of OK that stopped before the delete has subscribed
+            // already, so that subscription is dropped first.
             Salesforce.LongOperation -= LongOperationStatus;
             Salesforce.LongOperation += LongOperationStatus;
 
