@@ -141,6 +141,22 @@ namespace SalesforceDLForExcel
             return (object[,])selectedRows.get_Value(Excel.XlRangeValueDataType.xlRangeValueDefault);
         }
 
+        /// <summary>
+        /// The values of a one-row range as Excel's 1-based array. One mapped column gives a
+        /// one-cell range, whose value is not an array, so it is put into a 1 by 1 array.
+        /// </summary>
+        private static object[,] RowValues(Excel.Range row)
+        {
+            object value = row.Value;
+            object[,] values = value as object[,];
+            if (values == null)
+            {
+                values = (object[,])Array.CreateInstance(typeof(object), new[] { 1, 1 }, new[] { 1, 1 });
+                values[1, 1] = value;
+            }
+            return values;
+        }
+
         internal static object[,] GetWorksheetData(int firstColumn, int lastColumn)
         {
             List<object[]> cssValues = new List<object[]>();
@@ -189,14 +205,7 @@ namespace SalesforceDLForExcel
                     continue;
                 }
 
-                object rowValue = rngRow.Value;
-                wsValues = rowValue as object[,];
-                if (wsValues == null)
-                {
-                    // One mapped column gives a one-cell range, whose value is not an array.
-                    wsValues = (object[,])Array.CreateInstance(typeof(object), new[] { 1, 1 }, new[] { 1, 1 });
-                    wsValues[1, 1] = rowValue;
-                }
+                wsValues = RowValues(rngRow);
                 arrColumn = new object[wsValues.GetLength(1)];
 
                 for (int i = 1; i <= wsValues.GetLength(1); i++)
@@ -268,14 +277,7 @@ namespace SalesforceDLForExcel
                 // rows are walked past but not returned.
                 if (!row.Hidden && ThisAddIn.GetRowIndexList().Contains(row.Row))
                 {
-                    object rowValue = rngRow.Value;
-                    colValues = rowValue as object[,];
-                    if (colValues == null)
-                    {
-                        // One mapped column gives a one-cell range, whose value is not an array.
-                        colValues = (object[,])Array.CreateInstance(typeof(object), new[] { 1, 1 }, new[] { 1, 1 });
-                        colValues[1, 1] = rowValue;
-                    }
+                    colValues = RowValues(rngRow);
                     arrColumn = new object[colValues.GetLength(1)];
 
                     for (int j = 1; j <= colValues.GetLength(1); j++)
