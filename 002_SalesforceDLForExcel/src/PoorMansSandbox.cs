@@ -327,6 +327,13 @@ namespace SalesforceDLForExcel
 
 				// get the result
 				bool res = login.EndInvoke(ar);
+				// A failed source login was already reported inside LoginSource, so this only re-enables
+				// the UI.
+				if (!res)
+				{
+					SetOperationGoing(false);
+					return;
+				}
 				DescribeGlobalSObjectResult[] objs = AllSourceObjects.sobjects;
 
 				this.Invoke(new Action(() =>
@@ -394,7 +401,7 @@ namespace SalesforceDLForExcel
 			sourceSForce.SessionHeaderValue = sh;
 
 			return true;
-		} catch (Exception ex) { MessageBox.Show(ex.Message); } }
+		} catch (Exception ex) { sourceSForce = null; MessageBox.Show(ex.Message); } }
 		
 		return false;}
         
@@ -930,8 +937,10 @@ namespace SalesforceDLForExcel
 				btnSourceLogin.Enabled = true;
 				cmbSourceOrgs.Enabled = true;
 				chkLabel.Enabled = true;
-				// The binding is dropped so AllSourceObjects and Finish see no source login.
+				// The binding and its object list are dropped so AllSourceObjects and Finish see no
+				// source login.
 				sourceSForce = null;
+				allSourceObjects = null;
 
 				twoLists.LeftList.Clear();
 				twoLists.RightList.Clear();
