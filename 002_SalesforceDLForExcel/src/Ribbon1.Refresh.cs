@@ -265,12 +265,14 @@ namespace SalesforceDLForExcel
             catch (System.Web.Services.Protocols.SoapException ex)
             {
                 // An expired session is reported and the add-in is put into the logged-out state;
-                // other SOAP faults return null without logging.
+                // other SOAP faults are shown and logged.
                 if (ex.Message.Contains(Strings.InvalidSessionid))
                 {
                     Logger.ShowError(Strings.YourLoginSessionHasExpired, "");
                     Salesforce.SetLoggedOut();
                 }
+                else
+                    Logger.ShowError(ex.Message, "");
                 return null;
             }
             catch (Exception ex) // Any Exception
