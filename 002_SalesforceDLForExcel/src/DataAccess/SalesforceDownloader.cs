@@ -449,7 +449,7 @@ namespace SalesforceDLForExcel.DataAccess
                 {
                     sb.Append("");
                     i++;
-                    pch = text[i + 1];
+                    pch = i + 1 < text.Length ? text[i + 1] : pch;
                 }
                 else if (text[i] == '"' && text[i + 1] == '"')
                 {
