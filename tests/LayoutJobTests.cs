@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Net;
-using System.Reflection;
 using System.Windows.Forms;
 using SalesforceDLForExcel;
 using Xunit;
@@ -97,8 +96,7 @@ namespace Enterprise.Tests
             {
                 if (++requests == 2)
                 {
-                    object client = typeof(ThisAddIn).GetField("SforceAPIClient", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
-                    client.GetType().GetMethod("logout").Invoke(client, null);
+                    SalesforceServerFixture.EndSession();
                 }
                 return WebRequest.CreateDefault(uri);
             }
@@ -108,8 +106,7 @@ namespace Enterprise.Tests
         [Fact]
         public void GetLayoutsReportsAnObjectListThatCannotBeRead()
         {
-            object client = typeof(ThisAddIn).GetField("SforceAPIClient", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
-            client.GetType().GetMethod("logout").Invoke(client, null);
+            SalesforceServerFixture.EndSession();
             FormDriver.Run<GetLayouts>(() => FormDriver.Click("btnCreateTemplate"), form =>
             {
                 FormDriver.Until(() => FormDriver.Answer(DialogResult.OK) != null);

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using SalesforceDLForExcel;
 using Xunit;
@@ -126,8 +125,7 @@ namespace Enterprise.Tests
                 FormDriver.Field<ComboBox>(form, "objectComboBox").SelectedItem = "Account";
                 FormDriver.Field<ComboBox>(form, "masterIdsComboBox").SelectedItem = "MasterId";
                 FormDriver.Field<ComboBox>(form, "losingIdsComboBox").SelectedItem = "LosingId";
-                object client = typeof(ThisAddIn).GetField("SforceAPIClient", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
-                client.GetType().GetMethod("logout").Invoke(client, null);
+                SalesforceServerFixture.EndSession();
                 FormDriver.Shown(() =>
                 {
                     FormDriver.Field<Button>(form, "mergeButton").PerformClick();

@@ -1,7 +1,9 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Reflection;
 using ExcelHost;
+using SalesforceDLForExcel;
 using Xunit;
 using Excel = Microsoft.Office.Interop.Excel;
 
@@ -45,6 +47,13 @@ namespace Enterprise.Tests
         }
 
         public string Host { get; private set; }
+
+        // Ends the add-in's session on the server, as a session that expires.
+        public static void EndSession()
+        {
+            object client = typeof(ThisAddIn).GetField("SforceAPIClient", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+            client.GetType().GetMethod("logout").Invoke(client, null);
+        }
 
         public void Dispose()
         {
